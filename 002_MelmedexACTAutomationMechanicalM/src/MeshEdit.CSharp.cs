@@ -1,0 +1,313 @@
+using Melmedex.ACT.Automation.Mechanical.MainThread;
+using System;
+using System.Runtime.Serialization;
+using Melmedex.ACT.Automation.Mechanical;
+using Melmedex.ACT.Automation.Mechanical.Enums;
+using Melmedex.ACT.Common;
+using Melmedex.ACT.Automation;
+using Melmedex.ACT.Mechanical;
+using Melmedex.ACT.Mechanical.Analyses;
+using Melmedex.Common.Interop.DSObjects;
+using Melmedex.Utilities;
+namespace Melmedex.ACT.Automation.Mechanical.MainThread
+{
+    /// <summary>
+    /// Wraps the mesh-connections parent so that every member below runs its base implementation
+    /// inside UICallDelegate on the main UI thread. A script thread can therefore use this object
+    /// in place of the base class.
+    /// </summary>
+    [Serializable, Melmedex.ACT.Core.Utilities.Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionsParentAuto))]
+    public class MeshEdit : Melmedex.ACT.Automation.Mechanical.MeshEdit
+    {
+        /// <summary>
+        /// The constructor does no UI-thread work of its own. Any thread-sensitive setup is left to
+        /// the base constructor.
+        /// </summary>
+        public MeshEdit(object internalObject, MechanicalDataModelConverter converter) : base(internalObject, converter)
+        {
+        }
+        /// <summary>
+        /// Deserialization constructor required by the Serializable contract. It forwards the
+        /// stored state unchanged to the base class.
+        /// </summary>
+        public MeshEdit(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+        /// <summary>
+        /// Even the raw hierarchy object is fetched on the UI thread. This means base members that
+        /// reach through BaseObject never touch it from a script thread.
+        /// </summary>
+        protected override IDSHierarchyObject BaseObject
+        {
+            get
+            {
+                IDSHierarchyObject returnedValue = null;
+                // The lambda calls base.BaseObject rather than this.BaseObject. Calling the
+                // override here would marshal again and recurse without end.
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.BaseObject;
+                });
+                // The captured local is read only after UICallDelegate returns. This relies on the
+                // delegate having run by then; if it had not, null would come back.
+                return returnedValue;
+            }
+        }
+        public override void ClearGeneratedData()
+        {
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                base.ClearGeneratedData();
+            });
+        }
+        public override void AddNodeMerge()
+        {
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                base.AddNodeMerge();
+            });
+        }
+        /// <summary>
+        /// Result-returning calls follow one pattern. The local starts at the type default, is
+        /// assigned inside the UI-thread delegate, and is returned afterwards.
+        /// </summary>
+        public override NodeMergeGroup AddNodeMergeGroup()
+        {
+            NodeMergeGroup returnedValue = null;
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                returnedValue = base.AddNodeMergeGroup();
+            });
+            return returnedValue;
+        }
+        public override NodeMove AddNodeMove()
+        {
+            NodeMove returnedValue = null;
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                returnedValue = base.AddNodeMove();
+            });
+            return returnedValue;
+        }
+        public override void CreateNamedSelectionForSharedNodes()
+        {
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                base.CreateNamedSelectionForSharedNodes();
+            });
+        }
+        public override void Delete()
+        {
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                base.Delete();
+            });
+        }
+        public override void SearchConnectionsForDuplicatePairs()
+        {
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                base.SearchConnectionsForDuplicatePairs();
+            });
+        }
+        /// <summary>
+        /// Both arguments are captured by the lambda and passed through as given. A null children
+        /// list reaches the base call unchanged.
+        /// </summary>
+        public override System.Collections.Generic.IList<ChildrenType> GetChildren<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children = null)
+        {
+            System.Collections.Generic.IList<ChildrenType> returnedValue = null;
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                returnedValue = base.GetChildren<ChildrenType>(recurses, children);
+            });
+            // Only obtaining the list runs on the UI thread. Any later reads of its items happen
+            // on the caller's thread.
+            return returnedValue;
+        }
+        public override Comment AddComment()
+        {
+            Comment returnedValue = null;
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                returnedValue = base.AddComment();
+            });
+            return returnedValue;
+        }
+        public override Figure AddFigure()
+        {
+            Figure returnedValue = null;
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                returnedValue = base.AddFigure();
+            });
+            return returnedValue;
+        }
+        public override void Activate()
+        {
+            global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+            {
+                base.Activate();
+            });
+        }
+        /// <summary>
+        /// The setter captures value and assigns it through base inside the delegate. A direct
+        /// assignment to this property would recurse into this override.
+        /// </summary>
+        public override Melmedex.ACT.Automation.Mechanical.Enums.AutomaticOrManual GenerateAutomaticMeshConnectionsOnRefresh
+        {
+            get
+            {
+                // The enum starts at its default and is returned as-is if the delegate did not
+                // assign it.
+                Melmedex.ACT.Automation.Mechanical.Enums.AutomaticOrManual returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.AutomaticOrManual);
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.GenerateAutomaticMeshConnectionsOnRefresh;
+                });
+                return returnedValue;
+            }
+            set
+            {
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    base.GenerateAutomaticMeshConnectionsOnRefresh = value;
+                });
+            }
+        }
+        public override bool TransparencyEnabled
+        {
+            get
+            {
+                bool returnedValue = false;
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.TransparencyEnabled;
+                });
+                return returnedValue;
+            }
+            set
+            {
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    base.TransparencyEnabled = value;
+                });
+            }
+        }
+        public override Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory DataModelObjectCategory
+        {
+            get
+            {
+                Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory);
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.DataModelObjectCategory;
+                });
+                return returnedValue;
+            }
+        }
+        public override System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
+        {
+            get
+            {
+                System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.Children;
+                });
+                return returnedValue;
+            }
+        }
+        /// <summary>
+        /// Only the sequence reference is fetched on the UI thread. Enumerating it happens later on
+        /// whichever thread the script uses.
+        /// </summary>
+        public override System.Collections.Generic.IEnumerable<Comment> Comments
+        {
+            get
+            {
+                System.Collections.Generic.IEnumerable<Comment> returnedValue = null;
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.Comments;
+                });
+                return returnedValue;
+            }
+        }
+        public override System.Collections.Generic.IEnumerable<Figure> Figures
+        {
+            get
+            {
+                System.Collections.Generic.IEnumerable<Figure> returnedValue = null;
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.Figures;
+                });
+                return returnedValue;
+            }
+        }
+        /// <summary>
+        /// 0u is only the starting value. The returned id is whatever base.ObjectId gave on the UI
+        /// thread.
+        /// </summary>
+        public override uint ObjectId
+        {
+            get
+            {
+                uint returnedValue = 0u;
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.ObjectId;
+                });
+                return returnedValue;
+            }
+        }
+        /// <summary>
+        /// Name reads and writes are each marshalled separately. A read followed by a write from a
+        /// script is two UI-thread calls, not one atomic step.
+        /// </summary>
+        public override string Name
+        {
+            get
+            {
+                string returnedValue = null;
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.Name;
+                });
+                return returnedValue;
+            }
+            set
+            {
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    base.Name = value;
+                });
+            }
+        }
+        public override DataModelObject Parent
+        {
+            get
+            {
+                DataModelObject returnedValue = null;
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.Parent;
+                });
+                return returnedValue;
+            }
+        }
+        public override string Path
+        {
+            get
+            {
+                string returnedValue = null;
+                global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+                {
+                    returnedValue = base.Path;
+                });
+                return returnedValue;
+            }
+        }
+    }
+}

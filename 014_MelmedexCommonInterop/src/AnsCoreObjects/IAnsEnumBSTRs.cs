@@ -1,0 +1,54 @@
+namespace Melmedex.Common.Interop.AnsCoreObjects
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.ConstrainedExecution;
+    using System.Runtime.InteropServices;
+    using System.Security;
+    using System.Security.Permissions;
+    using System.Runtime.CompilerServices;
+    using Microsoft.Win32;
+
+    /// <summary>
+    /// Interface IAnsEnumBSTRs.
+    /// </summary>
+    [Guid("62b9d9f8-6841-4ab6-98c5-dc674a90379e")]
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IAnsEnumBSTRs
+    {
+        #region Methods
+
+        /// <summary>
+        /// Nexts the specified ul number.
+        /// </summary>
+        /// <param name="ulNum">The ul number.</param>
+        /// <param name="pdVals">The pd vals.</param>
+        /// <param name="pcFetched">The PC fetched.</param>
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1)]
+        void Next([MarshalAs(UnmanagedType.U4), In] uint ulNum, [MarshalAs(UnmanagedType.BStr)][Out] out string pdVals, [MarshalAs(UnmanagedType.U4)][Out] out uint pcFetched);
+        /// <summary>
+        /// Skips the specified ul number.
+        /// </summary>
+        /// <param name="ulNum">The ul number.</param>
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(2)]
+        void Skip([MarshalAs(UnmanagedType.U4), In] uint ulNum);
+        /// <summary>
+        /// Resets this instance.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(3)]
+        void Reset();
+        /// <summary>
+        /// Clones the specified pp enum bst rs.
+        /// </summary>
+        /// <param name="ppEnumBSTRs">The pp enum bst rs.</param>
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(4)]
+        void Clone([MarshalAs(UnmanagedType.Interface), Out] out IAnsEnumBSTRs ppEnumBSTRs);
+
+        #endregion
+    }
+}

@@ -1,0 +1,54 @@
+namespace Melmedex.Common.Interop.AnsCoreObjects
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.ConstrainedExecution;
+    using System.Runtime.InteropServices;
+    using System.Security;
+    using System.Security.Permissions;
+    using System.Runtime.CompilerServices;
+    using Microsoft.Win32;
+
+    /// <summary>
+    /// Interface IAnsEnumXYZs
+    /// </summary>
+    [Guid("bc4a9033-67f3-48a9-960b-94c50ffe2d4c")]
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IAnsEnumXYZs
+    {
+        #region Methods
+
+        /// <summary>
+        /// Nexts the specified ul number.
+        /// </summary>
+        /// <param name="ulNum">The ul number.</param>
+        /// <param name="pdVals">The pd vals.</param>
+        /// <param name="pcFetched">The PC fetched.</param>
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1)]
+        void Next([MarshalAs(UnmanagedType.U4), In] uint ulNum, [MarshalAs(UnmanagedType.Interface)][Out] out IAnsXYZ pdVals, [MarshalAs(UnmanagedType.U4)][Out] out uint pcFetched);
+        /// <summary>
+        /// Skips the specified ul number.
+        /// </summary>
+        /// <param name="ulNum">The ul number.</param>
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(2)]
+        void Skip([MarshalAs(UnmanagedType.U4), In] uint ulNum);
+        /// <summary>
+        /// Resets this instance.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(3)]
+        void Reset();
+        /// <summary>
+        /// Clones the specified pp enum xy zs.
+        /// </summary>
+        /// <param name="ppEnumXYZs">The pp enum xy zs.</param>
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(4)]
+        void Clone([MarshalAs(UnmanagedType.Interface), Out] out IAnsEnumXYZs ppEnumXYZs);
+
+        #endregion
+    }
+}

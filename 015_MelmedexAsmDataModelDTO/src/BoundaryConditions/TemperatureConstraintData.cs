@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+
+namespace Melmedex.Asm.DataModel.DTO.BoundaryConditions
+{
+    /// <summary>
+    /// Adds no members. Magnitude and AvailableDOFs come from its bases.
+    /// </summary>
+    [DataContract]
+    public class TemperatureConstraintData : ScalarConstraintData
+    {
+        public TemperatureConstraintData()
+        {
+            Version = 1;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Melviren.MotionSolver.MSolverLib.CSMotion
+{
+  /// <summary>
+  /// Measure of the position of one body coordinate system relative to another.
+  /// </summary>
+  public class CS_RelativePositionMeasure : CS_Measure
+  {
+    [DllImport("Melviren.Addins.MBDSolverCOM.dll")]
+    static extern IntPtr RelativePositionMeasure_new(IntPtr from, IntPtr to, out CS_Exception status);
+
+    [DllImport("Melviren.Addins.MBDSolverCOM.dll")]
+    static extern void RelativePositionMeasure_SetComputeOrientation(IntPtr measure, out CS_Exception status);
+
+    protected internal CS_RelativePositionMeasure(IntPtr relativePositionMeasure)
+        : base(relativePositionMeasure)
+    {
+    }
+
+    /// <summary>
+    /// The order of from and to is passed as given to the native constructor.
+    /// </summary>
+    public CS_RelativePositionMeasure(CS_BodyCoordinateSystem from, CS_BodyCoordinateSystem to)
+      : base(IntPtr.Zero)
+    {
+      CS_Exception status;
+      this.ptr = CS_RelativePositionMeasure.RelativePositionMeasure_new(from.ptr, to.ptr, out status);
+      if (status != 0)
+      {
+        throw new Exception(status.ToString());
+      }
+    }
+    /// <summary>
+    /// Asks the solver to report relative orientation as well; it takes no arguments and only turns
+    /// the option on.
+    /// </summary>
+    public void SetComputeOrientation()
+    {
+      CS_Exception status;
+      CS_RelativePositionMeasure.RelativePositionMeasure_SetComputeOrientation(this.ptr, out status);
+      if (status != 0)
+      {
+        throw new Exception(status.ToString());
+      }
+    }
+  }
+}

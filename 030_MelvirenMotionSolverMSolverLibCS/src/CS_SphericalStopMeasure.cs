@@ -1,0 +1,12 @@
+namespace Melviren.MotionSolver.MSolverLib.CSMotion;
+
+/// <summary>
+/// Thin wrapper over a native measure pointer; it adds nothing to the base measure.
+/// </summary>
+public class CS_SphericalStopMeasure : CS_Measure
+{
+	protected internal CS_SphericalStopMeasure(nint sphericalStopMeasure)
+		: base(sphericalStopMeasure)
+	{
+	}
+}

@@ -1,0 +1,81 @@
+#pragma warning disable 1591
+
+namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
+{
+	/// <summary>
+	/// Auto generated class corresponding to Mechanical PSD Displacement load object.
+	/// </summary>
+	[Melmedex.ACT.Core.Utilities.WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSPSDLoadAuto))]
+	[Melmedex.ACT.Interfaces.System.PublishedApplicationAttribute("Mechanical")]
+	[System.Serializable()]
+	[Melmedex.Utilities.Sdk.Published()]
+	public class PSDDisplacement : Melmedex.ACT.Automation.Mechanical.BoundaryConditions.PSDLoad
+	{
+		/// <summary>
+		/// Internal object access for the wrapped element of type Melmedex.Common.Interop.DSObjectsAuto.IDSPSDLoadAuto.
+		/// </summary>
+		[Melmedex.Utilities.Sdk.Published()]
+		public Melmedex.Common.Interop.DSObjectsAuto.IDSPSDLoadAuto InternalObject
+		{
+			get
+			{
+				// Hides the base property with the PSD load interface type. The getter only
+				// forwards to the base member.
+				return base.InternalObject;
+			}
+		}
+		
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		/// <param name="internalObject"> Input internal object</param>
+		/// <param name="converter"> Load Variation Converter</param>
+		public PSDDisplacement(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
+				base(internalObject, converter)
+		{
+		}
+		
+		/// <summary>
+		/// Secondary constructor.
+		/// </summary>
+		/// <param name="info">Serialization info instance</param>
+		/// <param name="context">Streaming context instance</param>
+		public PSDDisplacement(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+				base(info, context)
+		{
+		}
+		
+		/// <summary>
+		/// Values of displacement (m2Hz, mm2Hz) corresponding to a frequency.
+		/// </summary>
+		[Melmedex.ACT.Mechanical.Converters.LoadVariationConverter(35, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType.SINGLE, 0, "PSD Displacement")]
+		[Melmedex.Utilities.Sdk.Published()]
+		public virtual Melmedex.ACT.Mechanical.Fields.Field LoadData
+		{
+			get
+			{
+				// This uses the same id 35 and SINGLE slot as the other PSD loads. The quantity
+				// name "PSD Displacement" sets the unit conversion.
+				Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType ltype = Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType.SINGLE;
+				
+				// The cast assumes the PSD load object also has IDSBCInformation. If it does not,
+				// the cast throws.
+				return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)this.InternalObject, ltype, 0, "PSD Displacement");
+			}
+		}
+		
+		/// <summary>
+		/// DataModelObject Category.
+		/// </summary>
+		[Melmedex.Utilities.Sdk.Published()]
+		public override Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory DataModelObjectCategory
+		{
+			get
+			{
+				// The fixed category tells this load apart from the other PSD loads, which wrap
+				// the same interface.
+				return Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory.PSDDisplacement;
+			}
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using Melmedex.Utilities;
+using Melmedex.Utilities.Sdk;
+using Melmedex.ACT.Interfaces.UserObject;
+using Melmedex.ACT.Interfaces.Mechanical;
+using Melmedex.ACT.Interfaces.Variable;
+using Melmedex.ACT.Common;
+using Melmedex.ACT.Common.Variables;
+using Melmedex.ACT.Automation;
+using Melmedex.ACT.Core;
+namespace Melmedex.ACT.Automation.Mechanical.Enums
+{
+    /// <summary>
+    /// No is 0 and the default; Smoothing is 1, and both numbers are relied on.
+    /// </summary>
+    [PublishedAttribute]
+    [Melmedex.ACT.Interfaces.System.PublishedApplication("Mechanical")]
+    public enum TargetCorrection
+    {
+        [PublishedAttribute]
+        No = 0,
+        [PublishedAttribute]
+        Smoothing = 1,
+    }
+}

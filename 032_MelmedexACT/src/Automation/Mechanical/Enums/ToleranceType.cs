@@ -1,0 +1,24 @@
+using Melmedex.Utilities;
+using Melmedex.Utilities.Sdk;
+using Melmedex.ACT.Interfaces.UserObject;
+using Melmedex.ACT.Interfaces.Mechanical;
+using Melmedex.ACT.Interfaces.Variable;
+using Melmedex.ACT.Common;
+using Melmedex.ACT.Common.Variables;
+using Melmedex.ACT.Automation;
+using Melmedex.ACT.Core;
+namespace Melmedex.ACT.Automation.Mechanical.Enums
+{
+    /// <summary>
+    /// ProgramControlled is 0 and the default though listed second; Manual is 1.
+    /// </summary>
+    [PublishedAttribute]
+    [Melmedex.ACT.Interfaces.System.PublishedApplication("Mechanical")]
+    public enum ToleranceType
+    {
+        [PublishedAttribute]
+        Manual = 1,
+        [PublishedAttribute]
+        ProgramControlled = 0,
+    }
+}

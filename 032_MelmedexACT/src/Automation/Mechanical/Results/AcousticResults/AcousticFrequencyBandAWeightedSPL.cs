@@ -1,0 +1,71 @@
+using System;
+using Melmedex.ACT.Automation.Mechanical.Enums;
+using Melmedex.ACT.Core.Utilities;
+using Melmedex.ACT.Interfaces.User;
+using Melmedex.ACT.Interfaces.System;
+using Melmedex.ACT.Core.Types;
+using Melmedex.ACT.Core.Utilities.Converters;
+using Melmedex.ACT.Wrappers;
+using Melmedex.Utilities.Sdk;
+
+namespace Melmedex.ACT.Automation.Mechanical.Results.AcousticResults
+{
+	/// <summary>
+	/// Wrapper class for AcousticFrequencyBandAWeightedSPL.
+	/// </summary>
+	[Serializable]
+	[PublishedApplication("Mechanical")]
+	[Published()]
+	[Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
+	public class AcousticFrequencyBandAWeightedSPL : AcousticResult
+	{
+		/// <summary>
+		/// Gets the internal object.
+		/// </summary>
+		[Published()]
+		public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+		{
+			// Narrows the base InternalObject to IDSResultAuto. The direct cast throws
+			// InvalidCastException when the base object has another type and returns null when it
+			// is null.
+			get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="AcousticFrequencyBandAWeightedSPL"/> class.
+		/// </summary>
+		/// <param name="internalObject"></param>
+		/// <param name="converter"></param>
+		public AcousticFrequencyBandAWeightedSPL(Object internalObject, MechanicalDataModelConverter converter)
+				: base(internalObject, converter)
+		{
+
+		}
+
+		/// <summary>
+		/// The constructor that takes serialized data.
+		/// </summary>
+		/// <param name="info">The SerializationInfo to populate data with.</param>
+		/// <param name="context">The destination for this serialization.</param>
+		public AcousticFrequencyBandAWeightedSPL(System.Runtime.Serialization.SerializationInfo info,
+																																		 System.Runtime.Serialization.StreamingContext context)
+				: base(info, context)
+		{
+		}	
+		
+		/// <summary>
+		/// Gets the DataModelObjectCategory for this object.
+		/// <para>0: Category DataModelObjectCategory.AcousticFrequencyBandAWeightedSPL for this object.</para>
+		/// </summary>
+		[Published()]
+		public override Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory DataModelObjectCategory
+		{
+			// Overrides with a fixed value, so code holding this as an AcousticResult still gets
+			// AcousticFrequencyBandAWeightedSPL without consulting the internal object.
+			get { return DataModelObjectCategory.AcousticFrequencyBandAWeightedSPL; }
+		}
+
+		#region Not Wrapped Properties
+		#endregion
+	}
+} //end Melmedex.ACT.Automation.Mechanical.Results.AcousticResults namespace

@@ -1,0 +1,69 @@
+using System;
+using Melmedex.ACT.Automation.Mechanical.Enums;
+using Melmedex.ACT.Core.Utilities;
+using Melmedex.ACT.Interfaces.User;
+using Melmedex.ACT.Interfaces.System;
+using Melmedex.ACT.Core.Types;
+using Melmedex.ACT.Core.Utilities.Converters;
+using Melmedex.ACT.Wrappers;
+using Melmedex.Utilities.Sdk;
+
+namespace Melmedex.ACT.Automation.Mechanical.Results.AcousticResults
+{
+	/// <summary>
+	/// Wrapper class for AcousticFrequencyBandSPL.
+	/// </summary>
+	[Serializable]
+	[PublishedApplication("Mechanical")]
+	[Published()]
+	[Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
+	public class AcousticFrequencyBandSPL : AcousticResult
+	{
+		/// <summary>
+		/// Gets the internal object.
+		/// </summary>
+		[Published()]
+		public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+		{
+			// Typed view of the base InternalObject. Because the cast is direct, a base object of
+			// another type throws InvalidCastException, and a null base object stays null.
+			get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="AcousticFrequencyBandSPL"/> class.
+		/// </summary>
+		/// <param name="internalObject"></param>
+		/// <param name="converter"></param>
+		public AcousticFrequencyBandSPL(Object internalObject, MechanicalDataModelConverter converter)
+				: base(internalObject, converter)
+		{
+
+		}
+
+		/// <summary>
+		/// The constructor that takes serialized data.
+		/// </summary>
+		/// <param name="info">The SerializationInfo to populate data with.</param>
+		/// <param name="context">The destination for this serialization.</param>
+		public AcousticFrequencyBandSPL(System.Runtime.Serialization.SerializationInfo info,
+																																		 System.Runtime.Serialization.StreamingContext context)
+				: base(info, context)
+		{
+		}	
+		
+		/// <summary>
+		/// Gets the DataModelObjectCategory for this object.
+		/// <para>0: Category DataModelObjectCategory.AcousticFrequencyBandSPL for this object.</para>
+		/// </summary>
+		[Published()]
+		public override Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory DataModelObjectCategory
+		{
+			// Constant category for this type; it does not depend on the internal object's state.
+			get { return DataModelObjectCategory.AcousticFrequencyBandSPL; }
+		}
+
+		#region Not Wrapped Properties
+		#endregion
+	}
+} //end Melmedex.ACT.Automation.Mechanical.Results.AcousticResults namespace

@@ -1,0 +1,70 @@
+using System;
+using Melmedex.ACT.Automation.Mechanical.Enums;
+using Melmedex.ACT.Core.Utilities;
+using Melmedex.ACT.Interfaces.User;
+using Melmedex.ACT.Interfaces.System;
+using Melmedex.ACT.Core.Types;
+using Melmedex.ACT.Core.Utilities.Converters;
+using Melmedex.ACT.Wrappers;
+using Melmedex.Utilities.Sdk;
+
+namespace Melmedex.ACT.Automation.Mechanical.Results.BeamResults
+{
+	/// <summary>
+	/// Wrapper class for TotalBendingMoment.
+	/// </summary>
+	[Serializable]
+	[PublishedApplication("Mechanical")]
+	[Published()]
+	[Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
+	public class TotalBendingMoment : BeamResult
+	{
+		/// <summary>
+		/// Gets the internal object.
+		/// </summary>
+		[Published()]
+		public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+		{
+			// Hides the base property with the IDSResultAuto type. A base object of another type
+			// throws InvalidCastException here; null is returned unchanged.
+			get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TotalBendingMoment"/> class.
+		/// </summary>
+		/// <param name="internalObject"></param>
+		/// <param name="converter"></param>
+		public TotalBendingMoment(Object internalObject, MechanicalDataModelConverter converter)
+				: base(internalObject, converter)
+		{
+
+		}
+
+		/// <summary>
+		/// The constructor that takes serialized data.
+		/// </summary>
+		/// <param name="info">The SerializationInfo to populate data with.</param>
+		/// <param name="context">The destination for this serialization.</param>
+		public TotalBendingMoment(System.Runtime.Serialization.SerializationInfo info,
+																																		 System.Runtime.Serialization.StreamingContext context)
+				: base(info, context)
+		{
+		}	
+		
+		/// <summary>
+		/// Gets the DataModelObjectCategory for this object.
+		/// <para>0: Category DataModelObjectCategory.TotalBendingMoment for this object.</para>
+		/// </summary>
+		[Published()]
+		public override Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory DataModelObjectCategory
+		{
+			// Overrides with a constant, so TotalBendingMoment is reported through any base
+			// reference without consulting the internal object.
+			get { return DataModelObjectCategory.TotalBendingMoment; }
+		}
+
+		#region Not Wrapped Properties
+		#endregion
+	}
+} //end Melmedex.ACT.Automation.Mechanical.Results.BeamResults namespace

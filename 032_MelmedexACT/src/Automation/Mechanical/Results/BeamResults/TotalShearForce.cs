@@ -1,0 +1,69 @@
+using System;
+using Melmedex.ACT.Automation.Mechanical.Enums;
+using Melmedex.ACT.Core.Utilities;
+using Melmedex.ACT.Interfaces.User;
+using Melmedex.ACT.Interfaces.System;
+using Melmedex.ACT.Core.Types;
+using Melmedex.ACT.Core.Utilities.Converters;
+using Melmedex.ACT.Wrappers;
+using Melmedex.Utilities.Sdk;
+
+namespace Melmedex.ACT.Automation.Mechanical.Results.BeamResults
+{
+	/// <summary>
+	/// Wrapper class for TotalShearForce.
+	/// </summary>
+	[Serializable]
+	[PublishedApplication("Mechanical")]
+	[Published()]
+	[Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
+	public class TotalShearForce : BeamResult
+	{
+		/// <summary>
+		/// Gets the internal object.
+		/// </summary>
+		[Published()]
+		public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+		{
+			// Shadows the base InternalObject with an IDSResultAuto-typed view. A mismatched type
+			// throws InvalidCastException on the cast; null passes through.
+			get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TotalShearForce"/> class.
+		/// </summary>
+		/// <param name="internalObject"></param>
+		/// <param name="converter"></param>
+		public TotalShearForce(Object internalObject, MechanicalDataModelConverter converter)
+				: base(internalObject, converter)
+		{
+
+		}
+
+		/// <summary>
+		/// The constructor that takes serialized data.
+		/// </summary>
+		/// <param name="info">The SerializationInfo to populate data with.</param>
+		/// <param name="context">The destination for this serialization.</param>
+		public TotalShearForce(System.Runtime.Serialization.SerializationInfo info,
+																																		 System.Runtime.Serialization.StreamingContext context)
+				: base(info, context)
+		{
+		}	
+		
+		/// <summary>
+		/// Gets the DataModelObjectCategory for this object.
+		/// <para>0: Category DataModelObjectCategory.TotalShearForce for this object.</para>
+		/// </summary>
+		[Published()]
+		public override Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory DataModelObjectCategory
+		{
+			// Constant for this type; the internal object plays no part in the reported category.
+			get { return DataModelObjectCategory.TotalShearForce; }
+		}
+
+		#region Not Wrapped Properties
+		#endregion
+	}
+} //end Melmedex.ACT.Automation.Mechanical.Results.BeamResults namespace

@@ -1,0 +1,71 @@
+using System;
+using Melmedex.ACT.Automation.Mechanical.Enums;
+using Melmedex.ACT.Core.Utilities;
+using Melmedex.ACT.Interfaces.User;
+using Melmedex.ACT.Interfaces.System;
+using Melmedex.ACT.Core.Types;
+using Melmedex.ACT.Core.Utilities.Converters;
+using Melmedex.ACT.Wrappers;
+using Melmedex.Utilities.Sdk;
+
+namespace Melmedex.ACT.Automation.Mechanical.Results
+{
+	/// <summary>
+	/// Wrapper class for NewtonRaphsonResidualMoment.
+	/// </summary>
+	[Serializable]
+	[PublishedApplication("Mechanical")]
+	[Published()]
+	[Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
+	public class NewtonRaphsonResidualMoment : Result
+	{
+		/// <summary>
+		/// Gets the internal object.
+		/// </summary>
+		[Published()]
+		public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+		{
+			// Hides the base property with the narrower IDSResultAuto type. The cast is direct, so
+			// a base object of another type throws InvalidCastException, and a null base object
+			// comes back as null.
+			get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="NewtonRaphsonResidualMoment"/> class.
+		/// </summary>
+		/// <param name="internalObject"></param>
+		/// <param name="converter"></param>
+		public NewtonRaphsonResidualMoment(Object internalObject, MechanicalDataModelConverter converter)
+				: base(internalObject, converter)
+		{
+
+		}
+
+		/// <summary>
+		/// The constructor that takes serialized data.
+		/// </summary>
+		/// <param name="info">The SerializationInfo to populate data with.</param>
+		/// <param name="context">The destination for this serialization.</param>
+		public NewtonRaphsonResidualMoment(System.Runtime.Serialization.SerializationInfo info,
+																																		 System.Runtime.Serialization.StreamingContext context)
+				: base(info, context)
+		{
+		}	
+		
+		/// <summary>
+		/// Gets the DataModelObjectCategory for this object.
+		/// <para>0: Category DataModelObjectCategory.NewtonRaphsonResidualMoment for this object.</para>
+		/// </summary>
+		[Published()]
+		public override Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory DataModelObjectCategory
+		{
+			// Fixed for this type and never read from the internal object, so scripts branching on
+			// category always get NewtonRaphsonResidualMoment here.
+			get { return DataModelObjectCategory.NewtonRaphsonResidualMoment; }
+		}
+
+		#region Not Wrapped Properties
+		#endregion
+	}
+} //end Melmedex.ACT.Automation.Mechanical.Results namespace

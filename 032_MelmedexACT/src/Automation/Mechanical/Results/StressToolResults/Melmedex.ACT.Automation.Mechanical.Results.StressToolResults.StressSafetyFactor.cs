@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.Serialization;
+using Melmedex.Utilities;
+using Melmedex.Utilities.Sdk;
+using Melmedex.ACT.Core.Utilities;
+using Melmedex.ACT.Interfaces.System;
+using Melmedex.ACT.Automation;
+using Melmedex.ACT.Interfaces.Mechanical;
+using Melmedex.ACT.Automation.Mechanical;
+
+
+namespace Melmedex.ACT.Automation.Mechanical.Results.StressToolResults
+{
+	/// <summary>
+	/// Safety factor result produced under a stress tool; StressTool.AddSafetyFactor creates it.
+	/// </summary>
+	[Serializable]
+	[WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
+	[Published]
+	[PublishedApplication("Mechanical")]
+	public class StressSafetyFactor : StressToolResult
+	{
+		/// <summary>
+		/// Typed view of the base object. The cast throws if the wrapped object is not an
+		/// IDSResultAuto.
+		/// </summary>
+		[Published]		
+		public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+		{
+			get
+			{
+				return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject;
+			}
+		}		
+
+				
+		/// <exclude/> 
+		public StressSafetyFactor(object internalObject, MechanicalDataModelConverter converter) : base(internalObject,converter)
+		{
+		}
+
+
+		/// <summary>
+		/// Deserialization constructor; the base class restores every field.
+		/// </summary>
+		public StressSafetyFactor(SerializationInfo info, StreamingContext context) : base(info,context)
+		{
+		}
+		/// <summary>
+		/// Constant category, so this result is found when a tool's children are filtered by
+		/// category.
+		/// </summary>
+		[Published]
+
+		/// <summary>
+		/// [INHERITDOC] - <see cref="DataModelObject.DataModelObjectCategory"/>
+		/// </summary>
+		public override Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory DataModelObjectCategory
+		{
+			get
+			{
+				return Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory.StressSafetyFactor;
+			}
+		}		
+
+	}
+}
