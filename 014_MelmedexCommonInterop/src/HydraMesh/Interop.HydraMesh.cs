@@ -18,7 +18,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void ClearMeshByRef([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsDSRefDataColl pRefIdList);
+        public virtual extern void ClearMeshByRef([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsDSRefDataColl pRefIdList);
         
         /// <summary>
         /// ImportACMOMesh
@@ -109,7 +109,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(15)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void DeleteNodeList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsMINTColl iNodeIdList);
+        public virtual extern void DeleteNodeList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsMINTColl iNodeIdList);
         
         /// <summary>
         /// DeleteNodeByType
@@ -179,7 +179,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(35)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void DeleteVolElemList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsMINTColl iElemIdList);
+        public virtual extern void DeleteVolElemList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsMINTColl iElemIdList);
         
         /// <summary>
         /// DeleteVolElemByType
@@ -242,7 +242,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(55)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void DeleteFaceElemList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsMINTColl iElemIdList);
+        public virtual extern void DeleteFaceElemList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsMINTColl iElemIdList);
         
         /// <summary>
         /// DeleteFaceElemByType
@@ -305,7 +305,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(75)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void DeleteEdgeElemList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsMINTColl iElemIdList);
+        public virtual extern void DeleteEdgeElemList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsMINTColl iElemIdList);
         
         /// <summary>
         /// DeleteEdgeElemByType
@@ -390,14 +390,14 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(102)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void GenerateEdgeElement([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsMINTColl iFaceElemIdList = null);
+        public virtual extern void GenerateEdgeElement([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsMINTColl iFaceElemIdList = null);
         
         /// <summary>
         /// GenerateExtFaceElement
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(103)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void GenerateExtFaceElement([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsMINTColl iVolElemIdList = null);
+        public virtual extern void GenerateExtFaceElement([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsMINTColl iVolElemIdList = null);
     }
     
     /// <summary>
@@ -453,7 +453,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(11)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void GenerateVolMetricByIdList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsMINTColl pElemIdList, [global::System.Runtime.InteropServices.InAttribute()] global::Melmedex.Common.Interop.HydraMesh.MetricTypeEnum metricType);
+        public virtual extern void GenerateVolMetricByIdList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsMINTColl pElemIdList, [global::System.Runtime.InteropServices.InAttribute()] global::Melmedex.Common.Interop.HydraMesh.MetricTypeEnum metricType);
         
         /// <summary>
         /// GetVolElemMetric
@@ -481,7 +481,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(21)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void GenerateFaceMetricByIdList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsMINTColl pElemIdList, [global::System.Runtime.InteropServices.InAttribute()] global::Melmedex.Common.Interop.HydraMesh.MetricTypeEnum metricType);
+        public virtual extern void GenerateFaceMetricByIdList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsMINTColl pElemIdList, [global::System.Runtime.InteropServices.InAttribute()] global::Melmedex.Common.Interop.HydraMesh.MetricTypeEnum metricType);
         
         /// <summary>
         /// GetFaceElemMetric
@@ -509,7 +509,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(31)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void GenerateEdgeMetricByIdList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.AnsListUtilities.IAnsMINTColl pElemIdList, [global::System.Runtime.InteropServices.InAttribute()] global::Melmedex.Common.Interop.HydraMesh.MetricTypeEnum metricType);
+        public virtual extern void GenerateEdgeMetricByIdList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Melmedex.Common.Interop.HydraMesh.IAnsMINTColl pElemIdList, [global::System.Runtime.InteropServices.InAttribute()] global::Melmedex.Common.Interop.HydraMesh.MetricTypeEnum metricType);
         
         /// <summary>
         /// GetEdgeElemMetric

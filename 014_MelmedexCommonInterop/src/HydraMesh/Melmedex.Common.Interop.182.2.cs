@@ -38,7 +38,7 @@ namespace Melmedex.Common.Interop.HydraMesh {
 		/// <summary> Method IdList</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(7)]
-		public virtual extern void IdList([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenUINTColl idList);
+		public virtual extern void IdList([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Melmedex.Common.Interop.AnsCoreObjects.IAnsUINTColl idList);
 		
 		/// <summary> Method DoesIdExist</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -148,7 +148,7 @@ namespace Melmedex.Common.Interop.HydraMesh {
 		/// <summary> Method FillHydraMeshInfoByRefColl</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(7)]
-		public virtual extern Melmedex.Common.Interop.HydraMesh.HydraMeshInfo FillHydraMeshInfoByRefColl([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenDSRefDataColl iRefIdColl);
+		public virtual extern Melmedex.Common.Interop.HydraMesh.HydraMeshInfo FillHydraMeshInfoByRefColl([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.HydraMesh.IAnsDSRefDataColl iRefIdColl);
 		
 		/// <summary> Method InitRegionMeshByType</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -192,7 +192,7 @@ namespace Melmedex.Common.Interop.HydraMesh {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(17)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		public virtual extern Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenUINTColl GetRegionMeshIdList();
+		public virtual extern Melmedex.Common.Interop.AnsCoreObjects.IAnsUINTColl GetRegionMeshIdList();
 		
 		/// <summary> Method DeleteRegionMesh</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -337,12 +337,12 @@ namespace Melmedex.Common.Interop.HydraMesh {
 		/// <summary> Method SaveToStream</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(92)]
-		public virtual extern void SaveToStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenMultiplatformStream pStream);
+		public virtual extern void SaveToStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.AnsCoreObjects.IAnsMultiplatformStream pStream);
 		
 		/// <summary> Method LoadFromStream</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(93)]
-		public virtual extern void LoadFromStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenMultiplatformStream pStream, uint iFileVersion = 0u);
+		public virtual extern void LoadFromStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.AnsCoreObjects.IAnsMultiplatformStream pStream, uint iFileVersion = 0u);
 		
 		/// <summary> Method SaveToFile</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -362,22 +362,22 @@ namespace Melmedex.Common.Interop.HydraMesh {
 		/// <summary> Method SaveRegionMeshCollToStream</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(97)]
-		public virtual extern void SaveRegionMeshCollToStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenMultiplatformStream pStream, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenUINTColl regMeshIds);
+		public virtual extern void SaveRegionMeshCollToStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.AnsCoreObjects.IAnsMultiplatformStream pStream, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.AnsCoreObjects.IAnsUINTColl regMeshIds);
 		
 		/// <summary> Method LoadRegionMeshCollFromStream</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(98)]
-		public virtual extern void LoadRegionMeshCollFromStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenMultiplatformStream pStream);
+		public virtual extern void LoadRegionMeshCollFromStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.AnsCoreObjects.IAnsMultiplatformStream pStream);
 		
 		/// <summary> Method SaveRegionMeshCollToFile</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(99)]
-		public virtual extern void SaveRegionMeshCollToFile([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string iFileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenUINTColl regMeshIds);
+		public virtual extern void SaveRegionMeshCollToFile([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string iFileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.AnsCoreObjects.IAnsUINTColl regMeshIds);
 		
 		/// <summary> Method LoadRegionMeshCollFromFile</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(100)]
-		public virtual extern void LoadRegionMeshCollFromFile([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string iFileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenUINTColl regMeshIds);
+		public virtual extern void LoadRegionMeshCollFromFile([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string iFileName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Melmedex.Common.Interop.AnsCoreObjects.IAnsUINTColl regMeshIds);
 	}
 	
 	/// <summary>Wrapper class of COM class ":Melmedex.Common.Interop.HydraMesh._RegionMeshConfigCollClass"</summary>
@@ -419,7 +419,7 @@ namespace Melmedex.Common.Interop.HydraMesh {
 		/// <summary> Method IdList</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(7)]
-		public virtual extern void IdList([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenUINTColl idList);
+		public virtual extern void IdList([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Melmedex.Common.Interop.AnsCoreObjects.IAnsUINTColl idList);
 		
 		/// <summary> Method DoesIdExist</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -479,7 +479,7 @@ namespace Melmedex.Common.Interop.HydraMesh {
 		/// <summary> Method GetEdgeSizingAnnotation</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		public virtual extern Melmedex.Common.Interop.MelvirenCoreObjects.IMelvirenPointDataColl GetEdgeSizingAnnotation(uint iEdgeRefId);
+		public virtual extern Melmedex.Common.Interop.HydraMesh.IAnsPointDataColl GetEdgeSizingAnnotation(uint iEdgeRefId);
 		
 		/// <summary> Method GetFaceElemIdListByRef</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
