@@ -80,8 +80,8 @@ namespace Melviren.Simulation.AddinHandler
             simulationUIMgr = wb.Session.GenericDataMap["SimulationUIHandler"] as Melmedex.Common.Interop.SimulationUIHandlers.ISimulationUIMgr;
 
             IApplet dsIApplet = wb.AppletList.get_WBApplet("DSApplet");
-            // Do not initialize for DS Applet in memory since this will never receive events.
-            if (dsIApplet.InMemory != 0)
+            // Do not initialize for a DS Applet that is not loaded since this will never receive events.
+            if (dsIApplet.InMemory == 0)
                 return false;
             IWBApplet dsApplet = dsIApplet.Applet;
 
@@ -147,8 +147,8 @@ namespace Melviren.Simulation.AddinHandler
                 // The applet is looked up again instead of reusing dsAppObject, because Close can
                 // run when Initialize returned early and never set it.
                 IApplet dsIApplet = wb.AppletList.get_WBApplet("DSApplet");
-                // Do not initialize for DS Applet in memory since this will never receive events.
-                if (dsIApplet.InMemory != 0)
+                // Do not initialize for a DS Applet that is not loaded since this will never receive events.
+                if (dsIApplet.InMemory == 0)
                     return;
                 IWBApplet dsApplet = dsIApplet.Applet;
                 dsAppObject = dsApplet.App as IDSAppObject;

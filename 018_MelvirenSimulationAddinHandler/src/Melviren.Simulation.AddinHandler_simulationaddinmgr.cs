@@ -109,8 +109,8 @@ namespace Melviren.Simulation.AddinHandler
                 this.clientToServerConnection = clientToServerConnection;
                 _dsIApplet = wb.AppletList.get_WBApplet("DSApplet");
 
-                // Do not initialize for DS Applet in memory since this will never receive events.
-                if (_dsIApplet.InMemory != 0) return;
+                // Do not initialize for a DS Applet that is not loaded since this will never receive events.
+                if (_dsIApplet.InMemory == 0) return;
                 IWBApplet dsApplet = _dsIApplet.Applet;
 
                 _dsAppObject = dsApplet.App as IDSAppObject;

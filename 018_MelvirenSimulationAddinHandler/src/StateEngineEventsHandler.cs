@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Ans.Core;
-using Ans.IPC.Remoting.Common;
+using Melviren.IPC.Remoting.Common;
 using Melviren.Simulation.RemoteItf;
 using Melmedex.Common.Interop;
 using Melmedex.Common.Interop.AnsCoreObjects;

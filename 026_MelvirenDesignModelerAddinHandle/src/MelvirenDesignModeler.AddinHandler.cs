@@ -4,7 +4,7 @@ namespace Melviren.DesignModeler.AddinHandler
 {
     //C# Callback delegate declaration
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    public delegate int MelvirenDelegateFunc(
+    public delegate int AnsDelegateFunc(
     [MarshalAs(UnmanagedType.IUnknown)] object sender,
     [MarshalAs(UnmanagedType.IUnknown)] object args);
 }

@@ -288,7 +288,7 @@ namespace AUTODYN_Solver_Wrapper
                 int n = 0;
                 string sSpace = null;
                 int whiteSpaceNum = 0;
-                string[] stringValues = args[whiteSpaceArg].Split(',');
+                string[] stringValues = args[whiteSpaceArg].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 // Joins following arguments until the text ends in ".ad", inserting the given
                 // number of spaces before each. E.g. "a", "b.ad" with list "2" gives "a  b.ad". A
                 // piece shorter than 3 characters makes Substring throw.
@@ -453,9 +453,7 @@ namespace AUTODYN_Solver_Wrapper
 			// is started instead.
 			cmdString = string.Format("-cmd {0} {1}", sMasterSolverExe, sCmdLineInp);
 			sCmdLineInp = cmdString;
-			// The trailing space is kept on purpose, so the "-cmd" text can be appended directly
-			// by SetUnixSlaveCmd.
-			sMasterSolverExe = Environment.ExpandEnvironmentVariables("%AWP_ROOT182%" + "/aisol/" + ".workbench ");
+			sMasterSolverExe = Environment.ExpandEnvironmentVariables("%AWP_ROOT182%" + "/aisol/" + ".workbench");
 		}
 
         private void SetUnixSlaveCmd()
@@ -470,6 +468,7 @@ namespace AUTODYN_Solver_Wrapper
         {
             List<string> mpiCmd = new List<string>();
             string mpiFile = null;
+            string mpiArgs = null;
             string sMachine = null;
 
             string[] hosts = File.ReadAllLines(hostFile);
@@ -521,15 +520,17 @@ namespace AUTODYN_Solver_Wrapper
             }
             else
             {
-                mpiFile = mpiLocation + "mpirun -e MPI_WORKDIR=\"" + exeDirectory + "\"" + " -f \"" + applFile + "\"";
+                mpiFile = mpiLocation + "mpirun";
+                mpiArgs = "-e MPI_WORKDIR=\"" + exeDirectory + "\"" + " -f \"" + applFile + "\"";
             }
             psi.FileName = mpiFile;
-            psi.Arguments = null;
+            psi.Arguments = mpiArgs;
         }
 
         private void SetUpForParallelRun()
 		{
 			string mpiCmd = null;
+			string mpiArgs = null;
 			mpiFileLocation = null; //No current use for this
 			string mpiFile = mpiFileLocation;
 
@@ -542,9 +543,8 @@ namespace AUTODYN_Solver_Wrapper
 
                 List<string> applCmds = new List<string>();
                 // The master always runs as one process on this machine, and the slave count
-                // override is passed only to it. No space is added before sCmdLineInp here; on
-                // Windows the input value begins with a quote and so starts a new token.
-                applCmds.Add("-e MPI_FLAGS=y0 -h " + Environment.MachineName + " -np 1 " + sMasterSolverExe + sCmdLineInp);
+                // override is passed only to it.
+                applCmds.Add("-e MPI_FLAGS=y0 -h " + Environment.MachineName + " -np 1 " + sMasterSolverExe + " " + sCmdLineInp);
 
                 if (iSlaveCountOverride > 0)
                 {
@@ -596,10 +596,11 @@ namespace AUTODYN_Solver_Wrapper
 			}
 			else
 			{
-				mpiCmd = mpiLocation + "mpirun -f " + "\"" + mpiFile + "\"";
+				mpiCmd = mpiLocation + "mpirun";
+				mpiArgs = "-f " + "\"" + mpiFile + "\"";
 			}
 			psi.FileName = mpiCmd;
-			psi.Arguments = null;
+			psi.Arguments = mpiArgs;
 		}
 
         /// <summary>

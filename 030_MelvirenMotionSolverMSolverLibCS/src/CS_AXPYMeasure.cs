@@ -1,4 +1,3 @@
-using Ans.Utilities;
 using System;
 using System.Runtime.InteropServices;
 

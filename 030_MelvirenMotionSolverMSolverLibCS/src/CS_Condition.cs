@@ -84,7 +84,8 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion {
 			E_IncreasingStep,
 			E_InInterval,
 			E_Or,
-			E_And
+			E_And,
+			ConditionMeasureTrue = E_GreaterThan, ConditionMeasureMultipleOf = E_IncreasingStep, ConditionBooleanAnd = E_And
 		};
 
 		protected CS_Condition(IntPtr condition) {

@@ -11,8 +11,11 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             E_LowSeverity,
             E_MediumSeverity,
             E_HighSeverity,
-            E_CriticalSeverity
+            E_CriticalSeverity,
+            ES_INFO = E_NoSeverity, ES_WARNING = E_LowSeverity, ES_WARNING_SUPPRESSED = E_MediumSeverity, ES_ERROR = E_HighSeverity, ES_ERROR_SEVERE = E_CriticalSeverity
         };
+
+        public enum E_Sequence { ENTITY_NAME, INTEGER, DOUBLE };
 
         public enum E_DiagnosticType
         {

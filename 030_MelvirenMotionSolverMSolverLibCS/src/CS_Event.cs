@@ -13,9 +13,10 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
                                                 E_End = 1,
                                                 E_Position = 2,
                                                 E_Velocity = 3,
-                                                E_Acceleration = 4
+                                                E_Acceleration = 4,
+                                                ActionNone = E_None, ActionTerminateSimulation = E_End
                                               };
-        public enum E_EventTimingType { E_RequiresExactTime = 0, E_WhenPossible = 1};
+        public enum E_EventTimingType { E_RequiresExactTime = 0, E_WhenPossible = 1, AfterSolverPD = E_WhenPossible};
         public enum E_EventType { E_ConditionInterpolation = 0,
                                   E_Conditional = 1,
                                   E_External = 2,

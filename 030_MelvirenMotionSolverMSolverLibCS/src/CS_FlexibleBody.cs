@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Melviren.Utilities;
 
 namespace Melviren.MotionSolver.MSolverLib.CSMotion
 {

@@ -3,7 +3,6 @@ using System.CodeDom;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Ans.ComponentSystem.Interop;
-using Ans.Tools;
 
 namespace Melviren.MotionSolver.MSolverLib.CSMotion
 {

@@ -59,6 +59,11 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       E_FaceBodyContactNotSupported,
       E_ContactRegionsInvalidScopingOverlap,
       E_CreateJointOnOneSinglePart,
+      ErrorDynamicLowLevel_unsignedInteger81I,
+      ErrorDynamicLowLevel_unsignedInteger81I_Explanation_intJLowLevel_integer_intIErrorNumberStartingBridge_intITimeSpent_floatXIFinalIntegrationTime,
+      ErrorDynamicFinished,
+      ErrorDynamicFinishedAbortedFinalTimeYMaxSchemeIterationsReached,
+      ErrorDynamic_pdUserRequested,
       /// <summary>
       /// E_ErrorTypeSize is the count of the members above it.
       /// </summary>

@@ -1,4 +1,3 @@
- using Ans.Utilities;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -195,7 +194,9 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             /// next value and needs its own case in Factory.
             /// </summary>
             E_AXPY ,
-            E_Modulus
+            E_Modulus,
+            MeasureTimeScale,
+            MeasureTime = E_Time
         }
 
         /// <summary>
@@ -867,6 +868,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
                 case CS_Measure.E_MeasureType.E_Constant:
                 case CS_Measure.E_MeasureType.E_Dot:
                 case CS_Measure.E_MeasureType.E_Norm:
+                case CS_Measure.E_MeasureType.MeasureTimeScale:
                     result = new CS_Measure(ptr);
                     break;
             }

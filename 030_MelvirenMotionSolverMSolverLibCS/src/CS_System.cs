@@ -397,7 +397,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             string platBin;
             if ( defaultConfiguration.IsUnix )
             {
-                plat = "lin64";
+                plat = "linx64";
                 platBin = "linux64";
             }
             else

@@ -16,6 +16,22 @@ namespace Melmedex.Common.Interop.MelmedexWB
         IWBAppletList AppletList { get; }
         [DispId(2)]
         IWBAddinManager AddinManager { get; }
+        [DispId(3)]
+        IWBSession Session { get; }
+        [DispId(4)]
+        bool Silent { get; set; }
+        [DispId(5)]
+        bool NinjaMode { get; }
+        [DispId(6)]
+        bool Hidden { get; }
+        [DispId(7)]
+        int hWnd { get; }
+        [DispId(8)]
+        void FileExit();
+        [DispId(9)]
+        void WB2HasExited();
+        [DispId(10)]
+        string get_InstallDir([In, MarshalAs(UnmanagedType.BStr)] string bsApplet);
     }
 
     [ComImport]
@@ -50,6 +66,8 @@ namespace Melmedex.Common.Interop.MelmedexWB
         int InMemory { get; }
         [DispId(2)]
         IWBApplet Applet { get; }
+        [DispId(3)]
+        object StringTable { get; }
     }
 
     [ComImport]
