@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.AAPWBAddin
 {
     [ComImport, Guid("bf5b5bdb-89f9-4d56-b9be-054366d809e4"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class _AAPWBAddinObjClass
+    public partial class _AAPWBAddinObjClass
     {
     }
 }

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.AGGfx
 {
     [ComImport, Guid("babeffb5-f229-4f20-af3a-2a28d8fdee9f"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IAGRedrawTracker
+    public partial interface IAGRedrawTracker
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -30,7 +30,7 @@ namespace Melmedex.Common.Interop.AGGfx
     }
 
     [ComImport, Guid("244d1f04-e6b0-46c8-ba40-28b8c8240c01"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IAGGfxService
+    public partial interface IAGGfxService
     {
 
     }

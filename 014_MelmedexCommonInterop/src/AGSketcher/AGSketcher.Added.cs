@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.AGSketcher
 {
     [ComImport, Guid("3c58dd1f-faa2-4027-89bd-93b3029429f2"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IAGSketcher
+    public partial interface IAGSketcher
     {
         // Methods
         [DispId(1)]

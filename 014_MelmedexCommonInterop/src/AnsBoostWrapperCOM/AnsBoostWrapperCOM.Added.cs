@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.AnsBoostWrapperCOM
 {
     [ComImport, Guid("3620e1a5-a975-480c-9e2b-8813c4784b7d"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IAnsBoostUnMultiMapUIntToUIntCOM
+    public partial interface IAnsBoostUnMultiMapUIntToUIntCOM
     {
         [MethodImpl(MethodImplOptions.InternalCall)] void Add([In] uint key, [In] uint _value);
         [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] IAnsBoostUnMultiMapUIntToUIntItrCOM Find([In] uint key);
@@ -16,7 +16,7 @@ namespace Melmedex.Common.Interop.AnsBoostWrapperCOM
     }
 
     [ComImport, Guid("6c7f6c29-b521-498e-9491-a518c80c2d92"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IAnsBoostUnMultiMapUIntToUIntItrCOM
+    public partial interface IAnsBoostUnMultiMapUIntToUIntItrCOM
     {
         uint Key { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         uint Value { [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -25,7 +25,7 @@ namespace Melmedex.Common.Interop.AnsBoostWrapperCOM
     }
 
     [ComImport, Guid("f50a0692-366b-43cd-a497-876a6cdcdc3d"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IAnsBoostUnMultiMapUIntToWStringCOM
+    public partial interface IAnsBoostUnMultiMapUIntToWStringCOM
     {
         [MethodImpl(MethodImplOptions.InternalCall)] void Add([In] uint key, [In] [MarshalAs(UnmanagedType.BStr)] string _value);
         [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] IAnsBoostUnMultiMapUIntToWStringItrCOM Find([In] uint key);
@@ -35,7 +35,7 @@ namespace Melmedex.Common.Interop.AnsBoostWrapperCOM
     }
 
     [ComImport, Guid("aac4132e-d50c-476f-a6ea-009dfb0bef4d"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IAnsBoostUnMultiMapUIntToWStringItrCOM
+    public partial interface IAnsBoostUnMultiMapUIntToWStringItrCOM
     {
         uint Key { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         string Value { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -44,7 +44,7 @@ namespace Melmedex.Common.Interop.AnsBoostWrapperCOM
     }
 
     [ComImport, Guid("42a7bc25-d1a0-4c04-9a8a-990b455877a3"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IAnsBoostUnMultiMapWStringToUIntCOM
+    public partial interface IAnsBoostUnMultiMapWStringToUIntCOM
     {
         [MethodImpl(MethodImplOptions.InternalCall)] void Add([In] [MarshalAs(UnmanagedType.BStr)] string key, [In] uint _value);
         [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] IAnsBoostUnMultiMapWStringToUIntItrCOM Find([In] [MarshalAs(UnmanagedType.BStr)] string key);
@@ -54,7 +54,7 @@ namespace Melmedex.Common.Interop.AnsBoostWrapperCOM
     }
 
     [ComImport, Guid("6dbea19b-a7ba-45b1-85c9-522b6f2ab69e"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IAnsBoostUnMultiMapWStringToUIntItrCOM
+    public partial interface IAnsBoostUnMultiMapWStringToUIntItrCOM
     {
         string Key { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         uint Value { [MethodImpl(MethodImplOptions.InternalCall)] get; }

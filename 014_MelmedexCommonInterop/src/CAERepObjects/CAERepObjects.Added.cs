@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.CAERepObjects
 {
     [ComImport, Guid("df56f529-6865-49fc-8cf6-b789be6db11c"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEEdges
+    public partial interface ICAEEdges
     {
         [DispId(1)]
         uint Count
@@ -25,7 +25,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("a7bddcac-27fe-4ed8-8b3a-5dbc8a56a6c0"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEElement
+    public partial interface ICAEElement
     {
         [DispId(1)]
         int Id
@@ -48,7 +48,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("c42f3e53-068d-4e44-acd7-a92989c9ae9f"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEElements
+    public partial interface ICAEElements
     {
         [DispId(1)]
         uint Count
@@ -67,14 +67,14 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("8e80f397-8471-41b0-81f9-53efa7d73a3e"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEExternalLoadRep
+    public partial interface ICAEExternalLoadRep
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void fillFromLoadVariation([In] int UnitSystem);
     }
 
     [ComImport, Guid("d55b2a78-f072-41df-876e-57144696317f"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEExternalThicknessRep
+    public partial interface ICAEExternalThicknessRep
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void fillFromLoadVariation([In] int UnitSystem);
@@ -85,7 +85,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("d339d2ba-2190-41b5-9b4d-00cb03bb6622"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEFEConnectorsRep
+    public partial interface ICAEFEConnectorsRep
     {
         int StepSelection
         {
@@ -98,7 +98,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("f1188e57-82f6-4dbd-be43-a42f6c456ed8"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEFace
+    public partial interface ICAEFace
     {
         [DispId(1)]
         int FaceIndex
@@ -128,7 +128,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("7ee96583-d9af-426b-84d0-5b9018076e01"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEFaces
+    public partial interface ICAEFaces
     {
         [DispId(1)]
         uint Count
@@ -147,14 +147,14 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("f9f54ac7-53ae-459f-a84f-95b2a71cb10f"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEFatigueRep
+    public partial interface ICAEFatigueRep
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         int getNumberOfFatigueTools();
     }
 
     [ComImport, Guid("4bc5e60b-cc43-4c18-bfce-7f3b24d28faf"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEFatigueTool
+    public partial interface ICAEFatigueTool
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         uint getResults([In] bool bContours, [In, MarshalAs(UnmanagedType.Interface)] ICAEVector piVector);
@@ -167,7 +167,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("f195f607-4985-496a-851c-0882785cea1d"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEFixedRotation
+    public partial interface ICAEFixedRotation
     {
         string Scoping
         {
@@ -182,7 +182,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("88c2ba47-5a96-43cf-bf4d-725ae1046388"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEFluidSolidInterface
+    public partial interface ICAEFluidSolidInterface
     {
         string Scoping
         {
@@ -205,7 +205,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("d41fb50c-43b2-40e6-9dfc-b3aa5dcc6fd9"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEFluxParallel
+    public partial interface ICAEFluxParallel
     {
         string Scoping
         {
@@ -220,7 +220,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("416a183a-7372-49c4-bbb8-c4cac4b36efc"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEForce
+    public partial interface ICAEForce
     {
         string Scoping
         {
@@ -237,7 +237,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("c30c3965-ac5a-489c-82a6-2e27ed419a3e"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAETable
+    public partial interface ICAETable
     {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -261,7 +261,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("064e7341-c3b8-453d-8b2a-3e6aeb56b5aa"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAETangentialForceIntensity
+    public partial interface ICAETangentialForceIntensity
     {
         string Scoping
         {
@@ -283,7 +283,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("97326d5e-ca18-43ea-86cf-562b9973c84f"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAETemperature
+    public partial interface ICAETemperature
     {
         string Scoping
         {
@@ -303,7 +303,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("99088952-ca51-4174-8203-6cdfb40703fa"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAETrajectoryRep
+    public partial interface ICAETrajectoryRep
     {
         string Formulation
         {
@@ -342,7 +342,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("3f8ae758-7540-49a3-a2c3-b52e3b257ad2"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAETransmit
+    public partial interface ICAETransmit
     {
         string ReferenceScoping
         {
@@ -367,7 +367,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("28f8a9e8-12f7-4d4b-9639-857d70ef6f9e"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEVelocityConstraint
+    public partial interface ICAEVelocityConstraint
     {
         string Scoping
         {
@@ -391,7 +391,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("ba60cc8a-65b7-4fe0-9453-7720acabee70"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEVoltage
+    public partial interface ICAEVoltage
     {
         string Scoping
         {
@@ -413,7 +413,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("c3a4802a-4559-41aa-8b95-92516739a93b"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEVector3D
+    public partial interface ICAEVector3D
     {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void setComponents([In()] double d_x, [In()] double d_y, [In()] double d_z);
@@ -437,7 +437,7 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("991e9514-b82d-4b86-81d9-846784e612c2"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ICAEUnitsBuilder
+    public partial interface ICAEUnitsBuilder
     {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void setUnits([In(), MarshalAs(UnmanagedType.BStr)] string s_UnitCategory, [In(), MarshalAs(UnmanagedType.BStr)] string s_Units);
@@ -446,43 +446,43 @@ namespace Melmedex.Common.Interop.CAERepObjects
     }
 
     [ComImport, Guid("59171ac2-7281-4c9f-bf19-810b259081fd"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEBCScalar
+    public partial interface ICAEBCScalar
     {
 
     }
 
     [ComImport, Guid("b5560c9f-7a22-4711-b060-93dcece45731"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEBCVector
+    public partial interface ICAEBCVector
     {
 
     }
 
     [ComImport, Guid("e75ebdf7-7432-4f1a-8277-261776201dc5"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEBCConstraints
+    public partial interface ICAEBCConstraints
     {
 
     }
 
     [ComImport, Guid("9994272d-630c-4873-af25-f7a2d2e429bb"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEEdge
+    public partial interface ICAEEdge
     {
 
     }
 
     [ComImport, Guid("e7d6e694-160a-4165-815c-a4488e2e884b"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAENodes
+    public partial interface ICAENodes
     {
 
     }
 
     [ComImport, Guid("a65feded-4428-495b-955e-6a0a637df91a"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEPropertyValue
+    public partial interface ICAEPropertyValue
     {
 
     }
 
     [ComImport, Guid("d3292bfc-b01b-41aa-bcd7-1101769c66e4"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ICAEVector
+    public partial interface ICAEVector
     {
 
     }

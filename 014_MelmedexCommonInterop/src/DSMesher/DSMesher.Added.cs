@@ -6,14 +6,14 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.DSMesher
 {
     [ComImport, Guid("71cdc16a-3910-4a74-83ff-92c08faa23ca"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IDSAnsAdaptive
+    public partial interface IDSAnsAdaptive
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RefineMesh([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pbrep, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pOriginalMesh, ref int a_refineelems, ref int a_refinenodes, ref int pElementExclusionList, ref int pNodeExclusionList, int refineLevel, int refineDepth, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pNewMesh, int minimizeMarked, ref int ShapeFailure, int bruteForceHexRef);
     }
 
     [ComImport, Guid("f088afa0-fdd9-424d-b138-604304d12196"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSAnsGeomPack
+    public partial interface IDSAnsGeomPack
     {
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -42,7 +42,7 @@ namespace Melmedex.Common.Interop.DSMesher
     }
 
     [ComImport, Guid("3fba6628-4e2a-47e6-b7de-013d4cf811f6"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSAnsMeshVols
+    public partial interface IDSAnsMeshVols
     {
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -53,14 +53,14 @@ namespace Melmedex.Common.Interop.DSMesher
     }
 
     [ComImport, Guid("11561bc9-3b6d-49a8-aa17-929948523329"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IDSAnsQMorph
+    public partial interface IDSAnsQMorph
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void QMorph([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pbrep, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pOriginalMesh, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object progressIndicator);
     }
 
     [ComImport, Guid("b646e17c-4587-4483-8ea9-e2d878e9af35"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IMeshProgress
+    public partial interface IMeshProgress
     {
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

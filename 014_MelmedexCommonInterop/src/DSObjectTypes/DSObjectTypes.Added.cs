@@ -11,6 +11,18 @@ namespace Melmedex.Common.Interop.DSObjectTypes
 
     public enum DSSimulationType
     {
+        Buckling,
+        DesignAssessment,
+        Explicit,
+        Harmonic,
+        InitialContact,
+        MBD,
+        Modal,
+        ResponseSpectrum,
+        Shape,
+        Spectrum,
+        Static,
+        Transient,
     }
 
     public enum DSTopoOptCombinedFeederSimType

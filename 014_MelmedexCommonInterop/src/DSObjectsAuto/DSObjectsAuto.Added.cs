@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.DSObjectsAuto
 {
     [ComImport, Guid("4020f90a-cace-4d78-9ac0-4210b739425a"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSSolutionSummaryAuto
+    public partial interface IDSSolutionSummaryAuto
     {
         [System.Runtime.InteropServices.DispId(11)]
         string Text {

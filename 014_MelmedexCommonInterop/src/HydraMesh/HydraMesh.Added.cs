@@ -8,7 +8,7 @@ using Melmedex.Common.Interop.AnsCoreObjects;
 namespace Melmedex.Common.Interop.HydraMesh
 {
     [ComImport, Guid("7643be26-7a16-4fe1-806e-0529d0be5d89"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IFaceElemInfoColl : IBaseInfoColl
+    public partial interface IFaceElemInfoColl : IBaseInfoColl
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -59,7 +59,7 @@ namespace Melmedex.Common.Interop.HydraMesh
     }
 
     [ComImport, Guid("50cab75f-165a-4037-80c2-e8b929a8c55e"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface INodeInfoColl : IBaseInfoColl
+    public partial interface INodeInfoColl : IBaseInfoColl
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -110,19 +110,19 @@ namespace Melmedex.Common.Interop.HydraMesh
     }
 
     [ComImport, Guid("3d823c5b-d422-47dd-9cc6-d8a4bf549fb0"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IEdgeRegionMeshEdit : IEdgeRegionMesh, IRegionMeshCompEdit
+    public partial interface IEdgeRegionMeshEdit : IEdgeRegionMesh, IRegionMeshCompEdit
     {
 
     }
 
     [ComImport, Guid("7c8291ae-489a-4022-9f9c-d175f5c31526"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IFaceRegionMeshEdit : IFaceRegionMesh, IRegionMeshCompEdit
+    public partial interface IFaceRegionMeshEdit : IFaceRegionMesh, IRegionMeshCompEdit
     {
 
     }
 
     [ComImport, Guid("99314897-cb4d-44d6-a437-821f3b46b713"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IPrincipalRegionMeshEdit : IPrincipalRegionMesh, IRegionMeshCompEdit
+    public partial interface IPrincipalRegionMeshEdit : IPrincipalRegionMesh, IRegionMeshCompEdit
     {
 
     }

@@ -6,107 +6,107 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.IcemGateway
 {
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemEdgeMeshParams
+    public partial struct _sIcemEdgeMeshParams
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemEdgeShape
+    public partial struct _sIcemEdgeShape
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemEntityName
+    public partial struct _sIcemEntityName
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaBlock
+    public partial struct _sIcemHexaBlock
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaBlockingParams
+    public partial struct _sIcemHexaBlockingParams
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaCutPlane
+    public partial struct _sIcemHexaCutPlane
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaEdge
+    public partial struct _sIcemHexaEdge
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaEdgeCurve
+    public partial struct _sIcemHexaEdgeCurve
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaElement
+    public partial struct _sIcemHexaElement
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaFace
+    public partial struct _sIcemHexaFace
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaFaceElement
+    public partial struct _sIcemHexaFaceElement
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaFacetMesh
+    public partial struct _sIcemHexaFacetMesh
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaIdent
+    public partial struct _sIcemHexaIdent
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaInflationParams
+    public partial struct _sIcemHexaInflationParams
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaMeshInfo
+    public partial struct _sIcemHexaMeshInfo
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaMeshingFailureInfo
+    public partial struct _sIcemHexaMeshingFailureInfo
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaMeshParams
+    public partial struct _sIcemHexaMeshParams
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaSBlock
+    public partial struct _sIcemHexaSBlock
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaUBlock
+    public partial struct _sIcemHexaUBlock
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemHexaVertex
+    public partial struct _sIcemHexaVertex
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct _sIcemPMEntityIDs
+    public partial struct _sIcemPMEntityIDs
     {
     }
 

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.idlDSLibrary
 {
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct DSRefData
+    public partial struct DSRefData
     {
         public uint m_id;
         public uint m_secondaryId;
@@ -19,5 +19,19 @@ namespace Melmedex.Common.Interop.idlDSLibrary
         DS_VERTEX,
         DS_VOLUME,
         dsPartRef,
+        DSPart,
+        DSRtGlobalCanned,
+        dsBody,
+        dsGeomPart,
+        dsMeshBodyRef,
+        dsMeshPart,
+        dsrefPart,
+        eDSEdge,
+        eDSFace,
+        eDSFluidBody,
+        eDSHighSideFace,
+        eDSPointBody,
+        eDSSolidBody,
+        eDSVertex,
     }
 }

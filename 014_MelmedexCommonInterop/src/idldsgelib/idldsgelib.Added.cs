@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Melmedex.Common.Interop.idldsgelib
 {
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
-    public struct idlDSGeMatrix3d
+    public partial struct idlDSGeMatrix3d
     {
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
         public double[] m_entry;

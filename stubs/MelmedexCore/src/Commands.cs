@@ -12,7 +12,7 @@ namespace Melmedex.Core.Commands
     }
 
     [Serializable]
-    public class ApplicationBusyException : FrameworkBusyException
+    public class ApplicationBusyException : Exception
     {
         public ApplicationBusyException(string message) : base(message) { }
         protected ApplicationBusyException(SerializationInfo info, StreamingContext context) : base(info, context) { }
