@@ -5,7 +5,6 @@ namespace Melmedex.Solvers.RBD
 
     using Melmedex.Common.Interop;
     using Melmedex.Common.Interop.DSObjectTypes;
-    using Melmedex.Common.Interop.SolverOutput;
 
     using Melviren.MotionSolver.MSolverLib.CSMotion;
     using Ans.ComponentSystem.Interop;
@@ -207,7 +206,7 @@ namespace Melmedex.Solvers.RBD
             E_MS_Status hr;
             bool created = false;
             CS_Measure timeMeasure = null;
-            hr = _system.FindOrCreateInternalMeasure(ref created, CS_Measure.E_MeasureType.MeasureTime, ref timeMeasure);
+            hr = _system.FindOrCreateInternalMeasure(out created, CS_Measure.E_MeasureType.MeasureTime, out timeMeasure);
             if (hr != E_MS_Status.StatusSuccess)
                 throw new Exception("RBDManager:AddCallBack");
 			// The sampling event fires when time is a multiple of 0.051 and the time scale is a
@@ -216,7 +215,7 @@ namespace Melmedex.Solvers.RBD
 			double delT = 0.051;
             CS_Condition condition1 = new CS_Condition(CS_Condition.E_ConditionType.ConditionMeasureMultipleOf, timeMeasure, delT);
             CS_Measure timeScaleMeasure = null;
-            hr = _system.FindOrCreateInternalMeasure(ref created, CS_Measure.E_MeasureType.MeasureTimeScale, ref timeScaleMeasure);
+            hr = _system.FindOrCreateInternalMeasure(out created, CS_Measure.E_MeasureType.MeasureTimeScale, out timeScaleMeasure);
             if (hr != E_MS_Status.StatusSuccess)
                 throw new Exception("RBDManager:AddCallBack");
             CS_Condition condition2 = new CS_Condition(CS_Condition.E_ConditionType.ConditionMeasureMultipleOf, timeScaleMeasure, 1.0);
