@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Xml;
+using Melmedex.Common.Interop.CAERepObjects;
 
 namespace Melmedex.SolverManager.ServerLib
 {
@@ -145,10 +146,10 @@ namespace Melmedex.SolverManager.ServerLib
                 list.CopyTo(array, 0);
                 return array;
             }
-            object item = Activator.CreateInstance(type);
+            object item = Activator.CreateInstance(type == typeof(ICAEReference) ? typeof(SMCAEReference) : type);
             foreach (XmlNode child in node.ChildNodes.OfType<XmlElement>())
             {
-                PropertyInfo property = type.GetProperty(child.Name);
+                PropertyInfo property = item.GetType().GetProperty(child.Name);
                 if (property != null && property.CanWrite)
                     property.SetValue(item, Read(child, property.PropertyType), null);
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Melmedex.Common.Interop.CAERepObjects;
 
 namespace Melmedex.SolverManager.ServerLib
 {
@@ -113,6 +114,8 @@ namespace Melmedex.SolverManager.ServerLib
         public double FrictionEffectiveLength { get; set; }
         public int MeshRef { get; set; }
         public int[] OrientationSurfaceIds { get; set; }
+        public IList<ICAEReference> Source { get; set; } = new List<ICAEReference>();
+        public IList<ICAEReference> Target { get; set; } = new List<ICAEReference>();
 
         public bool HasNonZeroMatrix()
         {
@@ -216,6 +219,19 @@ namespace Melmedex.SolverManager.ServerLib
         public double PinballRadius { get; set; }
         public double PinballFactor { get; set; }
         public int RBDContactDetection { get; set; }
+        public IList<ICAEReference> Source { get; set; } = new List<ICAEReference>();
+        public IList<ICAEReference> Target { get; set; } = new List<ICAEReference>();
+    }
+
+    /// <summary>A reference of a contact or joint to a piece of geometry (Value) of a part, with its CAERepItemType bits.</summary>
+    public class SMCAEReference : ICAEReference, ICAEGeometry
+    {
+        public int Value { get; set; }
+        public int PartId { get; set; }
+        public int Type { get; set; }
+        /// <summary>The solver body the geometry belongs to.</summary>
+        public int BodyId { get; set; }
+        int ICAEGeometry.PartId { get { return BodyId; } }
     }
 
     public class SMCommand

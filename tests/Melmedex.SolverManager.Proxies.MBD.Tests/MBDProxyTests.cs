@@ -1,0 +1,111 @@
+using System;
+using System.IO;
+using System.Linq;
+using Melmedex.SolverManager.ServerLib;
+using Melmedex.SolverManager.Tests;
+using Xunit;
+
+namespace Melmedex.SolverManager.Proxies.MBD.Tests
+{
+    /// <summary>Jobs of the MBD proxy, each through a started Solver Manager loading a CAE rep from Reps/.</summary>
+    public class MBDProxyTests
+    {
+        static string Rep(SolverManagerProcess sm, string name)
+        {
+            string file = Path.Combine(sm.TempDir, name);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reps", name), file);
+            return file;
+        }
+
+        static string[] Records(string file, string kind)
+        {
+            return File.ReadAllLines(file).Where(l => l.StartsWith(kind + " ")).ToArray();
+        }
+
+        // J1: every loader runs and the solver input holds the rep's bodies, joints, driver, gravity and settings.
+        [Fact]
+        public void LoadWritesSolverInputAndCommandFiles()
+        {
+            using (var sm = new SolverManagerProcess())
+            {
+                sm.Manager.Load("MBD", new SMCAERep(Rep(sm, "TwoLinks.xml")));
+                string mbd = Path.Combine(sm.TempDir, "inputfile.mbd");
+                string[] lines = File.ReadAllLines(mbd);
+                Assert.Equal("MBD 1", lines[0]);
+                Assert.Contains("unitsystem 1", lines);
+                Assert.Contains("server licence-server-stand-in rbd", lines);
+                Assert.Contains("endtime 2", lines);
+                Assert.Contains("timestep 0.05", lines);
+                Assert.Equal(2, Records(mbd, "body").Length);
+                Assert.Contains("Name=\"Link2\" Mass=2.5", Records(mbd, "body")[1]);
+                Assert.Contains("Body1Id=1 Body2Id=2", Records(mbd, "joint")[1]);
+                Assert.Equal(2, Records(mbd, "jointcondition").Length);
+                Assert.Contains("FuncExp=\"6.28*time\"", Records(mbd, "jointcondition")[0]);
+                Assert.Contains("acceleration [0,9806.6,0] 1 [0,0,0,0,0,0,0,0,0]", lines);
+                Assert.Equal(2, Records(mbd, "loadstep").Length);
+                Assert.Contains("TimeStep=0.02", Records(mbd, "loadstep")[1]);
+                Assert.Contains("print('solve starts')", File.ReadAllText(Path.Combine(sm.TempDir, "filepre.py")));
+                Assert.Contains("<PARM ID=", File.ReadAllText(Path.Combine(sm.TempDir, "filepost.py")));
+                Assert.False(File.Exists(Path.Combine(sm.TempDir, "file.cmbd")));
+            }
+        }
+
+        // J2: the job files in the rep folder carry the RBD solver's label and arguments.
+        [Fact]
+        public void LoadWritesJobFiles()
+        {
+            using (var sm = new SolverManagerProcess())
+            {
+                sm.Manager.Load("MBD", new SMCAERep(Rep(sm, "TwoLinksContact.xml")));
+                Assert.Contains("Label=\"Multi-Body Dynamics Solver\"", File.ReadAllText(Path.Combine(sm.TempDir, "commands.xml")));
+                string[] sec = File.ReadAllLines(Path.Combine(sm.TempDir, "SecInput.txt"));
+                Assert.Contains("InputData Arguments=/inputfile:inputfile.mbd /outputfile:file.mbd /commandfilepre:filepre.py /commandfilepost:filepost.py", sec);
+                Assert.Contains("Modifier SolverTag=Rbd", sec);
+                Assert.Contains("Modifier ExecutionMode=Serial", sec);
+                Assert.Contains("Modifier EnableContactAasS=True", sec);
+            }
+        }
+
+        // J3: contacts chain to the Contact proxy (file.cmbd); rigid-flexible with flexible bodies chains to AUTODYN.
+        [Fact]
+        public void ContactsAndFlexibleBodiesChainToTheirSolvers()
+        {
+            using (var sm = new SolverManagerProcess())
+            {
+                sm.Manager.Load("MBD", new SMCAERep(Rep(sm, "TwoLinksContact.xml")));
+                Assert.Single(Records(Path.Combine(sm.TempDir, "inputfile.mbd"), "contact"));
+                Assert.Single(Records(Path.Combine(sm.TempDir, "file.cmbd"), "pair"));
+            }
+            Environment.SetEnvironmentVariable("WB_RIGID_FLEXIBLE", "1");
+            try
+            {
+                using (var sm = new SolverManagerProcess())
+                {
+                    // The AUTODYN proxy (033) is reached; on this rep it fails (or is missing), which the call passes on.
+                    var e = Record.Exception(() => sm.Manager.Load("MBD", new SMCAERep(Rep(sm, "Flexible.xml"))));
+                    Assert.Contains("AUTODYN", e.ToString());
+                    Assert.True(File.Exists(Path.Combine(sm.TempDir, "inputfile.mbd")));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("WB_RIGID_FLEXIBLE", null);
+            }
+        }
+
+        // J5: a joint on a body the solver lacks is refused; TreatErrors turns the diagnostic into the rep's message.
+        [Fact]
+        public void LoaderErrorIsReportedThroughCaeRepMessages()
+        {
+            using (var sm = new SolverManagerProcess())
+            {
+                var e = Assert.ThrowsAny<Exception>(() => sm.Manager.Load("MBD", new SMCAERep(Rep(sm, "MissingBody.xml"))));
+                Assert.Equal("Error Reading Solver Data", e.Message);
+                sm.Manager.Exit();
+                Assert.True(sm.Process.WaitForExit(5000));
+                Assert.Contains("Error:ID_E_MBD_MissingBodyForJointDefinition:", sm.Process.StandardOutput.ReadToEnd());
+                Assert.False(File.Exists(Path.Combine(sm.TempDir, "inputfile.mbd")));
+            }
+        }
+    }
+}
