@@ -5,6 +5,7 @@ using Melviren.FEModeler;
 using Melviren.FEModeler.RemoteItf;
 using Melmedex.Common.Interop;
 using Melmedex.Common.Interop.AnsCoreObjects;
+using AnsDelegateFunc = Melviren.FEModeler.RemoteItf.MelvirenDelegateFunc;
 
 namespace Melviren.FEModeler.RemoteLib
 {
@@ -388,7 +389,7 @@ namespace Melviren.FEModeler.RemoteLib
                     geom.Name = tempAssembly.Name;
                     geom.Meshable = tempAssembly.Meshable;
                     // Every assembly that is not NURBS is reported as Soup.
-                    geom.Type = (tempAssembly.IsNurbs) ? GeometryType.Nurbs : GeometryType.Soup;
+                    geom.Type = (tempAssembly.IsNurbs) ? GeometryType.NurbsAndAnalytic : GeometryType.Faceted;
                     eArgs.ActiveAssemblies.Add(geom);
                 }
                 this.ExecuteCallback(this.OnAssembliesModified, sender, eArgs);
@@ -601,7 +602,7 @@ namespace Melviren.FEModeler.RemoteLib
 			// The import type tag comes first and the parameter collection second. The import
 			// handler relies on this order.
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ImportType.ParaMeshParameters);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ImportType.AddLegacyParameters);
 			this.m_Args.Add(aParamsColl);
 			this.CallFEModelerMethodInUI(this.m_ImportDelegate);
 		}
@@ -622,7 +623,7 @@ namespace Melviren.FEModeler.RemoteLib
 		public void BringFEToFront()
 		{
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.General.BringToFront);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.General.BringFEToFront);
 			this.CallFEModelerMethodInUI(this.m_GeneralDelegate);
 		}
 		
@@ -713,7 +714,7 @@ namespace Melviren.FEModeler.RemoteLib
 			}
 
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ImportType.Assemblies);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ImportType.PlugIn);
 			this.m_Args.Add(assemblyUnitSystem);
 			this.m_Args.Add(aFeImportInputsInfoColl);
 			this.CallFEModelerMethodInUI(this.m_ImportDelegate);
@@ -749,11 +750,11 @@ namespace Melviren.FEModeler.RemoteLib
 			// default.
 			switch (bstrImportResults[4])
 			{
-                case "None": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.BodyGroup_OFF; break;
-                case "Material": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.BodyGroup_Material; break;
-                case "ElementType": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.BodyGroup_ElemType; break;
-                case "Thickness": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.BodyGroup_Thickness; break;
-                case "Components": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.BodyGroup_Component; break;
+                case "None": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.None; break;
+                case "Material": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.Material; break;
+                case "ElementType": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.ElementType; break;
+                case "Thickness": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.Thickness; break;
+                case "Components": returnData.BodyGrouping = Melviren.FEModeler.RemoteItf.BodyGrouping.Components; break;
             }
 
 			returnData.FEMFilePath     = bstrImportResults[5];
@@ -817,7 +818,7 @@ namespace Melviren.FEModeler.RemoteLib
 		public void SaveAs(string fileName)
 		{
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.General.SaveAs);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.General.Save);
 			this.m_Args.Add(fileName);
 			this.CallFEModelerMethodInUI(this.m_GeneralDelegate);
 		}
@@ -840,7 +841,7 @@ namespace Melviren.FEModeler.RemoteLib
 		public void UpdateAll()
 		{
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ParaMeshUpdate.UpdateAll);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ParaMeshUpdate.All);
 			this.CallFEModelerMethodInUI(this.m_ParaMeshUpdateDelegate);
 		}
 		
@@ -864,7 +865,7 @@ namespace Melviren.FEModeler.RemoteLib
 			}
 
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.General.UpdateGlobalPreferences);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.General.UpdatePreferences);
 			this.m_Args.Add(aDefinitions);
 			this.CallFEModelerMethodInUI(this.m_GeneralDelegate);
 		}
@@ -875,7 +876,7 @@ namespace Melviren.FEModeler.RemoteLib
 		public void UpdateParameterizedConfigurations()
 		{
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ParaMeshUpdate.UpdatePC);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ParaMeshUpdate.ParameterizedConfigurations);
 			this.CallFEModelerMethodInUI(this.m_ParaMeshUpdateDelegate);
 		}
 
@@ -897,7 +898,7 @@ namespace Melviren.FEModeler.RemoteLib
 			}
 
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ParaMeshUpdate.ProcessParameters);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.ParaMeshUpdate.Parameters);
 			this.m_Args.Add(parameterNames);
 			this.m_Args.Add(parameterValues);
 			this.CallFEModelerMethodInUI(this.m_ParaMeshUpdateDelegate);
@@ -932,7 +933,7 @@ namespace Melviren.FEModeler.RemoteLib
 		public void WriteACMOFile(string fileName)
 		{
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.Export.ACMODatabase);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.Export.ACMO);
 			this.m_Args.Add(fileName);
 			this.CallFEModelerMethodInUI(this.m_ExportDelegate);
 		}
@@ -944,7 +945,7 @@ namespace Melviren.FEModeler.RemoteLib
 		public void WriteMelmedexInputFile(string fileName)
 		{
 			this.m_Args.Clear();
-			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.Export.MelmedexInput);
+			this.m_Args.Add(Melviren.FEModeler.RemoteItf.WB2Commands.Export.MELMEDEX);
 			this.m_Args.Add(fileName);
 			this.CallFEModelerMethodInUI(this.m_ExportDelegate);
 		}

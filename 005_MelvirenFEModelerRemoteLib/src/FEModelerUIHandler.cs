@@ -10,6 +10,8 @@ using Melmedex.Common.Interop.FEApplet;
 using Melmedex.Common.Interop.ParaMeshAddin;
 using Melmedex.Common.Interop.ParaMeshDefines;
 using Melmedex.Common.Interop.WBUtils;
+using AnsDelegateFunc = Melviren.FEModeler.RemoteItf.MelvirenDelegateFunc;
+using WB2Commands = Melviren.FEModeler.RemoteItf.WB2Commands;
 
 namespace Melviren.FEModeler.RemoteLib
 {
@@ -160,7 +162,7 @@ namespace Melviren.FEModeler.RemoteLib
 
                 switch ( fromGUI )
                 {
-                    case WB2Commands.Export.ACMASYSTEM:
+                    case WB2Commands.Export.ACMO:
 
                         // These locals are always null at this point, because a new delegate is
                         // built on every call.
@@ -174,7 +176,7 @@ namespace Melviren.FEModeler.RemoteLib
                         CallFEModelerMethod( acmAsysDelegate );
                         break;
 
-                    case WB2Commands.Export.ANSYSFILE:
+                    case WB2Commands.Export.MELMEDEX:
 
                         if ( melmedexFileDelegate == null )
                         {
@@ -186,7 +188,7 @@ namespace Melviren.FEModeler.RemoteLib
                         CallFEModelerMethod( melmedexFileDelegate );
                         break;
 
-                    case WB2Commands.Export.PARAMETERS:
+                    case WB2Commands.Export.ParametricStudy:
 
                         if ( parameterDelegate == null )
                         {
@@ -198,7 +200,7 @@ namespace Melviren.FEModeler.RemoteLib
                         CallFEModelerMethod( parameterDelegate );
                         break;
 
-                    case WB2Commands.Export.PARASSFILE:
+                    case WB2Commands.Export.Parasolid:
 
                         if ( parasolidDelegate == null )
                         {
@@ -242,7 +244,7 @@ namespace Melviren.FEModeler.RemoteLib
 
                 switch ( fromGUI )
                 {
-                    case WB2Commands.General.ADDLOCKCOUNTER:
+                    case WB2Commands.General.AddOverallBusyCounter:
 
                         if ( lockDelegate == null )
                         {
@@ -254,7 +256,7 @@ namespace Melviren.FEModeler.RemoteLib
                         CallFEModelerMethod( lockDelegate );
                         break;
 
-                    case WB2Commands.General.BRINGTOFRONT:
+                    case WB2Commands.General.BringFEToFront:
 
                         if ( focusDelegate == null )
                         {
@@ -268,7 +270,7 @@ namespace Melviren.FEModeler.RemoteLib
 
                     // args[3] must be an FEModelerHelper. Its delegates are disconnected only
                     // after the close call has returned.
-                    case WB2Commands.General.CLOSEFILE:
+                    case WB2Commands.General.Exit:
                         {
                             bool saveBeforeExiting = (bool)m_VarArgs[2];
 
@@ -283,7 +285,7 @@ namespace Melviren.FEModeler.RemoteLib
                         }
                         break;
 
-                    case WB2Commands.General.OPENFILE:
+                    case WB2Commands.General.Open:
                         {
                             string fileNameToOpen = (string)m_VarArgs[2];
 
@@ -295,7 +297,7 @@ namespace Melviren.FEModeler.RemoteLib
                         }
                         break;
 
-                    case WB2Commands.General.REMLOCKCOUNTER:
+                    case WB2Commands.General.RemoveOverallBusyCounter:
 
                         if ( unlockDelegate == null )
                         {
@@ -310,7 +312,7 @@ namespace Melviren.FEModeler.RemoteLib
                     // The named items are registered on the shared script engine before every run.
                     // This means the script always sees the current WB and FE objects under those
                     // names.
-                    case WB2Commands.General.RUNSCRIPT :
+                    case WB2Commands.General.RunScript :
                         {
                             string scriptFileName = (string)m_VarArgs[2];
 
@@ -334,7 +336,7 @@ namespace Melviren.FEModeler.RemoteLib
 
                     // Missing parent folders are created here, so the save-as call receives a path
                     // whose directory exists.
-                    case WB2Commands.General.SAVEBEFOREEXIT:
+                    case WB2Commands.General.Save:
                         {
                             string fileNameToSave = (string)m_VarArgs[2];
 
@@ -351,7 +353,7 @@ namespace Melviren.FEModeler.RemoteLib
                         }
                         break;
 
-                    case WB2Commands.General.UPDATEPREFERENCES:
+                    case WB2Commands.General.UpdatePreferences:
                         IAnsVARIANTColl preferences = (IAnsVARIANTColl)m_VarArgs[2];
 
                         CallFEModelerMethod( delegate()
@@ -390,7 +392,7 @@ namespace Melviren.FEModeler.RemoteLib
             {
                 // SCWITHARGS takes the mesh path in args[2] and the argument list in args[3].
                 // LEGPARAMETERS takes only a list, in args[2].
-                if ( importType == WB2Commands.ImportType.SCWITHARGS )
+                if ( importType == WB2Commands.ImportType.PlugIn )
                 {
                     string assemblyInputMesh   = (string)m_VarArgs[2];
                     IAnsIDispColl listArgs     = (IAnsIDispColl)m_VarArgs[3];
@@ -401,7 +403,7 @@ namespace Melviren.FEModeler.RemoteLib
                         }
                     );
                 }
-                else if ( importType == WB2Commands.ImportType.LEGPARAMETERS )
+                else if ( importType == WB2Commands.ImportType.AddLegacyParameters )
                 {
                     IAnsIDispColl listArgs     = (IAnsIDispColl)m_VarArgs[2];
                     
@@ -411,7 +413,7 @@ namespace Melviren.FEModeler.RemoteLib
                         }
                     );
                 }
-                else if ( importType == WB2Commands.ImportType.LEGDATABASE )
+                else if ( importType == WB2Commands.ImportType.LegacyDatabase )
                 {
                     // LEGDATABASE takes three strings: the working directory, the file path and
                     // the file name, in that order.
@@ -453,7 +455,7 @@ namespace Melviren.FEModeler.RemoteLib
             {
                 switch ( fromGUI )
                 {
-                    case WB2Commands.ParaMeshUpdate.ALL:
+                    case WB2Commands.ParaMeshUpdate.All:
 
                         if ( paramUpdateAllDelegate == null )
                         {
@@ -465,7 +467,7 @@ namespace Melviren.FEModeler.RemoteLib
                         CallFEModelerMethod( paramUpdateAllDelegate );
                         break;
 
-                    case WB2Commands.ParaMeshUpdate.CONFIGS:
+                    case WB2Commands.ParaMeshUpdate.ParameterizedConfigurations:
 
                         if ( paramUpdateConfigsDelegate == null )
                         {
@@ -477,7 +479,7 @@ namespace Melviren.FEModeler.RemoteLib
                         CallFEModelerMethod( paramUpdateConfigsDelegate );
                         break;
 
-                    case WB2Commands.ParaMeshUpdate.PARTIAL:
+                    case WB2Commands.ParaMeshUpdate.Parameters:
 
                         // PARTIAL pairs the names in args[2] with the values in args[3].
                         IAnsBSTRColl parameterNames = (IAnsBSTRColl)m_VarArgs[2];
@@ -519,7 +521,7 @@ namespace Melviren.FEModeler.RemoteLib
             {
                 switch (fromGUI)
                 {
-                    case WB2Commands.ResourceOperation.SAVE:
+                    case WB2Commands.ResourceOperation.Save:
 
                         if (resourceSaveDelegate == null)
                         {
@@ -534,7 +536,7 @@ namespace Melviren.FEModeler.RemoteLib
                         CallFEModelerMethod(resourceSaveDelegate);
                         break;
 
-                    case WB2Commands.ResourceOperation.LOAD:
+                    case WB2Commands.ResourceOperation.Update:
 
                         if (resourceLoadDelegate == null)
                         {

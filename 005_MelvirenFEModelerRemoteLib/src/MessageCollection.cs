@@ -81,7 +81,7 @@ namespace Melviren.FEModeler.RemoteLib
                 // add-in's messages here one by one in their original order.
                 wbMessages.TakeOutMessageItem(1, out localMessage, out localMessageType);
 
-                m_Collection.Add(new FEModelerMessage(localMessage, localMessageType));
+                m_Collection.Add(new FEModelerMessage(localMessage, (MessageType)localMessageType));
             }
         }
         #endregion

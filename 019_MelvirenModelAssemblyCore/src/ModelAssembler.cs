@@ -305,7 +305,7 @@ namespace Melviren.ModelAssembly.Core
 
                 CreateOrUpdateAssemblyAttributes(pmAssembly, modelAssemblerInput);
 
-                IEnumerable<IPmPart> enumPmParts = pmAssembly.Parts[1].ToEnumerable();
+                IEnumerable<IPmPart> enumPmParts = pmAssembly.get_Parts(1).ToEnumerable();
                 foreach (
                     IPmPart pmPart in enumPmParts)
                 {
@@ -403,7 +403,7 @@ namespace Melviren.ModelAssembly.Core
 
             // get mapping of modelId to partId
             var dictModelsToParts = new Dictionary<ModelIdentifier, List<uint>>();
-            IEnumerable<IPmPart> enumPmParts = rootAssembly.Parts[1].ToEnumerable();
+            IEnumerable<IPmPart> enumPmParts = rootAssembly.get_Parts(1).ToEnumerable();
             foreach (IPmPart pmPart in enumPmParts)
             {
                 IPmAttributeColl identifierAttribs = pmPart.get_AttributesByType((ePMAttributeType)51);
@@ -530,7 +530,7 @@ namespace Melviren.ModelAssembly.Core
 
             string sRefKeyPrefix = MakeRefKeyPrefix(modelId);
 
-            IPmPartColl partsSrc = pmAssemblySrc.Parts[1];
+            IPmPartColl partsSrc = pmAssemblySrc.get_Parts(1);
 
             WBUnitSystemType wbUnitSystemSrc = UnitSystemFromPartMgr(partMgrSrc);
             assemblerInput.UnitSystem = wbUnitSystemSrc;
@@ -652,7 +652,7 @@ namespace Melviren.ModelAssembly.Core
                 pmAssembly.LengthUnit = targetUnitType;
             }
 
-            IEnumerable<IPmPart> enumPmParts = pmAssembly.Parts[1].ToEnumerable();
+            IEnumerable<IPmPart> enumPmParts = pmAssembly.get_Parts(1).ToEnumerable();
             foreach (IPmPart pmPart in enumPmParts)
             {
                 TransformPmPartNoScale(pmPart, transform, dPmAssemblyCombinedScaleFactor);
@@ -826,7 +826,7 @@ namespace Melviren.ModelAssembly.Core
                             var refData = new DSRefData
                             {
                                 m_id = iRefIdDst,
-                                m_type = refType
+                                m_type = (DSRefType)refType
                             };
                             idMapping.RefIds.Add(iRefIdSrc, refData);
 
@@ -1179,7 +1179,7 @@ namespace Melviren.ModelAssembly.Core
             // The prefix is the same "<modelId>," used by AddPartMgr, so single-model output has
             // the same key form as an assembly.
             string sRefKeyPrefix = MakeRefKeyPrefix(modelId);
-            IEnumerable<IPmPart> pmParts = pmAssemblySrc.Parts[1].ToEnumerable();
+            IEnumerable<IPmPart> pmParts = pmAssemblySrc.get_Parts(1).ToEnumerable();
             foreach (IPmPart pmPart in pmParts)
             {
                 var idStuffing = (IPmPartIUO)pmPart;
@@ -1359,7 +1359,7 @@ namespace Melviren.ModelAssembly.Core
 
                     // Update Cross Section Data on all Parts
                     IEnumerable<IPmPart> pmPartsSrc =
-                        pmAssemblySrc.Parts[1].ToEnumerable();
+                        pmAssemblySrc.get_Parts(1).ToEnumerable();
                     foreach (IPmPart pmPartSrc in pmPartsSrc)
                     {
                         uint partIdSrc = pmPartSrc.Id;

@@ -153,8 +153,8 @@ namespace Melviren.ModelAssembly.Core
         protected static void MigratePartManagerIfNeeded(IPmPartMgr partMgr)
         {
             // The first assembly is used; COM collections here are indexed from 1.
-            var assembly = partMgr.Assemblies.Item[1];
-            var attribsAssemblyRefs = assembly.AttributesByType[ePMAttributeType.PMAttributeTypeAssembyReferenceMatData];
+            var assembly = partMgr.Assemblies[1];
+            var attribsAssemblyRefs = assembly.get_AttributesByType(ePMAttributeType.PMAttributeTypeAssembyReferenceMatData);
             // Presence of assembly reference material data is taken as the sign that migration
             // already ran, so the step is not repeated.
             if (attribsAssemblyRefs != null && attribsAssemblyRefs.Count > 0)
@@ -163,7 +163,7 @@ namespace Melviren.ModelAssembly.Core
                 return;
             }
 
-            var parts = assembly.Parts[AttributeLocation.ThisAssembly];
+            var parts = assembly.get_Parts((int)AttributeLocation.ThisAssembly);
             if (parts == null)
             {
                 // No parts in this assembly, nothing to do
@@ -184,7 +184,7 @@ namespace Melviren.ModelAssembly.Core
                     continue;
                 }
 
-                var attribsGlobal = part.AttributesByType[ePMAttributeType.PMAttributeTypeMatPropFilter];
+                var attribsGlobal = part.get_AttributesByType(ePMAttributeType.PMAttributeTypeMatPropFilter);
                 if (attribsGlobal != null)
                 {
                     // The attribute count is read once before the loop, so the removals below do
@@ -251,7 +251,7 @@ namespace Melviren.ModelAssembly.Core
         {
             // Reuses the first existing attribute of that type on the topology, so repeated
             // migration does not add duplicates.
-            var attribsTopo = pmPart.AttributesByTopo[eType, topoId];
+            var attribsTopo = pmPart.get_AttributesByTopo(eType, topoId);
             if (attribsTopo == null || attribsTopo.Count <= 0)
             {
                 return pmPart.CreateAndAddAttribute(eType, name, topoId);

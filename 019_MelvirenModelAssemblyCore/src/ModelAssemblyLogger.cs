@@ -161,7 +161,7 @@ namespace Melviren.ModelAssembly.Core
             // as a duplicate.
             var refKeysFoundInAssy = new HashSet<string>();
 
-            var parts = assy.Parts[epmWhichEntityState.epmWhichEntityState_Edit].ToEnumerable();
+            var parts = assy.get_Parts((int)epmWhichEntityState.epmWhichEntityState_Edit).ToEnumerable();
             LogTextWriter.Indent++;
             foreach (var part in parts)
             {
@@ -174,7 +174,7 @@ namespace Melviren.ModelAssembly.Core
                 {
                     for (int j = 0; j < 4; j++)
                     {
-                        LogTextWriter.Write(" {0}", part.Transform[i, j]);
+                        LogTextWriter.Write(" {0}", part.Transform.get_At(i, j));
                     }
                     LogTextWriter.Write("   ");
                 }

@@ -3,7 +3,7 @@ namespace Melviren.ModelAssembly.Core
     using System;
     using System.Linq;
 
-    using Melmedex.Common.Interop.MelvirenCoreObjects;
+    using Melmedex.Common.Interop.AnsCoreObjects;
     using Melmedex.Common.Interop.DSPartMgr;
     using Melmedex.Common.Interop.DSPartMgrTypes;
 
@@ -21,7 +21,7 @@ namespace Melviren.ModelAssembly.Core
 
         public uint TopoId { get; private set; }
 
-        public IMelvirenDoubleColl Doubles { get; private set; }
+        public IAnsDoubleColl Doubles { get; private set; }
 
         /// <summary>
         /// The prefix is supplied by the nested subclass, "Offset2:" or "Alignment2:". A name with
@@ -36,7 +36,7 @@ namespace Melviren.ModelAssembly.Core
             }
 
             uint topoId = attrib.TopoId;
-            IMelvirenDoubleColl doubles = attrib.DoubleColl;
+            IAnsDoubleColl doubles = attrib.DoubleColl;
 
             // The double is truncated on the cast to uint. An index past the end of the collection
             // fails here.
@@ -84,7 +84,7 @@ namespace Melviren.ModelAssembly.Core
             double[] data = Doubles.ToEnumerable().ToArray();
             // Indexing throws if the collection is empty.
             data[0] = newCrossSectionId;
-            Doubles = data.ToMelvirenDoubleColl();
+            Doubles = data.ToAnsDoubleColl();
         }
 
         #region IEquatable<PartDblCollAttributeData> Members

@@ -1,7 +1,7 @@
 namespace Melviren.ModelAssembly.Core
 {
     using Melmedex.Common.Interop;
-    using Melmedex.Common.Interop.MelvirenStdObjects;
+    using Melmedex.Common.Interop.AnsStdObjects;
     using Melmedex.Common.Interop.idlDSLibrary;
 
     /// <summary>

@@ -39,7 +39,7 @@ namespace Melviren.ModelAssembly.Core
             }
         }
 
-        public void ReportSubProgressOrCancel(int subProgress, string subProgressMsg)
+        public void ReportSubProgressOrCancel(int subProgress, string subProgressMsg = "")
         {
             _ct.ThrowIfCancellationRequested();
             if (_progress != null)

@@ -298,7 +298,7 @@ namespace Melviren.ModelConverter.RemoteLib
                     pmAssembly.Name = "Initial Geometry";
                     pmAssembly.CADSource = meshFileOption.Source;
                     IPmAttribute pmTransformScaleFactorAttribute = null;
-                    pmAssembly.CreateAndAddAttribute(ePMAttributeType.ePMAttributeType_String, "WBUnitSystem", ref pmTransformScaleFactorAttribute, 0);
+                    pmAssembly.CreateAndAddAttribute(ePMAttributeType.ePMAttributeType_String, "WBUnitSystem", out pmTransformScaleFactorAttribute, 0);
                     pmTransformScaleFactorAttribute.Integer = (int)wbUnitSystem;
                     FixPmAttributes(pmAssembly, supportFilePrefix);
                     // Cancellation is checked before each save, so a cancel stops the run before
@@ -529,7 +529,7 @@ namespace Melviren.ModelConverter.RemoteLib
                     progressProvider.CancellationToken.ThrowIfCancellationRequested();
                     progressProvider.Progress.Report(new ModelAssemblerProgressArgs(90, "Applying unit and/or rigid transformation", 90, string.Empty));
 
-                    ModelAssembler.TransformSingleModel(listOfAssemblierInput[0], unitType, ref partMgr, ref assemblyMesh, ref unitSystemReturned);
+                    ModelAssembler.TransformSingleModel(listOfAssemblierInput[0], unitType, out partMgr, out assemblyMesh, out unitSystemReturned);
                     // This path updates the option at list index 0 directly.
                     modelAssemblyFileOptions.AssemblyFileOptions[0].AddModelAssemblyIdMappings(null);
                     modelAssemblyFileOptions.AssemblyFileOptions[0].UnitSystem = unitSystemReturned;
@@ -1208,7 +1208,7 @@ namespace Melviren.ModelConverter.RemoteLib
             {
                 // An ID that is missing or has an empty translation falls back to the ID itself,
                 // so messages are never empty.
-                var localText = _stringTable.String[strId];
+                var localText = _stringTable.get_String(strId);
                 if (!string.IsNullOrEmpty(localText))
                 {
                     return localText;

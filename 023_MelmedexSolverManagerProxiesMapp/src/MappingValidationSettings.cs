@@ -787,11 +787,11 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
                 if (_parentSettings != null)
                 {
                     // Reverse distribution not supported for certain mapping types
-                    parentReverseMapping = _parentSettings.Weighting == WeightingType.weightingPDR;
+                    parentReverseMapping = _parentSettings.Weighting == Common.Interop.MappingWrapper.WeightingType.weightingPDR;
                     // The cast is reached only for modal UV weighting, because && short-circuits.
                     // A parent that is not an IUVMapping would throw InvalidCastException here.
-                    parentUVTransfer = _parentSettings.Weighting == WeightingType.weightingModalUVM && !string.IsNullOrEmpty(((IUVMapping)_parentSettings).UVNamedSelection);
-                    parentUVProjection = _parentSettings.Weighting == WeightingType.weightingUVProjection;
+                    parentUVTransfer = _parentSettings.Weighting == Common.Interop.MappingWrapper.WeightingType.weightingModalUVM && !string.IsNullOrEmpty(((IUVMapping)_parentSettings).UVNamedSelection);
+                    parentUVProjection = _parentSettings.Weighting == Common.Interop.MappingWrapper.WeightingType.weightingUVProjection;
                     parentDistributionSource = _parentSettings.Mapping == MappingInterpolationType.mitDistributionSource;
                     sourceCategories = _parentSettings.get_MeshCanProvide(MappingMeshType.SourceMesh); 
                     thicknessTypeSource = _parentSettings.get_MeshThicknessType(MappingMeshType.SourceMesh);

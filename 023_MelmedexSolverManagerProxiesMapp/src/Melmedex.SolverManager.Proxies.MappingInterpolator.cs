@@ -700,7 +700,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
             XmlNode mappingBaseSettingsNode;
             // Get Version
             XmlNode versionNode = xmlNode.SelectSingleNode("Version");
-            Version xmlVersion = null;
+            Version xmlVersion = new Version(0, 0);
             if (versionNode != null)
             {
                 // The Version constructor throws on text that is not a version string.
@@ -808,8 +808,8 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
                 {
                     weighting = (WeightingType)Enum.Parse(typeof(WeightingType),
                         mappingBaseSettingsNode.SelectSingleNode("Weighting").InnerText);
-                    // A missing Version element leaves xmlVersion null, and Version's comparison
-                    // operators rank null below any version, so files without a version take these
+                    // A missing Version element leaves xmlVersion at 0.0, which ranks below any
+                    // version, so files without a version take these
                     // pre-14 conversions.
                     if (xmlVersion < new Version(14, 0, 0, 0))
                     {

@@ -451,7 +451,8 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
         KrigingFunc,
         UVMapping,
         VolumeFraction,
-        Assignment
+        Assignment,
+        Undefined
     }
     
     /// <summary>

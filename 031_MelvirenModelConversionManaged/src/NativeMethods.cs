@@ -19,6 +19,14 @@ namespace Melviren.ModelConversion.Managed
         ThicknessData = 0x0000000000000008UL,
         MaterialData = 0x0000000000000010UL,
         ElementFaceComponent = 0x0000000000000020UL,
+
+        // 020 names the same bits by what the side file holds.
+        NamedSelectionsNodeIds = NodeComponent,
+        NamedSelectionsElementIds = ElementComponent,
+        MaterialAssignments = ModelData,
+        ElementThicknesses = ThicknessData,
+        MaterialProperties = MaterialData,
+        NamedSelectionsFaces = ElementFaceComponent,
     }
 
     public enum PartGrouping

@@ -482,7 +482,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
                 // the field is set.
                 stepEndTimes = new double[numberOfSteps];
 
-                oldStepEndTimes.CopyTo(stepEndTimes, 0);
+                Array.Copy(oldStepEndTimes, stepEndTimes, Math.Min(oldStepEndTimes.Length, stepEndTimes.Length));
 
                 // Initialize new output intervals with suitable values.
                 for (int ndx = oldStepEndTimes.Length;

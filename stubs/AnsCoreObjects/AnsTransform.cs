@@ -9,7 +9,7 @@ using Melmedex.Common.Interop.AnsCoreObjects;
 namespace AnsCoreObjects
 {
     [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("6A23104B-8ECB-47FF-A0A4-547B03A3112F")]
-    public class AnsTransform : IAnsTransform
+    public partial class AnsTransform : IAnsTransform
     {
         readonly double[,] m = { { 1, 0, 0, 0 }, { 0, 1, 0, 0 }, { 0, 0, 1, 0 }, { 0, 0, 0, 1 } };
 

@@ -33,7 +33,8 @@ namespace Melviren.FEModeler.RemoteItf.WB2Commands
         Abaqus,
         ACMO,
         ParametricStudy,
-        Parasolid
+        Parasolid,
+        FEMFile
     }
 
     public enum ImportType

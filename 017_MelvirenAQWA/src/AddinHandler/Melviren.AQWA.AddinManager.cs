@@ -259,6 +259,8 @@ namespace Melviren.AQWA.AddinHandler
             // Remove event connection
             try
             {
+                ParameterEvents.Close();
+
                 // onRaiseProjectWindow
                 IAnsDelegate evt = aqwaEvents.OnRaiseProjectWindow;// OnRaiseProjectWindow is a Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate
                 (evt as INoMarshalAnsDelegate).RemoveCFncPtr(onRaiseProjectWindowPtr);

@@ -5,13 +5,6 @@ using System.Runtime.InteropServices;
 namespace Melmedex.ACT.Mechanical
 {
 
-    public interface IUIHelpers
-    {
-        void SetParentWindow(IntPtr child, IntPtr parent);
-
-        void GetWindowRect(IntPtr win, out int x, out int y, out int w, out int h);       
-    }
-
 
     /// <summary>
     /// Windows implementation using user32.

@@ -6,7 +6,7 @@ namespace Melmedex.Core.DataSpecs
     public enum ExposureLevel { Default = 0, None, Visible, GUI, Framework, Automation, Dev, Configure }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
-    public class SpecAttribute : Attribute
+    public partial class SpecAttribute : Attribute
     {
         public string Label { get; set; }
         public string Group { get; set; }

@@ -100,11 +100,11 @@ namespace Melviren.ModelConverter.RemoteLib.ModelConverter.Model_Assembly
       var nativeFnPtr = Marshal.GetFunctionPointerForDelegate((Delegate) fn);
 
       var d = new AnsDelegate();
-      ((_AnsDelegateClass) d).AddCFncPtr(nativeFnPtr);
+      ((INoMarshalAnsDelegate) d).AddCFncPtr(nativeFnPtr);
 
       _simWb2ApiHandler.RunInBackgroundWithProgress((IAnsDelegate) d, _ansProgress);
 
-      ((_AnsDelegateClass) d).RemoveCFncPtr(nativeFnPtr);
+      ((INoMarshalAnsDelegate) d).RemoveCFncPtr(nativeFnPtr);
       // Keeps fn alive until the native call has finished with its pointer.
       GC.KeepAlive(fn);
 

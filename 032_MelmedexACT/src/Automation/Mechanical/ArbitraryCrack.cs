@@ -29,7 +29,7 @@ namespace Melmedex.ACT.Automation.Mechanical
         /// Used when wrapping a live host object. The converter is kept by the base class and used
         /// by every property below.
         /// </summary>
-        public ArbitraryCrack(object internalObject, Melmedex.ACT.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
+        public ArbitraryCrack(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
         {
         }
         /// <summary>

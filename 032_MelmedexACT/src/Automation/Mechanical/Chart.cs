@@ -31,7 +31,7 @@ namespace Melmedex.ACT.Automation.Mechanical
         /// Used when wrapping a live host object. The converter is kept by the base class and also
         /// drives Delete and Duplicate.
         /// </summary>
-        public Chart(object internalObject, Melmedex.ACT.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
+        public Chart(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
         {
         }
         /// <summary>

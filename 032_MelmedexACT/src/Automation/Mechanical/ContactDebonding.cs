@@ -21,20 +21,20 @@ namespace Melmedex.ACT.Automation.Mechanical
 	/// </summary>
 	[Serializable]
 	[PublishedApplication("Mechanical")]
-	[Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSDelaminationAuto))]
+	[Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSDelaminationAuto))]
 	[Published]
 	public class ContactDebonding : DataModelObject
 	{
 		/// <summary>The instantiated <see cref="IDSDelaminationAuto"/> object</summary>
 		[Published]
-		new public Common.Interop.DSObjectsAuto.IDSDelaminationAuto InternalObject
+		new public Melmedex.Common.Interop.DSObjectsAuto.IDSDelaminationAuto InternalObject
 		{
 			get
 			{
 				// The cast fails with InvalidCastException if the wrapped object does not
 				// implement IDSDelaminationAuto; the Wrapper attribute ties this class to that
 				// interface.
-				return (Common.Interop.DSObjectsAuto.IDSDelaminationAuto)base.InternalObject;
+				return (Melmedex.Common.Interop.DSObjectsAuto.IDSDelaminationAuto)base.InternalObject;
 			}
 		}
 

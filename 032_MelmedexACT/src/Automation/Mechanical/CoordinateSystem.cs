@@ -574,7 +574,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		/// </summary>
 		/// <param name="internalObject"></param>
 		/// <param name="converter"></param>
-		public CoordinateSystem(object internalObject, Melmedex.ACT.Mechanical.MechanicalDataModelConverter converter) :
+		public CoordinateSystem(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) :
 			base(internalObject, converter)
 		{
 		}

@@ -21,16 +21,16 @@ namespace Melmedex.ACT.Automation.Mechanical
 	[Serializable]
 	[Published]
 	[PublishedApplication("Mechanical")]
-	[Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSCoordinateSystemGroupAuto))]
+	[Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemGroupAuto))]
 	public class CoordinateSystems : DataModelObject, IFolderDataModelObject
 	{
 		/// <summary>The instantiated <see cref="IDSCoordinateSystemGroupAuto"/> object</summary>
 		[Published]
-		new public Common.Interop.DSObjectsAuto.IDSCoordinateSystemGroupAuto InternalObject
+		new public Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemGroupAuto InternalObject
 		{
 			get
 			{
-				return (Common.Interop.DSObjectsAuto.IDSCoordinateSystemGroupAuto)base.InternalObject;
+				return (Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemGroupAuto)base.InternalObject;
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			// The new coordinate system is created under this folder through the shared selection
 			// manager.
-			Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto internalObject = (Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto)InternalObject.AddCoordinateSystem((Common.Interop.DSObjectsAuto.DSSelectionManager)_selMgr);
+			Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto internalObject = (Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto)InternalObject.AddCoordinateSystem((Melmedex.Common.Interop.DSObjectsAuto.DSSelectionManager)_selMgr);
 			CoordinateSystem coordinateSystem = Converter.ConvertToTypedWrapper<CoordinateSystem>(internalObject);
 			// Registers the new wrapper as a child of this folder so the tree shows it under this
 			// node.
@@ -160,7 +160,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		[Published]
 		public virtual Comment AddComment()
 		{
-			Common.Interop.DSObjectsAuto.IDSCommentAuto comment = InternalObject.AddComment();
+			Melmedex.Common.Interop.DSObjectsAuto.IDSCommentAuto comment = InternalObject.AddComment();
 			Comment _comment = Converter.ConvertToTypedWrapper<Comment>(comment);
 			// The new comment becomes the active object, unlike AddFigure, which adds its figure
 			// to the tree instead.

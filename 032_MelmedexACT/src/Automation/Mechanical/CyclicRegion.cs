@@ -20,18 +20,18 @@ namespace Melmedex.ACT.Automation.Mechanical
 	/// "Cyclic Region" details view object.
 	/// </summary>
 	[Serializable]
-	[Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto))]
+	[Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto))]
 	[Published]
 	[PublishedApplication("Mechanical")]
 	public class CyclicRegion : SymmetryGeneral
 	{
 		/// <summary>The instantiated <see cref="IDSSymmetryGeneralAuto"/> object</summary>
 		[Published]
-		new public Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto InternalObject
+		new public Melmedex.Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto InternalObject
 		{
 			get
 			{
-				return (Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto)base.InternalObject;
+				return (Melmedex.Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto)base.InternalObject;
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		/// The high boundary location property
 		/// </value>
 		[Published]
-		[ScopingConverter(24, typeof(Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto), 0, "GeometryDefineBy", "ComponentSelection2")]
+		[ScopingConverter(24, typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto), 0, "GeometryDefineBy", "ComponentSelection2")]
 		public virtual ISelectionInfo HighBoundaryLocation
 		{
 			get
@@ -68,12 +68,12 @@ namespace Melmedex.ACT.Automation.Mechanical
 			set
 			{
 				int id = 0;
-				Common.Interop.DSObjectTypes.DSGeometryDefineByType geometryDefineBy = (Common.Interop.DSObjectTypes.DSGeometryDefineByType)DSGeometryDefineByType.SelectionCriteria;
+				Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType geometryDefineBy = (Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType)DSGeometryDefineByType.SelectionCriteria;
 				// Named selections of either namespace are scoped by component id; everything else
 				// is scoped by a geometry selection.
 				if (value is Melmedex.ACT.Mechanical.NamedSelection || value is Automation.Mechanical.NamedSelection)
 				{
-					geometryDefineBy = (Common.Interop.DSObjectTypes.DSGeometryDefineByType)Common.Interop.DSObjectTypes.DSGeometryDefineByType.Component;
+					geometryDefineBy = (Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType)Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.Component;
 					id = value.Id;
 
 					// The define-by mode must be set before the component id so the id is taken as
@@ -100,7 +100,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		/// <value> The low boundary location property
 		/// </value>
 		[Published]
-		[ScopingConverter(25, typeof(Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto), 1, "GeometryDefineBy", "ComponentSelection")]
+		[ScopingConverter(25, typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto), 1, "GeometryDefineBy", "ComponentSelection")]
 		public virtual ISelectionInfo LowBoundaryLocation
 		{
 			get
@@ -116,10 +116,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 			set
 			{
 				int id = 0;
-				Common.Interop.DSObjectTypes.DSGeometryDefineByType geometryDefineBy = (Common.Interop.DSObjectTypes.DSGeometryDefineByType)DSGeometryDefineByType.SelectionCriteria;
+				Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType geometryDefineBy = (Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType)DSGeometryDefineByType.SelectionCriteria;
 				if (value is Melmedex.ACT.Mechanical.NamedSelection || value is Automation.Mechanical.NamedSelection)
 				{
-					geometryDefineBy = (Common.Interop.DSObjectTypes.DSGeometryDefineByType)Common.Interop.DSObjectTypes.DSGeometryDefineByType.Component;
+					geometryDefineBy = (Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType)Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.Component;
 					id = value.Id;
 
 					InternalObject.GeometryDefineBy = geometryDefineBy;

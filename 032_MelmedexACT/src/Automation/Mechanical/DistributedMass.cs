@@ -20,18 +20,18 @@ namespace Melmedex.ACT.Automation.Mechanical
     /// </summary>
     [Serializable]
     [Published]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSPointMassAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSPointMassAuto))]
     [PublishedApplication("Mechanical")]
     public class DistributedMass : GenericPointMass
     {
         /// <summary>The instantiated <see cref="IDSPointMassAuto"/> object</summary>
 		[Published]
-        new public Common.Interop.DSObjectsAuto.IDSPointMassAuto InternalObject
+        new public Melmedex.Common.Interop.DSObjectsAuto.IDSPointMassAuto InternalObject
         {
             get
             {
                 // The cast fails if the wrapped object does not implement IDSPointMassAuto.
-                return (Common.Interop.DSObjectsAuto.IDSPointMassAuto)base.InternalObject;
+                return (Melmedex.Common.Interop.DSObjectsAuto.IDSPointMassAuto)base.InternalObject;
             }
         }
 

@@ -29,7 +29,7 @@ namespace Melmedex.ACT.Automation.Mechanical
     [Melmedex.ACT.Core.Utilities.Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSFatigueToolAuto))]
     [Melmedex.Utilities.Sdk.Published()]
     [Melmedex.ACT.Interfaces.System.PublishedApplication("Mechanical")]
-    public class FatigueTool : DataModelObject, Melmedex.ACT.Interfaces.Common.IFolderDataModelObject
+    public class FatigueTool : DataModelObject, Melmedex.ACT.Automation.Mechanical.IFolderDataModelObject
     {
         /// <include file='Doc/en/Mechanical_MelmedexAutomation.xml' path='Snippets[@name="FatigueTool_GetUnitString_Doc"]/Snippet'/>
         /// <include file='Doc/en/Mechanical_MelmedexAutomation.xml' path='Snippets[@name="FatigueTool_GetUnitString_C#"]/Snippet'/>
@@ -618,7 +618,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 {
                     // Only objects that implement the folder interface are expanded. Leaf objects
                     // are visited but add nothing to the queue.
-                    var folder = current as Melmedex.ACT.Interfaces.Common.IFolderDataModelObject;
+                    var folder = current as Melmedex.ACT.Automation.Mechanical.IFolderDataModelObject;
                     if (null != folder)
                     {
                         foreach (DataModelObject child in folder.Children)

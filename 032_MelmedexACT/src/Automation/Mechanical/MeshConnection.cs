@@ -18,7 +18,7 @@ namespace Melmedex.ACT.Automation.Mechanical
     /// This class encapsulates the IDSMeshConnectionAuto interface of ACT
     /// </summary>
     [Serializable]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto))]
     [Published]
     [PublishedApplication("Mechanical")]
     public class MeshConnection : DataModelObject, IFolderDataModelObject
@@ -134,7 +134,7 @@ namespace Melmedex.ACT.Automation.Mechanical
         }
 
         [Published]
-        [ScopingConverter(13, typeof(Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto), 0, "GeometryDefineBy", "MasterComponentSelection", "")]
+        [ScopingConverter(13, typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto), 0, "GeometryDefineBy", "MasterComponentSelection", "")]
         public virtual ISelectionInfo MasterLocation
         {
             get
@@ -184,7 +184,7 @@ namespace Melmedex.ACT.Automation.Mechanical
         }
 
         [Published]
-        [ScopingConverter(14, typeof(Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto), 1, "GeometryDefineBy", "SlaveComponentSelection", "")]
+        [ScopingConverter(14, typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto), 1, "GeometryDefineBy", "SlaveComponentSelection", "")]
         public virtual ISelectionInfo SlaveLocation
         {
             get
@@ -250,9 +250,9 @@ namespace Melmedex.ACT.Automation.Mechanical
         /// </summary>
         /// <value>The internal object.</value>
         [Published]
-        public new Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto InternalObject
         {
-            get { return (Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto)base.InternalObject; }
         }
 
         /// <summary>

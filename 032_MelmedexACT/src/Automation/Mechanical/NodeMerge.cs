@@ -15,7 +15,7 @@ namespace Melmedex.ACT.Automation.Mechanical
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto))]
     [Published]
     public class NodeMerge : MeshConnection
     {
@@ -37,7 +37,7 @@ namespace Melmedex.ACT.Automation.Mechanical
         /// </summary>
         /// <value>The internal object.</value>
         [Published]
-        public new Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto InternalObject
         {
             // The base property already returns the typed interface, so no cast is needed here.
             get { return base.InternalObject; }

@@ -1,6 +1,7 @@
 #region Using directives
 
 using System;
+using Melmedex.Utilities.Sdk;
 using System.Collections.Generic;
 using System.Linq;
 

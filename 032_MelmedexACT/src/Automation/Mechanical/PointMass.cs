@@ -1,6 +1,7 @@
 #region Using directives
 
 using System;
+using Melmedex.Utilities.Sdk;
 
 using Melmedex.ACT.Automation.Mechanical.Enums;
 using Melmedex.ACT.Common.Messaging;

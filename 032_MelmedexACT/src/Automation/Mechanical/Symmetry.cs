@@ -1,4 +1,5 @@
 using System;
+using Melmedex.Utilities.Sdk;
 using System.Collections.Generic;
 using System.Collections;
 using System.Linq;

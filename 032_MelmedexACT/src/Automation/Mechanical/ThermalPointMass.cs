@@ -1,4 +1,5 @@
 using System;
+using Melmedex.Utilities.Sdk;
 using System.Runtime.Serialization;
 
 using Melmedex.ACT.Automation.Mechanical.Enums;

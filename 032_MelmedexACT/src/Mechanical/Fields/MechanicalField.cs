@@ -22,13 +22,13 @@ namespace Melmedex.ACT.Mechanical.Fields
         private Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType _component;
         private InputVariableList _inputs;
         private Variable _output;
-        private System.Func<Common.Interop.DSObjects.IDSBCInformation, String> _outputQuantityNameDelegate;
+        private System.Func<Melmedex.Common.Interop.DSObjects.IDSBCInformation, String> _outputQuantityNameDelegate;
         private Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter _converter;
 
         /// <summary>
         /// MakeNew throws when no adapter matches, so a Field never holds a null adapter.
         /// </summary>
-        internal Field(Melmedex.Common.Interop.DSObjects.IDSBCInformation fieldProvider, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType component, Int32 dependentVariableIndex, System.Func<Common.Interop.DSObjects.IDSBCInformation, String> quantityNameDelegate, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) {
+        internal Field(Melmedex.Common.Interop.DSObjects.IDSBCInformation fieldProvider, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType component, Int32 dependentVariableIndex, System.Func<Melmedex.Common.Interop.DSObjects.IDSBCInformation, String> quantityNameDelegate, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) {
             this._adapter = FieldAdapterManager.MakeNew(fieldProvider);
             this._component = component;
             this._inputs = new InputVariableList(this);

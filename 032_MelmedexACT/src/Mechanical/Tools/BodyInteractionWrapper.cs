@@ -76,11 +76,11 @@ namespace Melmedex.ACT.Mechanical.Tools
                 // GeometrySelection then returns an empty selection for it.
                 switch (definedBy)
                 {
-                    case Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGeometryDefineByGeometrySelection :
+                    case Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGeometryDefineByGeometrySelection :
                         return GeometrySelectionTypeEnum.GeometrySelection;
-                    case Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGeometryDefineByNamedComponent:
+                    case Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGeometryDefineByNamedComponent:
                         return GeometrySelectionTypeEnum.NamedSelection;
-                    case Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGeometryDefineByRemotePoint:
+                    case Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGeometryDefineByRemotePoint:
                         return GeometrySelectionTypeEnum.RemotePoint;
                     default :
                         return GeometrySelectionTypeEnum.Unknown;

@@ -303,7 +303,7 @@ namespace Melmedex.ACT.Mechanical.Tools
                     {
                         if (kvp.Value is double)
                         {
-                            var quantityType = (Common.Interop.WBUnitTypes.WBUnitCategoryType)_loadObj.get_UnitTypeByDispid((int)get_DispId(kvp.Key));
+                            var quantityType = (Melmedex.Common.Interop.WBUnitTypes.WBUnitCategoryType)_loadObj.get_UnitTypeByDispid((int)get_DispId(kvp.Key));
 
                             var newValue = UnitsLayer.ConvertToConsistentUnitSystem((double)kvp.Value, _main, quantityType);
                             var unit = UnitsLayer.CurrentConsistentUnitString(_main, quantityType);
@@ -349,7 +349,7 @@ namespace Melmedex.ACT.Mechanical.Tools
                     // magnitude of 10 with factors (0.6, 0, 0.8) gives components 6, 0 and 8.
                     if (LoadVariationHelper1["Magnitude"] is double)
                     {
-                        var quantityType = (Common.Interop.WBUnitTypes.WBUnitCategoryType)_loadObj.get_UnitTypeByDispid((int)get_DispId("Magnitude"));
+                        var quantityType = (Melmedex.Common.Interop.WBUnitTypes.WBUnitCategoryType)_loadObj.get_UnitTypeByDispid((int)get_DispId("Magnitude"));
 
                         var newValue = UnitsLayer.ConvertToConsistentUnitSystem((double)LoadVariationHelper1["Magnitude"], _main, quantityType);
                         var unit = UnitsLayer.CurrentConsistentUnitString(_main, quantityType);

@@ -1,6 +1,7 @@
 namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
 {
     using System;
+    using Melmedex.Utilities.Sdk;
     using Melmedex.ACT.Automation.Mechanical.Enums;
     using Melmedex.ACT.Core.Utilities;
     using Melmedex.ACT.Interfaces.Common;

@@ -53,7 +53,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// Used when wrapping a live host object. The converter is kept by the base class and
         /// serves every property access below.
         /// </summary>
-        public AcousticPortInDuct(object internalObject, Melmedex.ACT.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
+        public AcousticPortInDuct(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
         {
         }
         /// <summary>

@@ -143,7 +143,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// </summary>
         private Melmedex.ACT.Mechanical.Fields.Field GetDefineByField()
         {
-            var field = Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 0, "Pretension");
+            var field = Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 0, "Pretension");
 
             // The step inputs must be initialized before the output is indexed by step number.
             InitializeStepIndicesIfNeeded(field);
@@ -198,7 +198,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         {
             get
             {
-                return (Common.Interop.DSObjectsAuto.IDSPretensionBoltLoadAuto)base.InternalObject;
+                return (Melmedex.Common.Interop.DSObjectsAuto.IDSPretensionBoltLoadAuto)base.InternalObject;
             }
         }
 
@@ -241,14 +241,14 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// Since the Increment is being set in cm, it won't be modified by MELMEDEX and will match the set value exactly.
         /// </example>
         [PublishedAttribute]
-        [LoadVariationConverter(38, Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 3, "Length" )]
+        [LoadVariationConverter(38, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 3, "Length" )]
         public virtual Melmedex.ACT.Mechanical.Fields.Field Increment
         {
             // Each read builds a new field from the internal object, unlike DefineBy, and its step
             // inputs are not normalized first.
             get
             {
-                return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 3, "Length");
+                return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 3, "Length");
             }
         }
         /// <summary>
@@ -271,12 +271,12 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// Since the Preadjustment is being set in cm, it won't be modified by MELMEDEX and will match the set value exactly.
         /// </example>
         [PublishedAttribute]
-        [LoadVariationConverter(13, Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 2, "Length" )]
+        [LoadVariationConverter(13, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 2, "Length" )]
         public virtual Melmedex.ACT.Mechanical.Fields.Field Preadjustment
         {
             get
             {
-                return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 2, "Length");
+                return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 2, "Length");
             }
         }
         /// <summary>
@@ -299,12 +299,12 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// Since the Preload is being set in N or N/m^2 (Force or Stress), it won't be modified by MELMEDEX and will match the set value exactly.
         /// </example>
         [PublishedAttribute]
-        [LoadVariationConverter(12, Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 1, "Force" )]
+        [LoadVariationConverter(12, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 1, "Force" )]
         public virtual Melmedex.ACT.Mechanical.Fields.Field Preload
         {
             get
             {
-                return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 1, "Force");
+                return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, Melmedex.Common.Interop.AnsStdObjects.AnsBCLVType.ANS_BC_PRETENSION, 1, "Force");
             }
         }
         /// <summary>
@@ -376,7 +376,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// Melmedex.ACT.Mechanical.GeometryVertexSelection
         /// </summary>
         [PublishedAttribute]
-        [ScopingConverter(11,typeof(Common.Interop.DSObjectsAuto.IDSPretensionBoltLoadAuto), 0, "GeometryDefineBy", "ComponentSelection", "")]
+        [ScopingConverter(11,typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSPretensionBoltLoadAuto), 0, "GeometryDefineBy", "ComponentSelection", "")]
         public virtual ISelectionInfo Location
         {
             get
@@ -392,11 +392,11 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
                 // Named selections are applied by id. Any other selection is copied in through the
                 // shared selection manager.
                 int componentID = 0;
-                var defineById = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGDB_GEOMETRY_SELECTION;
+                var defineById = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGDB_GEOMETRY_SELECTION;
                 // Both the Mechanical and the Automation NamedSelection types are accepted.
                 if (value is Melmedex.ACT.Mechanical.NamedSelection || value is Automation.Mechanical.NamedSelection)
                 {
-                    defineById = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGDB_NAMED_SELECTION;
+                    defineById = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGDB_NAMED_SELECTION;
                     componentID = value.Id;
                     InternalObject.GeometryDefineBy = (Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType)(int)defineById;
                     // An id of 0 changes the define-by mode but leaves the earlier component

@@ -21,7 +21,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
     /// Represents the data model object EMTransducer.
     /// </summary>
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSLoadAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto))]
     [Published]
     [Serializable]
     public class EMTransducer : GenericBoundaryCondition
@@ -31,10 +31,10 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// same type as what is returned by GetActiveObject() in IronPython.
         /// </summary>
         [Published]
-        public new Common.Interop.DSObjectsAuto.IDSLoadAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto InternalObject
         {
             // The cast assumes the wrapped kernel object implements IDSLoadAuto.
-            get { return (Common.Interop.DSObjectsAuto.IDSLoadAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto)base.InternalObject; }
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// <summary>
         /// Get/Set the Location of the BC.
         /// </summary>
-        [ScopingConverter(11, typeof(Common.Interop.DSObjectsAuto.IDSLoadAuto), 0, "GeometryDefineBy", "ComponentSelection", "")]
+        [ScopingConverter(11, typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto), 0, "GeometryDefineBy", "ComponentSelection", "")]
         [Published]
         public virtual ISelectionInfo Location
         {

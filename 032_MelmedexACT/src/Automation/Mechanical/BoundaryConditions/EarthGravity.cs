@@ -21,7 +21,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
     /// Represents the data model object EarthGravity.
     /// </summary>
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSAccelerationAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSAccelerationAuto))]
     [Published]
     [Serializable]
     public class EarthGravity : DataModelObject, IFolderDataModelObject
@@ -31,11 +31,11 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// same type as what is returned by GetActiveObject() in IronPython.
         /// </summary>
         [Published]
-        public new Common.Interop.DSObjectsAuto.IDSAccelerationAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSAccelerationAuto InternalObject
         {
             // The cast assumes the wrapped kernel object implements IDSAccelerationAuto; any other
             // object throws InvalidCastException here rather than at construction.
-            get { return (Common.Interop.DSObjectsAuto.IDSAccelerationAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSAccelerationAuto)base.InternalObject; }
         }
 
         /// <summary>

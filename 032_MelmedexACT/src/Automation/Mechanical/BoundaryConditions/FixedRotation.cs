@@ -15,7 +15,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
     /// Represents the data model object FixedRotation.
     /// </summary>
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSLoadAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto))]
     [Published]
     [Serializable]
     public class FixedRotation : GenericBoundaryCondition
@@ -25,10 +25,10 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// same type as what is returned by GetActiveObject() in IronPython.
         /// </summary>
         [Published]
-        public new Common.Interop.DSObjectsAuto.IDSLoadAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto InternalObject
         {
             // The cast assumes the wrapped kernel object implements IDSLoadAuto.
-            get { return (Common.Interop.DSObjectsAuto.IDSLoadAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto)base.InternalObject; }
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// <summary>
         /// Set/Get the Location of the BC.
         /// </summary>
-        [ScopingConverter(11, typeof(Common.Interop.DSObjectsAuto.IDSLoadAuto), 0, "GeometryDefineBy", "ComponentSelection", "")]
+        [ScopingConverter(11, typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto), 0, "GeometryDefineBy", "ComponentSelection", "")]
         [Published]
         public virtual ISelectionInfo Location
         {

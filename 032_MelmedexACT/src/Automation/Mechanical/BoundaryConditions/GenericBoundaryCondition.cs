@@ -50,7 +50,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
             // The cast throws InvalidCastException if the wrapped object is not an IDSLoadAuto.
             get
             {
-                return (Common.Interop.DSObjectsAuto.IDSLoadAuto)base.InternalObject;
+                return (Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto)base.InternalObject;
             }
         }
 

@@ -33,7 +33,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
     [Melmedex.Utilities.Sdk.Published()]
     [Melmedex.ACT.Interfaces.System.PublishedApplication("Mechanical")]
 
-    public class JointLoad : DataModelObject, Melmedex.ACT.Interfaces.Common.IFolderDataModelObject
+    public class JointLoad : DataModelObject, Melmedex.ACT.Automation.Mechanical.IFolderDataModelObject
     {
         private string GetQuantityName(Melmedex.Common.Interop.DSObjects.IDSBCInformation obj)
         {
@@ -301,7 +301,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
                 if (recurses)
                 {
                     // Non-folder children are visited but never expanded.
-                    var folder = current as Melmedex.ACT.Interfaces.Common.IFolderDataModelObject;
+                    var folder = current as Melmedex.ACT.Automation.Mechanical.IFolderDataModelObject;
                     if (null != folder)
                     {
                         foreach (DataModelObject child in folder.Children)

@@ -8,8 +8,6 @@ using Melmedex.Common.Interop.AnsStdObjects;
 using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjectTypes;
-using ANSYSDSApp;
-using ANSYSDSObjects;
 using Enum = Melmedex.ACT.Automation.Mechanical.Enums;
 using Melmedex.Core.Units;
 using Melmedex.ACT.Interfaces.Common;

@@ -100,28 +100,28 @@ namespace Melmedex.ACT.Automation.Mechanical.Connections
         {
             // The type codes do not follow the matrix order: C11 uses 41, C22 uses 42, C12 uses 43
             // and C21 uses 44. Keep each property paired with its own code.
-            get { return Converter.ConvertToField((Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)41, 0, "Translational Damping"); }
+            get { return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)41, 0, "Translational Damping"); }
         }
 
         [LoadVariationConverter((int)BearingProperty.ANS_BEARING_VARIATION_C12, (AnsBCLVType)43, 0, "Translational Damping")]
         [Utilities.Sdk.Published]
         public virtual Field DampingC12
         {
-            get { return Converter.ConvertToField((Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)43, 0, "Translational Damping"); }
+            get { return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)43, 0, "Translational Damping"); }
         }
 
         [LoadVariationConverter((int)BearingProperty.ANS_BEARING_VARIATION_C21, (AnsBCLVType)44, 0, "Translational Damping")]
         [Utilities.Sdk.Published]
         public virtual Field DampingC21
         {
-            get { return Converter.ConvertToField((Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)44, 0, "Translational Damping"); }
+            get { return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)44, 0, "Translational Damping"); }
         }
 
         [LoadVariationConverter((int)BearingProperty.ANS_BEARING_VARIATION_C22, (AnsBCLVType)42, 0, "Translational Damping")]
         [Utilities.Sdk.Published]
         public virtual Field DampingC22
         {
-            get { return Converter.ConvertToField((Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)42, 0, "Translational Damping"); }
+            get { return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)42, 0, "Translational Damping"); }
         }
 
         /// <summary>
@@ -132,28 +132,28 @@ namespace Melmedex.ACT.Automation.Mechanical.Connections
         [Utilities.Sdk.Published]
         public virtual Field StiffnessK11
         {
-            get { return Converter.ConvertToField((Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)37, 0, "Stiffness"); }
+            get { return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)37, 0, "Stiffness"); }
         }
 
         [LoadVariationConverter((int)BearingProperty.ANS_BEARING_VARIATION_K12, (AnsBCLVType)39, 0, "Stiffness")]
         [Utilities.Sdk.Published]
         public virtual Field StiffnessK12
         {
-            get { return Converter.ConvertToField((Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)39, 0, "Stiffness"); }
+            get { return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)39, 0, "Stiffness"); }
         }
 
         [LoadVariationConverter((int)BearingProperty.ANS_BEARING_VARIATION_K21, (AnsBCLVType)40, 0, "Stiffness")]
         [Utilities.Sdk.Published]
         public virtual Field StiffnessK21
         {
-            get { return Converter.ConvertToField((Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)40, 0, "Stiffness"); }
+            get { return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)40, 0, "Stiffness"); }
         }
 
         [LoadVariationConverter((int)BearingProperty.ANS_BEARING_VARIATION_K22, (AnsBCLVType)38, 0, "Stiffness")]
         [Utilities.Sdk.Published]
         public virtual Field StiffnessK22
         {
-            get { return Converter.ConvertToField((Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)38, 0, "Stiffness"); }
+            get { return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (AnsBCLVType)38, 0, "Stiffness"); }
         }
 
     // mobile location sub-folder
@@ -328,13 +328,13 @@ namespace Melmedex.ACT.Automation.Mechanical.Connections
             set
             {
                 Int32 id = 0;
-                Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType geomDefineBy = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSUndefinedByType;
+                Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType geomDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSUndefinedByType;
 
                 // Both named-selection types are checked so that either kind of object takes the
                 // component path.
                 if (value is Melmedex.ACT.Mechanical.NamedSelection || value is NamedSelection)   // supporting web scenarios
                 {
-                    geomDefineBy = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSComponentByType;
+                    geomDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSComponentByType;
                     id = value.Id;
 
                     // Define-by is set before the component id so that the id is read as a
@@ -384,13 +384,13 @@ namespace Melmedex.ACT.Automation.Mechanical.Connections
             set
             {
                 Int32 id = 0;
-                Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType geomDefineBy = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSUndefinedByType;
+                Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType geomDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSUndefinedByType;
 
                 // The reference side checks three cases in order: named selection, then remote
                 // point, then plain geometry.
                 if (value is Melmedex.ACT.Mechanical.NamedSelection || value is NamedSelection)   // supporting web scenarios
                 {
-                    geomDefineBy = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSComponentByType;
+                    geomDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSComponentByType;
                     id = value.Id;
 
                     InternalObject.ReferenceGeometryDefineBy = geomDefineBy;    // ANS_BEARING_REFERENCE_GEOMETRY_DEF_BY
@@ -409,10 +409,10 @@ namespace Melmedex.ACT.Automation.Mechanical.Connections
 
                 // Both locals are reset so the remote-point branch starts from a known state.
                 id = 0;
-                geomDefineBy = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSUndefinedByType;
+                geomDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSUndefinedByType;
                 if (value is RemotePoint)
                 {
-                    geomDefineBy = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSRemotePointByType;
+                    geomDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSRemotePointByType;
                     id = value.Id;
 
                     InternalObject.ReferenceGeometryDefineBy = geomDefineBy;    // ANS_BEARING_REFERENCE_GEOMETRY_DEF_BY

@@ -107,13 +107,13 @@ namespace Melmedex.ACT.Automation.Mechanical.Connections
             set
             {
                 Int32 id = 0;
-                Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType geomDefineBy = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSUndefinedByType;
+                Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType geomDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSUndefinedByType;
                 
                 // A named selection sets define-by to component first, then stores the id only if
                 // it is nonzero, so an id of 0 keeps the previous component.
                 if (value is Melmedex.ACT.Mechanical.NamedSelection || value is NamedSelection)   // supporting web scenarios
                 {
-                    geomDefineBy = Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSComponentByType;
+                    geomDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSComponentByType;
                     id = value.Id;
 
                     InternalObject.GeometryDefineBy = geomDefineBy; // ANS_BODY_INTERACTION_GEOMETRY_DEF_BY

@@ -182,7 +182,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Connections
         ///
         /// <param name="internalObject">The object intended for wrapping.</param>
         /// <param name="converter">The Data Model to be used when interpreting the actual item being wrapped.</param>
-        public ConnectionGroup(object internalObject, Melmedex.ACT.Mechanical.MechanicalDataModelConverter converter) :
+        public ConnectionGroup(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) :
                 base(internalObject, converter)
         {
         }

@@ -36,7 +36,7 @@ using Melmedex.Common.Interop.DSObjectsAuto;
     [PublishedAttribute()]
     [PublishedApplicationAttribute("Mechanical")]
     [global::System.Serializable]
-    [WrapperAttribute(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
 #endregion Generated Code
     public class AcousticFarFieldResult : Result
     {
@@ -83,7 +83,7 @@ using Melmedex.Common.Interop.DSObjectsAuto;
         /// <value>The internal object.</value>
 #region Generated Code
         [PublishedAttribute()]
-        public new Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
         {
             // This getter hides the base member with the IDSResultAuto type named in the class's
             // WrapperAttribute, the same pattern as in AcousticResult. This class repeats it

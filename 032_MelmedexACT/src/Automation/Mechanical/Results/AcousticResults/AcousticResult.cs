@@ -39,7 +39,7 @@ using Melmedex.Common.Interop.DSObjectsAuto;
     [PublishedAttribute()]
 #region Generated Code
     [PublishedApplicationAttribute("Mechanical")]
-    [WrapperAttribute(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
 #endregion Generated Code
     public abstract class AcousticResult : Result
     {
@@ -79,7 +79,7 @@ using Melmedex.Common.Interop.DSObjectsAuto;
         /// <value>The internal object.</value>
 #region Generated Code
         [PublishedAttribute()]
-        public new Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
         {
             // This getter hides the base InternalObject with the narrower IDSResultAuto type named
             // in the class's WrapperAttribute, so scripts and subclasses can call result members

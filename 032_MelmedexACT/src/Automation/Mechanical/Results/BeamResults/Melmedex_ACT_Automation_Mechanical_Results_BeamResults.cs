@@ -26,7 +26,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamResults
         /// Called by the converter when it wraps a native object; the converter is kept so later
         /// calls can turn native objects into wrappers.
         /// </summary>
-        public VectorAxialForce(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public VectorAxialForce(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -67,7 +67,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamResults
                 return base.InternalObject;
             }
         }
-        public VectorBendingMoment(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public VectorBendingMoment(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -101,7 +101,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamResults
                 return base.InternalObject;
             }
         }
-        public VectorShearForce(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public VectorShearForce(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -135,7 +135,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamResults
                 return base.InternalObject;
             }
         }
-        public VectorTorsionalMoment(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public VectorTorsionalMoment(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }

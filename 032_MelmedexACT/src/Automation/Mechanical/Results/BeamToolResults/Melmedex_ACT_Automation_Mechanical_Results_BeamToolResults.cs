@@ -20,7 +20,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults
                 return (Melmedex.Common.Interop.DSObjectsAuto.IDSBeamToolAuto)base.InternalObject;
             }
         }
-        public BeamTool(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public BeamTool(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -248,7 +248,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults
                 return base.InternalObject;
             }
         }
-        public DirectStress(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public DirectStress(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -281,7 +281,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults
                 return base.InternalObject;
             }
         }
-        public MaximumBendingStress(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public MaximumBendingStress(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -312,7 +312,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults
                 return base.InternalObject;
             }
         }
-        public MaximumCombinedStress(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public MaximumCombinedStress(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -343,7 +343,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults
                 return base.InternalObject;
             }
         }
-        public MinimumBendingStress(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public MinimumBendingStress(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -374,7 +374,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults
                 return base.InternalObject;
             }
         }
-        public MinimumCombinedStress(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public MinimumCombinedStress(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }

@@ -17,7 +17,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults
                 return base.InternalObject;
             }
         }
-        public BoltAdjustment(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public BoltAdjustment(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -53,7 +53,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults
                 return (Melmedex.Common.Interop.DSObjectsAuto.IDSBoltToolAuto)base.InternalObject;
             }
         }
-        public BoltTool(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public BoltTool(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }
@@ -196,7 +196,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults
                 return base.InternalObject;
             }
         }
-        public BoltWorkingLoad(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public BoltWorkingLoad(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }

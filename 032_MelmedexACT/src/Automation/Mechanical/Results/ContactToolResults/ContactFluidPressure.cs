@@ -18,7 +18,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults
                 return base.InternalObject;
             }
         }
-        public ContactFluidPressure(object internalObject, Melmedex.ACT.Core.Utilities.MechanicalDataModelConverter converter) : 
+        public ContactFluidPressure(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }

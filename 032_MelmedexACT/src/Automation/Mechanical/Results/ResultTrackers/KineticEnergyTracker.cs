@@ -25,7 +25,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ResultTrackers
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
     [PublishedAttribute]
     public class KineticEnergyTracker : ResultChart
     {
@@ -34,11 +34,11 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ResultTrackers
         /// this cast one.
         /// </summary>
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
         {
             // A null base value passes through as null; a wrapped object lacking this interface
             // throws on the cast.
-            get { return (Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
         }
         public KineticEnergyTracker(object internalObject, MechanicalDataModelConverter converter)
             : base(internalObject, converter)

@@ -25,16 +25,16 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ResultTrackers
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
     [PublishedAttribute]
     public class MomentumTracker : ResultChart
     {
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
         {
             // Cast of the stored base object. Null stays null; any other type that lacks the
             // interface throws.
-            get { return (Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
         }
         public MomentumTracker(object internalObject, MechanicalDataModelConverter converter)
             : base(internalObject, converter)

@@ -25,7 +25,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ResultTrackers
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
     [PublishedAttribute]
     public class NumberContactingTracker : ResultChart
     {
@@ -33,9 +33,9 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ResultTrackers
         /// Shadows the base member via new, so a ResultChart-typed caller bypasses this typed view.
         /// </summary>
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
         {
-            get { return (Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
         }
         public NumberContactingTracker(object internalObject, MechanicalDataModelConverter converter)
             : base(internalObject, converter)

@@ -25,16 +25,16 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ResultTrackers
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
     [PublishedAttribute]
     public class PlasticWorkTracker : ResultChart
     {
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
         {
             // Throws if the wrapped object does not implement this chart interface; a null base
             // value returns null.
-            get { return (Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
         }
         public PlasticWorkTracker(object internalObject, MechanicalDataModelConverter converter)
             : base(internalObject, converter)

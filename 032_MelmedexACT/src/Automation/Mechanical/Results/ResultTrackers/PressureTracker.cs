@@ -25,14 +25,14 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ResultTrackers
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
     [PublishedAttribute]
     public class PressureTracker : ResultChart
     {
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto InternalObject
         {
-            get { return (Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto)base.InternalObject; }
         }
         /// <summary>
         /// Forwards both arguments unchanged. Nothing here checks the wrapped object, so a wrong

@@ -25,16 +25,16 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.StrainResults
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
     [PublishedAttribute]
     public class EquivalentCreepStrain : StrainResult
     {
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
         {
             // Null stays null; an object that does not implement the result interface throws on
             // this cast.
-            get { return (Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
         }
         public EquivalentCreepStrain(object internalObject, MechanicalDataModelConverter converter)
             : base(internalObject, converter)

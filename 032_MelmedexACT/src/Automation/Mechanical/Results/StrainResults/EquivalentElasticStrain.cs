@@ -25,15 +25,15 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.StrainResults
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
     [PublishedAttribute]
     public class EquivalentElasticStrain : StrainResult
     {
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
         {
             // Casts the stored object on each read. A mismatched type throws; null returns null.
-            get { return (Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
         }
         public EquivalentElasticStrain(object internalObject, MechanicalDataModelConverter converter)
             : base(internalObject, converter)

@@ -25,7 +25,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.StrainResults
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
     [PublishedAttribute]
     public class EquivalentElasticStrainRST : StrainResult
     {
@@ -34,9 +34,9 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.StrainResults
         /// class.
         /// </summary>
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
         {
-            get { return (Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
         }
         /// <summary>
         /// Forwards unchanged; a wrong object type surfaces only when InternalObject is read.

@@ -25,16 +25,16 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.StrainResults
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
     [PublishedAttribute]
     public class EquivalentPlasticStrain : StrainResult
     {
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
         {
             // A null base object returns null; any object lacking the result interface throws
             // here.
-            get { return (Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
         }
         public EquivalentPlasticStrain(object internalObject, MechanicalDataModelConverter converter)
             : base(internalObject, converter)

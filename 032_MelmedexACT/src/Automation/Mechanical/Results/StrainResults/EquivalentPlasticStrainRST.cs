@@ -25,7 +25,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.StrainResults
     /// </summary>
     [Serializable]
     [PublishedApplication("Mechanical")]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
     [PublishedAttribute]
     public class EquivalentPlasticStrainRST : StrainResult
     {
@@ -33,9 +33,9 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.StrainResults
         /// Hides the base member, so StrainResult-typed references get the untyped base value.
         /// </summary>
         [PublishedAttribute]
-        public new Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
+        public new Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto InternalObject
         {
-            get { return (Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
+            get { return (Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto)base.InternalObject; }
         }
         /// <summary>
         /// Forwards both arguments untouched; no validation happens in this class.

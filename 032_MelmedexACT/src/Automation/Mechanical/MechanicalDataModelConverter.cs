@@ -1,0 +1,123 @@
+namespace Melmedex.ACT.Automation.Mechanical
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+
+    using Melmedex.ACT.Core.Utilities;
+    using Melmedex.ACT.Mechanical;
+
+    /// <summary>
+    /// Converts between the Mechanical tree objects and their API wrappers; properties of a tree
+    /// object are read and written by their dispatch id.
+    /// </summary>
+    public class MechanicalDataModelConverter : DataModelConverter
+    {
+        /// <summary>Converters by "DSObjects_" and the extension's database identifier.</summary>
+        public static Dictionary<string, MechanicalDataModelConverter> Converters = new Dictionary<string, MechanicalDataModelConverter>();
+
+        internal MechanicalDataModelConverter(MechanicalExtensionAPI extAPI)
+        {
+            NamespaceForSearch = "Melmedex.ACT.Automation.Mechanical";
+            ExtAPI = extAPI;
+            Wrapper = new WrapperDatabase<uint>("DSObjects");
+            Converters["DSObjects_" + extAPI.Extension.DatabaseIdentifier] = this;
+        }
+
+        internal MechanicalExtensionAPI ExtAPI { get; private set; }
+
+        internal override string GetCurrentUnitFromQuantityName(string quantityName)
+        {
+            return ExtAPI.DataModel.CurrentUnitFromQuantityName(quantityName);
+        }
+
+        public object GetPropertyValue(object obj, int dispId)
+        {
+            object target = Target(obj);
+            if (Marshal.IsComObject(target))
+                return target.GetType().InvokeMember("[DISPID=" + dispId + "]", BindingFlags.GetProperty, null, target, null);
+            return DispProperty(target, dispId).GetValue(target, null);
+        }
+
+        public void SetPropertyValue(object obj, int dispId, object value)
+        {
+            object target = Target(obj);
+            if (Marshal.IsComObject(target))
+                target.GetType().InvokeMember("[DISPID=" + dispId + "]", BindingFlags.SetProperty, null, target, new[] { value });
+            else
+            {
+                PropertyInfo p = DispProperty(target, dispId);
+                p.SetValue(target, value is IConvertible && p.PropertyType.IsEnum ? Enum.ToObject(p.PropertyType, value) : value, null);
+            }
+        }
+
+        static object Target(object obj)
+        {
+            DataModelObject wrapper = obj as DataModelObject;
+            return wrapper != null ? wrapper.InternalObject : obj;
+        }
+
+        static PropertyInfo DispProperty(object target, int dispId)
+        {
+            PropertyInfo p = new[] { target.GetType() }.Concat(target.GetType().GetInterfaces()).SelectMany(t => t.GetProperties())
+                .FirstOrDefault(x => x.GetCustomAttributes(typeof(DispIdAttribute), true).OfType<DispIdAttribute>().Any(a => a.Value == dispId));
+            if (p == null)
+                throw new MissingMemberException(target.GetType().Name, "[DISPID=" + dispId + "]");
+            return p;
+        }
+
+        public DataModelObject ConvertToWrapper(object propValue)
+        {
+            return GetWrappedType(propValue, null);
+        }
+
+        public T ConvertToTypedWrapper<T>(object propValue) where T : class
+        {
+            if (propValue == null)
+                return null;
+            KeyValuePair<Type, object> kvp = GetWrappedEntry(typeof(T), new KeyValuePair<Type, object>(null, WrappedTypes));
+            return GetWrappedType(propValue, new Dictionary<Type, object> { { kvp.Key, kvp.Value } }) as T;
+        }
+
+        public IList<T> ConvertToTypedWrapperList<T>(object collection) where T : class
+        {
+            List<T> list = new List<T>();
+            if (collection != null)
+                foreach (object item in (System.Collections.IEnumerable)collection)
+                {
+                    T w = ConvertToTypedWrapper<T>(item);
+                    if (w != null)
+                        list.Add(w);
+                }
+            return list;
+        }
+
+        public T ConvertToTypedWrapperFromId<T>(int id) where T : class
+        {
+            return id <= 0 ? null : ConvertToTypedWrapper<T>(MechanicalAPI.Instance.Tree.GetObject((uint)id));
+        }
+
+        public int ConvertFromTypedWrapperToId(DataModelObject wrapper)
+        {
+            return wrapper == null ? 0 : (int)wrapper.ObjectId;
+        }
+
+        DataModelObject GetWrappedType(object obj, Dictionary<Type, object> start)
+        {
+            foreach (KeyValuePair<Type, object> kvp in start ?? WrappedTypes)
+            {
+                // Children are tried before their parent, so the most derived wrapper wins.
+                DataModelObject result = GetWrappedType(obj, kvp.Value as Dictionary<Type, object>);
+                if (result != null)
+                    return result;
+                MethodInfo creator = typeof(WrapperCreator).GetMethod("CreateWrapper" + kvp.Key.Name, new[] { typeof(object), typeof(MechanicalDataModelConverter) });
+                result = creator == null ? null : creator.Invoke(null, new[] { obj, this }) as DataModelObject;
+                if (result != null)
+                    return result;
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Scripting API contracts that 032 classes implement and no file declared.
+namespace Melmedex.ACT.Interfaces.DesignModeler
+{
+    public interface IAnsGeomLib
+    {
+    }
+
+    public interface IPSGeoBody
+    {
+    }
+}

@@ -1,0 +1,82 @@
+// Public contracts of the scripting API (Analysis) that the API classes implement and the runtime uses.
+namespace Melmedex.ACT.Interfaces.Analysis
+{
+    public enum CoordinateSystemTypeEnum
+    {
+    }
+
+    public interface IAnalysis
+    {
+    }
+
+    public interface IContactBreakability
+    {
+    }
+
+    public interface ICoordinateSystem
+    {
+    }
+
+    public interface IDataObject
+    {
+    }
+
+    public interface IDataObjectCollection
+    {
+    }
+
+    public interface ISolverData
+    {
+    }
+
+    public enum SolveTypeEnum
+    {
+        AC_MAG,
+        ANHARM_FLUID,
+        ANSOFT,
+        BIO,
+        BIO_POST,
+        CEL,
+        CEL_THERM,
+        CFX,
+        CIVIL_GEO,
+        CONVERGENCE,
+        COUNTRY_CODE_CHK,
+        CSR,
+        CT_THERMAL,
+        CT_THERMAL_SEC,
+        CUSTOM,
+        DEFORMABLE_DONE,
+        DIST,
+        DISTRIBUTEDSTIFFNESS,
+        DISTRIBUTEDTENSILE,
+        DPLL,
+        DYNAMIC,
+        ELASTICTENSOR,
+        ELECTROMAGNETIC,
+        ELECTROSTATIC,
+        EVALUATE,
+        FAT_STT,
+        FC_MAG,
+        FC_STRUCTURAL,
+        FE_TEMPERATURE,
+        FLUENT,
+        FORCELT_STT,
+        FREQUENCY,
+        FSSELEKTRO,
+        GEOSYSVERIFIER,
+        GEOSYSVERIFIER_DONE,
+        HARMONIC,
+        HARMONIC_FLUID,
+        HARMONIC_STRUCTURAL,
+        HEAT_ELEMENT,
+        HEAT_PARTICLE,
+        HEAT_TRANS,
+        IJKHEATFLUX,
+        INTERIM,
+        INTERMEDIATE_POST,
+        KMESHRUPTURE,
+        NONETYPE,
+        Unknown,
+    }
+}

@@ -1,0 +1,27 @@
+// Public contracts of the scripting API (UserInterface) that the API classes implement and the runtime uses.
+namespace Melmedex.ACT.Interfaces.UserInterface
+{
+    public enum EntryTypeEnum
+    {
+        Button,
+        DropDown,
+        Dropdown,
+        Separator,
+    }
+
+    public interface IContainer
+    {
+    }
+
+    public interface IPanel
+    {
+    }
+
+    public interface IRenderer
+    {
+    }
+
+    public interface IUserInterface
+    {
+    }
+}
