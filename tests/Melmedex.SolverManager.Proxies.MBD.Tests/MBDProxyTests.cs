@@ -66,6 +66,28 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
             }
         }
 
+        // Issue 9 J1: the rigid-body solver runs, as the job files start it, on the input this proxy wrote.
+        [Fact]
+        public void RigidBodySolverRunsOnWrittenInput()
+        {
+            using (var sm = new SolverManagerProcess())
+            {
+                sm.Manager.Load("MBD", new SMCAERep(Rep(sm, "TwoLinks.xml")));
+                string args = File.ReadAllLines(Path.Combine(sm.TempDir, "SecInput.txt")).Single(l => l.StartsWith("InputData Arguments=")).Substring(20);
+                var psi = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(sm.InstallRoot, "aisol/bin/linx64/Melmedex.Solvers.RBD.exe") + "\" " + args)
+                { WorkingDirectory = sm.TempDir, UseShellExecute = false, RedirectStandardOutput = true };
+                psi.EnvironmentVariables["AWP_ROOT182"] = sm.InstallRoot;
+                using (var p = System.Diagnostics.Process.Start(psi))
+                {
+                    p.StandardOutput.ReadToEnd();
+                    Assert.True(p.WaitForExit(60000));
+                    Assert.Equal(0, p.ExitCode);
+                }
+                Assert.Contains("outcome finished 2", File.ReadAllLines(Path.Combine(sm.TempDir, "file.mbd")).Last());
+                Assert.True(File.Exists(Path.Combine(sm.TempDir, "CAERepOutput.xml")));
+            }
+        }
+
         // J3: contacts chain to the Contact proxy (file.cmbd); rigid-flexible with flexible bodies chains to AUTODYN.
         [Fact]
         public void ContactsAndFlexibleBodiesChainToTheirSolvers()
