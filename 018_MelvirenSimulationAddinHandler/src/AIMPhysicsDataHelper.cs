@@ -244,7 +244,7 @@ namespace Melviren.Simulation.AddinHandler
                     // shell detection
                     if (contactData.ShellDetectionData != null &&
                         contactData.ShellDetectionData.DetectionDirectionMethod ==
-                            ContactShellDirectionData.SearchDirectionMethod.UseSpecifiedDirection)
+                            ContactShellDirectionData.SearchDirectionMethod.Manual)
                     {
                         // Location1 is the contact side and Location2 the target side; reversing
                         // the direction selects the bottom shell face.
@@ -382,12 +382,12 @@ namespace Melviren.Simulation.AddinHandler
             ContactBondedSettingsData contactBondedSettingsData) 
         {
             // A breakability value other than Never or Yes leaves BondedBreakable as it is.
-            if (contactBondedSettingsData.Breakability == BreakabilityCriteria.Never)
+            if (contactBondedSettingsData.Breakability == BreakabilityCriteria.None)
             {
                 dsContactRegionAuto.BondedBreakable = DSBondedBreakable.dsBondedBreakableNo;
                 return;
             }
-            if (contactBondedSettingsData.Breakability == BreakabilityCriteria.Yes)
+            if (contactBondedSettingsData.Breakability == BreakabilityCriteria.StressBased)
             {
                 dsContactRegionAuto.BondedBreakable = DSBondedBreakable.dsBondedBreakableStress;
                 var stressBaseBreakability = contactBondedSettingsData.StressBasedBreakability;
@@ -410,7 +410,7 @@ namespace Melviren.Simulation.AddinHandler
         {
             // With default control, automatic conductance is switched on and the stored
             // conductance value is not read.
-            if (contactElectricConductanceData.ConductanceControl == ContactConductanceControl.Default)
+            if (contactElectricConductanceData.ConductanceControl == ContactConductanceControl.ProgramControlled)
             {
                 dsContactRegionAuto.UseAutoElectricConductance = true;
                 return;
@@ -423,7 +423,7 @@ namespace Melviren.Simulation.AddinHandler
         private void UpdateContactThermalConductanceData(IDSContactRegionAuto dsContactRegionAuto, 
             ContactThermalConductanceData contactThermalConductanceData)
         {
-            if (contactThermalConductanceData.ConductanceControl == ContactConductanceControl.Default)
+            if (contactThermalConductanceData.ConductanceControl == ContactConductanceControl.ProgramControlled)
             {
                 dsContactRegionAuto.UseAutoThermalConductance = true;
                 return;
@@ -452,7 +452,7 @@ namespace Melviren.Simulation.AddinHandler
                     return DSContactInitialEffect.dsContactInitialEffectAdjustToTouch;
                 case ContactInterfaceGapAdjustmentData.InitialInterfaceTreatmentType.NoOffset:
                     return DSContactInitialEffect.dsContactInitialEffectNOAdjustment;
-                case ContactInterfaceGapAdjustmentData.InitialInterfaceTreatmentType.OffsetOnly:
+                case ContactInterfaceGapAdjustmentData.InitialInterfaceTreatmentType.OffsetWithoutRamping:
                     return DSContactInitialEffect.dsContactInitialEffectUserOffset;
                 default:
                     throw new ArgumentOutOfRangeException("initialInterfaceTreatment", 
@@ -506,14 +506,14 @@ namespace Melviren.Simulation.AddinHandler
         {
             switch (defineBy)
             {
-                case ContactPenetrationToleranceData.ValueDefineBy.Auto:
+                case ContactPenetrationToleranceData.ValueDefineBy.ProgramControlled:
                     return DSContactPenetrationToleranceType.dsContactPenetrationToleranceTypeAuto;
-                case ContactPenetrationToleranceData.ValueDefineBy.Manual:
+                case ContactPenetrationToleranceData.ValueDefineBy.PhysicalValue:
                     return DSContactPenetrationToleranceType.dsContactPenetrationToleranceTypeManual;
-                case ContactPenetrationToleranceData.ValueDefineBy.ConvergenceBasedOnDepth:
+                case ContactPenetrationToleranceData.ValueDefineBy.Factor:
                     return DSContactPenetrationToleranceType.dsContactPenetrationToleranceTypeBasedOnDepth;
                 // The adaptive tolerance has no matching setting here and is stored as Auto.
-                case ContactPenetrationToleranceData.ValueDefineBy.AdaptiveTolerance:
+                case ContactPenetrationToleranceData.ValueDefineBy.AutoDetectValue:
                     return DSContactPenetrationToleranceType.dsContactPenetrationToleranceTypeAuto;
                 default:
                     throw new ArgumentOutOfRangeException("defineBy", defineBy, null);
@@ -558,13 +558,13 @@ namespace Melviren.Simulation.AddinHandler
         {
             switch (defineBy)
             {
-                case ContactElasticSlipToleranceData.ValueDefineBy.Auto:
+                case ContactElasticSlipToleranceData.ValueDefineBy.ProgramControlled:
                     return DSContactElasticSlipToleranceType.dsContactElasticSlipToleranceTypeAuto;
-                case ContactElasticSlipToleranceData.ValueDefineBy.Manual:
+                case ContactElasticSlipToleranceData.ValueDefineBy.PhysicalValue:
                     return DSContactElasticSlipToleranceType.dsContactElasticSlipToleranceTypeManual;
-                case ContactElasticSlipToleranceData.ValueDefineBy.ConvergenceBasedOnDepth:
+                case ContactElasticSlipToleranceData.ValueDefineBy.Factor:
                     return DSContactElasticSlipToleranceType.dsContactElasticSlipToleranceTypeBasedOnDepth;
-                case ContactElasticSlipToleranceData.ValueDefineBy.AdaptiveTolerance:
+                case ContactElasticSlipToleranceData.ValueDefineBy.AutoDetectValue:
                     return DSContactElasticSlipToleranceType.dsContactElasticSlipToleranceTypeAuto;
                 default:
                     throw new ArgumentOutOfRangeException("defineBy", defineBy, null);
@@ -577,7 +577,7 @@ namespace Melviren.Simulation.AddinHandler
                 ConvertStiffnessUpdateFrequncy(contactStiffnessData.UpdateStiffnessControl);
             // Any choice other than Manual switches on automatic normal stiffness and leaves the
             // stored value unused.
-            if (contactStiffnessData.NormalStiffness.DefineBy == Stiffness.ValueDefineBy.Manual)
+            if (contactStiffnessData.NormalStiffness.DefineBy == Stiffness.ValueDefineBy.PhysicalValue)
             {
                 dsContactRegionAuto.UseAutoNormalStiffness = false;
                 var quantity = contactStiffnessData.NormalStiffness.Value.Quantity;
@@ -605,7 +605,7 @@ namespace Melviren.Simulation.AddinHandler
                     return DSUpdateContactStiffness.dsContactStiffnessUpdateFrequency_ProgramControlled;
                 case ContactStiffnessData.UpdateStiffnessControlType.Never:
                     return DSUpdateContactStiffness.dsContactStiffnessUpdateFrequency_Never;
-                case ContactStiffnessData.UpdateStiffnessControlType.Program_Controlled:
+                case ContactStiffnessData.UpdateStiffnessControlType.ProgramControlled:
                     return DSUpdateContactStiffness.dsContactStiffnessUpdateFrequency_EveryIteration;
                 default:
                     throw new ArgumentOutOfRangeException("updateStiffnessControl", updateStiffnessControl, null);
@@ -618,7 +618,7 @@ namespace Melviren.Simulation.AddinHandler
             {
                 case ContactDetectionPoint.NodalSurfaceToSurface:
                     return DSContactDetectionPoint.dsContactDetectionPointNodalToSurface;
-                case ContactDetectionPoint.NodalNormalToTarget:
+                case ContactDetectionPoint.DetectNodalNormalToTarget:
                     return DSContactDetectionPoint.dsContactDetectionPointNodalNormal;
                 case ContactDetectionPoint.IntegrationPointUnsymmetric:
                     return DSContactDetectionPoint.dsContactDetectionPointGaussUnsymmetric;
@@ -652,13 +652,13 @@ namespace Melviren.Simulation.AddinHandler
         {
             switch (defineBy)
             {
-                case ContactPinballData.ValueDefineBy.None:
+                case ContactPinballData.ValueDefineBy.ProgramControlled:
                     return DSContactPinballType.dsContactPinballTypeNone;
-                case ContactPinballData.ValueDefineBy.Manual:
+                case ContactPinballData.ValueDefineBy.PhysicalValue:
                     return DSContactPinballType.dsContactPinballTypeRadius;
-                case ContactPinballData.ValueDefineBy.RadiusBasedOnTargetDimensions:
+                case ContactPinballData.ValueDefineBy.Factor:
                     return DSContactPinballType.dsContactPinballTypeFactor;
-                case ContactPinballData.ValueDefineBy.RadiusBasedOnGeometryDimensions:
+                case ContactPinballData.ValueDefineBy.AutoDetectValue:
                     return DSContactPinballType.dsContactPinballTypeRadius;
                 default:
                     throw new ArgumentOutOfRangeException("defineBy", defineBy, null);
@@ -777,17 +777,17 @@ namespace Melviren.Simulation.AddinHandler
         {
             switch (contactFormulationType)
             {
-                case FormulationType.ContactFormulationProgramControlled:
+                case FormulationType.ProgramControlled:
                     return DSContactFormulation.dsContactFormulationProgramControlled;
                 case FormulationType.AugmentedLagrange:
                     return DSContactFormulation.dsContactFormulationAugmentedLagrange;
                 case FormulationType.NormalLagrange:
-                    // NormalLagrange maps to the MPC-plus-Lagrange formulation, and MpcSymmetric
+                    // NormalLagrange maps to the MPC-plus-Lagrange formulation, and MultiPointConstraint
                     // maps to MPC only.
                     return DSContactFormulation.dsContactFormulationMPCPlusLagrange;
                 case FormulationType.NormalAugmentedLagrange:
                     return DSContactFormulation.dsContactFormulationNormalAugmentedLagrange;
-                case FormulationType.MpcSymmetric:
+                case FormulationType.MultiPointConstraint:
                     return DSContactFormulation.dsContactFormulationMPCOnly;
                 default:
                     throw new ArgumentOutOfRangeException("contactFormulationType", contactFormulationType, null);

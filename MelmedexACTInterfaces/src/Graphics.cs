@@ -36,4 +36,13 @@ namespace Melmedex.ACT.Interfaces.Graphics
     public interface IWorldPoint
     {
     }
+
+    public interface IVector3D
+    {
+        double X { get; }
+        double Y { get; }
+        double Z { get; }
+        IVector3D CrossProduct(IVector3D v);
+        IVector3D GetNormal();
+    }
 }

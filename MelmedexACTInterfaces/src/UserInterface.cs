@@ -17,6 +17,10 @@ namespace Melmedex.ACT.Interfaces.UserInterface
     {
     }
 
+    public interface IProgressMonitor
+    {
+    }
+
     public interface IRenderer
     {
     }

@@ -25,6 +25,7 @@ namespace Melmedex.ACT.Interfaces.UserObject
     {
         Analysis,
         GeoDataModel,
+        Invalid,
         Load,
         Mechanical,
         Model,

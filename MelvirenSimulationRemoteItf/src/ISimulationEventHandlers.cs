@@ -71,6 +71,73 @@ namespace Melviren.Simulation.RemoteItf
     }
 
     [Serializable]
+    public class TemporaryDatabaseSaveArgs : EventArgs
+    {
+        public string Filename;
+        public string Key;
+        public string ImagesDirectoryName;
+    }
+
+    [Serializable]
+    public class AddCADMaterialsEventArgs : EventArgs
+    {
+        public string FileName;
+    }
+
+    [Serializable]
+    public enum RefreshDataType
+    {
+        RefreshAll = 0,
+        RefreshMaterials,
+        RefreshGeometry,
+        RefreshExternalLoad
+    }
+
+    [Serializable]
+    public class RefreshDataEventArgs : EventArgs
+    {
+        public int DSId;
+        public int FolderDSId;
+        public RefreshDataType Type;
+    }
+
+    [Serializable]
+    public class SolveEventArgs : EventArgs
+    {
+        public string SolveHandlerName;
+        public readonly List<int> EnvironmentIds = new List<int>();
+    }
+
+    [Serializable]
+    public class DownloadResultsCompleteEventArgs : EventArgs
+    {
+        public int DSId;
+    }
+
+    [Serializable]
+    public class MeshInformationEventArgs : EventArgs
+    {
+        public int MeshId;
+    }
+
+    /// <summary>Before backing up files or cleaning the contact tool: the object, its folder and the files to keep.</summary>
+    [Serializable]
+    public class BeforeActionEventArgs : EventArgs
+    {
+        public readonly int ObjectID;
+        public readonly string ContactToolDirectoryName;
+        public readonly List<string> FilesToKeep;
+        public readonly List<string> AdditionalFilesToBackup;
+        public BeforeActionEventArgs(int objectID, string contactToolDirectoryName, List<string> filesToKeep, List<string> additionalFilesToBackup)
+        {
+            ObjectID = objectID;
+            ContactToolDirectoryName = contactToolDirectoryName;
+            FilesToKeep = filesToKeep ?? new List<string>();
+            AdditionalFilesToBackup = additionalFilesToBackup ?? new List<string>();
+        }
+    }
+
+    [Serializable]
     public class AddMessageEventArgs : EventArgs
     {
         public MessageLevel Level;

@@ -21,7 +21,7 @@ namespace HostApplication
         public object AgmEvents { get; set; }
     }
 
-    public class GeomModeller : IAnsGeomModeller
+    public partial class GeomModeller : IAnsGeomModeller
     {
         public readonly AnsInterop AnsInterop = new AnsInterop();
         public int NeedsSavingValue, AllowSaveValue, ModelStatusValue;
@@ -48,7 +48,7 @@ namespace HostApplication
         public void PublishDMParams() { Invoke("PublishDMParams", new object[0]); }
     }
 
-    public class FeatureMgr : IAnsFeatureMgr
+    public partial class FeatureMgr : Melmedex.Common.Interop.AGObjects.IAnsFeatureMgr
     {
         public readonly List<Feature> Items = new List<Feature>();
 
@@ -82,7 +82,7 @@ namespace HostApplication
     }
 
     /// <summary>A feature hosted for the blade editor add-in, with its list-view object.</summary>
-    public class ThirdPartyFeature : Feature, IAnsFThirdPartyHost
+    public partial class ThirdPartyFeature : Feature, IAnsFThirdPartyHost
     {
         public string Name { get; set; }
         public ansFeatureState State { get; set; }

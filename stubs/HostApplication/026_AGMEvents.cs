@@ -6,7 +6,7 @@ using Melmedex.Common.Interop.AnsCoreObjects;
 namespace HostApplication
 {
     /// <summary>One delegate object per editor event; Raise fires an event as the editor does.</summary>
-    public class AGMEvents : IAGMEvents
+    public partial class AGMEvents : IAGMEvents
     {
         readonly Dictionary<string, AnsDelegateStandIn> events = new Dictionary<string, AnsDelegateStandIn>();
 

@@ -55,7 +55,7 @@ namespace MappingHost
         }
     }
 
-    public class CoordinateSystem : IDSCoordinateSystemAuto
+    public partial class CoordinateSystem : IDSCoordinateSystemAuto
     {
         public CoordinateSystem(int id, string name)
         {
@@ -69,7 +69,7 @@ namespace MappingHost
     }
 
     /// <summary>The model's coordinate systems; the group is its own 1-based collection.</summary>
-    public class CoordinateSystemGroup : IDSCoordinateSystemGroupAuto, IDSCollectionAuto
+    public partial class CoordinateSystemGroup : IDSCoordinateSystemGroupAuto, IDSCollectionAuto
     {
         public List<CoordinateSystem> Items { get; } = new List<CoordinateSystem>();
         public object CoordinateSystems => this;

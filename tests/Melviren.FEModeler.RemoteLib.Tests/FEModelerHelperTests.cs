@@ -11,8 +11,15 @@ using Xunit;
 
 namespace Melviren.FEModeler.Tests
 {
-    public class FEModelerHelperTests
+    public class FEModelerHelperTests : IDisposable
     {
+        // The host's COM wrappers are released while the runtime runs: Mono may crash releasing them at shutdown.
+        public void Dispose()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
         static void AssertCall(ScriptCall call, string name, params object[] args)
         {
             Assert.Equal(name, call.Name);

@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
@@ -38,9 +40,6 @@ namespace Melviren.FEModeler.Tests
 
         public FEModelerHost()
         {
-            // Earlier hosts' COM wrappers are released now: Mono may crash releasing them at shutdown.
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
             WB.Applets.Items["FEModeler"] = new Applet(FE);
             WB.Addins.Items["ParaMeshAddin"] = ParaMesh;
             AppDomain.CurrentDomain.SetData("WB", WB);
@@ -91,6 +90,12 @@ namespace Melviren.FEModeler.Tests
         {
             if (client != null && !client.HasExited) client.Kill();
             RemotingServices.Disconnect(Helper);
+            AppDomain.CurrentDomain.SetData("WB", null);
+            // Mono may crash releasing COM wrappers at shutdown: release the helper's and the recorded ones now.
+            var handler = typeof(FEModelerHelper).GetField("m_UIHandler", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Helper);
+            foreach (object o in new[] { Helper, handler }.SelectMany(h => h.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(h)))
+                .Concat(FE.Calls.Concat(ParaMesh.Calls).SelectMany(c => c.Args)))
+                if (o != null && Marshal.IsComObject(o)) Marshal.FinalReleaseComObject(o);
         }
     }
 }

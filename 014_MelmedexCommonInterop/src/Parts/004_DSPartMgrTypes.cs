@@ -14,5 +14,8 @@ namespace Melmedex.Common.Interop.DSPartMgrTypes
         PMAttributeTypePartTransferID = 44,
         ePMAttributeType_BodyTransferID = 45,
         PMAttributeTypeBodyTransferID = 45,
+        DS_ATTR_BODYNAME = 46,
+        ePMRBAttribute = 47,
+        ePMAttTopology = 48,
     }
 }

@@ -10,7 +10,7 @@ namespace Melmedex.Common.Interop.AGApplet
     [ComImport]
     [Guid("9E2C08FD-0068-4CC7-BD92-A6BD1ADC18D9")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IAGApplet
+    public partial interface IAGApplet
     {
         [DispId(1)]
         object Script { [return: MarshalAs(UnmanagedType.IDispatch)] get; }

@@ -8,7 +8,7 @@ namespace Melmedex.Common.Interop.AGObjects
     [ComImport]
     [Guid("3F9C6448-D6B9-4290-9A7F-ADCC03BC2015")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IAnsGeomModeller
+    public partial interface IAnsGeomModeller
     {
         [DispId(1)] object Interop { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [DispId(2)] int NeedsSaving { get; }
@@ -44,6 +44,8 @@ namespace Melmedex.Common.Interop.AGObjects
         [DispId(1)] int FeatureCount { get; }
         [DispId(2)] [return: MarshalAs(UnmanagedType.IDispatch)] object get_Feature([In] int index);
         [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] string get_FeatureID([In, MarshalAs(UnmanagedType.IDispatch)] object feature);
+        [DispId(4)] object BodyGroupCount { get; }
+        [DispId(5)] object get_BodyGroup(int p1);
     }
 
     [ComImport]
@@ -72,7 +74,7 @@ namespace Melmedex.Common.Interop.AGObjects
     [ComImport]
     [Guid("5D764553-5A9F-4E72-BA6E-54EF5573A633")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IAnsFThirdPartyHost
+    public partial interface IAnsFThirdPartyHost
     {
         [DispId(1)] string Name { get; set; }
         [DispId(2)] ansFeatureState State { get; }

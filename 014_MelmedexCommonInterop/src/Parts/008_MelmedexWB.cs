@@ -10,7 +10,7 @@ namespace Melmedex.Common.Interop.MelmedexWB
     [ComImport]
     [Guid("D1E539C0-9557-41B9-B00F-025A0599798B")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IWB
+    public partial interface IWB
     {
         [DispId(1)]
         IWBAppletList AppletList { get; }
@@ -39,7 +39,7 @@ namespace Melmedex.Common.Interop.MelmedexWB
     [ComImport]
     [Guid("1D3759BC-67E3-44CE-A212-1ED7E255B57E")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IWBAppletList
+    public partial interface IWBAppletList
     {
         [DispId(1)]
         object get_Applet([In, MarshalAs(UnmanagedType.BStr)] string bsName);
@@ -50,7 +50,7 @@ namespace Melmedex.Common.Interop.MelmedexWB
     [ComImport]
     [Guid("7964EE4C-7BB6-44DA-A857-82A7976AAE4C")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IWBAddinManager
+    public partial interface IWBAddinManager
     {
         [DispId(1)]
         object get_Addin([In, MarshalAs(UnmanagedType.BStr)] string bsName);
@@ -62,7 +62,7 @@ namespace Melmedex.Common.Interop.MelmedexWB
     [ComImport]
     [Guid("C297E8A6-F1F0-479C-AC89-87FE5846AA86")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IApplet
+    public partial interface IApplet
     {
         [DispId(1)]
         int InMemory { get; }

@@ -6,7 +6,26 @@ namespace Melmedex.Common.Interop.agmTypes
         IMPORT_TYPE,
         ATTACH_TYPE,
         IC_ENGINE_TYPE,
-        TUR_TRANS_FEATURE
+        TUR_TRANS_FEATURE,
+        ansTopo_BODY,
+        ansTopo_SHEET_BODY,
+        ansTopo_WIRE_BODY,
+        ansTopo_INFINITE_BODY,
+        ansTopo_FACE,
+        ansTopo_EDGE,
+        ansTopo_VERTEX,
+        ansTopoTypeBody,
+        ansTopoTypeComponent,
+        ansTopoTypePart,
+        ansTopoTypeFace,
+        ansTopoTypeEdge,
+        ansTopoTypeVertex,
+        ansTopoBody,
+        ansTopoPart,
+        ansTopoStitchAlgorithm,
+        ansTopoFace,
+        ansTopoEdge,
+        ansTopoVertex,
     }
 
     public enum ansYN

@@ -6,7 +6,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("A677A329-75F5-47C8-A2A6-5F8E4D85B29D"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IAssemblyMesh : IMeshConstruct
+    public partial interface IAssemblyMesh : IMeshConstruct
     {
         [DispId(1)] int NumParts { get; }
         [DispId(2)] int NumNodesEZ { get; }

@@ -112,7 +112,8 @@ namespace Melmedex.Common.Interop.DSObjectTypes
         DSProcessingStateSubTypeFetchingOfCAERemote = 0,
         DSProcessingStateSubTypeUpdateResults = 1,
         DSProcessingStateSubTypeUpdateSetup = 2,
-        DSPSLoadGraph = 3
+        DSPSLoadGraph = 3,
+        MeshUpdateDone = 4,
     }
 
     public enum DSProcessingOutcome
@@ -127,6 +128,8 @@ namespace Melmedex.Common.Interop.DSObjectTypes
 
     public enum DSExternalEnhancedModelType
     {
+        ImportedPlies = 0,
+        ImportedLayeredSection = 1,
     }
 
     public enum kDispId_ProtoType

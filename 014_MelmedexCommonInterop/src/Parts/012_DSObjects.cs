@@ -17,7 +17,7 @@ namespace Melmedex.Common.Interop.DSObjects
     }
 
     [ComImport, Guid("73202040-A1BB-4E02-8550-EA239C2EDE19"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSTreeRoot
+    public partial interface IDSTreeRoot
     {
         [DispId(1)] IMelvirenDelegate OnEnvironmentDeleted { get; }
     }
@@ -30,7 +30,7 @@ namespace Melmedex.Common.Interop.DSObjects
     }
 
     [ComImport, Guid("F17635CA-A8EE-4C13-B896-9D8041BA6F04"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IAnsObjectChangedEventArgs
+    public partial interface IAnsObjectChangedEventArgs
     {
         [DispId(1)] uint ObjectCLSID { get; }
     }

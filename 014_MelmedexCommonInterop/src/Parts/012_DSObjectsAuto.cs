@@ -9,7 +9,7 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     using Melmedex.Common.Interop.DSObjectTypes;
 
     [ComImport, Guid("7714D6DB-923E-45B4-8F0B-C73BC89AAC92"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSTreeRootAuto
+    public partial interface IDSTreeRootAuto
     {
         [DispId(1)] object GetObject([In] uint id);
         [DispId(2)] object MessageDatabase { get; }
@@ -36,7 +36,7 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     }
 
     [ComImport, Guid("FFE02F9B-2257-4C6B-B5B1-9A73B42DE2E0"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IStateEngineObject
+    public partial interface IStateEngineObject
     {
         [DispId(1)] int NumObjects { get; }
         [DispId(2)] uint get_ObjectId([In] int index);
@@ -55,7 +55,7 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     }
 
     [ComImport, Guid("311EDAAD-80C8-4248-8C1A-450E474D0386"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSProjectAuto
+    public partial interface IDSProjectAuto
     {
         [DispId(1)] object Models { get; }
     }
@@ -68,13 +68,13 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     }
 
     [ComImport, Guid("63B2AF6E-6F94-43BB-9A3A-6F2FE71FB579"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSLoadAuto
+    public partial interface IDSLoadAuto
     {
         [DispId(1)] int AnsBCType { get; }
     }
 
     [ComImport, Guid("DD9F0006-FC12-4C91-8E7D-2101A859AC5D"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSExternalEnhancedModelAuto
+    public partial interface IDSExternalEnhancedModelAuto
     {
         [DispId(1)] bool IsAssembledCompositeModel { get; }
     }

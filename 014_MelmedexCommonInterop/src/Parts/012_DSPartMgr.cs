@@ -6,7 +6,7 @@ namespace Melmedex.Common.Interop.DSPartMgr
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("B9B704E5-369A-4512-A76F-34060AF2E865"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IPmPartMgr
+    public partial interface IPmPartMgr
     {
         [DispId(1)] IPmAssemblyColl Assemblies { [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(2)] void Initialize();

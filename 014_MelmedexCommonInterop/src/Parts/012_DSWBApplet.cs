@@ -8,7 +8,7 @@ namespace Melmedex.Common.Interop.DSWBApplet
     using Melmedex.Common.Interop.DSObjectTypes;
 
     [ComImport, Guid("9A9F875A-8B15-490B-AF58-6AA70869FD38"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSAppObject
+    public partial interface IDSAppObject
     {
         [DispId(1)] object Script { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [DispId(2)] object GUIState { get; }

@@ -13,7 +13,7 @@ namespace Melmedex.Common.Interop.SimulationUIHandlers
     using Melmedex.Common.Interop.DSPartMgr;
 
     [ComImport, Guid("CDB7AB6E-BC7A-42BE-AFB1-501B4D79885A"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface ISimulationUIMgr
+    public partial interface ISimulationUIMgr
     {
         [DispId(1)] ISimulationWB2APIHandler SimulationWB2APIHandler { get; }
         [DispId(2)] void Terminate();

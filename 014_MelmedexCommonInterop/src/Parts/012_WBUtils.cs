@@ -53,14 +53,14 @@ namespace Melmedex.Common.Interop.WBUtils
     }
 
     [ComImport, Guid("F272BA70-1F71-4446-80B7-B28C708A4D25"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IWBStringTable
+    public partial interface IWBStringTable
     {
         [DispId(1)] void Load([In, MarshalAs(UnmanagedType.BStr)] string bsFile);
         [DispId(2)] string get_String([In, MarshalAs(UnmanagedType.BStr)] string bsId);
     }
 
     [ComImport, Guid("7390FC13-F5A9-4FC7-963D-29DD54755221"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class _WBStringTableClass : IWBStringTable
+    public partial class _WBStringTableClass : IWBStringTable
     {
         [DispId(1)] [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void Load([In, MarshalAs(UnmanagedType.BStr)] string bsFile);
         [DispId(2)] [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern string get_String([In, MarshalAs(UnmanagedType.BStr)] string bsId);

@@ -16,7 +16,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     }
 
     [ComImport, Guid("7F3A9C25-D14E-4B86-A0F7-3E5B9D218C46"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IPartMesh : IBaseMesh
+    public partial interface IPartMesh : IBaseMesh
     {
         [DispId(1)] new int Id { get; set; }
         [DispId(2)] new int Suppressed { get; }
@@ -30,7 +30,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     }
 
     [ComImport, Guid("C1D86E3F-29A7-4B05-8F4C-6D3E0A9B71E2"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IBodyMesh : IBaseMesh
+    public partial interface IBodyMesh : IBaseMesh
     {
         [DispId(1)] new int Id { get; set; }
         [DispId(2)] new int Suppressed { get; }
@@ -40,7 +40,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     }
 
     [ComImport, Guid("4E9B1A76-83C2-4D1F-B5E0-91A6F7C3D258"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface INodeEZ
+    public partial interface INodeEZ
     {
         [DispId(1)] int Id { get; }
         [DispId(2)] int NumTopos { get; }
@@ -117,6 +117,67 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         eELEMENT_HEX20 = 2,
         eELEMENT_WEDGE15 = 3,
         eELEMENT_PYR13 = 4,
+        Tet4 = 5,
+        Tet10 = 6,
+        Hex8 = 7,
+        Hex20 = 8,
+        Pyr5 = 9,
+        Pyr13 = 10,
+        Pri6 = 11,
+        Pri15 = 12,
+        Tri3 = 13,
+        Tri6 = 14,
+        Quad4 = 15,
+        Quad8 = 16,
+        Quad4Shell = 17,
+        Quad8Shell = 18,
+        Point = 19,
+        Point2 = 20,
+        Beam2 = 21,
+        Beam3 = 22,
+        etPOINT1 = 23,
+        etBEAM3 = 24,
+        etBEAM4 = 25,
+        etLINE3 = 26,
+        etLINE2 = 27,
+        etHEX20 = 28,
+        etHEX8 = 29,
+        etPYRAMID13 = 30,
+        etPYRAMID5 = 31,
+        etQUAD8 = 32,
+        etQUAD4 = 33,
+        etTET10 = 34,
+        etTET4 = 35,
+        etTRI6 = 36,
+        etTRI3 = 37,
+        etWEDGE15 = 38,
+        etWEDGE6 = 39,
+        etLINE2_B = 40,
+        etLINE3_B = 41,
+        etQUAD4_B = 42,
+        etQUAD8_B = 43,
+        etTRI3_B = 44,
+        etTRI6_B = 45,
+        kTet10 = 46,
+        kNull = 47,
+        kBrick8 = 48,
+        kBrick20 = 49,
+        kQuad4 = 50,
+        kQuad8 = 51,
+        kWedge6 = 52,
+        kWedge15 = 53,
+        kTri3 = 54,
+        kTri6 = 55,
+        kPyramid5 = 56,
+        kPyramid13 = 57,
+        kTet4 = 58,
+        kPoint1 = 59,
+        kLine2 = 60,
+        kLine3 = 61,
+        kTriShell3 = 62,
+        kTriShell6 = 63,
+        kQuadShell4 = 64,
+        kQuadShell8 = 65,
     }
 
     public enum eWhichEdition : uint
@@ -125,7 +186,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     }
 
     [ComImport, Guid("85B2F6D3-0A47-4C1E-9B68-E4D1C7A3F025"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IMeshQuery
+    public partial interface IMeshQuery
     {
         void GetNodes([In] int lAlloc, [In] int lWhich, [In] int lFlags, out int plNumNodes, [In] IntPtr pCoords, [In] IntPtr pRefs, [In] IntPtr pIds);
         void GetElements([In] int lAlloc, [In] int lWhich, [In] int lFlags, [In] int lShape, [In, Out] ref int plNumShapes, [In, Out] ref int plNumNodesPerMember, [In] IntPtr pNodes, [In] IntPtr pRefs, [In] IntPtr pIds);
@@ -135,7 +196,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     }
 
     [ComImport, Guid("E2A95C07-7D1B-4F63-8E4A-19C6B0D3F587"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IMeshConstruct
+    public partial interface IMeshConstruct
     {
         void AddAttribute([In] _sAttribute attr);
         void UpdateAttribute([In] int lId, [In] uint ulEntityType, [In, MarshalAs(UnmanagedType.Struct)] object value);
@@ -144,7 +205,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     }
 
     [ComImport, Guid("19C7E5A4-B6F2-4D38-A9E0-5C3D7F81B264"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class _AssemblyMeshClass : IAssemblyMesh
+    public partial class _AssemblyMeshClass : IAssemblyMesh
     {
         [DispId(1)] public virtual extern int NumParts { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(2)] public virtual extern int NumNodesEZ { [MethodImpl(MethodImplOptions.InternalCall)] get; }

@@ -44,7 +44,7 @@ namespace Melmedex.Common.Interop.DSPartMgr
     }
 
     [ComImport, Guid("9A4E1F62-0B3D-4C87-A5E9-2D71C84B6F05"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IPmAssembly
+    public partial interface IPmAssembly
     {
         [DispId(1)] string Name { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(2)] string CADSource { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
@@ -98,7 +98,7 @@ namespace Melmedex.Common.Interop.DSPartMgr
     }
 
     [ComImport, Guid("47D9E3A1-8B26-4C7F-A15E-D3086F2B9C64"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IPmPartIUO
+    public partial interface IPmPartIUO
     {
         void UpdatePartRefKeys([In, MarshalAs(UnmanagedType.Interface)] IPmPart pPart, [In, MarshalAs(UnmanagedType.BStr)] string bsPrefix);
         [return: MarshalAs(UnmanagedType.BStr)] string GetReferenceStringFromReferenceId([In] uint ulRefId);
@@ -118,7 +118,7 @@ namespace Melmedex.Common.Interop.DSPartMgr
     }
 
     [ComImport, Guid("8D4B6F21-A93C-4E75-B2D8-1F6C0E47A395"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class _DSPartMgrClass : IPmPartMgr
+    public partial class _DSPartMgrClass : IPmPartMgr
     {
         [DispId(1)] public virtual extern IPmAssemblyColl Assemblies { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void Initialize();
@@ -160,6 +160,7 @@ namespace Melmedex.Common.Interop.DSPartMgr
         eUNITTYPE_INCH = 6,
         eUnitTypeBIN = 6,
         eUNITTYPE_UNITLESS = 7,
+        eIPmSmaus = 15,
     }
 
     public enum ePrefType

@@ -5,13 +5,13 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("f5322295-0a3b-4dcb-a471-f222b3899e63"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSCoordinateSystemGroupAuto
+    public partial interface IDSCoordinateSystemGroupAuto
     {
         [DispId(1)] object CoordinateSystems { get; }
     }
 
     [ComImport, Guid("2fb06640-7c3c-45f8-baf6-c75f074a39a5"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IDSCoordinateSystemAuto
+    public partial interface IDSCoordinateSystemAuto
     {
         [DispId(1)] int ID { get; }
         [DispId(2)] string Name { get; }

@@ -11,7 +11,7 @@ namespace Melmedex.Common.Interop.AGApplet
     [ComImport]
     [Guid("1688F98E-1CBE-45EA-A4BD-5410C3366F66")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IAGMEvents
+    public partial interface IAGMEvents
     {
         [DispId(1)] IAnsDelegate OnRaiseProjectWindow { get; }
         [DispId(2)] IAnsDelegate OnStateChange { get; }

@@ -81,6 +81,9 @@ namespace Melmedex.Asm.DataModel.DTO.Connections
             [EnumMember(Value = "Program controlled")] ProgramControlled = 0,
             [EnumMember(Value = "On")]                 On                 = 1,
             [EnumMember(Value = "Off")]                Off                = 2,
+            [EnumMember(Value = "Coincident only")]    CoincidentOnly     = 3,
+            [EnumMember(Value = "Computed distance")]  ComputedDistance   = 4,
+            [EnumMember(Value = "Initial gap")]        InitialGap         = 5,
         };
 
         /// <summary>
@@ -383,6 +386,7 @@ namespace Melmedex.Asm.DataModel.DTO.Connections
             [EnumMember(Value = "Adjust to touch")]          AdjustToTouch          = 1,
             [EnumMember(Value = "Offset with ramping")]      OffsetWithRamping      = 2,
             [EnumMember(Value = "Offset without ramping")]   OffsetWithoutRamping   = 3,
+            [EnumMember(Value = "No offset")]                NoOffset               = 4,
         };
 
         [DataContract(Namespace = "")]
@@ -542,6 +546,9 @@ namespace Melmedex.Asm.DataModel.DTO.Connections
             [EnumMember(Value = "Each iteration (aggressive refinement)")]   EachEquilibriumIterationAggressive       = 2,
             [EnumMember(Value = "Never")]           Never                          = 3,
             [EnumMember(Value = "Each iteration (nominal refinement)")]   EachEquilibriumIterationNominal   = 4,
+            [EnumMember(Value = "Between never and each iteration")]   Between_None_And_EachIteration   = 5,
+            [EnumMember(Value = "Between program controlled and each iteration")]   Between_Program_Controlled_And_EachIteration   = 6,
+            [EnumMember(Value = "Between never and program controlled")]   Between_None_And_Program_Controlled   = 7,
         };
     
         public ContactStiffnessData()

@@ -164,6 +164,18 @@ namespace Melmedex.Asm.DataModel.DTO.Connections
 
         [EnumMember(Value = "Detect nodal projected normal from contact")]
         DetectNodalProjectedNormalFromContact,
+
+        [EnumMember(Value = "Nodal surface to surface")]
+        NodalSurfaceToSurface,
+
+        [EnumMember(Value = "Integration point unsymmetric")]
+        IntegrationPointUnsymmetric,
+
+        [EnumMember(Value = "Integration point symmetric")]
+        IntegrationPointSymmetric,
+
+        [EnumMember(Value = "Nodal edge to edge")]
+        NodalEdgeToEdge,
     }
 
     [DataContract(Namespace="")]
@@ -182,7 +194,10 @@ namespace Melmedex.Asm.DataModel.DTO.Connections
         NormalLagrange,
 
         [EnumMember(Value = "Augmented Lagrange")]
-        AugmentedLagrange
+        AugmentedLagrange,
+
+        [EnumMember(Value = "Normal augmented Lagrange")]
+        NormalAugmentedLagrange
     }
 
     [DataContract(Namespace="")]
@@ -199,6 +214,18 @@ namespace Melmedex.Asm.DataModel.DTO.Connections
 
         [EnumMember(Value = "Inside pinball, couple translation to rotation")]
         InsidePinballCoupleTranslationtoRotation,
+
+        [EnumMember(Value = "Pure")]
+        Pure,
+
+        [EnumMember(Value = "Trapezoidal")]
+        Trapezoidal,
+
+        [EnumMember(Value = "Nodal projected")]
+        NodalProjected,
+
+        [EnumMember(Value = "Reduced integration")]
+        ReducedIntegration,
     }
 
     [DataContract(Namespace="")]

@@ -4,7 +4,6 @@ using System.Linq;
 using Melmedex.Common.Interop.agmGeomObjects;
 using Melmedex.Common.Interop.AGObjects;
 using Melmedex.Common.Interop.agmTypes;
-using Melmedex.ACT.Automation.Mechanical.Geometry;
 using Melmedex.ACT.Interfaces.Geometry;
 using Melmedex.ACT.Interfaces.DataModel;
 using Melmedex.ACT.Core.Utilities;

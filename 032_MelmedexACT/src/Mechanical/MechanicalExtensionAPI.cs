@@ -62,7 +62,7 @@ namespace Melmedex.ACT.Mechanical
             ResultReaderPort = 0;
             ResultReaderConnectionType = "PIPE";
         }
-        private void OnNamedSelectionAddedCalled(object sender, EventArgs e)
+        private void OnNamedSelectionAddedCalled(object sender, System.EventArgs e)
         {
             OnNamedSelectionAdded?.Invoke(sender, e);
         }

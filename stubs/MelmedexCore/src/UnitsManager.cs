@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Melmedex.Core.Units
 {
-    public static class UnitsManager
+    public static partial class UnitsManager
     {
         // unit -> (dimension, factor to the SI unit, offset added after scaling)
         static readonly Dictionary<string, Tuple<string, double, double>> units = new Dictionary<string, Tuple<string, double, double>>();

@@ -104,7 +104,7 @@ namespace Melmedex.ACT.Automation.DesignModeler
         /// Returns the number of Geometry entities that belong to this Selection 
         /// </summary>
         [Published]
-        [PropertyWrapper(TypeCode.Int, "Int")]
+        [PropertyWrapper(TypeCode.Int32, "Int")]
         public int NumGeometry
         {
             get
@@ -119,7 +119,7 @@ namespace Melmedex.ACT.Automation.DesignModeler
         /// Allows the user to specify whether to export the named selection to Mechanical.
         /// </summary>
         [Published]
-        [PropertyWrapper(TypeCode.Enum, "Enum")]
+        [PropertyWrapper(TypeCode.Int32, "Enum")]
         public YesNo ExportNamedSelection
         {
             get
@@ -138,7 +138,7 @@ namespace Melmedex.ACT.Automation.DesignModeler
         /// Specifies whether the named selection is visible in the Geometry legend.
         /// </summary>
         [Published]
-        [PropertyWrapper(TypeCode.Enum, "Enum")]
+        [PropertyWrapper(TypeCode.Int32, "Enum")]
         public YesNo IncludeInLegend
         {
             get
@@ -155,7 +155,7 @@ namespace Melmedex.ACT.Automation.DesignModeler
         /// Allows the user to choose whether to propagate the named selection to Mechanical.
         /// </summary>
         [Published]
-        [PropertyWrapper(TypeCode.Enum, "Enum")]
+        [PropertyWrapper(TypeCode.Int32, "Enum")]
         public YesNo PropagateNamedSelection
         {
             get

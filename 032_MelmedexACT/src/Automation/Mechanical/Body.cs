@@ -10,7 +10,6 @@ using Melmedex.ACT.Mechanical.FE;
 using Melmedex.ACT.Mechanical.Fields;
 using Melmedex.ACT.Mechanical.Geometry;
 using Melmedex.ACT.Mechanical.Materials;
-using Melmedex.ACT.Mechanical.Tree;
 using Melmedex.Core.Units;
 using Melmedex.Utilities.Sdk;
 using Melmedex.ACT.Core.Utilities;

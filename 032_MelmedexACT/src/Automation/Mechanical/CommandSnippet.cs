@@ -10,7 +10,6 @@ using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Interfaces;
 using Melmedex.ACT.Interfaces.System;
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Utilities;
 using Melmedex.ACT.Mechanical.Converters;
 using Melmedex.ACT.Automation.Mechanical.Enums;
 using Melmedex.Common.Interop.DSObjectsAuto;

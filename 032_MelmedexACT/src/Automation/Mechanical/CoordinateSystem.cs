@@ -237,7 +237,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				// The stored value is a raw double in the internal unit, and it is wrapped as a
 				// Length quantity here.
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToQuantity(((double)(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 90))), "Length");
+				return Converter.ConvertToQuantity(((double)(Converter.GetPropertyValue(this, 90))), "Length");
 			}
 			set
 			{
@@ -245,7 +245,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 				// replaces a location or component definition. The same applies to OriginY and
 				// OriginZ.
 				InternalObject.OriginAlignment = AnsCoreObjects.eAnsCSysAlignType.COS_ALIGN_TYPE_FIXED;
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 90, Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertFromQuantity(value, "Length"));
+				Converter.SetPropertyValue(this, 90, Converter.ConvertFromQuantity(value, "Length"));
 			}
 		}
 		/// <summary>
@@ -257,12 +257,12 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToQuantity(((double)(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 91))), "Length");
+				return Converter.ConvertToQuantity(((double)(Converter.GetPropertyValue(this, 91))), "Length");
 			}
 			set
 			{
 				InternalObject.OriginAlignment = AnsCoreObjects.eAnsCSysAlignType.COS_ALIGN_TYPE_FIXED;
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 91, Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertFromQuantity(value, "Length"));
+				Converter.SetPropertyValue(this, 91, Converter.ConvertFromQuantity(value, "Length"));
 			}
 		}
 		/// <summary>
@@ -274,12 +274,12 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToQuantity(((double)(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 92))), "Length");
+				return Converter.ConvertToQuantity(((double)(Converter.GetPropertyValue(this, 92))), "Length");
 			}
 			set
 			{
 				InternalObject.OriginAlignment = AnsCoreObjects.eAnsCSysAlignType.COS_ALIGN_TYPE_FIXED;
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 92, Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertFromQuantity(value, "Length"));
+				Converter.SetPropertyValue(this, 92, Converter.ConvertFromQuantity(value, "Length"));
 			}
 		}
 		/// <summary>
@@ -315,7 +315,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 			}
 			set
 			{
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 16, value);
+				Converter.SetPropertyValue(this, 16, value);
 			}
 		}
 		/// <summary>
@@ -327,16 +327,16 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToString(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 107));
+				return Converter.ConvertToString(Converter.GetPropertyValue(this, 107));
 			}
 			set
 			{
 				// After writing, the value is read back. If Mechanical keeps the old name, the
 				// read-back value differs from the requested value, and that difference is
 				// reported as an error.
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 107, Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertFromString(value));
+				Converter.SetPropertyValue(this, 107, Converter.ConvertFromString(value));
 				// Mechanical rejects this setting when an invalid value is set - so the property keeps its original value.
-				if (!string.Equals(Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToString(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 107)), Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertFromString(value)))
+				if (!string.Equals(Converter.ConvertToString(Converter.GetPropertyValue(this, 107)), Converter.ConvertFromString(value)))
 				{
 					throw new System.Exception("Invalid APDL Name");
 				}
@@ -596,7 +596,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToInt(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 34));
+				return Converter.ConvertToInt(Converter.GetPropertyValue(this, 34));
 			}
 		}
 		/// <summary>
@@ -609,7 +609,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToString(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 501));
+				return Converter.ConvertToString(Converter.GetPropertyValue(this, 501));
 			}
 		}
 		/// <summary>
@@ -621,7 +621,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToString(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 61));
+				return Converter.ConvertToString(Converter.GetPropertyValue(this, 61));
 			}
 		}
 		/// <summary>
@@ -633,7 +633,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToString(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 62));
+				return Converter.ConvertToString(Converter.GetPropertyValue(this, 62));
 			}
 		}
 		/// <summary>
@@ -645,7 +645,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToString(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 63));
+				return Converter.ConvertToString(Converter.GetPropertyValue(this, 63));
 			}
 		}
 		/// <summary>
@@ -657,11 +657,11 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return ((Melmedex.ACT.Automation.Mechanical.Enums.AutomaticOrManual)(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 33)));
+				return ((Melmedex.ACT.Automation.Mechanical.Enums.AutomaticOrManual)(Converter.GetPropertyValue(this, 33)));
 			}
 			set
 			{
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 33, value);
+				Converter.SetPropertyValue(this, 33, value);
 			}
 		}
 		/// <summary>
@@ -673,11 +673,11 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return ((Melmedex.ACT.Automation.Mechanical.Enums.CoordinateSystemAxisType)(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 81)));
+				return ((Melmedex.ACT.Automation.Mechanical.Enums.CoordinateSystemAxisType)(Converter.GetPropertyValue(this, 81)));
 			}
 			set
 			{
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 81, value);
+				Converter.SetPropertyValue(this, 81, value);
 			}
 		}
 		/// <summary>
@@ -689,11 +689,11 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return ((Melmedex.ACT.Automation.Mechanical.Enums.CoordinateSystemAlignmentType)(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 85)));
+				return ((Melmedex.ACT.Automation.Mechanical.Enums.CoordinateSystemAlignmentType)(Converter.GetPropertyValue(this, 85)));
 			}
 			set
 			{
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 85, value);
+				Converter.SetPropertyValue(this, 85, value);
 			}
 		}
 		/// <summary>
@@ -705,11 +705,11 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return ((Melmedex.ACT.Automation.Mechanical.Enums.CoordinateSystemAxisType)(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 82)));
+				return ((Melmedex.ACT.Automation.Mechanical.Enums.CoordinateSystemAxisType)(Converter.GetPropertyValue(this, 82)));
 			}
 			set
 			{
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 82, value);
+				Converter.SetPropertyValue(this, 82, value);
 			}
 		}
 		/// <summary>
@@ -721,11 +721,11 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return ((Melmedex.ACT.Automation.Mechanical.Enums.CoordinateSystemAlignmentType)(Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 86)));
+				return ((Melmedex.ACT.Automation.Mechanical.Enums.CoordinateSystemAlignmentType)(Converter.GetPropertyValue(this, 86)));
 			}
 			set
 			{
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 86, value);
+				Converter.SetPropertyValue(this, 86, value);
 			}
 		}
 		/// <summary>
@@ -737,11 +737,11 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 37).Equals(true);
+				return Converter.GetPropertyValue(this, 37).Equals(true);
 			}
 			set
 			{
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 37, value);
+				Converter.SetPropertyValue(this, 37, value);
 			}
 		}
 		/// <summary>
@@ -753,7 +753,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 15).Equals(true);
+				return Converter.GetPropertyValue(this, 15).Equals(true);
 			}
 		}
 		/// <summary>
@@ -765,7 +765,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 102).Equals(true);
+				return Converter.GetPropertyValue(this, 102).Equals(true);
 			}
 		}
 		/// <summary>
@@ -777,11 +777,11 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.GetPropertyValue(this, 38).Equals(true);
+				return Converter.GetPropertyValue(this, 38).Equals(true);
 			}
 			set
 			{
-				Melmedex.ACT.Core.Utilities.Converters.Converter.SetPropertyValue(this, 38, value);
+				Converter.SetPropertyValue(this, 38, value);
 			}
 		}
 		/// <summary>
@@ -792,7 +792,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			// The script call below acts on the active object, so this object is made active
 			// first. Delete, Duplicate and CreateSectionPlane follow the same order.
-			Melmedex.ACT.Core.Utilities.Converters.Converter.ChangeActiveObject(this);
+			Converter.ChangeActiveObject(this);
 			Melmedex.ACT.Mechanical.MechanicalAPI.Instance.Addin.CallJScript("doCreateConstructionSurfaceFromCoordinateSystem");
 		}
 		/// <summary>
@@ -801,7 +801,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		[Melmedex.Utilities.Sdk.Published]
 		public virtual void CreateSectionPlane()
 		{
-			Melmedex.ACT.Core.Utilities.Converters.Converter.ChangeActiveObject(this);
+			Converter.ChangeActiveObject(this);
 			Melmedex.ACT.Mechanical.MechanicalAPI.Instance.Addin.CallJScript("doCreateSlicePlane");
 		}
 		/// <summary>
@@ -810,7 +810,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		[Melmedex.Utilities.Sdk.Published]
 		public virtual void Delete()
 		{
-			Melmedex.ACT.Core.Utilities.Converters.Converter.ChangeActiveObject(this);
+			Converter.ChangeActiveObject(this);
 			Melmedex.ACT.Mechanical.MechanicalAPI.Instance.Addin.CallJScript("Delete");
 		}
 		/// <summary>
@@ -819,7 +819,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		[Melmedex.Utilities.Sdk.Published]
 		public virtual void Duplicate()
 		{
-			Melmedex.ACT.Core.Utilities.Converters.Converter.ChangeActiveObject(this);
+			Converter.ChangeActiveObject(this);
 			// Duplicate is run as a toolbar edit command on the active object.
 			Melmedex.ACT.Mechanical.MechanicalAPI.Instance.Addin.CallJScript1("doEditsToolbar", 8039);
 		}
@@ -843,7 +843,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToTypedWrapperList<DataModelObject>(InternalObject.Children);
+				return Converter.ConvertToTypedWrapperList<DataModelObject>(InternalObject.Children);
 			}
 		}
 		/// <summary>
@@ -923,7 +923,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToTypedWrapperList<Comment>(InternalObject.Comments);
+				return Converter.ConvertToTypedWrapperList<Comment>(InternalObject.Comments);
 			}
 		}
 		/// <summary>
@@ -933,10 +933,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 		[Melmedex.Utilities.Sdk.Published]
 		public virtual Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment addedComment = Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToTypedWrapper<Comment>(InternalObject.AddComment());
+			Comment addedComment = Converter.ConvertToTypedWrapper<Comment>(InternalObject.AddComment());
 			// The new comment becomes the active object. The figure added below is placed in the
 			// tree instead.
-			Melmedex.ACT.Core.Utilities.Converters.Converter.ChangeActiveObject(addedComment);
+			Converter.ChangeActiveObject(addedComment);
 			return addedComment;
 		}
 		/// <summary>
@@ -948,7 +948,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 		{
 			get
 			{
-				return Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToTypedWrapperList<Figure>(InternalObject.Figures);
+				return Converter.ConvertToTypedWrapperList<Figure>(InternalObject.Figures);
 			}
 		}
 		/// <summary>
@@ -958,9 +958,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 		[Melmedex.Utilities.Sdk.Published]
 		public virtual Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure addedFigure = Melmedex.ACT.Core.Utilities.Converters.Converter.ConvertToTypedWrapper<Figure>(InternalObject.AddFigure());
+			Figure addedFigure = Converter.ConvertToTypedWrapper<Figure>(InternalObject.AddFigure());
 			// The figure is placed in the tree under this coordinate system.
-			Melmedex.ACT.Core.Utilities.Converters.Converter.AddObjectInTree(addedFigure, this);
+			Converter.AddObjectInTree(addedFigure, this);
 			return addedFigure;
 		}
 	}

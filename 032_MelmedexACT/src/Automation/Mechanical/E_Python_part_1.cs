@@ -211,7 +211,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 DataModelObject current = queue.Dequeue();
                 // Every dequeued object is visited, folder or not. The visitor alone decides what
                 // counts as a match.
-                current.Accept(visitor);
+                ((IVisitable)current).Accept(visitor);
                 // When recurses is false only the direct children are visited. For example, with
                 // two children that each hold three items, only the two are checked.
                 if (recurses)
@@ -672,7 +672,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             while (queue.Any())
             {
                 DataModelObject current = queue.Dequeue();
-                current.Accept(visitor);
+                ((IVisitable)current).Accept(visitor);
                 if (recurses)
                 {
                     // Only folder objects are expanded. Any other child ends its branch.

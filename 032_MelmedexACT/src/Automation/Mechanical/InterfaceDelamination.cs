@@ -248,7 +248,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 				if( value is NamedSelection )
 				{
 					geometryDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSDefByNamedSelection;
-					id = ((Melmedex.ACT.Automation.Mechanical.NamedSelection)value).Id;
+					id = value.Id;
 
 					this.InternalObject.GeometryDefineBy = geometryDefineBy;
 
@@ -301,7 +301,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 				if( value is NamedSelection )
 				{
 					geometryDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSDefByNamedSelection;
-					id = ((Melmedex.ACT.Automation.Mechanical.NamedSelection)value).Id;
+					id = value.Id;
 					
                     this.InternalObject.GeometryDefineBy = geometryDefineBy;
 

@@ -7,7 +7,13 @@ namespace Melmedex.ACT.Automation.Mechanical
     using System.Runtime.InteropServices;
 
     using Melmedex.ACT.Core.Utilities;
+    using Melmedex.ACT.Interfaces.Common;
     using Melmedex.ACT.Mechanical;
+    using Melmedex.ACT.Mechanical.Fields;
+    using Melmedex.Common.Interop.AnsCoreObjects;
+    using Melmedex.Common.Interop.AnsStdObjects;
+    using Melmedex.Common.Interop.DSObjects;
+    using Melmedex.Common.Interop.SimulationUIHandlers;
 
     /// <summary>
     /// Converts between the Mechanical tree objects and their API wrappers; properties of a tree
@@ -99,9 +105,73 @@ namespace Melmedex.ACT.Automation.Mechanical
             return id <= 0 ? null : ConvertToTypedWrapper<T>(MechanicalAPI.Instance.Tree.GetObject((uint)id));
         }
 
-        public int ConvertFromTypedWrapperToId(DataModelObject wrapper)
+        public int ConvertFromTypedWrapperToId<T>(T wrapper) where T : class
         {
-            return wrapper == null ? 0 : (int)wrapper.ObjectId;
+            DataModelObject obj = wrapper as DataModelObject;
+            return obj == null ? 0 : (int)obj.ObjectId;
+        }
+
+        static ISimulationTreeHandler TreeHandler
+        {
+            get { return ((ISimulationUIMgr)MechanicalAPI.Instance.WB.Session.get_GenericDataMap("SimulationUIHandler")).TreeHandler; }
+        }
+
+        /// <summary>Makes obj the tree's active object; the host commands that follow act on it.</summary>
+        public void ChangeActiveObject(DataModelObject obj)
+        {
+            TreeHandler.ChangeActiveObject(obj.ObjectId);
+        }
+
+        /// <summary>Keeps the wrapper of a newly added object and hangs its node under parent's in the tree UI.</summary>
+        public void AddObjectInTree(DataModelObject obj, DataModelObject parent)
+        {
+            if (obj == null)
+                return;
+            Wrapper.AddWrapper(obj, obj.ObjectId);
+            if (ExtAPI.DataModel.Tree.SuspendedCount == 0)
+                TreeHandler.AddNodeAndChildren(obj.InternalObject, TreeHandler.GetNode(parent.ObjectId));
+        }
+
+        /// <summary>Refills the tree UI under obj's parent, or under the project when no object is given.</summary>
+        public void RefreshTree(DataModelObject obj = null)
+        {
+            if (ExtAPI.ApplicationAPI.IsBatch)
+                return;
+            DataModelObject node = obj == null ? ExtAPI.DataModel.Project : (obj.Parent ?? obj);
+            TreeHandler.RemoveAndFillChildObjects(node.ObjectId);
+        }
+
+        public Field ConvertToField(object fieldProvider, AnsBCLVType component, int dependentVariableIndex, string quantityName)
+        {
+            return ConvertToField(fieldProvider, component, dependentVariableIndex, bcInfo => quantityName);
+        }
+
+        public Field ConvertToField(object fieldProvider, AnsBCLVType component, int dependentVariableIndex, Func<IDSBCInformation, string> quantityName)
+        {
+            return new Field((IDSBCInformation)fieldProvider, component, dependentVariableIndex, quantityName, this);
+        }
+
+        /// <summary>
+        /// Reads one scoping of a tree object: a named selection, remote point, path or surface by the
+        /// id in args, else the geometry references of reference set args.Subset. The define-by value
+        /// is told by its name, since the host spells the same mode differently per object kind.
+        /// </summary>
+        public ISelectionInfo ConvertToScoping(object internalObject, object defineBy, ScopingArgs args)
+        {
+            string mode = defineBy == null ? "" : defineBy.ToString().ToLowerInvariant();
+            if (mode.Contains("named"))
+                return ConvertToTypedWrapperFromId<NamedSelection>(args.ComponentId);
+            if (mode.Contains("remote"))
+                return ConvertToTypedWrapperFromId<RemotePoint>(args.RemotePointId);
+            if (mode.EndsWith("path"))
+                return ConvertToTypedWrapperFromId<Path>(args.PathId);
+            if (mode.EndsWith("surface"))
+                return ConvertToTypedWrapperFromId<Surface>(args.SurfaceId);
+            List<int> ids = new List<int>();
+            IAnsReferenceColl references = ((IDSAttached)internalObject).GetReferences(args.Subset, true);
+            for (uint i = 1; i <= references.Count; i++)
+                ids.Add((int)references[i].GeomReferenceId);
+            return new MechanicalSelectionInfo(SelectionTypeEnum.GeometryEntities, MechanicalAPI.Instance) { Ids = ids };
         }
 
         DataModelObject GetWrappedType(object obj, Dictionary<Type, object> start)

@@ -11,7 +11,6 @@ using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Utilities.Sdk;
 using Melmedex.ACT.Core.Utilities.Converters;
 using Melmedex.ACT.Progress;
-using Melmedex.ACT.Utilities;
 using Melmedex.ACT.Interfaces;
 using Melmedex.ACT.Automation;
 using Melmedex.ACT.Interfaces.DataModel;

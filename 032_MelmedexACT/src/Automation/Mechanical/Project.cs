@@ -16,13 +16,11 @@ using Melmedex.ACT.Core.Utilities.Converters;
 using Melmedex.ACT.Mechanical.Controls;
 using Melmedex.ACT.Interfaces.Geometry;
 using Melmedex.ACT.Interfaces.UserObject;
-using Melmedex.ACT.Mechanical.Interfaces;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.Common.WorkbenchClientPluginUtilities;
 using Melmedex.ACT.Core;
 using Melmedex.ACT.Interfaces.Material;
 using Duration =Melmedex.ACT.Core.Utilities.Converters.Duration;
-using Material =Melmedex.ACT.Automation.Mechanical.Material;
 using Melmedex.Common.Interop.ExtAPI;
 using Microsoft.CSharp;
 namespace Melmedex.ACT.Automation.Mechanical

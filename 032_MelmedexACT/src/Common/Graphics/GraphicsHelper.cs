@@ -6,6 +6,7 @@ using Melmedex.ACT.Interfaces.Graphics;
 
 namespace Melmedex.ACT.Common.Graphics
 {
+	using Math = System.Math;
 	internal class GraphicsHelper
 	{
 		/// <summary>

@@ -3,16 +3,8 @@ using Melmedex.UI.Toolkit;
 using Melmedex.Common.Interop.FieldData;
 using Melmedex.Common.Interop.AnsStdObjects;
 using Melmedex.Common.Application;
-using ACT_IObjectProvider = Melmedex.ACT.Common.Database.IObjectProvider;
 using ACTResultReader = Melmedex.ACT.Interfaces.Post.IResultReader;
 using ACTResultFile = Melmedex.ACT.Interfaces.Post.IResultFile;
-using ACTCustomProcessor = Melmedex.ACT.Automation.Mechanical.CommandObjects.Solution.CustomProcessor;
-using ACTResultProcessor = Melmedex.ACT.Automation.Mechanical.ResultDataProcessing.ResultProcessor;
-using ACTContourData = Melmedex.ACT.Automation.Mechanical.ResultDataProcessing.ContourData;
-using ACTResultSetData = Melmedex.ACT.Automation.Mechanical.ResultDataProcessing.ResultSetData;
-using ACTNdElData = Melmedex.ACT.Automation.Mechanical.ResultDataProcessing.NdElResultData;
-using ACTNodalResultData = Melmedex.ACT.Automation.Mechanical.ResultDataProcessing.NodalResultData;
-using ACT_IPart = Melmedex.ACT.Interfaces.Geometry.IPart;
 using ACT_INamedSelection = Melmedex.ACT.Interfaces.Geometry.INamedSelection;
 
 #pragma warning disable 1591

@@ -27,6 +27,7 @@ using Melmedex.Core.Locale;
 
 namespace Melmedex.ACT.Common.Post
 {
+    using Math = System.Math;
     public abstract class PostProvider : IPostProviderInterop, IDisposable
     {
         private readonly ApplicationContext _appContext;

@@ -115,7 +115,7 @@ namespace Melmedex.ACT.Common.Post
             }
         }
 
-        void OnReaderProcessExited(Object sender, EventArgs e)
+        void OnReaderProcessExited(Object sender, System.EventArgs e)
         {
             lock (this)
             {
@@ -256,7 +256,7 @@ namespace Melmedex.ACT.Common.Post
                 }
             }
 
-            void OnProxyDisposed(object proxy, EventArgs args)
+            void OnProxyDisposed(object proxy, System.EventArgs args)
             {
                 lock (_repository)
                 {

@@ -7,6 +7,7 @@ using Melmedex.Common.Interop.agmTypes;
 
 namespace Melmedex.ACT.DesignModeler.Operations
 {
+    using Math = System.Math;
     public class Extrude : Operation, IExtrude
     {
         internal Extrude(GeometryBuilder builder, IEnumerable<double> dir, double depth) : base(builder)

@@ -7,6 +7,7 @@ using Melmedex.Common.Interop.agmTypes;
 
 namespace Melmedex.ACT.DesignModeler.Operations
 {
+    using Math = System.Math;
     public class Revolve : Operation, IRevolve
     {
         private bool _walled;

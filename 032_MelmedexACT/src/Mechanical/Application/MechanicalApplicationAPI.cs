@@ -2257,7 +2257,7 @@ namespace Melmedex.ACT.Mechanical.Application
     public override ApplicationUIType GetUIType()
     {
       // Unix platforms use the Qt UI, others WPF.
-      if (Environment.OSVersion.Platform == PlatformID.Unix)
+      if (System.Environment.OSVersion.Platform == PlatformID.Unix)
       {
         return ApplicationUIType.Qt;
       }

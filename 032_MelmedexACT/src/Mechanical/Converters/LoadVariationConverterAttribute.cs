@@ -35,7 +35,7 @@ namespace Melmedex.ACT.Mechanical.Converters
                 case VariableDefinitionType.Discrete:
                     // Free and discrete outputs are both written as the output's discrete values;
                     // only formula outputs are written as a formula.
-                    attributeName = nameof(Variable.Output) + "." + nameof(Variable.Output.DiscreteValues);
+                    attributeName = nameof(Field.Output) + "." + nameof(Field.Output.DiscreteValues);
                     break;
                 case VariableDefinitionType.Formula:
                     attributeName = nameof(Variable.Formula);

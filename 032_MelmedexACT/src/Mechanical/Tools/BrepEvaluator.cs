@@ -5,6 +5,7 @@ using System.Linq;
 
 namespace Melmedex.ACT.Mechanical.Tools
 {
+    using Math = System.Math;
     /// <summary>
     /// Evaluator for a straight segment from _pt1 to _pt2; built without points it is not an edge,
     /// and every query then throws COMException.

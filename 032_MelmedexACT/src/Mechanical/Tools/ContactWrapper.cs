@@ -2,7 +2,6 @@ using Melmedex.ACT.Automation.Mechanical;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Interfaces.Analysis;
 using Melmedex.ACT.Interfaces.Common;
-using Melmedex.ACT.UI;
 using Melmedex.ACT.WB1;
 using Melmedex.Common.Interop.AnsMaterial;
 using Melmedex.Common.Interop.DSObjectTypes;

@@ -1,5 +1,4 @@
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Mechanical.Analysis;
 using Melmedex.ACT.Automation.Mechanical;
 using Melmedex.Common.Interop.DSObjects;
 using System;

@@ -80,3 +80,25 @@ namespace Melmedex.ACT.Core.Utilities
         }
     }
 }
+
+namespace Melmedex.ACT.Core.Utilities
+{
+    /// <summary>Picks the wrapper type for a host object.</summary>
+    public interface IWrapperTypeProvider
+    {
+        Type GetWrapperType(Type requestedType, object target);
+        Type CheckType(Type wrapperType, object target);
+    }
+
+    /// <summary>Makes the script-side wrapper of a host object.</summary>
+    public abstract class WrapperFactory
+    {
+        protected IWrapperTypeProvider m_converter;
+
+        public void Initialize(IWrapperTypeProvider converter) { m_converter = converter; }
+
+        public T Create<T>(object target) where T : class { return GetWrapper(typeof(T), target) as T; }
+
+        protected abstract object GetWrapper(Type type, object target);
+    }
+}

@@ -115,8 +115,8 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// <summary>
 		/// Acoustic Port Selection (useful when there's more than one port in the acoustic medium).
         /// </summary>
-        [Melmedex.ACT.Mechanical.Converters.WrapperFromIdConverter(213, typeof(Melmedex.ACT.Automation.Mechanical.AcousticPort))]
-        [Melmedex.Utilities.Sdk.Published] public virtual Melmedex.ACT.Automation.Mechanical.AcousticPort PortSelection { get { return this.Converter.ConvertToTypedWrapperFromId<Melmedex.ACT.Automation.Mechanical.AcousticPort>((int)this.Converter.GetPropertyValue(this, 213)); } set { this.Converter.SetPropertyValue(this, 213, this.Converter.ConvertFromTypedWrapperToId(value)); } }
+        [Melmedex.ACT.Mechanical.Converters.WrapperFromIdConverter(213, typeof(Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort))]
+        [Melmedex.Utilities.Sdk.Published] public virtual Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort PortSelection { get { return this.Converter.ConvertToTypedWrapperFromId<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort>((int)this.Converter.GetPropertyValue(this, 213)); } set { this.Converter.SetPropertyValue(this, 213, this.Converter.ConvertFromTypedWrapperToId(value)); } }
         /// <summary>
         /// The coordinate system is stored as an integer id in property 76. The getter turns the id
         /// back into a wrapper, and the setter reduces the wrapper to its id.

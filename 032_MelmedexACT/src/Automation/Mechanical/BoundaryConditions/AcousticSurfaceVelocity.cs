@@ -22,7 +22,6 @@ using Melmedex.ACT.Mechanical.Fields;
 using Melmedex.ACT.Mechanical.HelperFunctions;
 using Melmedex.ACT.Mechanical.Loads;
 using Melmedex.ACT.Common;
-using Melmedex.ACT.Mechanical.Analysis;
 using Melmedex.ACT.Mechanical.Connections;
 using Melmedex.ACT.Mechanical.Contacts;
 using Melmedex.ACT.Mechanical.Dictionaries;

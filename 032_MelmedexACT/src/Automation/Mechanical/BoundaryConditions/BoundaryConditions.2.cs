@@ -44,7 +44,6 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
 	using Melmedex.ACT.Mechanical.FormingAnalysis;
 	using Melmedex.ACT.Core.Mechanical;
 	using Melmedex.ACT.Core.Mechanical.Utilities;
-	using Melmedex.ACT.Utilities;
 	using Melmedex.ACT.Core.Utilities.Controls;
 	using Melmedex.ACT.Core.Plots;
 	using Melmedex.ACT.Core.DataModelObjectCategories;

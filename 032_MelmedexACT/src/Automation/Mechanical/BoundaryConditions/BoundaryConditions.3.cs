@@ -610,7 +610,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
             get
             {
                 // Scoping here follows the same rules as the other boundary conditions.
-                Melmedex.ACT.Mechanical.Converters.ScopingArgs args = new Melmedex.ACT.Mechanical.Converters.ScopingArgs();
+                ScopingArgs args = new ScopingArgs();
                 args.Subset = (int)DSObjectTypes.DSGeometryDefineByType.DS_GDB_Geometry_Selection;
                 args.ComponentId = InternalObject.ComponentSelection;
                 return Converter.ConvertToScoping(InternalObject, InternalObject.GeometryDefineBy, args);

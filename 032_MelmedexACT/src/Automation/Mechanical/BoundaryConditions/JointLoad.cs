@@ -14,7 +14,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
     using System.Linq;
     using Melmedex.Common.Interop.MechanicalEnums.Materials;
     using System.Collections;
-    using FieldEnums = Melmedex.Common.Interop.MelvirenStdObjects;
+    using FieldEnums = Melmedex.Common.Interop.AnsStdObjects;
     using Melmedex.Common.Interop.MechanicalEnums.Results;
     using Melmedex.Common.Interop.MechanicalEnums.Geometry;
     using Melmedex.ACT.Core.Utilities;
@@ -130,7 +130,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         /// <include file='Doc/en/Mechanical_MelmedexAutomation.xml' path='Snippets[@name="JointLoad_Magnitude_C#"]/Snippet'/>
         /// <include file='Doc/en/Mechanical_MelmedexAutomation.xml' path='Snippets[@name="JointLoad_Magnitude_Py"]/Snippet'/>
         [Melmedex.Utilities.Sdk.Published()]
-        [Melmedex.ACT.Mechanical.Converters.LoadVariationConverter((int)(13), (FieldEnums.MelvirenBCLVType)(1), (int)(0), @"=GetQuantityName")]
+        [Melmedex.ACT.Mechanical.Converters.LoadVariationConverter((int)(13), (FieldEnums.AnsBCLVType)(1), (int)(0), @"=GetQuantityName")]
         public virtual Melmedex.ACT.Mechanical.Fields.Field Magnitude
         {
             get
@@ -139,7 +139,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
                 // whose quantity is resolved by GetQuantityName from the current condition type.
                 // If the joint condition type changes, a Field read earlier may describe a
                 // different quantity from one read now.
-                return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (FieldEnums.MelvirenBCLVType)(1), (int)(0), GetQuantityName);
+                return Converter.ConvertToField((Melmedex.Common.Interop.DSObjects.IDSBCInformation)InternalObject, (FieldEnums.AnsBCLVType)(1), (int)(0), GetQuantityName);
             }
         }
         

@@ -20,7 +20,6 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
     using Melmedex.ACT.Mechanical;
     using Melmedex.ACT.Mechanical.Converters;
     using Melmedex.ACT.Mechanical.Fields;
-    using Melmedex.ACT.Mechanical.Interfaces;
     using Melmedex.ACT.Mechanical.OM;
     using Melmedex.ACT.Interfaces.System;
     using Melmedex.Core.Units;

@@ -10,7 +10,6 @@ using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Interfaces.System;
 using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Mechanical.Converters;
-using Melmedex.ACT.Mechanical.Interfaces;
 using Melmedex.Core.Units;
 using Melmedex.Utilities.Sdk;
 

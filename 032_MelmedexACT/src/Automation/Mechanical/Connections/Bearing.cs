@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Melmedex.Core.Units;
-using Melmedex.ACT.Utilities;
 using Melmedex.ACT.Automation.Mechanical;
 using Melmedex.ACT.Automation.Mechanical.Enums;
 using Melmedex.ACT.Core.Utilities;

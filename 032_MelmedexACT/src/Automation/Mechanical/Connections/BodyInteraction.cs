@@ -11,7 +11,6 @@ using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Interfaces.System;
 using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Mechanical.Converters;
-using Melmedex.ACT.Utilities;
 using Melmedex.Utilities;
 using Melmedex.ACT.Automation.Mechanical;
 using Melmedex.Common.Interop.DSObjectsAuto;

@@ -7,7 +7,6 @@ using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Core.DataModel;
 using Melmedex.ACT.WB1;
 
-using Melmedex.ACT.Core.Extension;
 using Melmedex.Common.Application;
 using Melmedex.Common.Interop.AnsJScript;
 using Melmedex.Common.Interop.DSObjectsAuto;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace Melmedex.ACT.Common.Graphics.Entities
 {
+    using Math = System.Math;
     /// <summary>
     /// Cone surface along local Z, bottom ring at z = 0 and top ring at z = Length, built as quads
     /// with optional end caps.

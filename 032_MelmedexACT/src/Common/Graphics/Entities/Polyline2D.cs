@@ -6,6 +6,7 @@ using GraphicsController;
 
 namespace Melmedex.ACT.Common.Graphics.Entities
 {
+    using Math = System.Math;
     /// <summary>
     /// Polyline drawn in the 2D view, measured in pixels.
     /// </summary>

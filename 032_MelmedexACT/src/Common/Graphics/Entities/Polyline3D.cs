@@ -8,6 +8,7 @@ using GraphicsController;
 
 namespace Melmedex.ACT.Common.Graphics.Entities
 {
+    using Math = System.Math;
     /// <summary>
     /// Polyline drawn in the 3D view, measured in world coordinates.
     /// </summary>

@@ -8,6 +8,7 @@ using System.Linq;
 
 namespace Melmedex.ACT.Common.Graphics.Entities
 {
+    using Math = System.Math;
     /// <summary>
     /// Sphere centered on the origin, rebuilt as quads from Radius and Samples on each draw.
     /// </summary>

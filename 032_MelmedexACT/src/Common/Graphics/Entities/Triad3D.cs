@@ -4,6 +4,7 @@ using Melmedex.ACT.Interfaces.Graphics.Entities;
 
 namespace Melmedex.ACT.Common.Graphics.Entities
 {
+    using Math = System.Math;
     /// <summary>
     /// Three colored arrows along X (red), Y (green) and Z (blue), sharing one length.
     /// </summary>

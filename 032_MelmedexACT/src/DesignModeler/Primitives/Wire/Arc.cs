@@ -10,6 +10,7 @@ using wire_arc = Melmedex.ACT.Interfaces.DesignModeler.IWireArc;
 
 namespace Melmedex.ACT.DesignModeler.Primitives.Wire
 {
+  using Math = System.Math;
   /// <summary>
   /// Circular arc wire; angles are stored in degrees and converted to radians only in Generate.
   /// Default spans 0 to 360 degrees.

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 
 namespace Melmedex.ACT.Mechanical.Fields.Adapters
 {
+    using Math = System.Math;
     [Published]
     [PublishedApplication("Mechanical")]
     public abstract class FieldAdapter

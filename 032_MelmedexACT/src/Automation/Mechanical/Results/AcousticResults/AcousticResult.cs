@@ -19,6 +19,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.AcousticResults
     using Melmedex.Utilities.Sdk;
 
     using WrapperAttribute = ACT.Core.Utilities.WrapperAttribute;
+    using Core = global::Melmedex.Core;
     using Melmedex.ACT.Interfaces.System;
     using Melmedex.ACT.Automation.Scripting.Data;
     using Melmedex.ACT.Core.Utilities.Collections;

@@ -7,7 +7,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
     [Melmedex.ACT.Core.Utilities.WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto))]
     [Melmedex.Utilities.Sdk.Published]
     [Melmedex.ACT.Interfaces.System.PublishedApplication("Mechanical")]
-    public class AccelerationProbe : Melmedex.ACT.Automation.Mechanical.Results.ResultProbe
+    public class AccelerationProbe : ResultProbe
     {
         /// <summary>
         /// Returns the internal variable "internalObject"
@@ -56,7 +56,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
     [Melmedex.ACT.Core.Utilities.WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto))]
     [Melmedex.Utilities.Sdk.Published]
     [Melmedex.ACT.Interfaces.System.PublishedApplication("Mechanical")]
-    public class AngularAccelerationProbe : Melmedex.ACT.Automation.Mechanical.Results.ResultProbe
+    public class AngularAccelerationProbe : ResultProbe
     {
         /// <summary>
         /// Returns the internal variable "internalObject"
@@ -105,7 +105,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
     [Melmedex.ACT.Core.Utilities.WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto))]
     [Melmedex.Utilities.Sdk.Published]
     [Melmedex.ACT.Interfaces.System.PublishedApplication("Mechanical")]
-    public class AngularVelocityProbe : Melmedex.ACT.Automation.Mechanical.Results.ResultProbe
+    public class AngularVelocityProbe : ResultProbe
     {
         /// <summary>
         /// Returns the internal variable "internalObject"
@@ -154,7 +154,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
     [Melmedex.ACT.Core.Utilities.WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto))]
     [Melmedex.Utilities.Sdk.Published]
     [Melmedex.ACT.Interfaces.System.PublishedApplication("Mechanical")]
-    public class BeamProbe : Melmedex.ACT.Automation.Mechanical.Results.ResultProbe
+    public class BeamProbe : ResultProbe
     {
         /// <summary>
         /// Returns the internal variable "internalObject"

@@ -1,0 +1,79 @@
+// Stands in for the host objects' members that the scripting API (032) declares on the shared interfaces.
+using Melmedex.Common.Interop.AGApplet;
+using Melmedex.Common.Interop.AGObjects;
+using Melmedex.Common.Interop.AnsCoreObjects;
+using Melmedex.Common.Interop.MelmedexWB;
+
+namespace HostApplication
+{
+    public partial class WB
+    {
+        public bool ReadOnlyMode { get; set; }
+        public object PreferenceMgr { get; set; }
+        public object Locale { get; set; }
+        public object PartManager { get; set; }
+        public object OnTerm { get; set; }
+        public object get_NoLocaleInstallDir(string p1) { return get_InstallDir(p1); }
+    }
+
+    public partial class WBAppletList
+    {
+        public object ActiveApplet { get; set; }
+        public dynamic WBApplet { get { return ActiveApplet; } }
+    }
+
+    public partial class WBAddinManager
+    {
+        public object Context { get; set; }
+        public object OnContextChange { get; set; }
+    }
+
+    public partial class Applet
+    {
+        public IWBAppletFrame Frame { get; set; }
+    }
+
+    public partial class AGApplet
+    {
+        public object GUIModeler { get; set; }
+        public object BatchMgr { get; set; }
+        public object AgmService { get; set; }
+    }
+
+    public partial class AGMEvents
+    {
+        public object OnChange { get; set; }
+        public IAnsDelegate OnUpdateUnitStatus { get; set; }
+    }
+
+    public partial class GeomModeller
+    {
+        public IAGSelect SelectionMgr { get; set; }
+        public IAnsParameterMgr ParameterMgr { get; set; }
+        public int RegenCalls;
+        public int GetBodyCount() { return 0; }
+        public object GetModelTolerance() { return 0.0; }
+        public void Regen() { RegenCalls++; }
+        public void Select3dEntity(int p1, int p2, int p3, int p4, int p5) { }
+        public void GetFeatureFromLabel(object p1) { }
+    }
+
+    public partial class FeatureMgr
+    {
+        public object BodyGroupCount { get { return 0; } }
+        public object get_BodyGroup(int p1) { return null; }
+    }
+
+    public partial class ThirdPartyFeature
+    {
+        public int ListviewType, Change;
+        public bool MarkedForRegen;
+        public void AddProblematicGeom(object p1, uint p2, string p3) { }
+        public void AddError(string p1, string p2, string p3, int p4, string p5, int p6) { }
+        public void SetListviewType(int p1) { ListviewType = p1; }
+        public void Reconnect(object p1) { }
+        public int ValidateName(string p1) { return 1; }
+        public void setChange(int p1) { Change = p1; }
+        public void MarkForRegen() { MarkedForRegen = true; }
+    }
+}

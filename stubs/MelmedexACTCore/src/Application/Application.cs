@@ -1,0 +1,179 @@
+// Stand-in for the scripting runtime's contracts with the host application: the objects of the host's data
+// model, the bound entities, the object manager and the host's toolbars, menus and context menus.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
+using Melmedex.ACT.Core.SimData;
+using Melmedex.ACT.Interfaces.DataModel;
+using Melmedex.ACT.Interfaces.UserInterface;
+using Melmedex.ACT.Interfaces.UserObject;
+
+namespace Melmedex.ACT.Core.Application.Model
+{
+    [Serializable]
+    public class ObjectIdentifier
+    {
+        public ObjectIdentifier(ObjectTypeEnum objectType) { ObjectType = objectType; }
+
+        public ObjectTypeEnum ObjectType { get; private set; }
+
+        public override bool Equals(object obj) { return obj is ObjectIdentifier && ((ObjectIdentifier)obj).ObjectType == ObjectType; }
+
+        public override int GetHashCode() { return ObjectType.GetHashCode(); }
+    }
+
+    public interface IApplicationObject
+    {
+        ObjectIdentifier ObjectIdentifier { get; }
+        ObjectLocationEnum ObjectLocation { get; }
+        IDataModelObject DataModelObject { get; }
+        IApplicationObject Parent { get; }
+        bool AreEqual(IApplicationObject other);
+    }
+
+    public interface IApplicationEntity : IApplicationObject, IDisposable
+    {
+        SimEntity Entity { get; }
+        void BindEntity(SimEntity entity, bool isFirst);
+        void NotifyChange();
+    }
+
+    public interface IApplicationLoad : IApplicationEntity
+    {
+        string Caption { get; set; }
+        bool Suppressed { get; set; }
+        string State { get; set; }
+        bool IsSupport { get; set; }
+        bool IsLoad { get; set; }
+        int Color { get; set; }
+    }
+
+    public interface IApplicationResult : IApplicationEntity
+    {
+        string Caption { get; set; }
+        bool Suppressed { get; set; }
+        string State { get; set; }
+        string Unit { get; set; }
+    }
+
+    public interface IApplicationSolver : IApplicationEntity
+    {
+    }
+
+    public interface IApplicationGeoFeature : IApplicationEntity
+    {
+    }
+}
+
+namespace Melmedex.ACT.Core.Application.DataModel
+{
+    /// <summary>The host's side of the simulation objects: binds each entity to an object of its own.</summary>
+    public interface IObjectManager
+    {
+        IEnumerable<Type> SupportedObjects { get; }
+        void RegisterObject(SimEntity simulationObject);
+        void UnregisterObject(SimEntity simulationObject);
+        void RegisterObjectDefinition(SimDataDefinition definition);
+        void UnregisterObjectDefinition(SimDataDefinition definition);
+        void BindEntityWithNewObject(SimEntity entity, object parent, ObjectLocationEnum location);
+        void BindEntityWithExistingObject(SimEntity entity);
+        void BindEntityWithExistingObject(SimEntity entity, object applicationObject);
+        void UnbindEntity(SimEntity entity);
+        void Save(BinaryWriter writer);
+        void Resume(BinaryReader reader);
+    }
+}
+
+namespace Melmedex.ACT.Core.Application
+{
+    public class ScriptExceptionEventArgs : EventArgs
+    {
+        public ScriptExceptionEventArgs(Exception exception) { Exception = exception; }
+
+        public Exception Exception { get; private set; }
+    }
+
+    public interface IApplicationContextInterop
+    {
+    }
+
+    public interface IApplicationInterop
+    {
+        IApplicationContextInterop ApplicationContext { get; }
+        object ExecuteCommand(string extName, string cmd);
+    }
+
+    public interface IPostProviderInterop
+    {
+    }
+}
+
+namespace Melmedex.ACT.Core.Application.UI
+{
+    public enum ApplicationContextMenuTypeEnum { Tree, Graphics }
+
+    public class DropdownEntryEventArgs : EventArgs
+    {
+        public DropdownEntryEventArgs(string entry) { Entry = entry; }
+
+        public string Entry { get; private set; }
+    }
+
+    public interface IApplicationEntry
+    {
+        string Name { get; }
+        string Caption { get; set; }
+        EntryTypeEnum EntryType { get; }
+        bool Checked { get; set; }
+        bool Enabled { get; set; }
+        event EventHandler Clicked;
+    }
+
+    public interface IApplicationEntryContainer
+    {
+        ReadOnlyCollection<IApplicationEntry> Entries { get; }
+        IApplicationEntry CreateButton(string name, string caption, string icon, string tooltip);
+        IApplicationEntry CreateSeparator();
+        void RemoveEntry(IApplicationEntry entry);
+    }
+
+    public interface IApplicationToolbar : IApplicationEntryContainer
+    {
+        string Name { get; }
+    }
+
+    public interface IApplicationMenu : IApplicationEntryContainer
+    {
+        IApplicationEntry CreateDropdown(string name, string caption, string icon, string tooltip);
+        void Popup(int x, int y);
+    }
+
+    public interface IApplicationContextMenu : IApplicationMenu
+    {
+    }
+
+    public interface IApplicationToolbarManager
+    {
+        ReadOnlyCollection<IApplicationToolbar> Toolbars { get; }
+        IApplicationToolbar CreateToolbar(string name, string caption, Interfaces.Common.IExtension parentExtension);
+        void RemoveToolbar(IApplicationToolbar toolbar);
+    }
+
+    public interface IApplicationContextMenuManager
+    {
+        ReadOnlyCollection<IApplicationContextMenu> ContextMenus { get; }
+        IApplicationContextMenu CreateContextMenu(ApplicationContextMenuTypeEnum contextMenuType);
+        void RemoveContextMenu(IApplicationContextMenu contextMenu);
+    }
+
+    /// <summary>The UI factories extensions register; the stand-in host keeps the registered extensions.</summary>
+    public static class UIFactories
+    {
+        static readonly HashSet<Extension> Registered = new HashSet<Extension>();
+
+        public static void RegisterFromExtension(Extension extension) { lock (Registered) Registered.Add(extension); }
+
+        public static void UnregisterFromExtension(Extension extension) { lock (Registered) Registered.Remove(extension); }
+    }
+}

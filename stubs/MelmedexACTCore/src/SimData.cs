@@ -1,0 +1,225 @@
+// Stand-in for the scripting runtime's simulation data: the objects an extension defines (loads, results,
+// solvers, geometry features), each a bag of named properties bound to an object of the host application.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using Melmedex.ACT.Core.Application.Model;
+using Melmedex.ACT.Interfaces.Common;
+using Melmedex.ACT.Interfaces.Post;
+using Melmedex.ACT.Interfaces.UserObject;
+
+namespace Melmedex.ACT.Core.SimData
+{
+    /// <summary>Where an object of a definition goes in the host's data model.</summary>
+    public class DefinitionTarget
+    {
+        public DefinitionTarget(ObjectIdentifier objectIdentifier, ObjectLocationEnum objectLocation)
+        {
+            ObjectIdentifier = objectIdentifier;
+            ObjectLocation = objectLocation;
+        }
+
+        public ObjectIdentifier ObjectIdentifier { get; private set; }
+        public ObjectLocationEnum ObjectLocation { get; private set; }
+    }
+
+    /// <summary>An object definition of an extension: the entity type, its caption, icon and properties.</summary>
+    public class SimDataDefinition
+    {
+        public SimDataDefinition(Extension extension, Type entityType, string name)
+        {
+            Extension = extension;
+            EntityType = entityType;
+            Name = name;
+            Caption = name;
+            PropertyNames = new List<string>();
+            CanAdd = true;
+        }
+
+        public Extension Extension { get; private set; }
+        public Type EntityType { get; private set; }
+        public string Name { get; private set; }
+        public string Caption { get; set; }
+        public string Icon { get; set; }
+        public bool Contextual { get; set; }
+        public bool CanAdd { get; set; }
+        public ObjectTypeEnum ObjectType { get; set; }
+        public DefinitionTarget Target { get; set; }
+        public Attribute ObjectAttribute { get; set; }
+        public List<string> PropertyNames { get; private set; }
+    }
+
+    public class SimProperty : INotifyPropertyChanged
+    {
+        object _value;
+
+        public SimProperty(SimEntity entity, string name)
+        {
+            Entity = entity;
+            Name = name;
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public SimEntity Entity { get; private set; }
+        public string Name { get; private set; }
+        public int Id { get { return Entity.AllProperties.ToList().IndexOf(this); } }
+        public string ID { get { return Name; } }
+        public string CleanUniqueName { get { return Name.Replace(" ", ""); } }
+        public bool HasParameterAssociated { get; set; }
+        public object InternalValue { get { return _value; } }
+
+        public object Value
+        {
+            get { return _value; }
+            set
+            {
+                if (Equals(_value, value)) return;
+                _value = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(Name));
+                Entity.NotifyPropertyChanged(Name);
+            }
+        }
+    }
+
+    public abstract class SimEntity : INotifyPropertyChanged
+    {
+        readonly List<SimProperty> _properties;
+        string _caption;
+
+        protected SimEntity(SimDataDefinition definition)
+        {
+            SimDataDefinition = definition;
+            _caption = definition.Caption;
+            _properties = definition.PropertyNames.Select(n => new SimProperty(this, n)).ToList();
+            Actions = new Dictionary<string, Action>();
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public int Id { get; internal set; }
+        public SimDataDefinition SimDataDefinition { get; private set; }
+        public Extension Extension { get { return SimDataDefinition.Extension; } }
+        public string Name { get { return SimDataDefinition.Name; } }
+        public ObjectIdentifier ObjectIdentifier { get { return SimDataDefinition.Target == null ? null : SimDataDefinition.Target.ObjectIdentifier; } }
+        public ObjectLocationEnum ObjectLocation { get { return SimDataDefinition.Target == null ? ObjectLocationEnum.Unresolved : SimDataDefinition.Target.ObjectLocation; } }
+        public Dictionary<string, Action> Actions { get; private set; }
+        public IEnumerable<SimProperty> AllProperties { get { return _properties; } }
+        public IApplicationEntity ApplicationEntity { get; private set; }
+        public bool BoundWithApplication { get { return ApplicationEntity != null; } }
+        public IUserObject UserEntity { get; set; }
+        public string State { get; set; }
+        public bool Suppressed { get; set; }
+
+        public string Caption
+        {
+            get { return _caption; }
+            set { _caption = value; NotifyPropertyChanged("Caption"); }
+        }
+
+        internal void NotifyPropertyChanged(string name) { PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name)); }
+
+        public SimProperty PropertyByName(string name) { return _properties.FirstOrDefault(p => p.Name == name); }
+
+        public SimProperty PropertyByCleanUniqueName(string name) { return _properties.FirstOrDefault(p => p.CleanUniqueName == name); }
+
+        public void BindWithApplication(IApplicationEntity applicationEntity) { ApplicationEntity = applicationEntity; }
+
+        public void UnbindWithApplication() { ApplicationEntity = null; }
+
+        public bool IsOrParentOfObjectType(ObjectTypeEnum type) { return SimDataDefinition.ObjectType == type; }
+
+        public virtual bool IsValid() { return true; }
+
+        public virtual bool CanDuplicate(object target, ObjectLocationEnum location) { return true; }
+
+        public virtual void OnSuppress() { Suppressed = true; }
+
+        public virtual void OnUnsuppress() { Suppressed = false; }
+
+        public virtual void OnClearData() { State = null; }
+    }
+
+    /// <summary>A command an extension's load writes into the solver input, with its place among the others.</summary>
+    public class GetCommands
+    {
+        public GetCommands(int order, Func<object, string> callback)
+        {
+            Order = order;
+            Callback = callback;
+        }
+
+        public int Order { get; private set; }
+        public Func<object, string> Callback { get; private set; }
+    }
+
+    public class SimLoad : SimEntity
+    {
+        public SimLoad(SimDataDefinition definition) : base(definition)
+        {
+            CommandsCallbacks = new Dictionary<string, List<GetCommands>>();
+        }
+
+        public int IntColor { get; set; }
+        public bool IsSupport { get; set; }
+        public bool IsLoad { get; set; }
+        public string QuantityName { get; set; }
+        public bool HasDefaultScoping { get; set; }
+        public object ExternalObject { get; set; }
+        public bool IsExternalObjectBased { get { return ExternalObject != null; } }
+        public Dictionary<string, List<GetCommands>> CommandsCallbacks { get; private set; }
+
+        public IEnumerable<GetCommands> GetCommandsCallbacks(string location)
+        {
+            List<GetCommands> commands;
+            return CommandsCallbacks.TryGetValue(location, out commands) ? commands : Enumerable.Empty<GetCommands>();
+        }
+
+        public virtual bool CanGenerate() { return false; }
+
+        public virtual void OnAfterGenerate() { }
+    }
+
+    public class SimResult : SimEntity
+    {
+        public SimResult(SimDataDefinition definition) : base(definition) { }
+
+        public string Unit { get; set; }
+        public ResultAveragingEnum ResultAveraging { get; set; }
+        public ResultTypeEnum ResultType { get; set; }
+        public ResultLocationEnum ResultLocation { get; set; }
+        public bool TimeHistory { get; set; }
+        public int ComponentCount { get; set; }
+        public bool HasImaginary { get; set; }
+        public bool IsGravity { get; set; }
+        public bool IsContactResult { get; set; }
+        public bool IsAcousticTemperature { get; set; }
+        public ISelectionInfo DefaultScoping { get; set; }
+    }
+
+    public class SimSolver : SimEntity
+    {
+        public SimSolver(SimDataDefinition definition) : base(definition) { }
+
+        public virtual void OnBeforeSolve() { }
+
+        public virtual void OnCheckResults() { }
+    }
+
+    public class SimGeoFeature : SimEntity
+    {
+        public SimGeoFeature(SimDataDefinition definition) : base(definition)
+        {
+            RelatedFeatureIds = new List<int>();
+        }
+
+        public List<Interfaces.Geometry.IBaseGeoBodyOrPart> Bodies { get; set; }
+        public List<uint> BodyIds { get; set; }
+        public List<int> RelatedFeatureIds { get; private set; }
+        public int MaterialType { get; set; }
+
+        /// <summary>True while the host generates the feature.</summary>
+        public bool OnGenerateProcessing { get; set; }
+    }
+}

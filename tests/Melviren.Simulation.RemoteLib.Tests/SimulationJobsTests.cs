@@ -1,0 +1,236 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.InteropServices;
+using HostApplication;
+using Melmedex.Common.Interop.DSObjectTypes;
+using Melmedex.Common.Interop.MelvirenCoreObjects;
+using Melmedex.Core.Commands;
+using Melviren.Simulation.RemoteItf;
+using Xunit;
+
+namespace Melviren.Simulation.RemoteLib.Tests
+{
+    public class SimulationJobsTests
+    {
+        static object[] Args(SimulationHost host, string name) { return host.Api.Last(name).Args; }
+
+        static List<string> Strings(object coll)
+        {
+            var c = (IMelvirenBSTRColl)coll; var list = new List<string>();
+            for (uint i = 1; i <= c.Count; i++) list.Add(c[i]);
+            return list;
+        }
+
+        static MelvirenVARIANTCollStandIn Coll(params object[] items)
+        {
+            var c = new MelvirenVARIANTCollStandIn(); foreach (object o in items) c.Add(o); return c;
+        }
+
+        [Fact]
+        public void J1_DatabaseJobs()
+        {
+            using (var host = new SimulationHost())
+            {
+                host.Call(p => p.OpenDSDB("/proj/dp0/SYS/MECH/SYS.mechdb", "job1"));
+                Assert.Equal(new object[] { "/proj/dp0/SYS/MECH", "SYS", "/proj/dp0/SYS/MECH/SYS.mechdb", "job1" }, Args(host, "OpenDSDB"));
+                host.Call(p => p.SaveDSDB("/proj/dp0/SYS/MECH/SYS.mechdb", "job1"));
+                Assert.Equal("/proj/dp0/SYS/MECH", Args(host, "SaveDSDB")[1]);
+                host.Call(p => p.SaveDSDBAs("/tmp/copy.mechdb"));
+                host.Call(p => p.CloseDSDB());
+                Assert.NotNull(host.Api.Last("CloseDSDB"));
+
+                var result = new ExportDBResultStandIn();
+                result.Parameters.Add(new DSParameter { ParamId = "P1", Name = "Length", Access = 0, Type = 0, Value = 2.5, UnitString = "mm" });
+                host.Api.Results["ExportDB"] = result;
+                WB2ExportDBResult exported = host.Call(p => p.ExportDB(new WB2ExportDBArgs("/tmp/x.mechdb", "/m", "/p", 7, false, true)));
+                Assert.Equal("Length", exported.ListCreateParameterArgs[0].Name);
+                var sentArgs = (Melmedex.Common.Interop.SimulationUIHandlers.IExportDBArgs)Args(host, "ExportDB")[0];
+                Assert.Equal(7, sentArgs.EnvironmentIdToKeep);
+                Assert.True(sentArgs.CleanSetup);
+
+                var slots = new List<object>();
+                for (int i = 0; i < 29; i++) slots.Add(i == 16 || i == 20 ? (object)false : "s" + i);
+                host.Api.Results["SplitDatabase"] = Coll(slots.ToArray());
+                List<LegacyDSDBData> split = host.Call(p => p.SplitDatabase("/work", "/in.dsdb", true, null));
+                Assert.Single(split);
+                Assert.Equal("s0", split[0].DSDBFile);
+                Assert.Equal("s19", split[0].MeshFilePath);
+                Assert.Equal("", Args(host, "SplitDatabase")[3]);
+            }
+        }
+
+        [Fact]
+        public void J2_UpdatesBusyGatingAndCancel()
+        {
+            using (var host = new SimulationHost())
+            {
+                Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateModel(10)));
+
+                // The editor reports a failed simulation update while the model update runs.
+                host.Api.Results["UpdateModel"] = (Func<object[], object>)(a =>
+                {
+                    host.Editor.OnProcessingStateFinished.Fire(host.Branch, new DSProcessingState { Type = DSProcessingStateType.DSProcessingStateSimulationUpdate, Outcome = DSProcessingOutcome.DSProcessingOutcomeError });
+                    return null;
+                });
+                Assert.Equal(CellUpdateStatus.CellUpdateFailed, host.Call(p => p.UpdateModel(10)));
+
+                host.Api.Results["UpdateSolution"] = "job-42";
+                var output = new UpdateSolutionOutput();
+                Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateSolution(new UpdateSolutionInput { EnvironmentId = 30, SolveHandlerName = "Local" }, ref output)));
+                Assert.Equal("job-42", output.JobId);
+                Assert.Equal("Local", Args(host, "UpdateSolution")[1]);
+                Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateSetup(30, "stats", "held")));
+                Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateResults(30)));
+
+                var solving = new DSProcessingState { Type = DSProcessingStateType.DSProcessingStateSimulationUpdate };
+                host.Editor.OnProcessingStateStarted.Fire(host.Branch, solving);
+                Assert.IsType<ApplicationBusyException>(host.Fails(p => p.UpdateResults(30)));
+                host.Editor.OnProcessingStateFinished.Fire(host.Branch, solving);
+                Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateResults(30)));
+
+                host.Api.Results["UpdateModel"] = (Func<object[], object>)(a => { throw new COMException("aborted", Constants.E_ABORT); });
+                Assert.IsType<SimulationCancelException>(host.Fails(p => p.UpdateModel(10)));
+            }
+        }
+
+        [Fact]
+        public void J3_ParametersAndScripts()
+        {
+            using (var host = new SimulationHost())
+            {
+                host.Api.Results["ChangeParameterValues"] = true;
+                Assert.True(host.Call(p => p.ChangeParameterValues(10, new List<string> { "P1", "P2" }, new List<object> { 1.5, 3.0 })));
+                object[] args = Args(host, "ChangeParameterValues");
+                Assert.Equal(new[] { "P1", "P2" }, Strings(args[1]));
+                Assert.Equal(3.0, ((IMelvirenVARIANTColl)args[2])[2]);
+
+                host.Api.Results["GetParameterUnits"] = (Func<object[], object>)(a =>
+                {
+                    var units = new MelvirenBSTRCollStandIn();
+                    foreach (string id in Strings(a[1])) units.Add(id == "P1" ? "mm" : "MPa");
+                    return units;
+                });
+                Assert.Equal(new List<string> { "mm", "MPa" }, host.Call(p => p.GetParameterUnits(10, new List<string> { "P1", "P2" })));
+
+                host.Call(p => p.ExtractParameters(10));
+                host.Call(p => p.SetParameterVisibility(false));
+                Assert.Equal(false, Args(host, "SetParameterVisibility")[0]);
+
+                host.Call(p => p.RunScript("/scripts/setup.js"));
+                Assert.Equal("/scripts/setup.js", Args(host, "RunScript")[0]);
+                host.Call(p => p.RunScript("/scripts/setup.py"));
+                Assert.Equal(new object[] { "", "/scripts/setup.py" }, Args(host, "RunPythonScript"));
+            }
+        }
+
+        [Fact]
+        public void J4_Environments()
+        {
+            using (var host = new SimulationHost())
+            {
+                host.Api.Results["CreateBranch"] = 31;
+                Assert.Equal(31, host.Call(p => p.CreateBranch("Static Structural", "Structural", "Solver", 10)));
+                host.Editor.ScriptObject.Results["AlbionDuplicateEnvironment"] = 32;
+                Assert.Equal(32, host.Call(p => p.DuplicateEnvironment(31, true)));
+                Assert.Equal(new object[] { 31, true }, host.Editor.ScriptObject.LastCall.Args);
+                host.Call(p => p.LinkEnvironments(31, 32));
+                Assert.Equal(new object[] { 31, 32 }, Args(host, "LinkEnvironments"));
+                host.Call(p => p.ChangeAnalysisType(32, "Thermal", "Steady-State Thermal"));
+                host.Call(p => p.DeleteEnvironment(32));
+                Assert.Equal(32, Args(host, "DeleteEnvironment")[0]);
+
+                host.Api.Results["CreateExternalFieldData"] = 40;
+                Assert.Equal(40, host.Call(p => p.CreateExternalFieldData("Structural", "Static", "Solver", "Pressure", "3D", 31, "/data/p.csv", "stats", "held")));
+                Assert.Equal("/data/p.csv", Args(host, "CreateExternalFieldData")[6]);
+                host.Call(p => p.RemoveExternalFieldData(40));
+            }
+        }
+
+        [Fact]
+        public void J6_Outputs()
+        {
+            using (var host = new SimulationHost())
+            {
+                host.Api.Results["GenerateCDBFilesFromResultTime"] = (Func<object[], object>)(a => string.Join(";", Strings(a[3])));
+                Assert.Equal("/out/a.cdb", host.Call(p => p.WriteCdb(30, new StaticCdbOptions { OutputFileName = "/out/a.cdb", Time = 2.0, ScaleFactor = 1.0 })));
+                Assert.Equal(2.0, ((IMelvirenDoubleColl)Args(host, "GenerateCDBFilesFromResultTime")[1])[1]);
+
+                host.Api.Results["GenerateMechdatFilesFromResultTime"] = (Func<object[], object>)(a => string.Join(";", Strings(a[3])));
+                Assert.Equal("/out/r1.mechdat;/out/r2.mechdat", host.Call(p => p.WriteMechdat(30, new List<RBDOptions> {
+                    new RBDOptions { OutputFileName = "/out/r1.mechdat", Time = 1 }, new RBDOptions { OutputFileName = "/out/r2.mechdat", Time = 2 } })));
+
+                host.Api.Results["WriteMeshFile"] = (Func<object[], object>)(a => Path.Combine((string)a[0], "mesh.cdb"));
+                Assert.Equal("/work/mesh.cdb", host.Call(p => p.WriteMeshFile("/work", "CDB", "MKS", 10)));
+                host.Api.Results["WriteMELMEDEXInputFile"] = (Func<object[], object>)(a => Path.Combine((string)a[1], (string)a[2]));
+                Assert.Equal("/work/ds.dat", host.Call(p => p.WriteMELMEDEXInputFile(30, "/work", "ds.dat")));
+            }
+        }
+
+        [Fact]
+        public void J7_LicenceCallsAreRefused()
+        {
+            using (var host = new SimulationHost())
+            {
+                Assert.False(host.Call(p => p.MechanicalEditorHasLicense()));
+                Assert.False(host.Call(p => p.AllMechanicalEditorObjectsLicensed()));
+                host.Api.Results["get_LastError"] = "No licence is available for this editor.";
+                Exception e = host.Fails(p => p.CheckoutDefaultLicense("mech", "held", "stats"));
+                Assert.Equal("No licence is available for this editor.", e.Message);
+                Assert.NotNull(host.Api.Last("CheckoutDefaultLicense"));
+                Assert.NotNull(host.Fails(p => p.ReleaseLicense()));
+                Assert.NotNull(host.Fails(p => p.CheckIfAcleIsAvailable()));
+            }
+        }
+
+        [Fact]
+        public void J8_EditorEventsReachTheFramework()
+        {
+            using (var host = new SimulationHost())
+            {
+                var material = host.Editor.TreeRoot.Add(new DSObject(20, (uint)DSCLSID.MATERIAL_ASSIGNMENT, 10));
+                host.Editor.TreeRoot.StateEngine.Changed.Add(20);
+                host.Editor.TreeRoot.StateEngine.States["WB2_CELLTYPE_OBJECT:20"] = CellState.CELLSTATE_MODIFIED;
+                host.Editor.TreeRoot.StateEngine.Update.Fire(null, null);
+                var cell = host.Framework.WaitFor<CellStateChangeEventArgs>("OnCellModified");
+                Assert.Equal(20, cell.DSId);
+                Assert.Equal(WB2CellType.CELLTYPE_OBJECT, cell.CellType);
+
+                host.Editor.OnCreateParameter.Fire(null, new DSParameter { ParamId = "P7", Name = "Thickness", Value = 4.0, UnitString = "mm", Access = 1 });
+                var parameter = host.Framework.WaitFor<CreateParameterArgs>("OnCreateParameter");
+                Assert.Equal("P7", parameter.id);
+                Assert.Equal(SimulationParameterAccess.Output, parameter.access);
+
+                host.Editor.OnTemporaryDatabaseSave.Fire(host.Model, Coll("/tmp/abc1234.mechdb", "key1"));
+                var saved = host.Framework.WaitFor<TemporaryDatabaseSaveArgs>("OnTemporaryDatabaseSave");
+                Assert.Equal("/tmp/abc1234.mechdb", saved.Filename);
+                Assert.Equal("key1", saved.Key);
+                host.Editor.OnSolve.Fire(host.Branch, Coll("RSM"));
+                var solve = host.Framework.WaitFor<SolveEventArgs>("OnSolve");
+                Assert.Equal("RSM", solve.SolveHandlerName);
+                Assert.Equal(new List<int> { 30 }, solve.EnvironmentIds);
+                host.Editor.OnJobAdded.Fire(host.Branch, Coll("job-7"));
+                Assert.Equal("job-7", host.Framework.WaitFor<SimulationEventArgs>("OnJobAdded").Value);
+
+                host.Editor.TreeRoot.Messages.Add(new DSMessage { String = "Mesh failed.", Severity = 2 });
+                var message = host.Framework.WaitFor<AddMessageEventArgs>("OnAddMessage");
+                Assert.Equal("Mesh failed.", message.Message);
+                Assert.Equal(MessageLevel.Error, message.Level);
+
+                host.Manager.IndicateNormalWB2Exit();
+                Assert.False(host.Editor.GUI.MenusLocked);
+
+                // The framework's process is gone without a normal exit: the crash warning from the
+                // editor's string table is shown.
+                string install = Path.Combine(Path.GetTempPath(), "simhost" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(Path.Combine(install, "DSApplet", "xml"));
+                File.WriteAllText(Path.Combine(install, "DSApplet", "xml", "dsstringtable.xml"),
+                    "<strings><string id=\"ID_WorkbenchCrashWarning\">The framework has stopped.</string><string id=\"ID_AboutDlgHeaderSimulation\">Simulation</string></strings>");
+                host.WB.InstallRoot = install;
+                host.Manager.OnParentProcessExited(null, null);
+                Assert.Contains("Simulation: The framework has stopped.", WBScriptStandIn.Shown);
+                Directory.Delete(install, true);
+            }
+        }
+    }
+}
