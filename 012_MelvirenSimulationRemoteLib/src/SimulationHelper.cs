@@ -19,6 +19,7 @@ using Melmedex.Common.Interop.MelvirenCoreObjects;
 using Melmedex.Common.Interop.WBUtils;
 using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectTypes;
+using DSProcessingStateType = Melmedex.Common.Interop.DSObjectTypes.DSProcessingStateType;
 using Melmedex.Common.Interop.DSSelectionSetObjects;
 using Melmedex.Common.Interop.DSGUIState;
 using Melmedex.Common.Interop.DSWBApplet;

@@ -13,6 +13,9 @@ using Melmedex.Common.Interop.DSWBApplet;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectTypes;
+using DSProcessingStateType = Melmedex.Common.Interop.DSObjectTypes.DSProcessingStateType;
+using IAnsProcessingStateEventArgs = Melmedex.Common.Interop.DSObjects.IAnsProcessingStateEventArgs;
+using IAnsPropertyChangeEventArgs = Melmedex.Common.Interop.DSObjects.IAnsPropertyChangeEventArgs;
 using Melmedex.Common.Interop.SimulationUIHandlers;
 using Melviren.Common.Utilities;
 

@@ -7,6 +7,8 @@ namespace Melmedex.ACT.Interfaces.Analysis
 
     public interface IAnalysis
     {
+        string PhysicsType { get; }
+        string AnalysisType { get; }
     }
 
     public interface IContactBreakability
@@ -15,6 +17,8 @@ namespace Melmedex.ACT.Interfaces.Analysis
 
     public interface ICoordinateSystem
     {
+        string Name { get; set; }
+        int Id { get; set; }
     }
 
     public interface IDataObject

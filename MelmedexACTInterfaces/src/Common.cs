@@ -1,4 +1,7 @@
 // Public contracts of the scripting API (Common) that the API classes implement and the runtime uses.
+using System;
+using System.Collections.Generic;
+
 namespace Melmedex.ACT.Interfaces.Common
 {
     public interface IApplicationExtAPI<T>
@@ -39,6 +42,7 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface IDataModelProvider
     {
+        object DataModel { get; }
     }
 
     public interface IDataObjectContainer
@@ -81,6 +85,20 @@ namespace Melmedex.ACT.Interfaces.Common
     {
     }
 
+    /// <summary>The host application as an extension's script sees it.</summary>
+    public interface IMechanicalApplication
+    {
+        object InternalObject { get; }
+        IList<string> ScriptNames { get; }
+        object ScriptByName(string name);
+        void LogError(string msg);
+        void LogInfo(string msg);
+        void LogWarning(string msg);
+        string GetLocalString(string identifier);
+        object InvokeUIThread(Func<object> action);
+        object InvokeUIThread(Func<object, object> action, object arg);
+    }
+
     public interface IParameter
     {
     }
@@ -107,6 +125,10 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface ISelectionInfo
     {
+        int Id { get; }
+        IList<int> Ids { get; set; }
+        SelectionTypeEnum SelectionType { get; set; }
+        string Name { get; set; }
     }
 
     public interface ISelectionManager
@@ -168,6 +190,16 @@ namespace Melmedex.ACT.Interfaces.Common
         SurfaceSpecific,
         Unknown,
         WorksheetSpecific,
+    }
+
+    public enum State
+    {
+        FullyDefined,
+        UnderDefined,
+        Suppressed,
+        NotSolved,
+        Solved,
+        SolveInProgress,
     }
 
     public enum StepDefineByEnum

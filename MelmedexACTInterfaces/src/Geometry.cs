@@ -1,4 +1,6 @@
 // Public contracts of the scripting API (Geometry) that the API classes implement and the runtime uses.
+using System.Collections.Generic;
+
 namespace Melmedex.ACT.Interfaces.Geometry
 {
     public enum GeoBodyTypeEnum
@@ -59,27 +61,34 @@ namespace Melmedex.ACT.Interfaces.Geometry
         Unknown,
     }
 
-    public interface IBaseGeoBody
+    public interface IBaseGeoEntity
+    {
+        int Id { get; }
+        GeoCellTypeEnum Type { get; }
+    }
+
+    public interface IBaseGeoBody : IBaseGeoBodyOrPart
     {
     }
 
-    public interface IBaseGeoBodyOrPart
+    public interface IBaseGeoBodyOrPart : IBaseGeoEntity
     {
     }
 
-    public interface IBaseGeoEdge
+    public interface IBaseGeoEdge : IBaseGeoEntity
     {
     }
 
-    public interface IBaseGeoFace
+    public interface IBaseGeoFace : IBaseGeoEntity
     {
     }
 
-    public interface IBaseGeoPart
+    public interface IBaseGeoPart : IBaseGeoBodyOrPart
     {
+        IList<IBaseGeoBody> Bodies { get; }
     }
 
-    public interface IBaseGeoVertex
+    public interface IBaseGeoVertex : IBaseGeoEntity
     {
     }
 

@@ -1,4 +1,6 @@
 // Public contracts of the scripting API (Graphics.Entities) that the API classes implement and the runtime uses.
+using System.Collections.Generic;
+
 namespace Melmedex.ACT.Interfaces.Graphics.Entities
 {
     public interface IArrow3D
@@ -54,6 +56,37 @@ namespace Melmedex.ACT.Interfaces.Graphics.Entities
     }
 
     public interface ITriad3D
+    {
+    }
+
+    public interface IGeometry3D : IGraphicsEntity
+    {
+        double VertexSize { get; set; }
+        bool DisplayVertex { get; set; }
+        bool DisplayEdge { get; set; }
+        bool DisplayFace { get; set; }
+        int VertexColor { get; set; }
+        int EdgeColor { get; set; }
+        int FaceColor { get; set; }
+    }
+
+    public interface IShell3D : IGraphicsEntity
+    {
+        int TriangleCount { get; }
+        IEnumerable<double> Vertices { get; }
+        IEnumerable<double> Normals { get; }
+        IEnumerable<int> Connectivity { get; }
+        IEnumerable<int> Colors { get; }
+        void SetAttributes(IEnumerable<double> vertices, IEnumerable<double> normals, IEnumerable<int> connectivity);
+        void SetAttributes(IEnumerable<double> vertices, IEnumerable<double> normals, IEnumerable<int> connectivity, IEnumerable<int> colors);
+    }
+
+    public interface INodeBox3D : IGraphicsEntity
+    {
+        double Size { get; set; }
+    }
+
+    public interface IMesh3D : IGraphicsEntity
     {
     }
 }

@@ -7,6 +7,7 @@ namespace Melmedex.ACT.Interfaces.Post
 
     public interface IResult
     {
+        double[] GetNodeValues(global::System.Collections.Generic.IEnumerable<int> nodeIds);
     }
 
     public interface IResultFile
@@ -36,6 +37,20 @@ namespace Melmedex.ACT.Interfaces.Post
         OnElements,
         OnNodes,
         OnUserDefined,
+    }
+
+    public enum ShellPosition
+    {
+        Top,
+        Middle,
+        Bottom,
+        TopAndBottom,
+        Center,
+    }
+
+    public enum StressStyle
+    {
+        UncorrectedSolidsOnly,
     }
 
     public enum ResultTypeEnum

@@ -8,8 +8,6 @@ namespace MELMEDEX.FieldProcessing { }
 namespace Melmedex.ACT.Automation.Common.CustomizationSupport.UI { }
 namespace Melmedex.ACT.Automation.Common.CustomizationSupport.UI.Windows { }
 namespace Melmedex.ACT.Automation.Common.DSObjectType { }
-namespace Melmedex.ACT.Automation.Interfaces.Mechanical { }
-namespace Melmedex.ACT.Automation.Interfaces.Mechanical.MatrixSupport { }
 namespace Melmedex.ACT.Automation.Mechanical.Attributes { }
 namespace Melmedex.ACT.Automation.Mechanical.Common { }
 namespace Melmedex.ACT.Automation.Mechanical.Conditions { }

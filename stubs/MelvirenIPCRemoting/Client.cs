@@ -80,7 +80,7 @@ namespace Melviren.IPC.Remoting.Client
         {
             try
             {
-                broker.RegisterClientObject(type.FullName, obj);
+                broker.RegisterClientObject(type.FullName, Channels.Publish(channel, obj, type));
                 return obj;
             }
             catch (Exception e)
@@ -92,7 +92,7 @@ namespace Melviren.IPC.Remoting.Client
 
         public object Connect(Type type)
         {
-            return broker.GetServerObject(type.FullName);
+            return Channels.Reach(broker.GetServerObject(type.FullName), type);
         }
 
         public bool IsServerRunningAndConnected()

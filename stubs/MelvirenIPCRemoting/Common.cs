@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Runtime.Serialization.Formatters;
@@ -28,11 +29,12 @@ namespace Melviren.IPC.Remoting.Common
         void Disconnecting();
     }
 
-    /// <summary>The object both sides meet at: objects are exchanged by the name of the interface they are marshalled under.</summary>
+    /// <summary>The object both sides meet at: each side's objects are published under the interface they are
+    /// marshalled as, and exchanged as their URLs by that interface's name.</summary>
     public class ConnectionBroker : MarshalByRefObject
     {
-        readonly Dictionary<string, object> serverObjects = new Dictionary<string, object>();
-        readonly Dictionary<string, object> clientObjects = new Dictionary<string, object>();
+        readonly Dictionary<string, string> serverObjects = new Dictionary<string, string>();
+        readonly Dictionary<string, string> clientObjects = new Dictionary<string, string>();
         internal IConnectionCallback Callback;
         internal event EventHandler ClientConnected;
 
@@ -40,14 +42,14 @@ namespace Melviren.IPC.Remoting.Common
 
         public int ProcessId { get { return Process.GetCurrentProcess().Id; } }
 
-        public object GetServerObject(string typeName)
+        public string GetServerObject(string typeName)
         {
-            lock (serverObjects) { object o; serverObjects.TryGetValue(typeName, out o); return o; }
+            lock (serverObjects) { string url; serverObjects.TryGetValue(typeName, out url); return url; }
         }
 
-        public void RegisterClientObject(string typeName, object obj)
+        public void RegisterClientObject(string typeName, string url)
         {
-            lock (clientObjects) clientObjects[typeName] = obj;
+            lock (clientObjects) clientObjects[typeName] = url;
         }
 
         public void Attach(IConnectionCallback callback)
@@ -56,14 +58,14 @@ namespace Melviren.IPC.Remoting.Common
             ClientConnected?.Invoke(this, EventArgs.Empty);
         }
 
-        internal void RegisterServerObject(string typeName, object obj)
+        internal void RegisterServerObject(string typeName, string url)
         {
-            lock (serverObjects) serverObjects[typeName] = obj;
+            lock (serverObjects) serverObjects[typeName] = url;
         }
 
-        internal object GetClientObject(string typeName)
+        internal string GetClientObject(string typeName)
         {
-            lock (clientObjects) { object o; clientObjects.TryGetValue(typeName, out o); return o; }
+            lock (clientObjects) { string url; clientObjects.TryGetValue(typeName, out url); return url; }
         }
     }
 
@@ -72,6 +74,20 @@ namespace Melviren.IPC.Remoting.Common
         public const string BrokerUri = "Connection";
 
         /// <summary>Registers a TCP channel on 127.0.0.1 (port 0: any free port) with full type filtering, as objects travel both ways.</summary>
+        /// <summary>Publishes obj as type on channel and returns its URL.</summary>
+        public static string Publish(TcpChannel channel, object obj, Type type)
+        {
+            string uri = type.Name + Guid.NewGuid().ToString("N");
+            RemotingServices.Marshal((MarshalByRefObject)obj, uri, type);
+            return channel.GetUrlsForUri(uri)[0];
+        }
+
+        /// <summary>A proxy reached through the channel, for the URL published under type's name (null if none).</summary>
+        public static object Reach(string url, Type type)
+        {
+            return url == null ? null : Activator.GetObject(type, url);
+        }
+
         public static TcpChannel Register(string name, int port)
         {
             IDictionary props = new Hashtable { { "name", name }, { "port", port }, { "bindTo", "127.0.0.1" }, { "machineName", "127.0.0.1" } };

@@ -27,12 +27,12 @@ namespace Melviren.IPC.Remoting.Server
 
         public void MarshalObject(MarshalByRefObject obj, Type type)
         {
-            broker.RegisterServerObject(type.FullName, obj);
+            broker.RegisterServerObject(type.FullName, Channels.Publish(channel, obj, type));
         }
 
         public object Connect(Type type)
         {
-            return broker.GetClientObject(type.FullName);
+            return Channels.Reach(broker.GetClientObject(type.FullName), type);
         }
 
         public bool WaitForClient(TimeSpan timeout)

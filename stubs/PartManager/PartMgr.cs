@@ -88,6 +88,14 @@ namespace PartManager
         public int VerifyReference(uint p1, uint p2) => throw new NotSupportedException();
         public void CreateAttribute(IPmAssembly p1, string p2, int p3, object p4) => throw new NotSupportedException();
 
+        // A stand-in object handed back through its interface arrives wrapped; this finds the object itself.
+        internal static T Own<T>(object o) where T : class
+        {
+            if (o is T t) return t;
+            IntPtr unk = Marshal.GetIUnknownForObject(o);
+            try { return (T)Marshal.GetObjectForIUnknown(unk); } finally { Marshal.Release(unk); }
+        }
+
         static double D(string s) => double.Parse(s, CultureInfo.InvariantCulture);
 
         internal static string Rec(params object[] items) =>
@@ -157,7 +165,7 @@ namespace PartManager
             a.Value = pAttr.Value;
             return a;
         }
-        public void RemComponent(IPmPart p1) => parts.Remove((PmPart)p1);
+        public void RemComponent(IPmPart p1) => parts.Remove(DSPartMgrStandIn.Own<PmPart>(p1));
         public object GetPartIds(int p1) => throw new NotSupportedException();
         public void RemAttribute(ePMAttributeType eType, string bsName) => attrs.RemoveAll(a => a.Type == eType && a.Name == bsName);
     }
@@ -220,8 +228,8 @@ namespace PartManager
         // Copies this part into another part manager: same topology, new part id and reference ids there.
         public void CopyAndAddPart(IPmPartMgr pPartMgr, IPmAssembly pAssembly, ref IPmPart ppPart, string bsRefKeyPrefix, int lFlags)
         {
-            var mgr = (DSPartMgrStandIn)pPartMgr;
-            var dst = (PmAssembly)pAssembly;
+            var mgr = DSPartMgrStandIn.Own<DSPartMgrStandIn>(pPartMgr);
+            var dst = DSPartMgrStandIn.Own<PmAssembly>(pAssembly);
             var p = new PmPart(dst, ++mgr.lastPartId) { Name = Name, IsVisible = IsVisible, LengthUnit = LengthUnit, CADSource = CADSource, Volume = Volume };
             Array.Copy(xform, p.xform, 16);
             Array.Copy(box, p.box, 6);
@@ -236,7 +244,7 @@ namespace PartManager
         public IPmAttribute CreateAndAddAttribute(ePMAttributeType eType, string bsName, uint ulTopoId) => Add(eType, bsName, ulTopoId);
         public void RemAttribute(ePMAttributeType eType, string bsName, uint ulTopoId) => attrs.RemoveAll(a => a.Type == eType && a.Name == bsName && a.TopoId == ulTopoId);
 
-        public void UpdatePartRefKeys(IPmPart pPart, string bsPrefix) => ((PmPart)pPart).cells.ForEach(c => c.key = bsPrefix + c.key);
+        public void UpdatePartRefKeys(IPmPart pPart, string bsPrefix) => DSPartMgrStandIn.Own<PmPart>(pPart).cells.ForEach(c => c.key = bsPrefix + c.key);
         public string GetReferenceStringFromReferenceId(uint ulRefId) => cells.FirstOrDefault(c => c.refId == ulRefId)?.key;
         public void ModifyAttributeValue(uint ulAttrId, object value) => ById(ulAttrId).Value = value;
 

@@ -9,5 +9,8 @@ namespace Melmedex.Common.Interop.AgEngine {
 		ANS_SUBTRACT_KEEP = 4,
 		ANS_INTERSECT = 5,
 		ANS_INTERSECT_KEEP = 6,
+		AU_BO_UNION = ANS_UNION,
+		ANS_BOOL_SUB = ANS_SUBTRACT,
+		ANS_BOOL_INTER = ANS_INTERSECT,
 	}
 }

@@ -335,7 +335,8 @@ namespace Melmedex.Common.Interop.AnsCoreObjects
         /// before passing it across.
         /// </summary>
         eLegendModeContour = 1,
-        eLegendModeKey
+        eLegendModeKey,
+        legmodeWorstCase
     }
 
     /// <summary>

@@ -32,5 +32,8 @@ namespace Melmedex.Common.Interop.DSAMKSAL
         DISPID_MappingValidationAddinDoDependentTree = 1103,
         DISPID_MappingValidationAddInDoListNoRedraw = 1104,
         DISPID_MappingValidationAddInDoGraphics = 1105,
+        DISPID_LOAD_NAME,
+        DISPID_LOAD_SUPPRESSED,
+        kDispId_SolverAddIn_CurrentSetChanged,
     }
 }

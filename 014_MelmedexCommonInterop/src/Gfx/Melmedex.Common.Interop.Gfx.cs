@@ -212,6 +212,8 @@ namespace Melmedex.Common.Interop.Gfx
         eSelMeshNode,
         eSelMeshElem,
         eSelMeshElemFace,
+        SelMeshEntNode = eSelMeshNode,
+        SelMeshEntElement = eSelMeshElem,
     }
 
     public enum VariableDataIsolineWidth

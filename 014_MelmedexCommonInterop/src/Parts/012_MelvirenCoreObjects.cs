@@ -6,9 +6,9 @@ namespace Melmedex.Common.Interop.MelvirenCoreObjects
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("ACB82EFF-E48A-44B3-A8B6-F1306D1D3B5B"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IMelvirenDelegate
+    public interface IMelvirenDelegate : Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate
     {
-        [DispId(1)] void Fire([MarshalAs(UnmanagedType.IUnknown), In] object pSender, [MarshalAs(UnmanagedType.IUnknown), In] object pArgs);
+        [DispId(1)] new void Fire([MarshalAs(UnmanagedType.IUnknown), In] object pSender, [MarshalAs(UnmanagedType.IUnknown), In] object pArgs);
     }
 
     [ComImport, Guid("C29B30D2-E45D-4F7E-AE59-E90FF6A2E49B"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -64,6 +64,18 @@ namespace Melmedex.Common.Interop.MelvirenCoreObjects
         [DispId(1)] [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void Fire([MarshalAs(UnmanagedType.IUnknown), In] object pSender, [MarshalAs(UnmanagedType.IUnknown), In] object pArgs);
         [DispId(2)] [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void AddCFncPtr([In] IntPtr fncPtr);
         [DispId(3)] [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RemoveCFncPtr([In] IntPtr fncPtr);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void Add(Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate pVal);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void Remove(Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate pVal);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void Clear();
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void Init(object pTarget, string bsMethodName);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void InitC(IntPtr fncPtr);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void InitCPP(IntPtr fncPtr);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void AddCOM(object pTarget, string bsMethodName);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void AddC(IntPtr fncPtr);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void AddCPP(IntPtr fncPtr);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RemoveCOM(object pTarget, string bsMethodName);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RemoveC(IntPtr fncPtr);
+        [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RemoveCPP(IntPtr fncPtr);
     }
 
     [Guid("A6B7E756-CB07-456D-9056-25ECC318B0D1")]

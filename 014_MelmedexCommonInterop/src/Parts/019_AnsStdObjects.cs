@@ -96,6 +96,8 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     {
         public int id;
         [MarshalAs(UnmanagedType.Struct)] public object vData;
+        [MarshalAs(UnmanagedType.BStr)] public string szDescription;
+        public int bTransient;
     }
 
     [StructLayout(LayoutKind.Sequential)]

@@ -57,7 +57,7 @@ namespace Melmedex.Common.Interop.AnsCoreObjects
     [ComImport, Guid("EC52F959-7B02-4DFE-8BEE-C1EC7F8D3E43"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IAnsPropertyChangeEventArgs
     {
-        [DispId(1)] object DispID { get; }
+        [DispId(1)] uint DispID { get; }
     }
 
     [ComImport, Guid("6A462B06-9D91-4311-8BE0-260C88FA87E9"), InterfaceType(ComInterfaceType.InterfaceIsDual)]

@@ -14,6 +14,14 @@ namespace Melmedex.Common.Interop.DSWBApplet
     public enum DSProcessingStateType
     {
         DSPROCESSINGSTATE_GENERATE = 0,
+        Processing = 1,
+        ProcessingGeometry = 2,
+        ProcessingSolve = 3,
+        MeshGenerate = 4,
+        Cleared = 5,
+        OutOfDate = 6,
+        kDSProcessingState_Cleared = Cleared,
+        kDSProcessingState_StateEngineUpdatedExcludingCADData = 7,
     }
 
     [ComImport, Guid("322671A7-9B60-4AC1-9F7B-C477AC86844A"), InterfaceType(ComInterfaceType.InterfaceIsDual)]

@@ -35,20 +35,6 @@ namespace Melmedex.Common.Interop.WBResultReaderPlugIn
         [DispId(25)] void setFileName(string p1);
     }
 
-    public enum ShellPosition
-    {
-        Bottom = 0,
-        Center = 1,
-        Top = 2,
-        TopAndBottom = 3,
-        Middle = 4,
-    }
-
-    public enum StressStyle
-    {
-        UncorrectedSolidsOnly = 0,
-    }
-
     public enum WBApplyLoadingType
     {
         HarmonicResponseAnalysis = 0,

@@ -18,6 +18,7 @@ using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Core.Exceptions;
 using Melmedex.ACT.Common.Geometry;
 using Melmedex.Common.Interop;
+using DSObjectsAuto = Melmedex.Common.Interop.DSObjectsAuto;
 using Analysis = Melmedex.ACT.Automation.Mechanical.Analysis;
 using Melmedex.ACT.FieldEngine.Core;
 

@@ -23,7 +23,7 @@ namespace Melmedex.Core.Units
             Add("Length", 1, "m"); Add("Length", 1e-2, "cm"); Add("Length", 1e-3, "mm"); Add("Length", 1e-6, "um");
             Add("Length", 0.0254, "in"); Add("Length", 0.3048, "ft");
             Add("Time", 1, "s"); Add("Time", 1e-3, "ms"); Add("Time", 1e-6, "us");
-            Add("Angle", 1, "rad"); Add("Angle", Math.PI / 180, "deg"); Add("Angle", Math.PI / 180, "°");
+            Add("Angle", 1, "rad"); Add("Angle", 1, "radian"); Add("Angle", Math.PI / 180, "deg"); Add("Angle", Math.PI / 180, "°");
             Add("Velocity", 1, "m s^-1"); Add("Velocity", 1e-3, "mm s^-1"); Add("Velocity", 1e-6, "um s^-1");
             Add("Velocity", 1e-2, "cm s^-1"); Add("Velocity", 1e-3, "mm ms^-1");
             Add("Mass", 1, "kg"); Add("Mass", 1e-3, "g"); Add("Mass", 1e3, "t");

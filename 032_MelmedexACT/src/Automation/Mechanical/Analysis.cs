@@ -40,6 +40,7 @@ using Melmedex.Common.Interop.AnsCoreObjects;
 using Melmedex.Common.Interop.AnsCoreTypes;
 using Melmedex.Common.Interop.ExternalConnection;
 using Melmedex.Common.Interop.WBUnitTypes;
+using WBUnitSystemType = Melmedex.Common.Interop.WBUnitTypes.WBUnitSystemType;
 using Melmedex.Common.Interop.WBUtils;
 using System.Collections.Generic;
 using Melmedex.ACT.Core.SolutionInformation;

@@ -12,6 +12,7 @@ using Melmedex.ACT.Mechanical.Geometry;
 using Melmedex.ACT.Mechanical.Materials;
 using Melmedex.Core.Units;
 using Melmedex.Utilities.Sdk;
+using Melmedex.ACT.Interfaces.System;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Interfaces.Geometry;
 using Melmedex.Common.Interop.DSObjects;

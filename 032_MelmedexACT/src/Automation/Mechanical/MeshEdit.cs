@@ -20,6 +20,7 @@ namespace Melmedex.ACT.Automation.Mechanical
     using Melmedex.ACT.Mechanical.Converters;
     using Melmedex.Common.Interop.DSObjectsAuto;
     using Melmedex.Common.Interop;
+    using DSObjectsAuto = Melmedex.Common.Interop.DSObjectsAuto;
     using Melmedex.Common.Interop.SimulationUIHandlers;
 
     [Serializable]

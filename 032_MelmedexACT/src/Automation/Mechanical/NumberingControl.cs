@@ -186,7 +186,7 @@ namespace Melmedex.ACT.Automation.Mechanical
         /// </summary>
         [PublishedAttribute]
         [ScopingConverter(11, typeof(IDSMeshRenumberingControlAuto), 0, "GeometryDefineBy", "", "RemotePointSelection")]
-        public virtual Interfaces.Common.ISelectionInfo Location
+        public virtual Melmedex.ACT.Interfaces.Common.ISelectionInfo Location
         {
             get
             {

@@ -2,6 +2,7 @@
 
 using System;
 using Melmedex.Utilities.Sdk;
+using Melmedex.ACT.Interfaces.System;
 
 using Melmedex.ACT.Automation.Mechanical.Enums;
 using Melmedex.ACT.Common.Messaging;

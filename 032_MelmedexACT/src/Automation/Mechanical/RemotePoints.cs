@@ -2,6 +2,7 @@
 
 using System;
 using Melmedex.Utilities.Sdk;
+using Melmedex.ACT.Interfaces.System;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -50,7 +50,7 @@ namespace Melmedex.ACT.Automation.Mechanical
         /// Provides access to the worksheet of a solution combination.
         /// </summary>
         [PublishedAttribute]
-        public virtual Interfaces.Common.IWorksheet Worksheet
+        public virtual Melmedex.ACT.Interfaces.Common.IWorksheet Worksheet
         {
             get
             {

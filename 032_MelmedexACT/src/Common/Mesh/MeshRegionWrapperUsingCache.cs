@@ -7,6 +7,8 @@ using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Interfaces.Mesh;
 using Melmedex.ACT.Automation.Mechanical;
 using Melmedex.Common.Interop.AnsStdObjects;
+using INode = Melmedex.ACT.Interfaces.Mesh.INode;
+using IElement = Melmedex.ACT.Interfaces.Mesh.IElement;
 
 namespace Melmedex.ACT.Common.Mesh
 {

@@ -18,6 +18,7 @@ using Melmedex.ACT.Core.Messages;
 using Melmedex.ACT.Interfaces.Mesh;
 using INode = Melmedex.ACT.Interfaces.Mesh.INode;
 using IElement = Melmedex.ACT.Interfaces.Mesh.IElement;
+using IFEServices = Melmedex.Common.Interop.FEControllerObjects.IFEServices;
 
 namespace Melmedex.ACT.Common.Mesh
 {

@@ -39,6 +39,8 @@ using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjectTypes;
 using Melmedex.Common.Interop.DSWBApplet;
+using IAnsProcessingStateEventArgs = Melmedex.Common.Interop.DSWBApplet.IAnsProcessingStateEventArgs;
+using DSProcessingStateType = Melmedex.Common.Interop.DSWBApplet.DSProcessingStateType;
 using Melmedex.Common.Interop.Gfx;
 using Melmedex.Common.Interop.WBControls;
 using Melmedex.Common.Interop.WBGUIDriver;

@@ -2,6 +2,7 @@ using System;
 using Melmedex.Common.Interop;
 using Melmedex.Common.Interop.DSApplet;
 using Melmedex.Common.Interop.DSWBApplet;
+using IAnsPropertyChangeEventArgs = Melmedex.Common.Interop.AnsCoreObjects.IAnsPropertyChangeEventArgs;
 using Melmedex.Common.Interop.WBUnitTypes;
 using Melmedex.Common.Interop.WBBaseComponents;
 using Melmedex.Common.Interop.DSObjects;

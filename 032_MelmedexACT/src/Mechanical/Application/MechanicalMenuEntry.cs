@@ -172,6 +172,8 @@ namespace Melmedex.ACT.Mechanical.Application
 
 		}
 
+		public System.Boolean Checked { get; set; }
+
 		public System.Collections.ObjectModel.ReadOnlyCollection<Melmedex.ACT.Core.Application.UI.IApplicationEntry> Entries
 		{
 			get

@@ -5,6 +5,7 @@ using Melmedex.Common.Interop.AAPWBAddin;
 using Melmedex.Common.Interop.AnsCoreObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSWBApplet;
+using DSProcessingStateType = Melmedex.Common.Interop.DSWBApplet.DSProcessingStateType;
 using Melmedex.Common.Interop.DSObjectTypes;
 
 using Melmedex.ACT.Core.Application.Model;

@@ -57,6 +57,11 @@ namespace Melmedex.ACT.Core.Application.Model
         string Unit { get; set; }
     }
 
+    /// <summary>What the host calls on a result object of an extension.</summary>
+    public interface IMechanicalResultInterop
+    {
+    }
+
     public interface IApplicationSolver : IApplicationEntity
     {
     }
@@ -101,10 +106,33 @@ namespace Melmedex.ACT.Core.Application
     public interface IApplicationInterop
     {
         IApplicationContextInterop ApplicationContext { get; }
-        object ExecuteCommand(string extName, string cmd);
+    }
+
+    /// <summary>What the geometry editor host calls on its scripting application.</summary>
+    public interface IDMApplication
+    {
+        void Initialize(object wb, object ag, int parentProcess);
+        void Clear();
+        object GetSimEntityFromId(int id);
+        int SaveAndGetSize();
+        void GetSavedArray(IntPtr buffer);
+        void LoadFromArray(int size, byte[] buffer);
+        void OnApplyButton(object geo, string propName);
+        void OnCancelButton(object geo, string propName);
+        void OnSelectProperty(object geo, string propName);
+        void DeleteEntity(int id);
+        bool IsFeatureEnabled(string featureName);
+        void DrawListView(object listView, object feature);
+        void ExecuteCommand(string extName, string cmd);
+        void ExecuteCommandFile(string cmdFile, string workDir);
     }
 
     public interface IPostProviderInterop
+    {
+    }
+
+    /// <summary>What the host application calls on its scripting API object.</summary>
+    public interface IMechanicalAPI
     {
     }
 }
@@ -123,17 +151,21 @@ namespace Melmedex.ACT.Core.Application.UI
     public interface IApplicationEntry
     {
         string Name { get; }
-        string Caption { get; set; }
+        string Caption { get; }
         EntryTypeEnum EntryType { get; }
-        bool Checked { get; set; }
         bool Enabled { get; set; }
+        bool Checked { get; set; }
+        ReadOnlyCollection<IApplicationEntry> Entries { get; }
         event EventHandler Clicked;
+        IApplicationEntry CreateEntry(EntryTypeEnum entryType, string name, string caption, string icon);
+        void Click();
     }
 
     public interface IApplicationEntryContainer
     {
         ReadOnlyCollection<IApplicationEntry> Entries { get; }
         IApplicationEntry CreateButton(string name, string caption, string icon, string tooltip);
+        IApplicationEntry CreateDropdown(string name, string caption, string icon, string tooltip);
         IApplicationEntry CreateSeparator();
         void RemoveEntry(IApplicationEntry entry);
     }
@@ -145,8 +177,13 @@ namespace Melmedex.ACT.Core.Application.UI
 
     public interface IApplicationMenu : IApplicationEntryContainer
     {
-        IApplicationEntry CreateDropdown(string name, string caption, string icon, string tooltip);
         void Popup(int x, int y);
+    }
+
+    public static class ApplicationToolbarExtensions
+    {
+        /// <summary>The toolbar as scripts see it.</summary>
+        public static Interfaces.Common.IToolbar AsIToolbar(this IApplicationToolbar toolbar) { return toolbar as Interfaces.Common.IToolbar; }
     }
 
     public interface IApplicationContextMenu : IApplicationMenu

@@ -91,3 +91,70 @@ namespace Melmedex.ACT.Core.UserObject
         internal virtual void StartAfterGenerate() { }
     }
 }
+
+namespace Melmedex.ACT.Core.Utilities
+{
+    /// <summary>How the state message of a property is shown.</summary>
+    public enum StateMessageTypes { None, Information, Warning, Error }
+
+    public class SimPropertyValueChangedEventArgs : EventArgs
+    {
+        public SimPropertyValueChangedEventArgs(object oldValue, object newValue)
+        {
+            OldValue = oldValue;
+            NewValue = newValue;
+        }
+
+        public object OldValue { get; private set; }
+        public object NewValue { get; private set; }
+    }
+}
+
+namespace Melmedex.ACT.Core.Utilities
+{
+    /// <summary>Collects the objects added, modified and removed since the changes were last read.</summary>
+    public class DataModelChangeListener<T>
+    {
+        readonly Dictionary<int, T> _added = new Dictionary<int, T>();
+        readonly Dictionary<int, T> _modified = new Dictionary<int, T>();
+        readonly Dictionary<int, T> _removed = new Dictionary<int, T>();
+
+        public void AddObject(int id, T obj)
+        {
+            lock (_added)
+            {
+                _removed.Remove(id);
+                _added[id] = obj;
+            }
+        }
+
+        public void ModifyObject(int id, T obj)
+        {
+            lock (_added)
+                if (!_added.ContainsKey(id)) _modified[id] = obj;
+        }
+
+        /// <summary>An object added and removed between two reads is not reported.</summary>
+        public void RemoveObject(int id, T obj)
+        {
+            lock (_added)
+            {
+                _modified.Remove(id);
+                if (!_added.Remove(id)) _removed[id] = obj;
+            }
+        }
+
+        public void GetDataModelChanges(out List<T> added, out List<T> modified, out List<T> removed)
+        {
+            lock (_added)
+            {
+                added = _added.Values.ToList();
+                modified = _modified.Values.ToList();
+                removed = _removed.Values.ToList();
+                _added.Clear();
+                _modified.Clear();
+                _removed.Clear();
+            }
+        }
+    }
+}

@@ -1,6 +1,9 @@
 using System;
 using Melmedex.ACT.Mechanical;
 using Melmedex.Common.Interop;
+using DSObjectsAuto = Melmedex.Common.Interop.DSObjectsAuto;
+using DSObjects = Melmedex.Common.Interop.DSObjects;
+using DSObjectTypes = Melmedex.Common.Interop.DSObjectTypes;
 using Melmedex.ACT.Core.Utilities.Converters;
 using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Mechanical.Converters;

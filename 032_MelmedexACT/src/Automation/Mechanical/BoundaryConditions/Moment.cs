@@ -9,6 +9,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
     using Melmedex.ACT.Automation.Mechanical.Functions;
     using Melmedex.ACT.Automation.Mechanical;
     using Melmedex.ACT.Common;
+    using CoordinateSystem = Melmedex.ACT.Automation.Mechanical.CoordinateSystem;
     using Melmedex.ACT.Core;
     using Melmedex.ACT.Core.Utilities;
     using Melmedex.ACT.Core.Utilities.Collections;

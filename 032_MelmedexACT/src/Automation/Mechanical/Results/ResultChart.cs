@@ -543,7 +543,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results
 
         [Published]
         [ScopingConverter(35, typeof(IDSResultChartAuto), 0, "GeometryDefineBy", "ComponentSelection", "")]
-        public virtual Interfaces.Common.ISelectionInfo Location
+        public virtual Melmedex.ACT.Interfaces.Common.ISelectionInfo Location
         {
             get
             {

@@ -8,6 +8,7 @@ using Melmedex.ACT.Interfaces.Mesh;
 using Melmedex.ACT.Interfaces.Post;
 using Melmedex.ACT.Mechanical;
 using Melmedex.Common.Interop.AnsStdObjects;
+using IElement = Melmedex.ACT.Interfaces.Mesh.IElement;
 using Melmedex.Common.Interop.WBResultReaderPlugIn;
 using Melmedex.Common.Interop.WBUnitTypes;
 using Melmedex.Common.Interop.WBUtils;

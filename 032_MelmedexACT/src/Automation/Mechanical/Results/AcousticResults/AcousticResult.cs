@@ -3,7 +3,6 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.AcousticResults
     using System;
 
 #region Framework using statements
-    using Melmedex.ACT.Automation.Interfaces.Mechanical;
     using Melmedex.ACT.Interfaces.Common;
     using Melmedex.ACT.Core.Utilities;
     using Melmedex.ACT.Core.Utilities.Behaviors.Mechanical;
