@@ -96,7 +96,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     {
         public int id;
         [MarshalAs(UnmanagedType.Struct)] public object vData;
-        [MarshalAs(UnmanagedType.BStr)] public string szDescription;
+        [MarshalAs(UnmanagedType.LPWStr)] public string szDescription;
         public int bTransient;
     }
 
