@@ -3,12 +3,21 @@ namespace Melmedex.ACT.Interfaces.Analysis
 {
     public enum CoordinateSystemTypeEnum
     {
+        CARTESIAN,
+        Rectangular,
+        Cylindrical,
+        Spherical,
     }
 
     public interface IAnalysis
     {
         string PhysicsType { get; }
         string AnalysisType { get; }
+        int Id { get; }
+        string WorkingDir { get; }
+        Common.IUserLoad CreateLoadObject(string objName);
+        Common.IUserResult CreateResultObject(string objName);
+        Common.IUserLoad CreatePostObject(string objName);
     }
 
     public interface IContactBreakability
@@ -19,6 +28,10 @@ namespace Melmedex.ACT.Interfaces.Analysis
     {
         string Name { get; set; }
         int Id { get; set; }
+        global::System.Collections.Generic.IEnumerable<double> Origin { get; set; }
+        global::System.Collections.Generic.IEnumerable<double> XAxis { get; set; }
+        global::System.Collections.Generic.IEnumerable<double> YAxis { get; set; }
+        global::System.Collections.Generic.IEnumerable<double> ZAxis { get; set; }
     }
 
     public interface IDataObject

@@ -14,6 +14,8 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface IAttributeItf
     {
+        string Name { get; }
+        object get_AttributeValue(int index);
     }
 
     public interface ICallback
@@ -22,14 +24,25 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface IContinuousOutputItf
     {
+        double Value { get; set; }
     }
 
     public interface ICustomFieldsResultReader
     {
+        bool HasCustomFieldFactor(string resultName);
+        int GetNodeFieldFactor(string resultName, int nodeId);
+        int GetElementFieldFactor(string resultName, int elementId);
+        int GetElementNodeFieldFactor(string resultName, int elementId, Mesh.ElementTypeEnum elementType);
     }
 
     public interface ICustomResultReader
     {
+        void SetCurrentStep(StepInfo stepInfo);
+        IEnumerable<string> GetResultNames();
+        IEnumerable<string> GetComponentNames(string resultName);
+        string GetComponentUnit(string resultName, string componentName);
+        Post.ResultTypeEnum GetResultType(string resultName);
+        Post.ResultLocationEnum GetResultLocation(string resultName);
     }
 
     public interface IDMAPI
@@ -67,10 +80,13 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface IExtension
     {
+        DefinitionIdentifier Id { get; }
     }
 
     public interface IExtensionDefinition
     {
+        DefinitionIdentifier Identifier { get; }
+        bool Loaded { get; }
     }
 
     public interface IGraphicsExtAPI<T>
@@ -79,6 +95,7 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface IIntegerTypeItf
     {
+        int IntegerValue { get; }
     }
 
     public interface INamedCollection<T>
@@ -133,6 +150,9 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface ISelectionManager
     {
+        ISelectionInfo CurrentSelection { get; }
+        void NewSelection(ISelectionInfo info);
+        void ClearSelection();
     }
 
     public interface ISimProperty
@@ -141,6 +161,9 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface ISimPropertyGroup
     {
+        string Caption { get; set; }
+        string UniqueName { get; }
+        bool IsAncestor(ISimPropertyGroup ancestor);
     }
 
     public interface IToolbar
@@ -149,6 +172,7 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface ITools
     {
+        Post.IResultReader GetResultsDataFromFile(string filename);
     }
 
     public interface IToolsExtAPI<T>
@@ -190,6 +214,7 @@ namespace Melmedex.ACT.Interfaces.Common
         SurfaceSpecific,
         Unknown,
         WorksheetSpecific,
+        None,
     }
 
     public enum State
@@ -200,6 +225,22 @@ namespace Melmedex.ACT.Interfaces.Common
         NotSolved,
         Solved,
         SolveInProgress,
+    }
+
+    /// <summary>The step a custom result reader reads: chosen by set number or by time.</summary>
+    [Serializable]
+    public class StepInfo
+    {
+        public StepInfo(StepDefineByEnum defineBy, int resultSet, double resultTime)
+        {
+            DefineBy = defineBy;
+            ResultSet = resultSet;
+            ResultTime = resultTime;
+        }
+
+        public StepDefineByEnum DefineBy { get; private set; }
+        public int ResultSet { get; private set; }
+        public double ResultTime { get; private set; }
     }
 
     public enum StepDefineByEnum

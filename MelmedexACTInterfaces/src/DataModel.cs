@@ -8,6 +8,7 @@ namespace Melmedex.ACT.Interfaces.DataModel
         UserObject.ObjectTypeEnum ObjectType { get; }
         IDataModelObject Parent { get; }
         UserObject.ObjectLocationEnum[] SupportedLocations { get; }
+        UserObject.ObjectLocationEnum ObjectLocation { get; }
     }
 
     public interface IUserObjectDataModel

@@ -1,4 +1,5 @@
 // Public contracts of the scripting API (DesignModeler geometry entities) that the API classes implement.
+using System.Collections.Generic;
 using Melmedex.ACT.Interfaces.Geometry;
 
 namespace Melmedex.ACT.Interfaces.DesignModeler
@@ -10,15 +11,12 @@ namespace Melmedex.ACT.Interfaces.DesignModeler
 
     public interface IPSGeoFace : IPSGeoEntity, IBaseGeoFace
     {
-        double[] ParamAtPoint(double[] point);
-        double[] PointAtParam(double u, double v);
-        double[] PointsAtParams(double[] param);
-        double[] NormalsAtParams(double[] param);
-        double[] NormalAtParam(double u, double v);
+        IList<IBaseGeoBody> Bodies { get; }
     }
 
     public interface IPSGeoEdge : IPSGeoEntity, IBaseGeoEdge
     {
+        IList<IBaseGeoBody> Bodies { get; }
     }
 
     public interface IPSGeoPart : IPSGeoEntity, IBaseGeoPart

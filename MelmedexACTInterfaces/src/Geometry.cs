@@ -11,6 +11,9 @@ namespace Melmedex.ACT.Interfaces.Geometry
         Surface,
         Unknown,
         Wire,
+        FLUID,
+        POINT,
+        SOLID,
     }
 
     public enum GeoCellTypeEnum
@@ -31,6 +34,10 @@ namespace Melmedex.ACT.Interfaces.Geometry
         Unknown,
         Vertex,
         cellTypeBody,
+        BODY,
+        EDGE,
+        FACE,
+        VERTEX,
     }
 
     public enum GeoCurveTypeEnum
@@ -69,6 +76,10 @@ namespace Melmedex.ACT.Interfaces.Geometry
 
     public interface IBaseGeoBody : IBaseGeoBodyOrPart
     {
+        double[] GetBoundingBox();
+        IList<IBaseGeoFace> Faces { get; }
+        IList<IBaseGeoEdge> Edges { get; }
+        IList<IBaseGeoVertex> Vertices { get; }
     }
 
     public interface IBaseGeoBodyOrPart : IBaseGeoEntity
@@ -77,50 +88,80 @@ namespace Melmedex.ACT.Interfaces.Geometry
 
     public interface IBaseGeoEdge : IBaseGeoEntity
     {
+        double[] Centroid { get; }
+        GeoCurveTypeEnum CurveType { get; }
     }
 
     public interface IBaseGeoFace : IBaseGeoEntity
     {
+        double[] ParamAtPoint(double[] point);
+        double[] PointAtParam(double u, double v);
+        double[] PointsAtParams(double[] param);
+        double[] NormalsAtParams(double[] param);
+        double[] NormalAtParam(double u, double v);
     }
 
     public interface IBaseGeoPart : IBaseGeoBodyOrPart
     {
         IList<IBaseGeoBody> Bodies { get; }
+        string Name { get; }
     }
 
     public interface IBaseGeoVertex : IBaseGeoEntity
     {
+        IList<IBaseGeoEdge> Edges { get; }
+        double X { get; }
+        double Y { get; }
+        double Z { get; }
     }
 
     public interface IGeoAssembly
     {
+        IList<IGeoPart> Parts { get; }
+        string Unit { get; }
     }
 
-    public interface IGeoBody
+    public interface IGeoBody : IGeoEntity, IBaseGeoBody
     {
+        GeoBodyTypeEnum BodyType { get; }
+        double Volume { get; }
     }
 
     public interface IGeoData
     {
+        IList<IGeoAssembly> Assemblies { get; }
+        IGeoEntity GeoEntityById(int id);
     }
 
-    public interface IGeoEdge
+    public interface IGeoEdge : IGeoEntity, IBaseGeoEdge
     {
+        IList<IBaseGeoBody> Bodies { get; }
+        IList<IBaseGeoVertex> Vertices { get; }
+        double Length { get; }
+        double[] Points { get; }
     }
 
-    public interface IGeoEntity
+    public interface IGeoEntity : IBaseGeoEntity
     {
+        IGeoPart Part { get; }
     }
 
-    public interface IGeoFace
+    public interface IGeoFace : IGeoEntity, IBaseGeoFace
     {
+        IList<IBaseGeoBody> Bodies { get; }
+        IList<IBaseGeoEdge> Edges { get; }
+        IList<IBaseGeoVertex> Vertices { get; }
+        double Area { get; }
+        double[] Points { get; }
+        double[] Normals { get; }
+        int[] Indices { get; }
     }
 
     public interface IGeoLoop
     {
     }
 
-    public interface IGeoPart
+    public interface IGeoPart : IBaseGeoPart
     {
     }
 
@@ -130,9 +171,13 @@ namespace Melmedex.ACT.Interfaces.Geometry
 
     public interface IGeoTessellation
     {
+        int FacetCount { get; }
+        int[] Indices { get; }
+        double[] Normals { get; }
+        double[] Points { get; }
     }
 
-    public interface IGeoVertex
+    public interface IGeoVertex : IGeoEntity, IBaseGeoVertex
     {
     }
 

@@ -3,8 +3,9 @@ using System.Collections.Generic;
 
 namespace Melmedex.ACT.Interfaces.Graphics.Entities
 {
-    public interface IArrow3D
+    public interface IArrow3D : IGraphicsEntity
     {
+        double Length { get; set; }
     }
 
     public interface IBox3D
@@ -15,8 +16,12 @@ namespace Melmedex.ACT.Interfaces.Graphics.Entities
     {
     }
 
-    public interface ICone3D
+    public interface ICone3D : IGraphicsEntity
     {
+        double BottomRadius { get; set; }
+        double TopRadius { get; set; }
+        double Length { get; set; }
+        bool Closed { get; set; }
     }
 
     public interface IDisc3D
@@ -29,10 +34,14 @@ namespace Melmedex.ACT.Interfaces.Graphics.Entities
 
     public interface IFactory3D
     {
+        IArrow3D CreateArrow(double length);
+        ICone3D CreateCone(double length, double bottomRadius);
     }
 
     public interface IGraphicsEntity
     {
+        int Color { get; set; }
+        Graphics.ITransformation3D Transformation3D { get; }
     }
 
     public interface IPoint3D

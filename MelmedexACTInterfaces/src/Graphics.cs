@@ -1,24 +1,43 @@
 // Public contracts of the scripting API (Graphics) that the API classes implement and the runtime uses.
+using System;
+using System.Collections.Generic;
 namespace Melmedex.ACT.Interfaces.Graphics
 {
     public interface ICamera
     {
     }
 
-    public interface IDraw2DContext
+    public interface IDraw2DContext : IDrawContext
     {
+        void MoveTo2D(int x, int y);
+        void LineTo2D(int x, int y);
+        void DrawText2D(int x, int y, string text);
     }
 
-    public interface IDraw3DContext
+    public interface IDraw3DContext : IDrawContext
     {
+        void Close();
+        void DrawCircle(IEnumerable<double> center, double radius, IEnumerable<double> normal);
+        void DrawDisc(IEnumerable<double> center, double radius, IEnumerable<double> normal);
+        void DrawPoints(IEnumerable<double> points);
+        void DrawPolyline(IEnumerable<double> points, bool isClosed = false);
+        void DrawShell(IEnumerable<double> vertices, IEnumerable<double> normals, IEnumerable<int> faces);
+        void SetTransformation(double[] transformation);
     }
 
     public interface IDrawContext
     {
+        int Color { get; set; }
+        bool DepthTest { get; set; }
+        int LineWeight { get; set; }
+        double Translucency { get; set; }
+        bool Visible { get; set; }
     }
 
     public interface IGraphics
     {
+        IPixelPoint CreatePixelPoint(int x, int y);
+        void Redraw();
     }
 
     public interface IGraphicsCollection
@@ -28,6 +47,8 @@ namespace Melmedex.ACT.Interfaces.Graphics
 
     public interface IPixelPoint : IPoint
     {
+        int X { get; set; }
+        int Y { get; set; }
     }
 
     public interface ICircle
@@ -40,10 +61,17 @@ namespace Melmedex.ACT.Interfaces.Graphics
 
     public interface IPoint
     {
+        event EventHandler Changed;
+        IPoint Clone();
+        IPixelPoint ToPixelPoint();
+        IWorldPoint ToWorldPoint();
     }
 
     public interface IWorldPoint : IPoint
     {
+        double X { get; set; }
+        double Y { get; set; }
+        double Z { get; set; }
     }
 
     public interface ISuspendController : global::System.IDisposable

@@ -1,4 +1,6 @@
 // Public contracts of the scripting API (Post) that the API classes implement and the runtime uses.
+using System.Collections.Generic;
+using Melmedex.ACT.Interfaces.Common;
 namespace Melmedex.ACT.Interfaces.Post
 {
     public interface IComponentInfo
@@ -8,6 +10,13 @@ namespace Melmedex.ACT.Interfaces.Post
     public interface IResult
     {
         double[] GetNodeValues(global::System.Collections.Generic.IEnumerable<int> nodeIds);
+        string Name { get; }
+        ResultLocationEnum Location { get; }
+        IList<string> Components { get; }
+        bool ForcedToDefault { get; }
+        IComponentInfo GetComponentInfo(string component);
+        void SelectComponents(IEnumerable<string> components);
+        double[] GetElementValues(int elementId);
     }
 
     public interface IResultFile
@@ -20,6 +29,21 @@ namespace Melmedex.ACT.Interfaces.Post
 
     public interface IResultReader
     {
+        IList<string> ResultNames { get; }
+        int ResultSetCount { get; }
+        int CurrentResultSet { get; set; }
+        double CurrentTimeFreq { get; set; }
+        IList<double> ListTimeFreq { get; }
+        bool HasImaginaryResults { get; }
+        int Layer { get; set; }
+        ShellPosition ShellPosition { get; set; }
+        StressStyle LayeredSolidStressStyle { get; set; }
+        bool TransformsToGlobal { get; set; }
+        IResult GetResult(string name, MechanicalUnitSystem defaultUnitSystem = null);
+        bool IsDegeneratedElement(int elementId);
+        int GetDegeneratedCornerNodeCount(int elementId);
+        int[] GetDegeneratedTable(int elementId);
+        Dictionary<int, int[]> GetMidsideNodesTable(int eId);
     }
 
     public enum ResultAveragingEnum
@@ -58,5 +82,7 @@ namespace Melmedex.ACT.Interfaces.Post
         CustomResult,
         GeneralVector,
         Mechanical,
+        Scalar,
+        Vector,
     }
 }

@@ -19,6 +19,7 @@ namespace Melmedex.ACT.Interfaces.UserObject
         Solution,
         Tree,
         Unresolved,
+        Invalid,
     }
 
     public enum ObjectTypeEnum

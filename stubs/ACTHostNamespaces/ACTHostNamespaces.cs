@@ -417,7 +417,6 @@ namespace Melmedex.Common.Interop.WBCommon { }
 namespace Melmedex.Common.Interop.WBCoreObjects { }
 namespace Melmedex.Common.Interop.WBExtApi { }
 namespace Melmedex.Common.Interop.WBFilters { }
-namespace Melmedex.Common.Interop.WBGfxControls { }
 namespace Melmedex.Common.Interop.WBPostMesh { }
 namespace Melmedex.Common.Interop.WBPropertyBrowsing { }
 namespace Melmedex.Common.Interop.WBResultReaderPlugIn { }

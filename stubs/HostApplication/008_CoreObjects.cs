@@ -140,7 +140,7 @@ namespace HostApplication
         static readonly Queue<WorkItem> items = new Queue<WorkItem>();
         public static int UIThreadId;
 
-        public void QueueUIWorkItem(IAnsDelegate pDelegate, IAnsVARIANTColl pArgs, bool bWait)
+        public void QueueUIWorkItem(IAnsDelegate pDelegate, object pArgs, bool bWait)
         {
             var item = new WorkItem { Delegate = pDelegate, Args = pArgs };
             if (UIThreadId == 0 || Thread.CurrentThread.ManagedThreadId == UIThreadId)

@@ -58,6 +58,12 @@ namespace HostApplication
         public void GetFeatureFromLabel(object p1) { }
     }
 
+    public partial class AGApplet
+    {
+        IAnsGeomModeller IAGApplet.Modeler { get { return GeomModeller; } }
+        Melmedex.Common.Interop.AGObjects.IAnsFeatureMgr IAGApplet.FeatureMgr { get { return Features; } }
+    }
+
     public partial class FeatureMgr
     {
         public object BodyGroupCount { get { return 0; } }

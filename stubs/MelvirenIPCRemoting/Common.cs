@@ -74,11 +74,12 @@ namespace Melviren.IPC.Remoting.Common
         public const string BrokerUri = "Connection";
 
         /// <summary>Registers a TCP channel on 127.0.0.1 (port 0: any free port) with full type filtering, as objects travel both ways.</summary>
-        /// <summary>Publishes obj as type on channel and returns its URL.</summary>
+        /// <summary>Publishes obj on channel under type's name and returns its URL. The object keeps its own type on
+        /// the wire, so a proxy reaches every interface it implements.</summary>
         public static string Publish(TcpChannel channel, object obj, Type type)
         {
             string uri = type.Name + Guid.NewGuid().ToString("N");
-            RemotingServices.Marshal((MarshalByRefObject)obj, uri, type);
+            RemotingServices.Marshal((MarshalByRefObject)obj, uri);
             return channel.GetUrlsForUri(uri)[0];
         }
 

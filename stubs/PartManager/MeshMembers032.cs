@@ -14,7 +14,7 @@ namespace PartManager
         dynamic IAssemblyMesh.NodeEZ { get => throw new NotSupportedException(); }
         dynamic IAssemblyMesh.NodeIndexFromId { get => throw new NotSupportedException(); }
         object IAssemblyMesh.get_ElementEZ(int p1) => throw new NotSupportedException();
-        object IAssemblyMesh.GetBody(int p1, uint p2) => throw new NotSupportedException();
+        IBodyMesh IAssemblyMesh.GetBody(int p1, uint p2) => throw new NotSupportedException();
         void IAssemblyMesh.RenumberIds(int p1, int p2, ILongs p3, ILongs p4, object p5, object p6, object p7, object p8, object p9) => throw new NotSupportedException();
         void IAssemblyMesh.RemovePart(int p1, int p2) => throw new NotSupportedException();
         void IAssemblyMesh.RemoveBodiesAndCommit(int p1, Longs p2, Melmedex.Common.Interop.DSPartMgr.IPmPartMgr p3) => throw new NotSupportedException();

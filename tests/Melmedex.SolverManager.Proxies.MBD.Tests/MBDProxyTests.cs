@@ -103,10 +103,10 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
             {
                 using (var sm = new SolverManagerProcess())
                 {
-                    // The AUTODYN proxy (033) is reached; on this rep it fails (or is missing), which the call passes on.
-                    var e = Record.Exception(() => sm.Manager.Load("MBD", new SMCAERep(Rep(sm, "Flexible.xml"))));
-                    Assert.Contains("AUTODYN", e.ToString());
+                    // The AUTODYN proxy (033) prepares the explicit run of the same rep.
+                    sm.Manager.Load("MBD", new SMCAERep(Rep(sm, "Flexible.xml")));
                     Assert.True(File.Exists(Path.Combine(sm.TempDir, "inputfile.mbd")));
+                    Assert.True(File.Exists(Path.Combine(sm.TempDir, "precision.dat")));
                 }
             }
             finally

@@ -34,7 +34,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         public readonly SimulationHelper Helper = new SimulationHelper();
         public readonly SimulationAddinMgr Manager = new SimulationAddinMgr();
         public readonly Framework Framework = new Framework();
-        public readonly ISimulationHelper Proxy;
+        public ISimulationHelper Proxy;
         public readonly DSObject Model = new DSObject(10, (uint)DSCLSID.DSSMODELBRANCH, 1);
         public readonly DSObject Branch = new DSObject(30, (uint)DSCLSID.DSSIMULATIONBRANCH, 10);
         readonly ServerToClientConnection server = new ServerToClientConnection(0);
@@ -44,18 +44,23 @@ namespace Melviren.Simulation.RemoteLib.Tests
         public SimulationHost()
         {
             var session = new WBSession();
-            session.Data["SimulationUIHandler"] = UIMgr;
+            session.Data["SimulationUIHandler"] = UIMgr.Object;
             WB.Session = session;
-            WB.Applets.Items["DSApplet"] = new Applet(Editor) { StringTable = Strings };
+            WB.Applets.Items["DSApplet"] = new Applet(Editor.Object) { StringTable = Strings };
             Strings.Strings["ID_OTHERAPPBUSY"] = "Another application is busy.";
-            var project = Editor.TreeRoot.Add(new DSObject(1, (uint)DSCLSID.DSCAEOPTPROJECT, 0));
-            project.Children.Items.Add(Editor.TreeRoot.Add(Model));
-            Editor.TreeRoot.ProjectList.Items.Add(project);
+            var project = new DSProject();
+            project.Models.Items.Add(Editor.TreeRoot.Add(Model));
+            Editor.TreeRoot.Projects.Items.Add(project.Object);
             Editor.TreeRoot.Add(Branch);
             AppDomain.CurrentDomain.SetData("WB", WB);
 
             server.MarshalObject(Framework, typeof(ISimulationEventHandlers));
             client = new ClientToServerConnection(server.Port);
+            try { Start(); } catch { Dispose(); throw; }
+        }
+
+        void Start()
+        {
             client.OnSetupConnection += (c, e) => c.MarshalObject(Helper, typeof(ISimulationHelper));
             Assert.Equal(ConnectionResult.Success, client.SetupConnectionAndConnect(TimeSpan.FromSeconds(10)));
             Helper.Initialize(WB, Manager.ConnectAllHandlers);
@@ -85,7 +90,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
             return Assert.ThrowsAny<Exception>(() => { try { Call(call); } catch (AggregateException e) { throw e.InnerException; } });
         }
 
-        public SimulationAPIHandler Api { get { return UIMgr.Api; } }
+        public HeldObject Api { get { return UIMgr.Api; } }
 
         public void Dispose()
         {

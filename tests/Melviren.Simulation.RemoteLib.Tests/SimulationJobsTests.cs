@@ -42,7 +42,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
 
                 var result = new ExportDBResultStandIn();
                 result.Parameters.Add(new DSParameter { ParamId = "P1", Name = "Length", Access = 0, Type = 0, Value = 2.5, UnitString = "mm" });
-                host.Api.Results["ExportDB"] = result;
+                host.Api["ExportDB"] = result;
                 WB2ExportDBResult exported = host.Call(p => p.ExportDB(new WB2ExportDBArgs("/tmp/x.mechdb", "/m", "/p", 7, false, true)));
                 Assert.Equal("Length", exported.ListCreateParameterArgs[0].Name);
                 var sentArgs = (Melmedex.Common.Interop.SimulationUIHandlers.IExportDBArgs)Args(host, "ExportDB")[0];
@@ -51,7 +51,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
 
                 var slots = new List<object>();
                 for (int i = 0; i < 29; i++) slots.Add(i == 16 || i == 20 ? (object)false : "s" + i);
-                host.Api.Results["SplitDatabase"] = Coll(slots.ToArray());
+                host.Api["SplitDatabase"] = Coll(slots.ToArray());
                 List<LegacyDSDBData> split = host.Call(p => p.SplitDatabase("/work", "/in.dsdb", true, null));
                 Assert.Single(split);
                 Assert.Equal("s0", split[0].DSDBFile);
@@ -68,14 +68,14 @@ namespace Melviren.Simulation.RemoteLib.Tests
                 Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateModel(10)));
 
                 // The editor reports a failed simulation update while the model update runs.
-                host.Api.Results["UpdateModel"] = (Func<object[], object>)(a =>
+                host.Api["UpdateModel"] = (Func<object[], object>)(a =>
                 {
-                    host.Editor.OnProcessingStateFinished.Fire(host.Branch, new DSProcessingState { Type = DSProcessingStateType.DSProcessingStateSimulationUpdate, Outcome = DSProcessingOutcome.DSProcessingOutcomeError });
+                    host.Editor.Event("OnProcessingStateFinished").Fire(host.Branch, new DSProcessingState { Type = DSProcessingStateType.DSProcessingStateSimulationUpdate, Outcome = DSProcessingOutcome.DSProcessingOutcomeError });
                     return null;
                 });
                 Assert.Equal(CellUpdateStatus.CellUpdateFailed, host.Call(p => p.UpdateModel(10)));
 
-                host.Api.Results["UpdateSolution"] = "job-42";
+                host.Api["UpdateSolution"] = "job-42";
                 var output = new UpdateSolutionOutput();
                 Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateSolution(new UpdateSolutionInput { EnvironmentId = 30, SolveHandlerName = "Local" }, ref output)));
                 Assert.Equal("job-42", output.JobId);
@@ -84,12 +84,12 @@ namespace Melviren.Simulation.RemoteLib.Tests
                 Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateResults(30)));
 
                 var solving = new DSProcessingState { Type = DSProcessingStateType.DSProcessingStateSimulationUpdate };
-                host.Editor.OnProcessingStateStarted.Fire(host.Branch, solving);
+                host.Editor.Event("OnProcessingStateStarted").Fire(host.Branch, solving);
                 Assert.IsType<ApplicationBusyException>(host.Fails(p => p.UpdateResults(30)));
-                host.Editor.OnProcessingStateFinished.Fire(host.Branch, solving);
+                host.Editor.Event("OnProcessingStateFinished").Fire(host.Branch, solving);
                 Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateResults(30)));
 
-                host.Api.Results["UpdateModel"] = (Func<object[], object>)(a => { throw new COMException("aborted", Constants.E_ABORT); });
+                host.Api["UpdateModel"] = (Func<object[], object>)(a => { throw new COMException("aborted", Constants.E_ABORT); });
                 Assert.IsType<SimulationCancelException>(host.Fails(p => p.UpdateModel(10)));
             }
         }
@@ -99,13 +99,13 @@ namespace Melviren.Simulation.RemoteLib.Tests
         {
             using (var host = new SimulationHost())
             {
-                host.Api.Results["ChangeParameterValues"] = true;
+                host.Api["ChangeParameterValues"] = true;
                 Assert.True(host.Call(p => p.ChangeParameterValues(10, new List<string> { "P1", "P2" }, new List<object> { 1.5, 3.0 })));
                 object[] args = Args(host, "ChangeParameterValues");
                 Assert.Equal(new[] { "P1", "P2" }, Strings(args[1]));
                 Assert.Equal(3.0, ((IMelvirenVARIANTColl)args[2])[2]);
 
-                host.Api.Results["GetParameterUnits"] = (Func<object[], object>)(a =>
+                host.Api["GetParameterUnits"] = (Func<object[], object>)(a =>
                 {
                     var units = new MelvirenBSTRCollStandIn();
                     foreach (string id in Strings(a[1])) units.Add(id == "P1" ? "mm" : "MPa");
@@ -129,7 +129,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         {
             using (var host = new SimulationHost())
             {
-                host.Api.Results["CreateBranch"] = 31;
+                host.Api["CreateBranch"] = 31;
                 Assert.Equal(31, host.Call(p => p.CreateBranch("Static Structural", "Structural", "Solver", 10)));
                 host.Editor.ScriptObject.Results["AlbionDuplicateEnvironment"] = 32;
                 Assert.Equal(32, host.Call(p => p.DuplicateEnvironment(31, true)));
@@ -140,7 +140,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
                 host.Call(p => p.DeleteEnvironment(32));
                 Assert.Equal(32, Args(host, "DeleteEnvironment")[0]);
 
-                host.Api.Results["CreateExternalFieldData"] = 40;
+                host.Api["CreateExternalFieldData"] = 40;
                 Assert.Equal(40, host.Call(p => p.CreateExternalFieldData("Structural", "Static", "Solver", "Pressure", "3D", 31, "/data/p.csv", "stats", "held")));
                 Assert.Equal("/data/p.csv", Args(host, "CreateExternalFieldData")[6]);
                 host.Call(p => p.RemoveExternalFieldData(40));
@@ -152,17 +152,17 @@ namespace Melviren.Simulation.RemoteLib.Tests
         {
             using (var host = new SimulationHost())
             {
-                host.Api.Results["GenerateCDBFilesFromResultTime"] = (Func<object[], object>)(a => string.Join(";", Strings(a[3])));
+                host.Api["GenerateCDBFilesFromResultTime"] = (Func<object[], object>)(a => string.Join(";", Strings(a[3])));
                 Assert.Equal("/out/a.cdb", host.Call(p => p.WriteCdb(30, new StaticCdbOptions { OutputFileName = "/out/a.cdb", Time = 2.0, ScaleFactor = 1.0 })));
                 Assert.Equal(2.0, ((IMelvirenDoubleColl)Args(host, "GenerateCDBFilesFromResultTime")[1])[1]);
 
-                host.Api.Results["GenerateMechdatFilesFromResultTime"] = (Func<object[], object>)(a => string.Join(";", Strings(a[3])));
+                host.Api["GenerateMechdatFilesFromResultTime"] = (Func<object[], object>)(a => string.Join(";", Strings(a[3])));
                 Assert.Equal("/out/r1.mechdat;/out/r2.mechdat", host.Call(p => p.WriteMechdat(30, new List<RBDOptions> {
                     new RBDOptions { OutputFileName = "/out/r1.mechdat", Time = 1 }, new RBDOptions { OutputFileName = "/out/r2.mechdat", Time = 2 } })));
 
-                host.Api.Results["WriteMeshFile"] = (Func<object[], object>)(a => Path.Combine((string)a[0], "mesh.cdb"));
+                host.Api["WriteMeshFile"] = (Func<object[], object>)(a => Path.Combine((string)a[0], "mesh.cdb"));
                 Assert.Equal("/work/mesh.cdb", host.Call(p => p.WriteMeshFile("/work", "CDB", "MKS", 10)));
-                host.Api.Results["WriteMELMEDEXInputFile"] = (Func<object[], object>)(a => Path.Combine((string)a[1], (string)a[2]));
+                host.Api["WriteMELMEDEXInputFile"] = (Func<object[], object>)(a => Path.Combine((string)a[1], (string)a[2]));
                 Assert.Equal("/work/ds.dat", host.Call(p => p.WriteMELMEDEXInputFile(30, "/work", "ds.dat")));
             }
         }
@@ -174,7 +174,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
             {
                 Assert.False(host.Call(p => p.MechanicalEditorHasLicense()));
                 Assert.False(host.Call(p => p.AllMechanicalEditorObjectsLicensed()));
-                host.Api.Results["get_LastError"] = "No licence is available for this editor.";
+                host.Api["get_LastError"] = "No licence is available for this editor.";
                 Exception e = host.Fails(p => p.CheckoutDefaultLicense("mech", "held", "stats"));
                 Assert.Equal("No licence is available for this editor.", e.Message);
                 Assert.NotNull(host.Api.Last("CheckoutDefaultLicense"));
@@ -196,20 +196,20 @@ namespace Melviren.Simulation.RemoteLib.Tests
                 Assert.Equal(20, cell.DSId);
                 Assert.Equal(WB2CellType.CELLTYPE_OBJECT, cell.CellType);
 
-                host.Editor.OnCreateParameter.Fire(null, new DSParameter { ParamId = "P7", Name = "Thickness", Value = 4.0, UnitString = "mm", Access = 1 });
+                host.Editor.Event("OnCreateParameter").Fire(null, new DSParameter { ParamId = "P7", Name = "Thickness", Value = 4.0, UnitString = "mm", Access = 1 });
                 var parameter = host.Framework.WaitFor<CreateParameterArgs>("OnCreateParameter");
                 Assert.Equal("P7", parameter.id);
                 Assert.Equal(SimulationParameterAccess.Output, parameter.access);
 
-                host.Editor.OnTemporaryDatabaseSave.Fire(host.Model, Coll("/tmp/abc1234.mechdb", "key1"));
+                host.Editor.Event("OnTemporaryDatabaseSave").Fire(host.Model, Coll("/tmp/abc1234.mechdb", "key1"));
                 var saved = host.Framework.WaitFor<TemporaryDatabaseSaveArgs>("OnTemporaryDatabaseSave");
                 Assert.Equal("/tmp/abc1234.mechdb", saved.Filename);
                 Assert.Equal("key1", saved.Key);
-                host.Editor.OnSolve.Fire(host.Branch, Coll("RSM"));
+                host.Editor.Event("OnSolve").Fire(host.Branch, Coll("RSM"));
                 var solve = host.Framework.WaitFor<SolveEventArgs>("OnSolve");
                 Assert.Equal("RSM", solve.SolveHandlerName);
                 Assert.Equal(new List<int> { 30 }, solve.EnvironmentIds);
-                host.Editor.OnJobAdded.Fire(host.Branch, Coll("job-7"));
+                host.Editor.Event("OnJobAdded").Fire(host.Branch, Coll("job-7"));
                 Assert.Equal("job-7", host.Framework.WaitFor<SimulationEventArgs>("OnJobAdded").Value);
 
                 host.Editor.TreeRoot.Messages.Add(new DSMessage { String = "Mesh failed.", Severity = 2 });
@@ -218,7 +218,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
                 Assert.Equal(MessageLevel.Error, message.Level);
 
                 host.Manager.IndicateNormalWB2Exit();
-                Assert.False(host.Editor.GUI.MenusLocked);
+                Assert.Equal(false, host.Editor.GUI["get_MenusLocked"]);
 
                 // The framework's process is gone without a normal exit: the crash warning from the
                 // editor's string table is shown.

@@ -15,9 +15,9 @@ namespace Melmedex.Common.Interop.AGApplet
         [DispId(1)]
         object Script { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [DispId(2)]
-        object Modeler { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        Melmedex.Common.Interop.AGObjects.IAnsGeomModeller Modeler { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [DispId(3)]
-        object FeatureMgr { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        Melmedex.Common.Interop.AGObjects.IAnsFeatureMgr FeatureMgr { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [DispId(4)]
         object AgmEvents { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
     }

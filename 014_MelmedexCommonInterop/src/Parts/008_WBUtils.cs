@@ -15,7 +15,7 @@ namespace Melmedex.Common.Interop.WBUtils
     public interface IAnsUIWorkItemQueue
     {
         [DispId(1)]
-        void QueueUIWorkItem([In, MarshalAs(UnmanagedType.Interface)] IAnsDelegate pDelegate, [In, MarshalAs(UnmanagedType.Interface)] IAnsVARIANTColl pArgs, [In] bool bWait);
+        void QueueUIWorkItem([In, MarshalAs(UnmanagedType.Interface)] IAnsDelegate pDelegate, [In, MarshalAs(UnmanagedType.Struct)] object pArgs, [In] bool bWait);
         [DispId(2)]
         void ExecuteUIWorkItem();
     }
@@ -28,7 +28,7 @@ namespace Melmedex.Common.Interop.WBUtils
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void QueueUIWorkItem([In, MarshalAs(UnmanagedType.Interface)] IAnsDelegate pDelegate, [In, MarshalAs(UnmanagedType.Interface)] IAnsVARIANTColl pArgs, [In] bool bWait);
+        public virtual extern void QueueUIWorkItem([In, MarshalAs(UnmanagedType.Interface)] IAnsDelegate pDelegate, [In, MarshalAs(UnmanagedType.Struct)] object pArgs, [In] bool bWait);
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ExecuteUIWorkItem();

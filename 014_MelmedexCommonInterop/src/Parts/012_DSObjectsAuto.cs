@@ -13,7 +13,7 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     {
         [DispId(1)] object GetObject([In] uint id);
         [DispId(2)] object MessageDatabase { get; }
-        [DispId(3)] object Projects { get; }
+        [DispId(3)] IDSCollectionAuto Projects { get; }
         [DispId(4)] object StateEngineObject { get; }
     }
 
@@ -57,7 +57,7 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     [ComImport, Guid("311EDAAD-80C8-4248-8C1A-450E474D0386"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public partial interface IDSProjectAuto
     {
-        [DispId(1)] object Models { get; }
+        [DispId(1)] IDSCollectionAuto Models { get; }
     }
 
     [ComImport, Guid("ECFD36B8-6ED1-462F-AB25-ACDF8EE03315"), InterfaceType(ComInterfaceType.InterfaceIsDual)]

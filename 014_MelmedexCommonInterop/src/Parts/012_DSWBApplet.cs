@@ -89,7 +89,7 @@ namespace Melmedex.Common.Interop.DSWBApplet
     [ComImport, Guid("60840FFC-1CD6-4B7A-8DCE-722F771E4536"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IMelvirenProcessingStateEventArgs
     {
-        [DispId(1)] DSProcessingStateType Type { get; }
+        [DispId(1)] Melmedex.Common.Interop.DSObjectTypes.DSProcessingStateType Type { get; }
         [DispId(2)] DSProcessingStateSubType SubType { get; }
         [DispId(3)] DSProcessingOutcome Outcome { get; }
     }

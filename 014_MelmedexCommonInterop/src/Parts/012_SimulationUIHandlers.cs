@@ -39,11 +39,11 @@ namespace Melmedex.Common.Interop.SimulationUIHandlers
     [ComImport, Guid("15756D00-AB69-4414-B2E3-69CEEF303875"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class _ExportDBArgsClass : IExportDBArgs
     {
-        [DispId(1)] public virtual extern string FilePath { get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(2)] public virtual extern string ModelDirectory { get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(3)] public virtual extern string ProjectDirectory { get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(4)] public virtual extern int EnvironmentIdToKeep { get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(5)] public virtual extern bool CleanSetup { get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(1)] public virtual extern string FilePath { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(2)] public virtual extern string ModelDirectory { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(3)] public virtual extern string ProjectDirectory { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(4)] public virtual extern int EnvironmentIdToKeep { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(5)] public virtual extern bool CleanSetup { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     [Guid("15756D00-AB69-4414-B2E3-69CEEF303875")]

@@ -56,7 +56,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     }
 
     [ComImport, Guid("6B2D9E41-F7A3-4C58-90E6-2A8C5D1F7B39"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IElementEZ
+    public interface IElementEZ : IElement
     {
         [DispId(1)] int Id { get; }
         [DispId(2)] void GetTopologyId([In, Out] ref int plTopoType, [In, Out] ref int plTopoId);

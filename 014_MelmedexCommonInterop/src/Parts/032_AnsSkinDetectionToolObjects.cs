@@ -36,7 +36,7 @@ namespace Melmedex.Common.Interop.AnsSkinDetectionToolObjects
     [ComImport, Guid("1E5BF663-C00A-48FC-BB9F-6DCEBDBE21F7"), CoClass(typeof(SDTAngleAlgorithmClass))]
     public interface SDTAngleAlgorithm
     {
-        [DispId(1)] Melmedex.Common.Interop.AnsStdObjects.IAssemblyMesh AssemblyMesh { get; set; }
+        [DispId(1)] object AssemblyMesh { get; set; }
         [DispId(2)] void SetParams(int p1, double[] p2);
         [DispId(3)] void Run();
     }

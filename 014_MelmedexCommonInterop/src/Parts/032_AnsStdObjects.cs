@@ -204,6 +204,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         [DispId(1)] object GetName();
         [DispId(2)] void Copy(IAnsComponent p1);
         [DispId(3)] void SetName(string p1);
+        [DispId(4)] new _eComponentType GetType();
     }
 
     [ComImport, Guid("C6265D10-C8BC-4C82-8106-00E2F2A0DAAC"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -317,7 +318,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         [DispId(1005)] dynamic NodeEZ { get; }
         [DispId(1006)] dynamic NodeIndexFromId { get; }
         [DispId(1007)] object get_ElementEZ(int p1);
-        [DispId(1008)] object GetBody(int p1, uint p2);
+        [DispId(1008)] IBodyMesh GetBody(int p1, uint p2);
         [DispId(1009)] void RenumberIds(int p1, int p2, ILongs p3, ILongs p4, object p5, object p6, object p7, object p8, object p9);
         [DispId(1010)] void RemovePart(int p1, int p2);
         [DispId(1011)] void RemoveBodiesAndCommit(int p1, Longs p2, Melmedex.Common.Interop.DSPartMgr.IPmPartMgr p3);
@@ -381,7 +382,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         [DispId(1005)] public virtual extern dynamic NodeEZ { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(1006)] public virtual extern dynamic NodeIndexFromId { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(1007), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern object get_ElementEZ(int p1);
-        [DispId(1008), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern object GetBody(int p1, uint p2);
+        [DispId(1008), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern IBodyMesh GetBody(int p1, uint p2);
         [DispId(1009), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RenumberIds(int p1, int p2, ILongs p3, ILongs p4, object p5, object p6, object p7, object p8, object p9);
         [DispId(1010), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RemovePart(int p1, int p2);
         [DispId(1011), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RemoveBodiesAndCommit(int p1, Longs p2, Melmedex.Common.Interop.DSPartMgr.IPmPartMgr p3);

@@ -796,7 +796,7 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     public interface IDSGeneralLoadAuto
     {
         [DispId(1)] Melmedex.Common.Interop.WBUtils.IWBSelection GeometrySelection { get; set; }
-        [DispId(2)] Melmedex.Common.Interop.AAPWBAddin.IAAPCustomLoad ExternalObject { get; set; }
+        [DispId(2)] object ExternalObject { get; set; }
         [DispId(3)] bool IsExternalObjectBased { get; }
         [DispId(4)] string Name { get; set; }
         [DispId(5)] bool Suppressed { get; set; }
@@ -921,6 +921,14 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     [ComImport, Guid("C2917BA6-E66A-4BEA-8530-A7AEB8BC4F23"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IDSMeshConnectionsParentAuto
     {
+        [DispId(1)] void ClearMeshConnections();
+        [DispId(2)] object AddMeshConnectionGroup(object p1, int p2);
+        [DispId(3)] object AddNodeMove();
+        [DispId(4)] object Children { get; }
+        [DispId(5)] object Comments { get; }
+        [DispId(6)] object AddComment();
+        [DispId(7)] object Figures { get; }
+        [DispId(8)] object AddFigure();
     }
 
     [ComImport, Guid("524D768F-6473-44D1-807A-AD6941756B0A"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -1035,6 +1043,8 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
         [DispId(30)] object AddFigure();
         [DispId(31)] object Parent { get; }
         [DispId(32)] object AddRemotePointGroup();
+        [DispId(33)] object Prototypes { get; }
+        [DispId(34)] int ID { get; }
     }
 
     [ComImport, Guid("1EB3AC1A-9A54-4A9E-9F31-1768D332A1DF"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -1298,7 +1308,7 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
         [DispId(9)] dynamic SpringPreloadType { get; }
         [DispId(10)] double SpringLongStiffness { get; }
         [DispId(11)] double SpringTorsStiffness { get; }
-        [DispId(12)] string SpringNonlinLongStiffness { get; set; }
+        [DispId(12)] object SpringNonlinLongStiffness { get; set; }
         [DispId(13)] double SpringLongDamping { get; }
         [DispId(14)] double SpringTorsDamping { get; }
         [DispId(15)] Melmedex.Common.Interop.WBUtils.IWBSelection MobileLocationSelection { get; set; }

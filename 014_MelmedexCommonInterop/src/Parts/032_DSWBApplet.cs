@@ -28,6 +28,7 @@ namespace Melmedex.Common.Interop.DSWBApplet
     public interface IAnsProcessingStateEventArgs
     {
         [DispId(1)] DSProcessingStateType Type { get; }
+        [DispId(2)] Melmedex.Common.Interop.DSObjectTypes.DSProcessingStateSubType SubType { get; }
     }
 
     public partial interface IDSAppObject

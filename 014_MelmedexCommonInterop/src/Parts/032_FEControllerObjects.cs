@@ -91,6 +91,8 @@ namespace Melmedex.Common.Interop.FEControllerObjects
     [ComImport, Guid("1FEA47A1-29EF-49B9-957A-D4FA6AF47BAD"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IFEServices
     {
+        [DispId(1)] void Import2(IFECInputMeshImportInfo p1);
+        [DispId(2)] dynamic Document { get; }
     }
 
     [ComImport, Guid("15F4E3E1-77E6-417B-97A3-455CD7851D33"), InterfaceType(ComInterfaceType.InterfaceIsDual)]

@@ -25,7 +25,7 @@ namespace Melmedex.Common.Interop.WBPostMesh
         [DispId(4)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnStartEvalResult { get; }
         [DispId(5)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnEndEvalResult { get; }
         [DispId(6)] string FileName { get; set; }
-        [DispId(7)] object Reader { get; }
+        [DispId(7)] Melmedex.Common.Interop.WBResultReaderPlugIn.IWBReaderPlugIn Reader { get; }
     }
 
     [ComImport, Guid("D5F34068-7D76-4640-8D19-4B1278F467E6"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -157,6 +157,8 @@ namespace Melmedex.ACT.Core
 
         public abstract IApplicationObject ApplicationDataModel { get; }
 
+        public object DataModel { get { return ApplicationDataModel; } }
+
         public virtual Dictionary<string, object> GetVariables()
         {
             return new Dictionary<string, object> { { "ExtAPI", this } };

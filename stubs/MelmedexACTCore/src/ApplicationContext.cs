@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
 using Melmedex.ACT.Core.Application;
 using Melmedex.ACT.Core.SimData;
 using Melmedex.ACT.Core.Wizards;
@@ -15,38 +16,6 @@ using Melmedex.ACT.Interfaces.Common;
 
 namespace Melmedex.ACT.Core
 {
-    /// <summary>Name, version and id of an extension or of one of its definitions.</summary>
-    [Serializable]
-    public class DefinitionIdentifier
-    {
-        public DefinitionIdentifier(string name, Version version, string guid)
-        {
-            Name = name;
-            Version = version ?? new Version(1, 0);
-            GUID = guid ?? "";
-        }
-
-        public string Name { get; private set; }
-        public Version Version { get; private set; }
-        public string GUID { get; private set; }
-        public int Format { get; set; }
-        public string UniqueId { get { return GUID.Length > 0 ? GUID : Name; } }
-
-        public string Serialize() { return UniqueId + "@" + Version; }
-
-        public bool IsOlder(DefinitionIdentifier other, bool sameIdOnly)
-        {
-            return (!sameIdOnly || other.UniqueId == UniqueId) && Version < other.Version;
-        }
-
-        public bool IsEqualOrNewer(DefinitionIdentifier other, bool sameIdOnly)
-        {
-            return (!sameIdOnly || other.UniqueId == UniqueId) && Version >= other.Version;
-        }
-
-        public override string ToString() { return Serialize(); }
-    }
-
     /// <summary>The callbacks an extension's definition names, bound by the extension's script.</summary>
     public class ExtensionCallbacks
     {
@@ -64,6 +33,12 @@ namespace Melmedex.ACT.Core
         public Action OnMeshCleaned { get; set; }
         public Action OnMeshGenerated { get; set; }
         public Action OnReadyCallback { get; set; }
+        public Action OnUnitsChangedCallback { get; set; }
+        public Action OnAfterGeometryUpdateCallback { get; set; }
+        public Action<uint, bool> OnBodySuppressStateChangeCallback { get; set; }
+        public Action<object, StringBuilder> GetPreCommandsCallback { get; set; }
+        public Action<object, int, StringBuilder> GetSolveCommandsCallback { get; set; }
+        public Action<object, StringBuilder> GetPostCommandsCallback { get; set; }
     }
 
     /// <summary>What an extension's definition file declares: its wizards and object definitions.</summary>
@@ -77,6 +52,11 @@ namespace Melmedex.ACT.Core
 
         public List<WizardData> Wizards { get; private set; }
         public List<SimDataDefinition> Definitions { get; private set; }
+        public Dictionary<string, FilterDefinition> Filters { get; } = new Dictionary<string, FilterDefinition>();
+        public Dictionary<string, Func<bool>> FilterCallbacks { get; } = new Dictionary<string, Func<bool>>();
+        public Dictionary<string, Func<string[], ICustomResultReader>> Readers { get; } = new Dictionary<string, Func<string[], ICustomResultReader>>();
+        public List<string> ImageDirectories { get; } = new List<string>();
+        public string InstallDirectory { get; set; }
     }
 
     /// <summary>The entities an extension has created.</summary>
@@ -114,6 +94,48 @@ namespace Melmedex.ACT.Core
         public SimulationDataManager SimulationDataManager { get; private set; }
         public ExtensionCallbacks Interface { get; private set; }
         public bool Loaded { get; internal set; }
+
+        public FilterDefinition GetFilterDefinitionByName(string name)
+        {
+            FilterDefinition filter;
+            return DataModel.Filters.TryGetValue(name, out filter) ? filter : null;
+        }
+
+        public Func<bool> GetFilterCB(string name)
+        {
+            Func<bool> callback;
+            return DataModel.FilterCallbacks.TryGetValue(name, out callback) ? callback : null;
+        }
+
+        /// <summary>The extension's image folders, and with the flag set also the "images" folder of its install folder.</summary>
+        public IEnumerable<string> GetImageDirectories(bool withInstallDirectory)
+        {
+            var directories = DataModel.ImageDirectories.ToList();
+            if (withInstallDirectory && DataModel.InstallDirectory != null)
+                directories.Add(Path.Combine(DataModel.InstallDirectory, "images"));
+            return directories;
+        }
+
+        /// <summary>The extension's reader of the named kind, made from the reader's arguments; null when it has none.</summary>
+        public ICustomResultReader GetReader(string name, string[] info)
+        {
+            Func<string[], ICustomResultReader> create;
+            return DataModel.Readers.TryGetValue(name, out create) ? create(info) : null;
+        }
+
+        public void GetPreCommands(object analysis, StringBuilder commands) { Interface.GetPreCommandsCallback?.Invoke(analysis, commands); }
+
+        public void GetSolveCommands(object analysis, int step, StringBuilder commands) { Interface.GetSolveCommandsCallback?.Invoke(analysis, step, commands); }
+
+        public void GetPostCommands(object analysis, StringBuilder commands) { Interface.GetPostCommandsCallback?.Invoke(analysis, commands); }
+
+        public void RaiseOnReady() { Interface.OnReadyCallback?.Invoke(); }
+
+        public void RaiseOnUnitsChanged() { Interface.OnUnitsChangedCallback?.Invoke(); }
+
+        public void RaiseOnAfterGeometryUpdate() { Interface.OnAfterGeometryUpdateCallback?.Invoke(); }
+
+        public void RaiseOnBodySuppressStateChange(uint refId, bool suppressed) { Interface.OnBodySuppressStateChangeCallback?.Invoke(refId, suppressed); }
 
         /// <summary>Commands of an extension run in the extension's script engine, which the stand-in host has not.</summary>
         public void ExecuteCommand(string command)
@@ -199,14 +221,17 @@ namespace Melmedex.ACT.Core
         }
     }
 
+    /// <summary>A menu filter of an extension: the file it is read from, or its content.</summary>
     public class FilterDefinition
     {
         public FilterDefinition(string name) { Name = name; }
 
         public string Name { get; private set; }
+        public string FilterFile { get; set; }
+        public string FilterContent { get; set; }
     }
 
-    public abstract class ApplicationContext : Utilities.ACTMarshalByRefObject, IDisposable
+    public abstract class ApplicationContext : Utilities.ACTMarshalByRefObject, Application.IApplicationContextInterop, IDisposable
     {
         public class ExtensionEventArgs : EventArgs
         {

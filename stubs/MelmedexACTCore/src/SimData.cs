@@ -132,6 +132,8 @@ namespace Melmedex.ACT.Core.SimData
 
         public virtual bool IsValid() { return true; }
 
+        public virtual bool CanDelete() { return true; }
+
         public virtual bool CanDuplicate(object target, ObjectLocationEnum location) { return true; }
 
         public virtual void OnSuppress() { Suppressed = true; }
@@ -196,6 +198,16 @@ namespace Melmedex.ACT.Core.SimData
         public bool IsContactResult { get; set; }
         public bool IsAcousticTemperature { get; set; }
         public ISelectionInfo DefaultScoping { get; set; }
+
+        /// <summary>Values per node or element for results whose count varies by entity; null for a fixed count.</summary>
+        public Func<int, int> FieldCount { get; set; }
+        public bool HasCustomFieldCount { get { return FieldCount != null; } }
+
+        public int GetFieldCount(int id) { return FieldCount(id); }
+
+        public event EventHandler EndPost;
+
+        public void OnEndPost() { EndPost?.Invoke(this, EventArgs.Empty); }
     }
 
     public class SimSolver : SimEntity

@@ -22,5 +22,7 @@ namespace Melmedex.ACT.Math
         }
 
         public double[] ToArray() { return (double[])Values.Clone(); }
+
+        public static explicit operator double[](Matrix4D matrix) { return matrix.ToArray(); }
     }
 }

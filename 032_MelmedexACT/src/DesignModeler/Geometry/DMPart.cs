@@ -23,7 +23,7 @@ namespace Melmedex.ACT.DesignModeler.Geometry
             IdentifierType = IdentitfierTypeEnum.SeqNum;
             IdentifierValue = seqNum.ToString();
 
-            var featureManager = (Melmedex.Common.Interop.AGApplet.IAnsFeatureMgr)APIConfig.AgApplet.FeatureMgr;
+            var featureManager = (Melmedex.Common.Interop.AGObjects.IAnsFeatureMgr)APIConfig.AgApplet.FeatureMgr;
             var bgCount = featureManager.BodyGroupCount;
             // A linear search for the body group whose sequence number matches; if none is found,
             // _bodyGroup stays null and CheckPart throws.
@@ -58,7 +58,7 @@ namespace Melmedex.ACT.DesignModeler.Geometry
             // for again using the stored identifier.
             if (IdentifierType == IdentitfierTypeEnum.SeqNum)
             {
-                var featureManager = (Melmedex.Common.Interop.AGApplet.IAnsFeatureMgr)APIConfig.AgApplet.FeatureMgr;
+                var featureManager = (Melmedex.Common.Interop.AGObjects.IAnsFeatureMgr)APIConfig.AgApplet.FeatureMgr;
                 var bgCount = featureManager.BodyGroupCount;
                 for (var i = 0; i < bgCount; i++)
                 {

@@ -5,7 +5,7 @@ namespace Melmedex.ACT.Interfaces.DesignModeler
     {
     }
 
-    public interface IPSGeoBody
+    public interface IPSGeoBody : IPSGeoEntity, Melmedex.ACT.Interfaces.Geometry.IBaseGeoBody
     {
     }
 }

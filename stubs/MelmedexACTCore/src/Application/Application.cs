@@ -14,11 +14,22 @@ namespace Melmedex.ACT.Core.Application.Model
     [Serializable]
     public class ObjectIdentifier
     {
-        public ObjectIdentifier(ObjectTypeEnum objectType) { ObjectType = objectType; }
+        public ObjectIdentifier(ObjectTypeEnum objectType, string objectName = null)
+        {
+            ObjectType = objectType;
+            ObjectName = objectName;
+        }
 
         public ObjectTypeEnum ObjectType { get; private set; }
 
-        public override bool Equals(object obj) { return obj is ObjectIdentifier && ((ObjectIdentifier)obj).ObjectType == ObjectType; }
+        /// <summary>The definition name of an extension's object; null for the host's own objects.</summary>
+        public string ObjectName { get; private set; }
+
+        public override bool Equals(object obj)
+        {
+            var other = obj as ObjectIdentifier;
+            return other != null && other.ObjectType == ObjectType && other.ObjectName == ObjectName;
+        }
 
         public override int GetHashCode() { return ObjectType.GetHashCode(); }
     }

@@ -254,6 +254,17 @@ namespace Melmedex.ACT.Core.UI.UIPanels.Console
     public class ConsoleUIPanel : PanelComponentRenderer
     {
         public ConsoleUIPanel(UIContainer container, string layout) : base(container, layout) { }
+
+        public ApplicationContext Context { get; private set; }
+        public object Scope { get; private set; }
+
+        public void SetContext(ApplicationContext context, object scope)
+        {
+            Context = context;
+            Scope = scope;
+        }
+
+        public void SetDefaultScope() { Scope = null; }
     }
 }
 
@@ -262,5 +273,9 @@ namespace Melmedex.ACT.Core.UI.UIPanels.Debugger
     public class DebuggerUIPanel : PanelComponentRenderer
     {
         public DebuggerUIPanel(UIContainer container, string layout) : base(container, layout) { }
+
+        public ApplicationContext Context { get; private set; }
+
+        public void SetContext(ApplicationContext context, object scope) { Context = context; }
     }
 }

@@ -158,3 +158,20 @@ namespace Melmedex.ACT.Core.Utilities
         }
     }
 }
+
+namespace Melmedex.ACT.Core.Utilities
+{
+    /// <summary>Reading the attributes of the API's members.</summary>
+    public static class AttributeExtensions
+    {
+        public static T GetSingleAttribute<T>(this System.Reflection.MemberInfo member) where T : Attribute
+        {
+            return member.GetCustomAttributes(typeof(T), true).OfType<T>().FirstOrDefault();
+        }
+
+        public static IEnumerable<T> GetAttributes<T>(this System.Reflection.MemberInfo member, bool inherit) where T : Attribute
+        {
+            return member.GetCustomAttributes(typeof(T), inherit).OfType<T>();
+        }
+    }
+}
