@@ -56,6 +56,11 @@ namespace HostApplication
         public void Regen() { RegenCalls++; }
         public void Select3dEntity(int p1, int p2, int p3, int p4, int p5) { }
         public void GetFeatureFromLabel(object p1) { }
+        public int GetCurrentAngularUnit() { throw new System.NotSupportedException(); }
+        public Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Object getObjectFromSeqNum(int p1) { throw new System.NotSupportedException(); }
+        public int GetCurrentLengthUnit() { throw new System.NotSupportedException(); }
+        public double GetLengthConversionFactor() { throw new System.NotSupportedException(); }
+        public object getBodyFromLabel(string p1) { throw new System.NotSupportedException(); }
     }
 
     public partial class AGApplet

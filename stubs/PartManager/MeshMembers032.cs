@@ -28,6 +28,7 @@ namespace PartManager
     {
         IPartMesh IBodyMesh.Part { get => throw new NotSupportedException(); }
         object IBodyMesh.NodesEZ { get => throw new NotSupportedException(); }
+        int IBodyMesh.get_NodeIndexFromId(int p1) => throw new NotSupportedException();
     }
 
     public abstract partial class MeshBase

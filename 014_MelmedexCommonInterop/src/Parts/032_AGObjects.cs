@@ -152,5 +152,10 @@ namespace Melmedex.Common.Interop.AGObjects
         [DispId(1005)] void Regen();
         [DispId(1006)] object GetModelTolerance();
         [DispId(1007)] void GetFeatureFromLabel(object p1);
+        [DispId(1008)] int GetCurrentAngularUnit();
+        [DispId(1009)] Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Object getObjectFromSeqNum(int p1);
+        [DispId(1010)] int GetCurrentLengthUnit();
+        [DispId(1011)] double GetLengthConversionFactor();
+        [DispId(1012)] object getBodyFromLabel(string p1);
     }
 }

@@ -332,6 +332,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     {
         [DispId(1001)] IPartMesh Part { get; }
         [DispId(1002)] object NodesEZ { get; }
+        [DispId(1003)] int get_NodeIndexFromId(int p1);
     }
 
     public partial interface IMeshConstruct

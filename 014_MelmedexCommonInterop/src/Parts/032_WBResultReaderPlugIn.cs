@@ -132,6 +132,7 @@ namespace Melmedex.Common.Interop.WBResultReaderPlugIn
         NumberOfImaginaryResultsAvailable = 12,
         ResultFileType = 13,
         ResultSetCount = 14,
+        WBEmUnitsIDInfo = 15,
     }
 
     [ComImport, Guid("179D3BE5-98A6-4851-8B7F-67CF7D667ED5"), InterfaceType(ComInterfaceType.InterfaceIsDual)]

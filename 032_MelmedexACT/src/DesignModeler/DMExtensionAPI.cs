@@ -21,7 +21,6 @@ using Melmedex.ACT.Interfaces.Graphics;
 using Melmedex.ACT.Interfaces.UserInterface;
 using Melmedex.ACT.Core.Application.Model;
 using Message = Melmedex.Core.Locale.Message;
-using GraphicsConstants = Melmedex.ACT.Common.Graphics.GraphicsConstants;
 using Melmedex.ACT.Common.Graphics;
 using Melmedex.ACT.DesignModeler.Application;
 using Melmedex.ACT.Core.SimData;

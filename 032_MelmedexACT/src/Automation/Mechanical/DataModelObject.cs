@@ -507,9 +507,14 @@ namespace Melmedex.ACT.Automation.Mechanical
             }
         }
 
-        void IVisitable.Accept(IDataModelObjectVisitor visitor)
+        internal void Accept(IDataModelObjectVisitor visitor)
         {
             visitor.Visit(this);
+        }
+
+        void IVisitable.Accept(IDataModelObjectVisitor visitor)
+        {
+            Accept(visitor);
         }
 
         #region Fields

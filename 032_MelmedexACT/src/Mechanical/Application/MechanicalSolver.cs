@@ -111,6 +111,10 @@ namespace Melmedex.ACT.Mechanical.Application
             }
         }
 
+        public override void UpdateAfterSimulationTypeChange(ref int previousType)
+        {
+        }
+
         private void OnProcessingStateStarted(object sender, object args)
         {
             // The event fires for every answer set in the host; only this solver's own answer set

@@ -33,6 +33,12 @@ namespace Melmedex.ACT.Mechanical.Converters
         public const int PointMass = 11;
     }
 
+    public static class BooleanConverterSelection
+    {
+        /// <summary>Dispatch id of a point mass's distributed flag, true when non-zero.</summary>
+        public const int ZeroOrNonZero = 2;
+    }
+
     /// <summary>Reference sets of a two-sided condition (bearing, body interaction).</summary>
     public enum ConditionScoping
     {

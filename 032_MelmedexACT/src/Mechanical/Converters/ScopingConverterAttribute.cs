@@ -20,7 +20,7 @@ namespace Melmedex.ACT.Mechanical.Converters
 		/// <param name="propDefineBy">Propert name that has the type information used by the dll</param>
 		/// <param name="propComponent">Property name that determines whether the component target is used</param>
 		/// <param name="propRemotePoint">Property name that determines whether the remote point target is used</param>
-        public ScopingConverterAttribute(int dispId, Type type, int subset, string propDefineBy, string propComponent, string propRemotePoint)
+        public ScopingConverterAttribute(int dispId, Type type, int subset = 0, string propDefineBy = null, string propComponent = null, string propRemotePoint = null)
 			: this("Scoping", dispId, type, subset, propDefineBy, propComponent, propRemotePoint)
 		{
 		}
@@ -48,12 +48,19 @@ namespace Melmedex.ACT.Mechanical.Converters
         /// <summary>
         /// The value used in the DLL to define the application of the scope
         /// </summary>
-        public int Subset { get; private set; }
+        public int Subset { get; set; }
 
         /// <summary>
         /// Property name that has the type information used by the DLL
         /// </summary>
         public string PropDefineBy { get; private set; }
+
+        /// <summary>Same as <see cref="PropDefineBy"/>, for the named-argument form.</summary>
+        public string GeometryProp { get { return PropDefineBy; } set { PropDefineBy = value; } }
+
+        public string AssemblyProp { get; set; }
+
+        public string PartProp { get; set; }
 
 		/// <summary>
 		/// Property name that determines whether the component target is used, may be <see langword="null"/>.

@@ -49,8 +49,7 @@ namespace Melmedex.ACT.Mechanical.Tools
     }
 
     /// <summary>
-    /// This type exposes no dimensions, only the section type. Its values stay reachable only
-    /// through the base class.
+    /// The four corners are stored as abscissa, ordinate pairs at indices 1-2, 3-4, 5-6 and 7-8.
     /// </summary>
     public class QuadrilateralSection : BeamSection, IQuadrilateralSection, IAAPBeamSection 
     {
@@ -59,6 +58,23 @@ namespace Melmedex.ACT.Mechanical.Tools
         public BeamSectionTypeEnum SectionType
         {
             get { return BeamSectionTypeEnum.Quadrilateral; }
+        }
+
+        public Quantity[] Abscissa
+        {
+            get { return Corners(1); }
+        }
+
+        public Quantity[] Ordinate
+        {
+            get { return Corners(2); }
+        }
+
+        private Quantity[] Corners(int first)
+        {
+            string sunits = UnitsLayer.ConsistentUnitString(WBUnitSystemType.StandardNMV, WBUnitCategoryType.Length);
+            return new[] { first, first + 2, first + 4, first + 6 }
+                .Select(i => new Quantity(_wbsection.Input.Variables[i].get_Value(1, WBUnitSystemType.StandardNMV, false), sunits)).ToArray();
         }
     }
 

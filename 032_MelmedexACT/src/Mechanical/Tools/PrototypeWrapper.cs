@@ -104,7 +104,7 @@ namespace Melmedex.ACT.Mechanical.Tools
             }
         }
 
-        public Interfaces.Mechanical.FormulationTypeEnum FormulationType
+        public FormulationTypeEnum FormulationType
         {
             get
             {

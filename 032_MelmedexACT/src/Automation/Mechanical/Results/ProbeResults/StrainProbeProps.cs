@@ -1,0 +1,42 @@
+namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
+{
+    /// <summary>Dispatch ids of the probe's values; each is the id its property's converter attribute names.</summary>
+    public enum StrainProbeProps
+    {
+        EquivalentStrain = 37,
+        MaximumEquivalentStrain = 95,
+        MaximumMaximumPrincipalStrain = 97,
+        MaximumMiddlePrincipalStrain = 99,
+        MaximumMinimumPrincipalStrain = 101,
+        MaximumNormalXAxisStrain = 83,
+        MaximumNormalYAxisStrain = 85,
+        MaximumNormalZAxisStrain = 87,
+        MaximumPrincipalStrain = 38,
+        MaximumStrainIntensity = 103,
+        MaximumXYShearStrain = 89,
+        MaximumXZShearStrain = 93,
+        MaximumYZShearStrain = 91,
+        MiddlePrincipalStrain = 39,
+        MinimumEquivalentStrain = 96,
+        MinimumMaximumPrincipalStrain = 98,
+        MinimumMiddlePrincipalStrain = 100,
+        MinimumMinimumPrincipalStrain = 102,
+        MinimumNormalXAxisStrain = 84,
+        MinimumNormalYAxisStrain = 86,
+        MinimumNormalZAxisStrain = 88,
+        MinimumPrincipalStrain = 40,
+        MinimumStrain = 322,
+        MinimumStrainIntensity = 104,
+        MinimumXYShearStrain = 90,
+        MinimumXZShearStrain = 94,
+        MinimumYZShearStrain = 92,
+        NormalXAxisStrain = 31,
+        NormalYAxisStrain = 32,
+        NormalZAxisStrain = 33,
+        Strain = 319,
+        StrainIntensity = 41,
+        XYShearStrain = 34,
+        XZShearStrain = 36,
+        YZShearStrain = 35,
+    }
+}

@@ -1,0 +1,43 @@
+namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
+{
+    /// <summary>Dispatch ids of the probe's values; each is the id its property's converter attribute names.</summary>
+    public enum StressProbeProps
+    {
+        EquivalentStress = 26,
+        MaximumEquivalentStress = 73,
+        MaximumMaximumPrincipalStress = 75,
+        MaximumMiddlePrincipalStress = 77,
+        MaximumMinimumPrincipalStress = 79,
+        MaximumNormalXAxisStress = 61,
+        MaximumNormalYAxisStress = 63,
+        MaximumNormalZAxisStress = 65,
+        MaximumPrincipalStress = 27,
+        MaximumStressIntensity = 81,
+        MaximumXYShearStress = 67,
+        MaximumXZShearStress = 71,
+        MaximumYZShearStress = 69,
+        MiddlePrincipalStress = 28,
+        MinimumEquivalentStress = 74,
+        MinimumMaximumPrincipalStress = 76,
+        MinimumMiddlePrincipalStress = 78,
+        MinimumMinimumPrincipalStress = 80,
+        MinimumNormalXAxisStress = 62,
+        MinimumNormalYAxisStress = 64,
+        MinimumNormalZAxisStress = 66,
+        MinimumPrincipalStress = 29,
+        MinimumStressIntensity = 82,
+        MinimumXYShearStress = 68,
+        MinimumXZShearStress = 72,
+        MinimumYZShearStress = 70,
+        NormalXAxisStress = 20,
+        NormalYAxisStress = 21,
+        NormalZAxisStress = 22,
+        StressIntensity = 30,
+        XCoordinate = 49,
+        XYShearStress = 23,
+        XZShearStress = 25,
+        YCoordinate = 50,
+        YZShearStress = 24,
+        ZCoordinate = 51,
+    }
+}
