@@ -140,6 +140,7 @@ namespace Melmedex.ACT.WB1.ResultReader
 			System.Collections.IDictionary properties = new System.Collections.Hashtable();
 			properties["port"] = 0;
 			properties["name"] = "ACT Result Reader Wrapper Executable";
+			properties["bindTo"] = System.Net.IPAddress.Loopback.ToString();
 			IServerChannelSinkProvider serverSinkProvider = new BinaryServerFormatterSinkProvider
 			{
 				TypeFilterLevel = TypeFilterLevel.Full
@@ -158,12 +159,10 @@ namespace Melmedex.ACT.WB1.ResultReader
 			Uri objectUri = new Uri(baseUri, ProxyObjectId);
 			RemotingServices.Marshal(_program, ProxyObjectId, typeof(IResultReaderProxy));
 			proxy.NotifyReaderExecutableStarted(Process.GetCurrentProcess().Id, objectUri.ToString());
+			// Waiting on this process itself returns at once under Mono; sleep between the checks instead.
 			do
 			{
-				if (Process.GetCurrentProcess().WaitForExit(1000))
-				{
-					break;
-				}
+				System.Threading.Thread.Sleep(1000);
 			}
 			while (!process.HasExited);
 			return 0;

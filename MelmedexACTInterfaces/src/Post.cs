@@ -23,10 +23,6 @@ namespace Melmedex.ACT.Interfaces.Post
     {
     }
 
-    public interface IResultQueryService
-    {
-    }
-
     public interface IResultReader
     {
         IList<string> ResultNames { get; }

@@ -404,7 +404,6 @@ namespace Melmedex.Common.Interop.MechanicalEnums.Materials { }
 namespace Melmedex.Common.Interop.MechanicalEnums.Results { }
 namespace Melmedex.Common.Interop.MechanicalTypes { }
 namespace Melmedex.Common.Interop.MelvirenCompXMLObjects { }
-namespace Melmedex.Common.Interop.MeshingController { }
 namespace Melmedex.Common.Interop.ModelLoadObjects { }
 namespace Melmedex.Common.Interop.ParameterManager { }
 namespace Melmedex.Common.Interop.PreferencesSchemaObjects { }

@@ -14,7 +14,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-namespace Melviren.Common.ManagedEntry.Tests
+namespace Melviren.Common.Tests
 {
     /// <summary>
     /// Does the native host's and the framework's parts of an editor process start: the framework listens on
@@ -72,6 +72,8 @@ namespace Melviren.Common.ManagedEntry.Tests
         public void Dispose()
         {
             Host.Close();
+            // The editor process ends here: its connection's channel goes with it.
+            ManagedEntry._albionConnection?.Dispose();
             Framework.Dispose();
             AppDomain.CurrentDomain.SetData("WB", null);
         }

@@ -9,7 +9,7 @@ using Melviren.AQWA.RemoteItf;
 using Melviren.Simulation.RemoteItf;
 using Xunit;
 
-namespace Melviren.Common.ManagedEntry.Tests
+namespace Melviren.Common.Tests
 {
     public class ManagedEntryTests
     {

@@ -5,7 +5,11 @@ using System.Runtime.InteropServices;
 using HostApplication;
 using Melmedex.Common.Interop.DSObjectTypes;
 using Melmedex.Common.Interop.MelvirenCoreObjects;
+using Melmedex.Common.Interop.AnsCoreObjects;
+using Melmedex.Common.Interop.DSPartMgrTypes;
 using Melmedex.Core.Commands;
+using Melviren.ModelConverter.RemoteLib;
+using Melviren.ModelConverter.RemoteLib.ModelConverter.Model_Assembly;
 using Melviren.Simulation.RemoteItf;
 using Xunit;
 
@@ -145,6 +149,55 @@ namespace Melviren.Simulation.RemoteLib.Tests
                 Assert.Equal("/data/p.csv", Args(host, "CreateExternalFieldData")[6]);
                 host.Call(p => p.RemoveExternalFieldData(40));
             }
+        }
+
+        [Fact]
+        public void J5_ModelAssemblyWithEnhancedModelMappings()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "simasm" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            using (var host = new SimulationHost())
+            {
+                // The editor runs the conversion work in the background while it shows its progress.
+                host.Api["RunInBackgroundWithProgress"] = (Func<object[], object>)(a =>
+                {
+                    var t = new System.Threading.Thread(() => ((IAnsDelegate)a[0]).Fire(null, null));
+                    t.Start(); t.Join(); return null;
+                });
+                string mesh = Path.Combine(dir, "a.msh");
+                var lines = new List<string>();
+                for (int k = 0; k < 8; k++) lines.Add(string.Format("N {0} {1} {2} {3}", k + 1, k & 1, k >> 1 & 1, k >> 2 & 1));
+                lines.Add("E 1 1 1 2 4 3 5 6 8 7");
+                lines.Add("M 1 Steel");
+                File.WriteAllLines(mesh, lines);
+                var files = new MeshFileOptions();
+                files.MeshFileOptionList.Add(new MeshFileOption
+                {
+                    Id = "1", PersistanceId = Guid.NewGuid().ToString(), Convert = true, FilePath = mesh, UnitSystem = "NMM_STANDARD",
+                    MeshBodyGrouping = MeshImportBodyGrouping.Material, MeshPartGrouping = MeshImportPartGrouping.ByElementConnectivity,
+                    ComponentId = "Comp1", FileIdentifier = "F1", Source = "External Model", MeshIdRenumbering = AddinMeshRenumberingType.Automatic
+                });
+
+                ModelAssemblyFileOptions inputs = host.Call(p => p.Convert(files, new ConversionOptions()));
+                var options = new AssemblyOptions
+                {
+                    TargetUnitSystem = "NMM_STANDARD", AssembleGeometry = true, AssembleMesh = true,
+                    OutputPmdbFilePath = Path.Combine(dir, "out", "asm.pmdb"), OutputMeshFilePath = Path.Combine(dir, "out", "asm.acmo")
+                };
+                ModelAssemblyOutput output = host.Call(p => p.Assemble(ref inputs, ref options));
+                Assert.True(output.HasPartManager);
+                Assert.True(File.Exists(options.OutputPmdbFilePath));
+                Assert.False(host.WB.Silent);
+
+                // The converted input's id mapping is kept beside it, and read back when the model is updated again.
+                host.Call(p => p.UpdateExternalEnhancedModel(1, new List<string> { mesh }, new List<string>(), inputs));
+                Assert.True(File.Exists(Path.Combine(dir, "a.mapping")));
+                host.Call(p => p.UpdateExternalEnhancedModel(1, new List<string> { "ext::" + mesh }, new List<string>(), null));
+                object[] args = Args(host, "UpdateExternalEnhancedModel");
+                Assert.Equal(new[] { "ext::" + mesh }, Strings(args[1]));
+                Assert.NotNull(((IMelvirenVARIANTColl)args[3])[1]);
+            }
+            Directory.Delete(dir, true);
         }
 
         [Fact]

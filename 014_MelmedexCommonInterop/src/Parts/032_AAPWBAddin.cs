@@ -149,4 +149,28 @@ namespace Melmedex.Common.Interop.AAPWBAddin
         NONETYPE = 45,
         GetPublicSolveType = 46,
     }
+
+    [ComImport, Guid("52618A64-6C99-419D-B1EB-94D1617095C6"), CoClass(typeof(AAPCustomLoadClass))]
+    public interface AAPCustomLoad : IAAPCustomLoad
+    {
+    }
+
+    [ComImport, Guid("1E004D58-B23F-4D6F-A0D7-EF841F084AB1"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public partial class _AAPCustomLoadClass
+    {
+    }
+
+    [Guid("BD2D1410-B4A9-476F-A31B-9B55B994815E")]
+    public class AAPCustomLoadClass : _AAPCustomLoadClass
+    {
+        static AAPCustomLoadClass()
+        {
+            ExtensibleClassFactory.RegisterObjectCreationCallback(new ObjectCreationDelegate(ClassFactoryCreateObjectDelegate));
+        }
+
+        private static IntPtr ClassFactoryCreateObjectDelegate(IntPtr aggr)
+        {
+            return Ans.ComponentSystem.Interop.MiniCom.AnsCoCreateInstance(typeof(AAPCustomLoadClass), IntPtr.Zero);
+        }
+    }
 }

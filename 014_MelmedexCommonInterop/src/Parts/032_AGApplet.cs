@@ -49,4 +49,14 @@ namespace Melmedex.Common.Interop.AGApplet
         [DispId(1001)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnUpdateUnitStatus { get; }
         [DispId(1002)] object OnChange { get; }
     }
+
+    public enum LengthUnitType
+    {
+        Meter,
+        CentiMeter,
+        MilliMeter,
+        Inch,
+        Foot,
+        MicroMeter,
+    }
 }

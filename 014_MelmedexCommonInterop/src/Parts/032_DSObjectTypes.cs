@@ -14,10 +14,12 @@ namespace Melmedex.Common.Interop.DSObjectTypes
         ds2DModelPlaneStress = 4,
     }
 
-    public enum DSBaseMechanicalLoad
+    public static class DSBaseMechanicalLoad
     {
-        DSScopingReferenceSetSubset = 0,
-        Geometry = 1,
+        public static class DSScopingReferenceSetSubset
+        {
+            public const int Geometry = 1;
+        }
     }
 
     public enum DSBrickIntegrationScheme

@@ -49,4 +49,13 @@ namespace Melmedex.Common.Interop.DSWBApplet
         [DispId(1014)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnUnitsChanged { get; }
         [DispId(1015)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnActiveObjectChanged { get; }
     }
+
+    [ComImport, Guid("D2AC708D-581C-4491-830A-82BB0880B0A8"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface IDSUserSettings
+    {
+        [DispId(1)] string GetSessionVariableKey(int p1);
+        [DispId(2)] string GetSessionVariableValue(int p1);
+        [DispId(3)] void AddSessionVariable(string p1, string p2);
+        [DispId(4)] void DeleteSessionVariable(string p1);
+    }
 }

@@ -103,4 +103,67 @@ namespace Melmedex.Common.Interop.MelmedexWB
         [DispId(1001)] dynamic WBApplet { get; }
         [DispId(1002)] object ActiveApplet { get; }
     }
+
+    [ComImport, Guid("EC593073-75E0-4723-9F8C-9D93F35518A9"), CoClass(typeof(WBFileDialogClass))]
+    public interface WBFileDialog
+    {
+        [DispId(1)] int ForOpen { get; set; }
+        [DispId(2)] int ForSave { get; set; }
+        [DispId(3)] string Filter { get; set; }
+        [DispId(4)] string DefaultDirectory { get; set; }
+        [DispId(5)] string DefaultFile { get; set; }
+        [DispId(6)] void Popup(int p1);
+        [DispId(7)] string SelectedFile { get; }
+    }
+
+    [ComImport, Guid("AC3A47C1-C43D-480B-856A-5C1D7BFE8810"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public partial class _WBFileDialogClass
+    {
+    }
+
+    [Guid("01C5ECC1-D768-4BCB-8B3C-775400FEFA55")]
+    public class WBFileDialogClass : _WBFileDialogClass
+    {
+        static WBFileDialogClass()
+        {
+            ExtensibleClassFactory.RegisterObjectCreationCallback(new ObjectCreationDelegate(ClassFactoryCreateObjectDelegate));
+        }
+
+        private static IntPtr ClassFactoryCreateObjectDelegate(IntPtr aggr)
+        {
+            return Ans.ComponentSystem.Interop.MiniCom.AnsCoCreateInstance(typeof(WBFileDialogClass), IntPtr.Zero);
+        }
+    }
+
+    [ComImport, Guid("2EC7C88D-D943-4C2F-9AA5-646B649C7A7A"), CoClass(typeof(WBFolderDialogClass))]
+    public interface WBFolderDialog
+    {
+        [DispId(1)] string SelectedFolder { get; set; }
+        [DispId(2)] void Popup(int p1);
+    }
+
+    [ComImport, Guid("65794EEB-AC4E-4262-82DA-6E35627CAB5A"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public partial class _WBFolderDialogClass
+    {
+    }
+
+    [Guid("E33029BD-4E4C-4517-A79A-F3003F61A632")]
+    public class WBFolderDialogClass : _WBFolderDialogClass
+    {
+        static WBFolderDialogClass()
+        {
+            ExtensibleClassFactory.RegisterObjectCreationCallback(new ObjectCreationDelegate(ClassFactoryCreateObjectDelegate));
+        }
+
+        private static IntPtr ClassFactoryCreateObjectDelegate(IntPtr aggr)
+        {
+            return Ans.ComponentSystem.Interop.MiniCom.AnsCoCreateInstance(typeof(WBFolderDialogClass), IntPtr.Zero);
+        }
+    }
+
+    public static class WBFileDialogType
+    {
+        public const int WBOpenFile = 1;
+        public const int WBSaveFile = 1;
+    }
 }

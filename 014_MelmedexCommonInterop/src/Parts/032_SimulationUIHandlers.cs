@@ -25,4 +25,9 @@ namespace Melmedex.Common.Interop.SimulationUIHandlers
         [DispId(1001)] object GeometryHandler { get; }
         [DispId(1002)] ISimulationTreeHandler TreeHandler { get; }
     }
+
+    public static class AWBConstants
+    {
+        public const string AWBUIMgr = "SimulationUIHandler";
+    }
 }

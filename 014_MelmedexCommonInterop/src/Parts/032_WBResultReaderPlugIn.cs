@@ -48,32 +48,6 @@ namespace Melmedex.Common.Interop.WBResultReaderPlugIn
     {
     }
 
-    [ComImport, Guid("89B0E7A5-71CC-496B-8A7A-14213207586F"), CoClass(typeof(WBReaderPlugInMgrClass))]
-    public interface WBReaderPlugInMgr
-    {
-        [DispId(1)] void setFileName(string p1);
-        [DispId(2)] object resultReader { get; }
-    }
-
-    [ComImport, Guid("699674DF-7CCC-4A64-83A1-381E803C9E2A"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public partial class _WBReaderPlugInMgrClass
-    {
-    }
-
-    [Guid("92621BA4-F961-41D5-90AE-4D73DC0A9241")]
-    public class WBReaderPlugInMgrClass : _WBReaderPlugInMgrClass
-    {
-        static WBReaderPlugInMgrClass()
-        {
-            ExtensibleClassFactory.RegisterObjectCreationCallback(new ObjectCreationDelegate(ClassFactoryCreateObjectDelegate));
-        }
-
-        private static IntPtr ClassFactoryCreateObjectDelegate(IntPtr aggr)
-        {
-            return Ans.ComponentSystem.Interop.MiniCom.AnsCoCreateInstance(typeof(WBReaderPlugInMgrClass), IntPtr.Zero);
-        }
-    }
-
     public enum WBResult
     {
         Displacement = 0,

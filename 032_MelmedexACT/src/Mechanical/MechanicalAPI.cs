@@ -183,7 +183,7 @@ namespace Melmedex.ACT.Mechanical
 		internal IResultRepository NewResultRepository
 		{
 			// Each repository is created on first read and then reused until cleared.
-			get { return _newResultRepository ?? (_newResultRepository = new ResultRepository()); }
+			get { return _newResultRepository ?? (_newResultRepository = new Common.Post.ResultRepository()); }
 		}
 
 		/// <summary>

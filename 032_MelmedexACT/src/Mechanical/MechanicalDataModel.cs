@@ -19,7 +19,10 @@ using Melmedex.ACT.Core.Exceptions;
 using Melmedex.ACT.Common.Geometry;
 using Melmedex.Common.Interop;
 using DSObjectsAuto = Melmedex.Common.Interop.DSObjectsAuto;
+using DSObjects = Melmedex.Common.Interop.DSObjects;
+using DSWBApplet = Melmedex.Common.Interop.DSWBApplet;
 using Analysis = Melmedex.ACT.Automation.Mechanical.Analysis;
+using Model = Melmedex.ACT.Automation.Mechanical.Model;
 using Melmedex.ACT.FieldEngine.Core;
 
 // ReSharper disable once CheckNamespace
@@ -123,6 +126,37 @@ namespace Melmedex.ACT.Mechanical
         internal GeometryWrapper GeometryWrapper => _mechanicalApi.GeometryWrapper;
 
         public IGeoData GeoData => GeometryWrapper;
+
+        public IEnumerable<IGeoPart> GeoParts => GeoData.Assemblies.SelectMany(a => a.Parts);
+
+        public IEnumerable<IGeoBody> GeoBodies => GeoParts.SelectMany(p => p.Bodies).Cast<IGeoBody>();
+
+        public event EventHandler ModelStateChanged;
+
+        /// <summary>Parts are formed in the geometry editor; the simulation data model cannot create them.</summary>
+        public IGeoPart CreatePart(IEnumerable<IGeoBody> usingBodies, string name)
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>Null when no body of the tree has the name.</summary>
+        public IGeoPart GetPartForBody(string bodyName)
+        {
+            Body body = Project.Model.Geometry.GetChildren<Body>(true).FirstOrDefault(b => b.Name == bodyName);
+            return body == null ? null : body.GetGeoBody().Part;
+        }
+
+        public void SuppressBodies(IEnumerable<IGeoBody> bodiesToSuppress)
+        {
+            foreach (IGeoBody geoBody in bodiesToSuppress)
+                Project.Model.Geometry.GetBody(geoBody).Suppressed = true;
+        }
+
+        public void UnSuppressBodies(IEnumerable<IGeoBody> bodiesToUnSuppress)
+        {
+            foreach (IGeoBody geoBody in bodiesToUnSuppress)
+                Project.Model.Geometry.GetBody(geoBody).Suppressed = false;
+        }
 
         #endregion
       

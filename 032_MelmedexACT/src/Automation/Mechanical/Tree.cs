@@ -499,7 +499,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 // The helper assembly is expected next to this assembly's file and is loaded once,
                 // then reused.
                 var fileInfo = new FileInfo(Assembly.GetExecutingAssembly().Location);
-                var assemblyPath = Path.Combine(fileInfo.DirectoryName, @"Melmedex.ACT.WB1.MainThreadAutomation.dll");
+                var assemblyPath = System.IO.Path.Combine(fileInfo.DirectoryName, @"Melmedex.ACT.WB1.MainThreadAutomation.dll");
                 _mainThreadAssembly = Assembly.LoadFrom(assemblyPath);                
             }
             // Returns null if the named type is not in that assembly, which simply makes the

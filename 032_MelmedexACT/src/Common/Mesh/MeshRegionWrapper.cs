@@ -275,6 +275,11 @@ namespace Melmedex.ACT.Common.Mesh
         // =====================================================================
         #region Elements
 
+        public IList<int> ElementIds
+        {
+            get { return _elementIds ?? (_elementIds = new List<int>(_mesh.ElementIdsPerRefId[_refId])); }
+        }
+
         public IList<IElement> Elements
         {
             get

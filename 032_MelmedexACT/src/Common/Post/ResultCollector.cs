@@ -51,7 +51,7 @@ namespace Melmedex.ACT.Common.Post
         {
             int i;
             if (_positions.TryGetValue(id, out i))
-                Array.Copy(values, 0, Values, Indices[i], Math.Min(values.Length, Lengths[i]));
+                Array.Copy(values, 0, Values, Indices[i], System.Math.Min(values.Length, Lengths[i]));
         }
     }
 }

@@ -15,6 +15,7 @@ using Melmedex.Common.Interop.agmConstants;
 using Melmedex.Common.Interop.agmGeomObjects;
 using Melmedex.Common.Interop.agmGeomModeler;
 using Melmedex.Common.Interop.agmGeomEvaluator;
+using agmTypes = Melmedex.Common.Interop.agmTypes;
 
 namespace Melmedex.ACT.DesignModeler.Operations
 {

@@ -10,6 +10,12 @@ namespace Melmedex.ACT.Interfaces.DataModel
     [Melmedex.Utilities.Sdk.Published]
     public interface IGeoDataModel
     {
+        /// <summary>
+        /// Gets the geometry data.
+        /// </summary>
+        [Melmedex.Utilities.Sdk.Published]
+        IGeoData GeoData { get; }
+
 		/// <summary>
 		///  Gets a collection of IGeoBody.
 		/// </summary>

@@ -20,6 +20,15 @@ namespace Melmedex.ACT.Interfaces.Mechanical
         string CurrentUnitFromQuantityName(string quantityName);
 
         /// <summary>
+        /// Gets the named selections of the model, and one of them by id.
+        /// </summary>
+        [Melmedex.Utilities.Sdk.Published]
+        global::System.Collections.Generic.IList<Melmedex.ACT.Interfaces.Common.ISelectionInfo> Components { get; }
+
+        [Melmedex.Utilities.Sdk.Published]
+        Melmedex.ACT.Interfaces.Common.ISelectionInfo ComponentById(int id);
+
+        /// <summary>
         /// Gets the object for the root project. The project is also returned in the collection of children and the IDataModel extension .Children.
         /// </summary>
         [Melmedex.Utilities.Sdk.Published]

@@ -48,6 +48,7 @@ using Melmedex.Common.Interop.WBPostMesh;
 using Melmedex.Common.Interop.WBUtils;
 using Melmedex.Utilities;
 using Message = Melmedex.Core.Locale.Message;
+using Path = System.IO.Path;
 
 namespace Melmedex.ACT.Mechanical.Application
 {
@@ -302,6 +303,14 @@ namespace Melmedex.ACT.Mechanical.Application
     public override IApplicationToolbarManager ToolbarManager
     {
       get { return this; }
+    }
+
+    /// <summary>
+    /// The first loaded extension's API; every extension API wraps the same data model.
+    /// </summary>
+    internal MechanicalExtensionAPI ExtensionApi
+    {
+      get { return ExtensionAPIs.OfType<MechanicalExtensionAPI>().FirstOrDefault(); }
     }
 
     /// <summary>

@@ -33,6 +33,12 @@ namespace Melmedex.ACT.Mechanical.Converters
         public const int PointMass = 11;
     }
 
+    public static class Subset
+    {
+        /// <summary>Reference set of a crack's location.</summary>
+        public const int Location = 0;
+    }
+
     public static class BooleanConverterSelection
     {
         /// <summary>Dispatch id of a point mass's distributed flag, true when non-zero.</summary>

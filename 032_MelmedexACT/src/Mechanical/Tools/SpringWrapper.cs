@@ -270,7 +270,7 @@ namespace Melmedex.ACT.Mechanical.Tools
             get 
             {
                 
-                if (this.SpringBehavior == SpringBehaviorEnum.LinearBehavior)
+                if (this.SpringBehavior == SpringBehaviorEnum.LinearSpring)
                 {
                     if(this.SpringType == SpringTypeEnum.LongitudinalSpring)
                     {
@@ -311,7 +311,7 @@ namespace Melmedex.ACT.Mechanical.Tools
             // instead of a Quantity.
             get 
             {
-                if (this.SpringBehavior == SpringBehaviorEnum.LinearBehavior)
+                if (this.SpringBehavior == SpringBehaviorEnum.LinearSpring)
                 {
                     if (this.SpringType == SpringTypeEnum.LongitudinalSpring)
                     {
