@@ -1,6 +1,9 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
 using System.Threading;
 using System.Threading.Tasks;
@@ -72,10 +75,26 @@ namespace Melviren.Common.Tests
         public void Dispose()
         {
             Host.Close();
-            // The editor process ends here: its connection's channel goes with it.
+            // The editor process ends here: its connection's channel goes with it, and the COM wrappers its
+            // objects hold are released while the runtime runs (Mono may crash releasing them at shutdown).
             ManagedEntry._albionConnection?.Dispose();
+            ManagedEntry._albionConnection = null;
             Framework.Dispose();
+            Release(typeof(MelvirenCLRHostManaged).GetField("managedEntry", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Host), new HashSet<object>());
             AppDomain.CurrentDomain.SetData("WB", null);
+        }
+
+        static void Release(object o, HashSet<object> seen)
+        {
+            if (o == null || RemotingServices.IsTransparentProxy(o) || !seen.Add(o)) return;
+            if (Marshal.IsComObject(o)) { Console.Error.WriteLine("DBG release " + o.GetType()); Marshal.FinalReleaseComObject(o); return; }
+            Console.Error.WriteLine("DBG visit " + o.GetType());
+            if (o is IDictionary map) o = map.Values;
+            if (o is IEnumerable items && !(o is string)) { foreach (object item in items) Release(item, seen); return; }
+            if (!o.GetType().Assembly.GetName().Name.StartsWith("Melviren.")) return;
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (!f.FieldType.IsValueType) Release(f.GetValue(o), seen);
         }
     }
 

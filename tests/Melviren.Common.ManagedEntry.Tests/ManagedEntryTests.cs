@@ -11,8 +11,22 @@ using Xunit;
 
 namespace Melviren.Common.Tests
 {
-    public class ManagedEntryTests
+    public class ManagedEntryTests : IDisposable
     {
+        // The editors' COM wrappers are finalized while the runtime runs: Mono may crash finalizing them at shutdown.
+        public void Dispose()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
+        // The framework closes the FE modeler: its helper lets go of the editor's events.
+        static void Exit(EditorProcess editor)
+        {
+            var helper = editor.Helper<IFEModelerHelper>();
+            editor.Call(() => { helper.Exit(false); return 0; });
+        }
+
         static EditorProcess FEModeler(FEApplet fe)
         {
             var editor = new EditorProcess("-FEModeler");
@@ -33,6 +47,7 @@ namespace Melviren.Common.Tests
                 editor.Call(() => { helper.WaitForRemotingInitialization(); helper.OpenFile("/models/in.fedb"); return 0; });
                 Assert.Equal("OpenFEDB", fe.Calls.Single().Name);
                 Assert.Equal(new object[] { "/models/in.fedb" }, fe.Calls[0].Args);
+                Exit(editor);
             }
         }
 
@@ -121,6 +136,7 @@ namespace Melviren.Common.Tests
                 editor.Host.Close();
                 Assert.Equal(0, editor.WB.ShowHelp.Count);
                 Assert.Equal(0, editor.WB.CloseHelp.Count);
+                Exit(editor);
             }
         }
 
@@ -132,6 +148,7 @@ namespace Melviren.Common.Tests
             {
                 editor.Framework.Disconnect();
                 EditorProcess.WaitUntil(() => editor.WB.FileExitCalls == 1);
+                Exit(editor);
             }
         }
 

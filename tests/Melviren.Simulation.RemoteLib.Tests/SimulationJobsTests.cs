@@ -164,19 +164,24 @@ namespace Melviren.Simulation.RemoteLib.Tests
                     var t = new System.Threading.Thread(() => ((IAnsDelegate)a[0]).Fire(null, null));
                     t.Start(); t.Join(); return null;
                 });
-                string mesh = Path.Combine(dir, "a.msh");
-                var lines = new List<string>();
-                for (int k = 0; k < 8; k++) lines.Add(string.Format("N {0} {1} {2} {3}", k + 1, k & 1, k >> 1 & 1, k >> 2 & 1));
-                lines.Add("E 1 1 1 2 4 3 5 6 8 7");
-                lines.Add("M 1 Steel");
-                File.WriteAllLines(mesh, lines);
                 var files = new MeshFileOptions();
-                files.MeshFileOptionList.Add(new MeshFileOption
+                var meshes = new List<string>();
+                foreach (string name in new[] { "a", "b" })
                 {
-                    Id = "1", PersistanceId = Guid.NewGuid().ToString(), Convert = true, FilePath = mesh, UnitSystem = "NMM_STANDARD",
-                    MeshBodyGrouping = MeshImportBodyGrouping.Material, MeshPartGrouping = MeshImportPartGrouping.ByElementConnectivity,
-                    ComponentId = "Comp1", FileIdentifier = "F1", Source = "External Model", MeshIdRenumbering = AddinMeshRenumberingType.Automatic
-                });
+                    string mesh = Path.Combine(dir, name + ".msh");
+                    var lines = new List<string>();
+                    for (int k = 0; k < 8; k++) lines.Add(string.Format("N {0} {1} {2} {3}", k + 1, k & 1, k >> 1 & 1, k >> 2 & 1));
+                    lines.Add("E 1 1 1 2 4 3 5 6 8 7");
+                    lines.Add("M 1 Steel");
+                    File.WriteAllLines(mesh, lines);
+                    meshes.Add(mesh);
+                    files.MeshFileOptionList.Add(new MeshFileOption
+                    {
+                        Id = name, PersistanceId = Guid.NewGuid().ToString(), Convert = true, FilePath = mesh, UnitSystem = "NMM_STANDARD",
+                        MeshBodyGrouping = MeshImportBodyGrouping.Material, MeshPartGrouping = MeshImportPartGrouping.ByElementConnectivity,
+                        ComponentId = "Comp" + name, FileIdentifier = "F" + name, Source = "External Model", MeshIdRenumbering = AddinMeshRenumberingType.Automatic
+                    });
+                }
 
                 ModelAssemblyFileOptions inputs = host.Call(p => p.Convert(files, new ConversionOptions()));
                 var options = new AssemblyOptions
@@ -190,12 +195,13 @@ namespace Melviren.Simulation.RemoteLib.Tests
                 Assert.False(host.WB.Silent);
 
                 // The converted input's id mapping is kept beside it, and read back when the model is updated again.
-                host.Call(p => p.UpdateExternalEnhancedModel(1, new List<string> { mesh }, new List<string>(), inputs));
-                Assert.True(File.Exists(Path.Combine(dir, "a.mapping")));
-                host.Call(p => p.UpdateExternalEnhancedModel(1, new List<string> { "ext::" + mesh }, new List<string>(), null));
+                host.Call(p => p.UpdateExternalEnhancedModel(1, meshes, new List<string>(), inputs));
+                Assert.True(File.Exists(Path.Combine(dir, "b.mapping")));
+                var withSource = new List<string> { "ext::" + meshes[0], "ext::" + meshes[1] };
+                host.Call(p => p.UpdateExternalEnhancedModel(1, withSource, new List<string>(), null));
                 object[] args = Args(host, "UpdateExternalEnhancedModel");
-                Assert.Equal(new[] { "ext::" + mesh }, Strings(args[1]));
-                Assert.NotNull(((IMelvirenVARIANTColl)args[3])[1]);
+                Assert.Equal(withSource, Strings(args[1]));
+                Assert.NotNull(((IMelvirenVARIANTColl)args[3])[2]);
             }
             Directory.Delete(dir, true);
         }

@@ -46,7 +46,7 @@ namespace Melmedex.Common.Interop.AgEngine
         [DispId(36)] void createShell(string p1, double p2, double p3, double p4, int p5, int p6, uint[] p7, int p8, uint[] p9, ref int p10, ref int p11, ref System.IntPtr p12, ref int p13, ref int p14, int p15);
         [DispId(37)] void createStartVertex(uint p1, System.IntPtr p2, ref uint p3);
         [DispId(38)] void Skin(string p1, int p2, System.IntPtr p3, System.IntPtr p4, System.IntPtr p5, int p6, System.IntPtr p7, System.IntPtr p8, int p9, int p10, int p11, int p12, out uint p13, int p14);
-        [DispId(39)] void splitEdge(string p1, uint p2, int p3, int p4, int p5, System.IntPtr p6, ref int p7, ref System.IntPtr p8, ref object p9, object p10, ref int p11, ref System.IntPtr p12);
+        [DispId(39)] void splitEdge(string p1, uint p2, int p3, int p4, int p5, System.IntPtr p6, ref int p7, ref System.IntPtr p8, ref Melmedex.Common.Interop.agmTypes.ansFeatureErrorType p9, object p10, ref int p11, ref System.IntPtr p12);
         [DispId(40)] void createSpots(int p1, int p2, System.IntPtr p3, int p4, System.IntPtr p5, int p6, System.IntPtr p7, int p8, int p9, int p10, int p11, int p12, int p13, int p14, int p15, int p16, ref int p17, ref int p18, ref System.IntPtr p19, ref System.IntPtr p20, ref System.IntPtr p21, ref System.IntPtr p22, ref int p23, ref System.IntPtr p24, ref System.IntPtr p25, ref System.IntPtr p26);
         [DispId(41)] void deleteEntity(uint p1);
         [DispId(42)] void transformBody2(uint p1, double[] p2);

@@ -9,8 +9,14 @@ namespace Melmedex.Common.Interop.MeshingController
     public interface MeshingDriver
     {
         [DispId(1)] Melmedex.Common.Interop.AnsStdObjects.IAssemblyMesh AssemblyMesh { get; set; }
-        [DispId(2)] void AddAssembly(int p1);
-        [DispId(3)] int ActiveAssembly { get; set; }
+        [DispId(2)] void AddAssembly(uint p1);
+        [DispId(3)] uint ActiveAssembly { get; set; }
+        [DispId(4)] Melmedex.Common.Interop.AnsStdObjects.AnsMeshControlColl MeshingControls { get; set; }
+        [DispId(5)] void InitializePart(int p1, bool p2, bool p3);
+        [DispId(6)] object PartManager { get; set; }
+        [DispId(7)] object Security { get; set; }
+        [DispId(8)] object Progress { get; set; }
+        [DispId(9)] void Run();
     }
 
     [ComImport, Guid("563C59E7-C78A-406B-8F67-018ECAFC1413"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]

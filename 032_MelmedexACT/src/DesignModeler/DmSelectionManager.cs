@@ -5,6 +5,7 @@ using Melmedex.ACT.DesignModeler.Application;
 using Melmedex.ACT.DesignModeler.Geometry;
 
 using Melmedex.ACT.Interfaces.Common;
+using Melmedex.ACT.Interfaces.Geometry;
 using Melmedex.Common.Interop.AGApplet;
 using Melmedex.Common.Interop.AGObjects;
 using Melmedex.Common.Interop.agmTypes;

@@ -64,7 +64,7 @@ namespace Melmedex.ACT.Mechanical
                                                                 {Melmedex.Common.Interop.AAPWBAddin.SolveType.KMESHRUPTURE,      SolveTypeEnum.KMESHRUPTURE}
                                                             };
 
-        public static SolveTypeEnum GetPublicSolveType(Melmedex.Common.Interop.AAPWBAddin.SolveType AAPSolveType)
+        public static SolveTypeEnum GetPublicSolveType(this Melmedex.Common.Interop.AAPWBAddin.SolveType AAPSolveType)
         {
             // Unknown or unmapped solve types fall back to NONETYPE instead of throwing.
             if (!_solveTypes.ContainsKey(AAPSolveType))

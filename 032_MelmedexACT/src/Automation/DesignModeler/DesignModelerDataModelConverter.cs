@@ -120,7 +120,7 @@ namespace Melmedex.ACT.Automation.DesignModeler
             return GetWrappedType(propValue, temp) as T;
         }
 
-        internal Feature GetWrappedType(object obj, Dictionary<Type, object> start)
+        internal Feature GetWrappedType(object obj, Dictionary<Type, object> start = null)
         {
             if (start == null)
             {

@@ -100,9 +100,11 @@ namespace Melmedex.ACT.Automation.Mechanical
             return list;
         }
 
-        public T ConvertToTypedWrapperFromId<T>(int id) where T : class
+        /// <summary>The id may come boxed, as read from a property.</summary>
+        public T ConvertToTypedWrapperFromId<T>(object id) where T : class
         {
-            return id <= 0 ? null : ConvertToTypedWrapper<T>(MechanicalAPI.Instance.Tree.GetObject((uint)id));
+            int objectId = Convert.ToInt32(id, System.Globalization.CultureInfo.InvariantCulture);
+            return objectId <= 0 ? null : ConvertToTypedWrapper<T>(MechanicalAPI.Instance.Tree.GetObject((uint)objectId));
         }
 
         public int ConvertFromTypedWrapperToId<T>(T wrapper) where T : class

@@ -18,7 +18,7 @@ namespace Melmedex.ACT.Common.Geometry
     /// </summary>
     public class GeometryWrapper : ACTMarshalByRefObject, IGeoData
     {
-        public GeometryWrapper(IPmPartMgr partMgr, IAAPWBAddin addin)
+        public GeometryWrapper(IPmPartMgr partMgr, IAAPWBAddin addin = null)
         {
             Addin = addin;
             PartManager = partMgr;

@@ -648,7 +648,7 @@ namespace Melmedex.ACT.Common.Post
 
             if (resultName == "U")
             {
-                return (int)UnitCategoryType.Displacement;
+                return (int)Melmedex.ACT.Automation.Mechanical.Enums.UnitCategoryType.Displacement;
             }
             // Any name other than "U" is assumed to be "RES<n>" here; other names make int.Parse
             // throw.

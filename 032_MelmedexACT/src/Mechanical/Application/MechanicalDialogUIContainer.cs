@@ -164,7 +164,7 @@ namespace Melmedex.ACT.Mechanical.Application
 
         void Control_SizeChanged(object sender, SizeChangedEventArgs args)
         {
-            ((_browser as BrowserConnector).ResizeContainer());
+            (_browser as BrowserConnector).ResizeContainer();
         }
     }
 }

@@ -80,7 +80,7 @@ namespace Melmedex.ACT.Mechanical.Application
             // the inline comments state.
             if (_args != null && _args.EventId == 1) // Resize
             {
-                ((_browser as BrowserConnector).ResizeContainer());
+                (_browser as BrowserConnector).ResizeContainer();
             }
             if (_args != null && _args.EventId == 4) // Destroy
             {

@@ -31,7 +31,7 @@ namespace Melmedex.ACT.Mechanical.Tools
             Id = _dsId;
             // The data model exposes its tree through a dictionary keyed "tree"; construction
             // fails with an exception if that entry or cast is absent.
-            _tree = ((_main.DataModel as Automation.Mechanical.MechanicalDataModel).InternalObject as Dictionary<string, object>)["tree"] as IDSTreeRootAuto;
+            _tree = ((_main.DataModel as MechanicalDataModel).InternalObject as Dictionary<string, object>)["tree"] as IDSTreeRootAuto;
             // Cached once at construction; the location and mesh members use this cached object,
             // unlike Ids, IsValid and Name.
             this._remoteObj = _tree.GetObject((uint)dsId) as IDSRemotePointAuto;

@@ -70,7 +70,7 @@ public abstract class StressResult : Result
         }
         set
         {
-            object inputValue = value;
+            var inputValue = value;
             Converter.SetPropertyValue(this, 100, Converter.ConvertFromUInt(inputValue));
         }
     }
@@ -134,7 +134,7 @@ public abstract class StressResult : Result
         }
         set
         {
-            object inputValue = value;
+            var inputValue = value;
             Converter.SetPropertyValue(this, 120, Converter.ConvertFromUInt(inputValue));
         }
     }
@@ -153,7 +153,7 @@ public abstract class StressResult : Result
         }
         set
         {
-            object inputValue = value;
+            var inputValue = value;
             Converter.SetPropertyValue(this, 122, Converter.ConvertFromUInt(inputValue));
         }
     }
@@ -172,7 +172,7 @@ public abstract class StressResult : Result
         }
         set
         {
-            object inputValue = value;
+            var inputValue = value;
             Converter.SetPropertyValue(this, 106, Converter.ConvertFromInt(inputValue));
         }
     }
@@ -192,7 +192,7 @@ public abstract class StressResult : Result
         }
         set
         {
-            object inputValue = value;
+            var inputValue = value;
             Converter.SetPropertyValue(this, 91, Converter.ConvertFromInt(inputValue));
         }
     }
@@ -265,7 +265,7 @@ public abstract class StressResult : Result
         }
         set
         {
-            object inputValue = value;
+            var inputValue = value;
             // The setter casts back to Quantity and converts in the "Length" category, so a
             // quantity in another category is passed to ConvertFromQuantity as it stands.
             Converter.SetPropertyValue(this, 203, Converter.ConvertFromQuantity((Quantity)inputValue, "Length"));
@@ -395,7 +395,7 @@ public abstract class StressResult : Result
         }
         set
         {
-            object inputValue = value;
+            var inputValue = value;
             Converter.SetPropertyValue(this, 44, Converter.ConvertFromQuantity((Quantity)inputValue, "Angle"));
         }
     }
@@ -411,7 +411,7 @@ public abstract class StressResult : Result
         }
         set
         {
-            object inputValue = value;
+            var inputValue = value;
             Converter.SetPropertyValue(this, 307, Converter.ConvertFromQuantity((Quantity)inputValue, "Angle"));
         }
     }
@@ -427,7 +427,7 @@ public abstract class StressResult : Result
         }
         set
         {
-            object inputValue = value;
+            var inputValue = value;
             Converter.SetPropertyValue(this, 101, Converter.ConvertFromQuantity((Quantity)inputValue, "Frequency"));
         }
     }
