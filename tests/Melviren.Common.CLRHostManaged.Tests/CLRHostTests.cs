@@ -73,16 +73,20 @@ namespace Melviren.Common.CLRHostManaged.Tests
             Assert.Contains("Connection refused", output);
         }
 
+        // Initialize loads the editors' managed entry (034) from the install tree; the later calls reach it: it has
+        // nothing to terminate, and its connection to the framework needs the application object that SetWB
+        // gives (this job gives none, so the entry's first use of it fails).
         [Fact]
-        public void InitializeReachesManagedEntryLoadAndLaterCallsFailWithoutIt()
+        public void InitializeLoadsManagedEntryAndLaterCallsReachIt()
         {
             string trace = Path.GetTempFileName();
             try
             {
                 string output = Host("initialize", null, trace);
                 Assert.Contains("Initialize hr=0x00000000", output);
-                Assert.Contains("Close hr=0x80004003", output);
-                Assert.Contains("Could Not Locate Assembly Melviren.Common.ManagedEntry at Location " + Path.Combine(Bin, "Melviren.Common.ManagedEntry.dll"), File.ReadAllText(trace));
+                Assert.Contains("InitializeRemotingConnection hr=0x80004003", output);
+                Assert.Contains("Terminate hr=0x00000000", output);
+                Assert.DoesNotContain("Could Not Locate", File.ReadAllText(trace));
             }
             finally
             {

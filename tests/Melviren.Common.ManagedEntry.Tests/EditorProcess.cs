@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
 using System.Threading;
@@ -80,15 +80,21 @@ namespace Melviren.Common.Tests
             ManagedEntry._albionConnection?.Dispose();
             ManagedEntry._albionConnection = null;
             Framework.Dispose();
-            Release(typeof(MelvirenCLRHostManaged).GetField("managedEntry", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Host), new HashSet<object>());
+            Release(typeof(MelvirenCLRHostManaged).GetField("managedEntry", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Host), new HashSet<object>(new ByReference()));
             AppDomain.CurrentDomain.SetData("WB", null);
+        }
+
+        class ByReference : IEqualityComparer<object>
+        {
+            bool IEqualityComparer<object>.Equals(object a, object b) { return ReferenceEquals(a, b); }
+            public int GetHashCode(object o) { return RuntimeHelpers.GetHashCode(o); }
         }
 
         static void Release(object o, HashSet<object> seen)
         {
-            if (o == null || RemotingServices.IsTransparentProxy(o) || !seen.Add(o)) return;
-            if (Marshal.IsComObject(o)) { Console.Error.WriteLine("DBG release " + o.GetType()); Marshal.FinalReleaseComObject(o); return; }
-            Console.Error.WriteLine("DBG visit " + o.GetType());
+            if (o == null || !seen.Add(o)) return;
+            if (Marshal.IsComObject(o)) { Marshal.FinalReleaseComObject(o); return; }
+            if (RemotingServices.IsTransparentProxy(o)) return;
             if (o is IDictionary map) o = map.Values;
             if (o is IEnumerable items && !(o is string)) { foreach (object item in items) Release(item, seen); return; }
             if (!o.GetType().Assembly.GetName().Name.StartsWith("Melviren.")) return;

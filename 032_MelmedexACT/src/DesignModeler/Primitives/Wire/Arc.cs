@@ -47,7 +47,7 @@ namespace Melmedex.ACT.DesignModeler.Primitives.Wire
         return null;
       }
 
-      sbyte psid = APIConfig.FeatureIdAsSByte;
+      sbyte[] psid = APIConfig.FeatureIdAsSByte;
       uint bodyId = 0;
       // Example: 90 degrees becomes 90 * pi / 180 = pi/2 radians.
       var angles = _angles.Select(a => a * Math.PI / 180).ToArray();
