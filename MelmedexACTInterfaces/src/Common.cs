@@ -15,7 +15,12 @@ namespace Melmedex.ACT.Interfaces.Common
     public interface IAttributeItf
     {
         string Name { get; }
-        object get_AttributeValue(int index);
+        IAttributeValueItf get_AttributeValue(int index);
+    }
+
+    public interface IAttributeValueItf
+    {
+        object ValueContainer { get; }
     }
 
     public interface ICallback
@@ -35,7 +40,7 @@ namespace Melmedex.ACT.Interfaces.Common
         int GetElementNodeFieldFactor(string resultName, int elementId, Mesh.ElementTypeEnum elementType);
     }
 
-    public interface ICustomResultReader
+    public partial interface ICustomResultReader
     {
         void SetCurrentStep(StepInfo stepInfo);
         IEnumerable<string> GetResultNames();
@@ -72,6 +77,14 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface IExtAPI
     {
+        ILog Log { get; }
+    }
+
+    public interface ILog
+    {
+        void WriteMessage(string message);
+        void WriteWarning(string message);
+        void WriteError(string message);
     }
 
     public interface IExtMechanicalObject
@@ -130,6 +143,14 @@ namespace Melmedex.ACT.Interfaces.Common
 
     public interface IParameterSetItf
     {
+        int Count { get; }
+        IParameterItf this[int index] { get; }
+        void Remove(int index);
+    }
+
+    public interface IParameterItf
+    {
+        IList<IAttributeItf> Attributes { get; }
     }
 
     public interface ISceneNode
@@ -179,15 +200,15 @@ namespace Melmedex.ACT.Interfaces.Common
     {
     }
 
-    public interface IUserLoad
+    public interface IUserLoad : UserObject.IUserObject
     {
     }
 
-    public interface IUserResult
+    public interface IUserResult : UserObject.IUserObject
     {
     }
 
-    public interface IUserSolver
+    public interface IUserSolver : UserObject.IUserObject
     {
     }
 

@@ -32,7 +32,7 @@ namespace Melmedex.ACT.Interfaces.Graphics.Entities
     {
     }
 
-    public interface IFactory3D
+    public partial interface IFactory3D
     {
         IArrow3D CreateArrow(double length);
         ICone3D CreateCone(double length, double bottomRadius);

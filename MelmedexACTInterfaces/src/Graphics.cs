@@ -7,14 +7,14 @@ namespace Melmedex.ACT.Interfaces.Graphics
     {
     }
 
-    public interface IDraw2DContext : IDrawContext
+    public partial interface IDraw2DContext : IDrawContext
     {
         void MoveTo2D(int x, int y);
         void LineTo2D(int x, int y);
         void DrawText2D(int x, int y, string text);
     }
 
-    public interface IDraw3DContext : IDrawContext
+    public partial interface IDraw3DContext : IDrawContext
     {
         void Close();
         void DrawCircle(IEnumerable<double> center, double radius, IEnumerable<double> normal);
@@ -40,7 +40,7 @@ namespace Melmedex.ACT.Interfaces.Graphics
         void Redraw();
     }
 
-    public interface IGraphicsCollection
+    public partial interface IGraphicsCollection
     {
         global::System.Collections.Generic.IList<Entities.IGraphicsEntity> Entities { get; }
     }

@@ -7,7 +7,7 @@ namespace Melmedex.ACT.Interfaces.Post
     {
     }
 
-    public interface IResult
+    public partial interface IResult
     {
         double[] GetNodeValues(global::System.Collections.Generic.IEnumerable<int> nodeIds);
         string Name { get; }

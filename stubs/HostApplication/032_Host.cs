@@ -13,7 +13,7 @@ namespace HostApplication
         public object Locale { get; set; }
         public object PartManager { get; set; }
         public object OnTerm { get; set; }
-        public object get_NoLocaleInstallDir(string p1) { return get_InstallDir(p1); }
+        public string get_NoLocaleInstallDir(string p1) { return get_InstallDir(p1); }
     }
 
     public partial class WBAppletList
@@ -35,14 +35,15 @@ namespace HostApplication
 
     public partial class AGApplet
     {
-        public object GUIModeler { get; set; }
+        public IAnsGUIModeler GUIModeler { get; set; }
         public object BatchMgr { get; set; }
         public object AgmService { get; set; }
     }
 
     public partial class AGMEvents
     {
-        public object OnChange { get; set; }
+        public IAnsDelegate OnChange { get; set; }
+        public IAnsDelegate OnSelectionChange { get; set; }
         public IAnsDelegate OnUpdateUnitStatus { get; set; }
     }
 
@@ -71,7 +72,7 @@ namespace HostApplication
 
     public partial class FeatureMgr
     {
-        public object BodyGroupCount { get { return 0; } }
+        public int BodyGroupCount { get { return 0; } }
         public object get_BodyGroup(int p1) { return null; }
     }
 

@@ -26,31 +26,40 @@ using Melmedex.Common.Interop.DSMesher;
 using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSPartMgr;
+using Melmedex.Common.Interop.DSSimulationObjects;
+using Melmedex.Common.Interop.DSUtilsObjects;
+using Melmedex.Common.Interop.DSUtilsXPObjects;
 using Melmedex.Common.Interop.DSWBApplet;
 using Melmedex.Common.Interop.FEApplet;
 using Melmedex.Common.Interop.FECommandsModel;
 using Melmedex.Common.Interop.FEControllerObjects;
 using Melmedex.Common.Interop.FEParsePlugin_ABAQUS;
 using Melmedex.Common.Interop.Gfx;
+using Melmedex.Common.Interop.GraphicalObjects;
 using Melmedex.Common.Interop.HydraMesh;
 using Melmedex.Common.Interop.IcemGateway;
+using Melmedex.Common.Interop.Language;
 using Melmedex.Common.Interop.MBDSolverAddIn;
 using Melmedex.Common.Interop.MappingWrapper;
 using Melmedex.Common.Interop.MelmedexBRep;
 using Melmedex.Common.Interop.MelmedexWB;
 using Melmedex.Common.Interop.MelvirenCoreObjects;
 using Melmedex.Common.Interop.MelvirenHelper;
+using Melmedex.Common.Interop.MeshingController;
 using Melmedex.Common.Interop.ModelAssembly;
 using Melmedex.Common.Interop.ParaMeshAddin;
+using Melmedex.Common.Interop.ProjectManagement;
 using Melmedex.Common.Interop.RSMItfs;
 using Melmedex.Common.Interop.SimulationFilters;
 using Melmedex.Common.Interop.SimulationUIHandlers;
 using Melmedex.Common.Interop.SolutionManagerItfs;
 using Melmedex.Common.Interop.WBControls;
 using Melmedex.Common.Interop.WBGUIDriver;
+using Melmedex.Common.Interop.WBGfxControls;
 using Melmedex.Common.Interop.WBPostMesh;
 using Melmedex.Common.Interop.WBPropertyBrowsing;
 using Melmedex.Common.Interop.WBResultReaderPlugIn;
+using Melmedex.Common.Interop.WBResultReaderPlugInMgr;
 using Melmedex.Common.Interop.WBUtils;
 using Melmedex.Common.Interop.agmGeomObjects;
 using Melmedex.Common.Interop.ansBMAddIn;
@@ -82,16 +91,16 @@ namespace MappingHost
         double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.OriginXLocation { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
         double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.OriginYLocation { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
         double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.OriginZLocation { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.TransformsHelper { get { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.XDirectionXValue { get { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.XDirectionYValue { get { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.XDirectionZValue { get { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.YDirectionXValue { get { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.YDirectionYValue { get { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.YDirectionZValue { get { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.ZDirectionXValue { get { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.ZDirectionYValue { get { throw new NotSupportedException(); } }
-        object Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.ZDirectionZValue { get { throw new NotSupportedException(); } }
+        IDSCSTransformsHelperAuto Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.TransformsHelper { get { throw new NotSupportedException(); } }
+        double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.XDirectionXValue { get { throw new NotSupportedException(); } }
+        double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.XDirectionYValue { get { throw new NotSupportedException(); } }
+        double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.XDirectionZValue { get { throw new NotSupportedException(); } }
+        double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.YDirectionXValue { get { throw new NotSupportedException(); } }
+        double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.YDirectionYValue { get { throw new NotSupportedException(); } }
+        double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.YDirectionZValue { get { throw new NotSupportedException(); } }
+        double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.ZDirectionXValue { get { throw new NotSupportedException(); } }
+        double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.ZDirectionYValue { get { throw new NotSupportedException(); } }
+        double Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto.ZDirectionZValue { get { throw new NotSupportedException(); } }
     }
 }
 

@@ -23,6 +23,11 @@ namespace Melmedex.Core.Units
         }
     }
 
+    public partial class Quantity
+    {
+        public static Quantity operator *(double factor, Quantity quantity) { return new Quantity(factor * quantity.Value, quantity.Unit); }
+    }
+
     public static class QuantityExtensions
     {
         public static Quantity ConvertUnit(this Quantity quantity, string unit, string quantityName)

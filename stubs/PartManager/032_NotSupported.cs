@@ -45,6 +45,7 @@ using Melmedex.Common.Interop.MelmedexBRep;
 using Melmedex.Common.Interop.MelmedexWB;
 using Melmedex.Common.Interop.MelvirenCoreObjects;
 using Melmedex.Common.Interop.MelvirenHelper;
+using Melmedex.Common.Interop.MeshingController;
 using Melmedex.Common.Interop.ModelAssembly;
 using Melmedex.Common.Interop.ParaMeshAddin;
 using Melmedex.Common.Interop.ProjectManagement;
@@ -54,9 +55,11 @@ using Melmedex.Common.Interop.SimulationUIHandlers;
 using Melmedex.Common.Interop.SolutionManagerItfs;
 using Melmedex.Common.Interop.WBControls;
 using Melmedex.Common.Interop.WBGUIDriver;
+using Melmedex.Common.Interop.WBGfxControls;
 using Melmedex.Common.Interop.WBPostMesh;
 using Melmedex.Common.Interop.WBPropertyBrowsing;
 using Melmedex.Common.Interop.WBResultReaderPlugIn;
+using Melmedex.Common.Interop.WBResultReaderPlugInMgr;
 using Melmedex.Common.Interop.WBUtils;
 using Melmedex.Common.Interop.agmGeomObjects;
 using Melmedex.Common.Interop.ansBMAddIn;
@@ -77,5 +80,13 @@ namespace PartManager
     {
         void Melmedex.Common.Interop.DSPartMgr.IPmPartMgr.AttachAssembly(string p1, object p2 = default) { throw new NotSupportedException(); }
         void Melmedex.Common.Interop.DSPartMgr.IPmPartMgr.CreateAndAddPart(IPmAssembly p1, object p2) { throw new NotSupportedException(); }
+    }
+}
+
+namespace PartManager
+{
+    public partial class PmAssembly
+    {
+        uint Melmedex.Common.Interop.DSPartMgr.IPmAssembly.Id { get { throw new NotSupportedException(); } }
     }
 }

@@ -42,13 +42,13 @@ namespace PartManager
             Marshal.Copy(bytes, 0, *(IntPtr*)pp, bytes.Length);
         }
 
-        public void GetNodes(int lAlloc, int lWhich, int lFlags, out int plNumNodes, IntPtr pCoords, IntPtr pRefs, IntPtr pIds)
+        public void GetNodes(uint lAlloc, uint lWhich, int lFlags, out int plNumNodes, IntPtr pCoords, IntPtr pRefs, IntPtr pIds)
         {
             var n = AllNodes.ToArray();
             plNumNodes = n.Length;
-            Fill(lAlloc, pCoords, n.SelectMany(x => new[] { x.x, x.y, x.z }).ToArray());
-            Fill(lAlloc, pRefs, n.Select(x => (int)x.topo).ToArray());
-            Fill(lAlloc, pIds, n.Select(x => x.id).ToArray());
+            Fill((int)lAlloc, pCoords, n.SelectMany(x => new[] { x.x, x.y, x.z }).ToArray());
+            Fill((int)lAlloc, pRefs, n.Select(x => (int)x.topo).ToArray());
+            Fill((int)lAlloc, pIds, n.Select(x => x.id).ToArray());
         }
 
         public void GetElements(int lAlloc, int lWhich, int lFlags, int lShape, ref int plNumShapes, ref int plNumNodesPerMember, IntPtr pNodes, IntPtr pRefs, IntPtr pIds)
@@ -222,7 +222,7 @@ namespace PartManager
         readonly PartMeshStandIn part;
         public BodyMeshStandIn(PartMeshStandIn part, int id) { this.part = part; Id = id; }
         public int Id { get; set; }
-        public int Suppressed => part.Suppressed;
+        public int Suppressed { get => part.Suppressed; set => part.Suppressed = value; }
         public int NumNodesEZ => part.elems.Where(e => e.body == Id).SelectMany(e => e.nodes).Distinct().Count();
         public int NumElementsAll => part.elems.Count(e => e.body == Id);
         public IElementEZColl get_ElementsEZ(int zvElementType) => throw new NotSupportedException();

@@ -13,13 +13,13 @@ namespace PartManager
         dynamic IAssemblyMesh.ElementEZ { get => throw new NotSupportedException(); }
         dynamic IAssemblyMesh.NodeEZ { get => throw new NotSupportedException(); }
         dynamic IAssemblyMesh.NodeIndexFromId { get => throw new NotSupportedException(); }
-        object IAssemblyMesh.get_ElementEZ(int p1) => throw new NotSupportedException();
+        IElementEZ IAssemblyMesh.get_ElementEZ(int p1) => throw new NotSupportedException();
         IBodyMesh IAssemblyMesh.GetBody(int p1, uint p2) => throw new NotSupportedException();
         void IAssemblyMesh.RenumberIds(int p1, int p2, ILongs p3, ILongs p4, object p5, object p6, object p7, object p8, object p9) => throw new NotSupportedException();
         void IAssemblyMesh.RemovePart(int p1, int p2) => throw new NotSupportedException();
         void IAssemblyMesh.RemoveBodiesAndCommit(int p1, Longs p2, Melmedex.Common.Interop.DSPartMgr.IPmPartMgr p3) => throw new NotSupportedException();
-        object IAssemblyMesh.GetComponents(_eComponentClass p1) => throw new NotSupportedException();
-        object IAssemblyMesh.CreateEmptyPart(object p1, int p2) => throw new NotSupportedException();
+        IAnsComponentCollection IAssemblyMesh.GetComponents(_eComponentClass p1) => throw new NotSupportedException();
+        IPartMesh IAssemblyMesh.CreateEmptyPart(object p1, int p2) => throw new NotSupportedException();
         object IAssemblyMesh.GetNode(int p1, int p2, int p3, int p4) => throw new NotSupportedException();
         void IAssemblyMesh.CreateEmptyPartAndBody(int p1, int p2, int p3, ref IPartMesh p4, ref IBodyMesh p5) => throw new NotSupportedException();
     }
@@ -29,6 +29,7 @@ namespace PartManager
         IPartMesh IBodyMesh.Part { get => throw new NotSupportedException(); }
         object IBodyMesh.NodesEZ { get => throw new NotSupportedException(); }
         int IBodyMesh.get_NodeIndexFromId(int p1) => throw new NotSupportedException();
+        IElementEZColl IBodyMesh.GetElements(int p1, int p2, int p3, int p4) => throw new NotSupportedException();
     }
 
     public abstract partial class MeshBase
@@ -62,7 +63,7 @@ namespace PartManager
     public partial class PartMeshStandIn
     {
         IAssemblyMesh IPartMesh.Assembly { get => throw new NotSupportedException(); }
-        object IPartMesh.GetNodes(int p1, int p2, int p3) => throw new NotSupportedException();
+        INodeEZColl IPartMesh.GetNodes(int p1, int p2, int p3) => throw new NotSupportedException();
         IBodyMesh IPartMesh.CreateEmptyBody(int p1, int p2) => throw new NotSupportedException();
     }
 }

@@ -108,7 +108,7 @@ namespace PartManager
         readonly List<object> items;
         public Coll(IEnumerable<object> items) { this.items = items.ToList(); }
         public uint Count => (uint)items.Count;
-        IPmAssembly IPmAssemblyColl.this[int lNum] => (IPmAssembly)items[lNum - 1];
+        IPmAssembly IPmAssemblyColl.this[uint lNum] => (IPmAssembly)items[(int)lNum - 1];
         IPmPart IPmPartColl.this[uint lNum] => (IPmPart)items[(int)lNum - 1];
         IPmAttribute IPmAttributeColl.this[uint lNum] => (IPmAttribute)items[(int)lNum - 1];
     }
@@ -142,7 +142,7 @@ namespace PartManager
     }
 
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-    public class PmAssembly : AttributeOwner, IPmAssembly, IDSAssembly
+    public partial class PmAssembly : AttributeOwner, IPmAssembly, IDSAssembly
     {
         readonly DSPartMgrStandIn mgr;
         internal readonly List<PmPart> parts = new List<PmPart>();
@@ -184,7 +184,7 @@ namespace PartManager
         public uint Id => id;
         public string Name { get; set; } = "";
         public IPmAssembly Assembly => assembly;
-        public object BRep => this;
+        public IABrBRep BRep => this;
         public double Volume { get; set; }
         public int IsVisible { get; set; } = 1;
         public eUnitType LengthUnit { get; set; }
@@ -263,7 +263,7 @@ namespace PartManager
         string IPmPartIUO.GetSeqNumFromRefId(uint p1) => throw new NotSupportedException();
         int IPmPartIUO.IsPersistent { get => 1; set { } }
         IABrTopoCell IABrBRep.get_Cell(uint p1) => throw new NotSupportedException();
-        object IABrBRep.Bodies => throw new NotSupportedException();
+        IABrSurfaceBodyColl IABrBRep.Bodies => throw new NotSupportedException();
         public void GetVirtualTopology(ref IABrVirtualTopology ppVt) => throw new NotSupportedException();
     }
 

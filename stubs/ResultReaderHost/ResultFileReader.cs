@@ -170,7 +170,7 @@ namespace ResultReaderHost
         public int get_numComponents(string resultName) => ResultNamed(resultName).Components.Length;
         public object get_resultDataType(string resultName) => ResultNamed(resultName).Type;
         public object get_resultDataStyle(string resultName) => ResultNamed(resultName).Style;
-        public object get_componentName(string resultName, int inum) => ResultNamed(resultName).Components[inum - 1];
+        public string get_componentName(string resultName, int inum) => ResultNamed(resultName).Components[inum - 1];
         public object get_resultUnitType(string resultName, object componentName) => ResultNamed(resultName).UnitCategory;
         WBResultDataType MyIWBReaderPlugIn.get_resultDataType(string resultName) => ResultNamed(resultName).Type;
         WBResultDataStyle MyIWBReaderPlugIn.get_resultDataStyle(string resultName) => ResultNamed(resultName).Style;

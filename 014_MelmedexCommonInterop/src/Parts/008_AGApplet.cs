@@ -19,6 +19,6 @@ namespace Melmedex.Common.Interop.AGApplet
         [DispId(3)]
         Melmedex.Common.Interop.AGObjects.IAnsFeatureMgr FeatureMgr { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [DispId(4)]
-        object AgmEvents { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        dynamic AgmEvents { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
     }
 }

@@ -44,7 +44,7 @@ namespace Melmedex.Common.Interop.AGObjects
         [DispId(1)] int FeatureCount { get; }
         [DispId(2)] [return: MarshalAs(UnmanagedType.IDispatch)] object get_Feature([In] int index);
         [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] string get_FeatureID([In, MarshalAs(UnmanagedType.IDispatch)] object feature);
-        [DispId(4)] object BodyGroupCount { get; }
+        [DispId(4)] int BodyGroupCount { get; }
         [DispId(5)] object get_BodyGroup(int p1);
     }
 

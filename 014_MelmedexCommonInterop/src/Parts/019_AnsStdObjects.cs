@@ -33,7 +33,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     public partial interface IBodyMesh : IBaseMesh
     {
         [DispId(1)] new int Id { get; set; }
-        [DispId(2)] new int Suppressed { get; }
+        [DispId(2)] new int Suppressed { get; set; }
         [DispId(3)] new int NumNodesEZ { get; }
         [DispId(4)] new int NumElementsAll { get; }
         [DispId(5)] [return: MarshalAs(UnmanagedType.Interface)] IElementEZColl get_ElementsEZ([In] int zvElementType);
@@ -190,7 +190,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     [ComImport, Guid("85B2F6D3-0A47-4C1E-9B68-E4D1C7A3F025"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public partial interface IMeshQuery
     {
-        void GetNodes([In] int lAlloc, [In] int lWhich, [In] int lFlags, out int plNumNodes, [In] IntPtr pCoords, [In] IntPtr pRefs, [In] IntPtr pIds);
+        void GetNodes([In] uint lAlloc, [In] uint lWhich, [In] int lFlags, out int plNumNodes, [In] IntPtr pCoords, [In] IntPtr pRefs, [In] IntPtr pIds);
         void GetElements([In] int lAlloc, [In] int lWhich, [In] int lFlags, [In] int lShape, [In, Out] ref int plNumShapes, [In, Out] ref int plNumNodesPerMember, [In] IntPtr pNodes, [In] IntPtr pRefs, [In] IntPtr pIds);
         void GetFacesEZ([In] int lElementType, [In, Out] ref int plNumFaces, [In, Out] ref int plNumNodes, [In] IntPtr ppFaces, [In] IntPtr ppRefs, [In] IntPtr ppAttached);
         void GetAttributeEZ([In] int lId, [In, Out] ref _sAttribute pAttr);

@@ -12,7 +12,7 @@ namespace Melmedex.Common.Interop.DSPartMgr
         [DispId(1)] uint Id { get; }
         [DispId(2)] string Name { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(3)] IPmAssembly Assembly { [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [DispId(4)] object BRep { [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+        [DispId(4)] Melmedex.Common.Interop.MelmedexBRep.IABrBRep BRep { [return: MarshalAs(UnmanagedType.IUnknown)] get; }
         [DispId(5)] IAnsTransform Transform { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(6)] double Volume { get; set; }
         [DispId(7)] int IsVisible { get; set; }
@@ -40,7 +40,7 @@ namespace Melmedex.Common.Interop.DSPartMgr
     public interface IPmAssemblyColl
     {
         [DispId(1)] uint Count { get; }
-        [DispId(0)] IPmAssembly this[[In] int lNum] { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0)] IPmAssembly this[[In] uint lNum] { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport, Guid("9A4E1F62-0B3D-4C87-A5E9-2D71C84B6F05"), InterfaceType(ComInterfaceType.InterfaceIsDual)]

@@ -39,7 +39,7 @@ namespace Melmedex.Common.Interop.AGApplet
 
     public partial interface IAGApplet
     {
-        [DispId(1001)] object GUIModeler { get; }
+        [DispId(1001)] IAnsGUIModeler GUIModeler { get; }
         [DispId(1002)] object BatchMgr { get; }
         [DispId(1003)] object AgmService { get; }
     }
@@ -47,7 +47,7 @@ namespace Melmedex.Common.Interop.AGApplet
     public partial interface IAGMEvents
     {
         [DispId(1001)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnUpdateUnitStatus { get; }
-        [DispId(1002)] object OnChange { get; }
+        [DispId(1002)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnChange { get; }
     }
 
     public enum LengthUnitType

@@ -18,7 +18,7 @@ namespace Melmedex.Common.Interop.AGObjects
     [ComImport, Guid("EFFE41F7-F4D4-4964-9712-22DE11D675EB"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IAnsBatchMgr
     {
-        [DispId(1)] object FormNewPartFromBodyList(int p1, IAnsBody[] p2);
+        [DispId(1)] IAnsPart FormNewPartFromBodyList(int p1, IAnsBody[] p2);
     }
 
     [ComImport, Guid("75EB2D4D-C805-4141-AD31-D9926B7DCCDC"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -47,7 +47,7 @@ namespace Melmedex.Common.Interop.AGObjects
         [DispId(1)] int SeqNum { get; }
         [DispId(2)] void GetPMPartId(ref uint p1);
         [DispId(3)] string Name { get; }
-        [DispId(4)] object NumBodies { get; }
+        [DispId(4)] int NumBodies { get; }
         [DispId(5)] object get_Body(int p1);
         [DispId(6)] int isSuppressed();
         [DispId(7)] void BodyGroupSuppression(int p1);
@@ -61,7 +61,7 @@ namespace Melmedex.Common.Interop.AGObjects
         [DispId(3)] string Label { get; }
         [DispId(4)] void getOwnerBody(out Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Body p1);
         [DispId(5)] Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Face getFace(int p1);
-        [DispId(6)] object NumVerts { get; }
+        [DispId(6)] int NumVerts { get; }
         [DispId(7)] Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Vertex getVertex(int p1);
         [DispId(8)] double Length { get; }
         [DispId(9)] Melmedex.Common.Interop.DSPartMgr.IPmPart GetPmPart();
@@ -95,7 +95,7 @@ namespace Melmedex.Common.Interop.AGObjects
     {
         [DispId(1)] object Extrude(int p1, object p2);
         [DispId(2)] IAnsSelectionSet SelectionSet();
-        [DispId(3)] object ThirdParty(object p1);
+        [DispId(3)] IAnsFThirdPartyHost ThirdParty(object p1);
     }
 
     [ComImport, Guid("63A5B67E-BFC3-4823-82AB-7A971C07708F"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -126,7 +126,7 @@ namespace Melmedex.Common.Interop.AGObjects
         [DispId(1)] uint SeqNumber { get; }
         [DispId(2)] void GetGeomTagPtr(ref Melmedex.Common.Interop.agmTypes.ansGeomTag p1);
         [DispId(3)] Melmedex.Common.Interop.DSPartMgr.IPmPart GetPmPart();
-        [DispId(4)] object getNumFaces();
+        [DispId(4)] int getNumFaces();
         [DispId(5)] Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Face getFace(int p1);
         [DispId(6)] void getOwnerBody(out Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Body p1);
         [DispId(7)] void getVertexCoordinates(double[] p1);
@@ -146,7 +146,7 @@ namespace Melmedex.Common.Interop.AGObjects
     public partial interface IAnsGeomModeller
     {
         [DispId(1001)] Melmedex.Common.Interop.AGApplet.IAGSelect SelectionMgr { get; }
-        [DispId(1002)] void Select3dEntity(int p1, int p2, int p3, int p4, int p5);
+        [DispId(1002)] void Select3dEntity(int selecttype, int KeyOfEntity, int selectx, int selecty, int selectz);
         [DispId(1003)] IAnsParameterMgr ParameterMgr { get; }
         [DispId(1004)] int GetBodyCount();
         [DispId(1005)] void Regen();

@@ -81,7 +81,7 @@ namespace Melmedex.Common.Interop.AnsCoreObjects
     public partial interface IAnsReference
     {
         [DispId(1001)] int GeomReferenceId { get; }
-        [DispId(1002)] object PartId { get; }
+        [DispId(1002)] uint PartId { get; }
         [DispId(1003)] object GeomReferenceType { get; }
     }
 }

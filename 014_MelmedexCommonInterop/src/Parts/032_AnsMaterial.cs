@@ -8,7 +8,7 @@ namespace Melmedex.Common.Interop.AnsMaterial
     [ComImport, Guid("4975DCF5-FE4B-4F8A-B039-E14C37974F2B"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IBeamSection
     {
-        [DispId(1)] object Input { get; }
+        [DispId(1)] dynamic Input { get; }
         [DispId(2)] object Type { get; }
     }
 

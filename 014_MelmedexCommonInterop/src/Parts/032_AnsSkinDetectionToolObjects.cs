@@ -9,7 +9,7 @@ namespace Melmedex.Common.Interop.AnsSkinDetectionToolObjects
     public interface Mesh2Geometry
     {
         [DispId(1)] void Run(Melmedex.Common.Interop.AnsStdObjects.IAssemblyMesh p1, ref object p2, ref object p3);
-        [DispId(2)] object Settings { get; }
+        [DispId(2)] dynamic Settings { get; }
         [DispId(3)] void SetSDTComponentsOnAssemblyMesh(Melmedex.Common.Interop.AnsStdObjects.IAssemblyMesh p1, Melmedex.Common.Interop.AnsStdObjects.IAnsComponentCollection p2);
         [DispId(4)] void SetUserComponents(Melmedex.Common.Interop.AnsStdObjects.IAnsComponentCollection p1);
     }

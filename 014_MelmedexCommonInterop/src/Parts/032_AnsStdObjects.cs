@@ -162,7 +162,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     [ComImport, Guid("56486310-B902-41CE-803C-9E7989990DFF"), CoClass(typeof(AnsMeshControlCollClass))]
     public interface AnsMeshControlColl
     {
-        [DispId(1)] object CreateNewControl();
+        [DispId(1)] IAnsMeshControl CreateNewControl();
     }
 
     [ComImport, Guid("83A83760-1FED-42EF-9103-396303251306"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -201,7 +201,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     [ComImport, Guid("1715C0B6-9FF9-40C9-89DB-6C3DA47BF4DC"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IAnsComponent
     {
-        [DispId(1)] object GetName();
+        [DispId(1)] string GetName();
         [DispId(2)] void Copy(IAnsComponent p1);
         [DispId(3)] void SetName(string p1);
         [DispId(4)] new _eComponentType GetType();
@@ -211,6 +211,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     public interface IAnsComponentCollection
     {
         [DispId(1)] int Count { get; }
+        [DispId(0)] IAnsComponent this[int index] { get; }
     }
 
     [ComImport, Guid("8DEE087B-D7E1-4400-9BA3-B06CCEBD63D2"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -220,7 +221,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     }
 
     [ComImport, Guid("629EF379-EB8F-4BB9-B505-11CEC7D975D1"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IElement
+    public partial interface IElement
     {
         [DispId(1)] object Type { get; }
     }
@@ -239,7 +240,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     {
         [DispId(1)] int NumTopos { get; }
         [DispId(2)] object get_TopologyType(int p1);
-        [DispId(3)] object get_TopologyId(int p1);
+        [DispId(3)] int get_TopologyId(int p1);
         [DispId(4)] void GetTopologyId(int p1, out int p2, out int p3);
         [DispId(5)] dynamic TopologyId { get; }
     }
@@ -317,13 +318,13 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         [DispId(1004)] dynamic ElementEZ { get; }
         [DispId(1005)] dynamic NodeEZ { get; }
         [DispId(1006)] dynamic NodeIndexFromId { get; }
-        [DispId(1007)] object get_ElementEZ(int p1);
+        [DispId(1007)] IElementEZ get_ElementEZ(int p1);
         [DispId(1008)] IBodyMesh GetBody(int p1, uint p2);
         [DispId(1009)] void RenumberIds(int p1, int p2, ILongs p3, ILongs p4, object p5, object p6, object p7, object p8, object p9);
         [DispId(1010)] void RemovePart(int p1, int p2);
         [DispId(1011)] void RemoveBodiesAndCommit(int p1, Longs p2, Melmedex.Common.Interop.DSPartMgr.IPmPartMgr p3);
-        [DispId(1012)] object GetComponents(_eComponentClass p1);
-        [DispId(1013)] object CreateEmptyPart(object p1, int p2);
+        [DispId(1012)] IAnsComponentCollection GetComponents(_eComponentClass p1);
+        [DispId(1013)] IPartMesh CreateEmptyPart(object p1, int p2);
         [DispId(1014)] object GetNode(int p1, int p2, int p3, int p4);
         [DispId(1015)] void CreateEmptyPartAndBody(int p1, int p2, int p3, ref IPartMesh p4, ref IBodyMesh p5);
     }
@@ -370,7 +371,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     public partial interface IPartMesh
     {
         [DispId(1001)] IAssemblyMesh Assembly { get; }
-        [DispId(1002)] object GetNodes(int p1, int p2, int p3);
+        [DispId(1002)] INodeEZColl GetNodes(int p1, int p2, int p3);
         [DispId(1003)] IBodyMesh CreateEmptyBody(int p1, int p2);
     }
 
@@ -382,13 +383,13 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         [DispId(1004)] public virtual extern dynamic ElementEZ { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(1005)] public virtual extern dynamic NodeEZ { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(1006)] public virtual extern dynamic NodeIndexFromId { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(1007), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern object get_ElementEZ(int p1);
+        [DispId(1007), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern IElementEZ get_ElementEZ(int p1);
         [DispId(1008), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern IBodyMesh GetBody(int p1, uint p2);
         [DispId(1009), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RenumberIds(int p1, int p2, ILongs p3, ILongs p4, object p5, object p6, object p7, object p8, object p9);
         [DispId(1010), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RemovePart(int p1, int p2);
         [DispId(1011), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void RemoveBodiesAndCommit(int p1, Longs p2, Melmedex.Common.Interop.DSPartMgr.IPmPartMgr p3);
-        [DispId(1012), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern object GetComponents(_eComponentClass p1);
-        [DispId(1013), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern object CreateEmptyPart(object p1, int p2);
+        [DispId(1012), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern IAnsComponentCollection GetComponents(_eComponentClass p1);
+        [DispId(1013), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern IPartMesh CreateEmptyPart(object p1, int p2);
         [DispId(1014), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern object GetNode(int p1, int p2, int p3, int p4);
         [DispId(1015), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void CreateEmptyPartAndBody(int p1, int p2, int p3, ref IPartMesh p4, ref IBodyMesh p5);
         [DispId(1016), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void UpdateNodeTopology(object p1, _sTopologyList p2);

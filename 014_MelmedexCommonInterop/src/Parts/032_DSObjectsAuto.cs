@@ -165,8 +165,8 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
         [DispId(5)] object GetAnalysisSettingsAddIn();
         [DispId(6)] object SelectedSolverUnitSystem { get; }
         [DispId(7)] object Parent { get; }
-        [DispId(8)] object ID { get; }
-        [DispId(9)] object GetSolverTargetName();
+        [DispId(8)] int ID { get; }
+        [DispId(9)] string GetSolverTargetName();
         [DispId(10)] object Children { get; }
         [DispId(11)] object Comments { get; }
         [DispId(12)] object AddComment();
@@ -805,7 +805,7 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
         [DispId(8)] bool IsLoad { get; set; }
         [DispId(9)] uint Color { get; set; }
         [DispId(10)] int ID { get; }
-        [DispId(11)] object GeometryDefineBy { get; }
+        [DispId(11)] Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType GeometryDefineBy { get; }
         [DispId(12)] void ChangeGeometryDefineByWithoutNotification(Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType p1);
         [DispId(13)] object Parent { get; }
     }
@@ -1518,7 +1518,7 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
 
     public partial interface IDSCoordinateSystemAuto
     {
-        [DispId(1001)] object TransformsHelper { get; }
+        [DispId(1001)] IDSCSTransformsHelperAuto TransformsHelper { get; }
         [DispId(1002)] int OriginComponentSelection { get; set; }
         [DispId(1003)] Melmedex.Common.Interop.AnsCoreObjects.eAnsCSysAlignType OriginAlignment { get; set; }
         [DispId(1004)] Melmedex.Common.Interop.WBUtils.IWBSelection OriginSelection { get; set; }
@@ -1526,15 +1526,15 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
         [DispId(1006)] double OriginXLocation { get; set; }
         [DispId(1007)] double OriginYLocation { get; set; }
         [DispId(1008)] double OriginZLocation { get; set; }
-        [DispId(1009)] object XDirectionXValue { get; }
-        [DispId(1010)] object XDirectionYValue { get; }
-        [DispId(1011)] object XDirectionZValue { get; }
-        [DispId(1012)] object YDirectionXValue { get; }
-        [DispId(1013)] object YDirectionYValue { get; }
-        [DispId(1014)] object YDirectionZValue { get; }
-        [DispId(1015)] object ZDirectionXValue { get; }
-        [DispId(1016)] object ZDirectionYValue { get; }
-        [DispId(1017)] object ZDirectionZValue { get; }
+        [DispId(1009)] double XDirectionXValue { get; }
+        [DispId(1010)] double XDirectionYValue { get; }
+        [DispId(1011)] double XDirectionZValue { get; }
+        [DispId(1012)] double YDirectionXValue { get; }
+        [DispId(1013)] double YDirectionYValue { get; }
+        [DispId(1014)] double YDirectionZValue { get; }
+        [DispId(1015)] double ZDirectionXValue { get; }
+        [DispId(1016)] double ZDirectionYValue { get; }
+        [DispId(1017)] double ZDirectionZValue { get; }
         [DispId(1018)] object Children { get; }
         [DispId(1019)] object Comments { get; }
         [DispId(1020)] object AddComment();
@@ -1575,9 +1575,9 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
         [DispId(1007)] uint ScopedType { get; }
         [DispId(1008)] object DefineBy { get; }
         [DispId(1009)] string Magnitude { get; set; }
-        [DispId(1010)] double ComponentX { get; set; }
-        [DispId(1011)] double ComponentY { get; set; }
-        [DispId(1012)] double ComponentZ { get; set; }
+        [DispId(1010)] dynamic ComponentX { get; set; }
+        [DispId(1011)] dynamic ComponentY { get; set; }
+        [DispId(1012)] dynamic ComponentZ { get; set; }
         [DispId(1013)] string RotationComponentX { get; set; }
         [DispId(1014)] string RotationComponentY { get; set; }
         [DispId(1015)] string RotationComponentZ { get; set; }

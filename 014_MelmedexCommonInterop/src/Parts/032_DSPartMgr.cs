@@ -8,7 +8,7 @@ namespace Melmedex.Common.Interop.DSPartMgr
     public partial interface IPmAssembly
     {
         [DispId(1001)] void RemComponent(IPmPart p1);
-        [DispId(1002)] object GetPartIds(int p1);
+        [DispId(1002)] dynamic GetPartIds(int p1);
     }
 
     public partial interface IPmPart

@@ -14,7 +14,7 @@ namespace Melmedex.Common.Interop.Gfx
         [DispId(4)] Melmedex.Common.Interop.WBUtils.PickingFilter EntityFilter { get; set; }
         [DispId(5)] void SelectFEByIDCollection(SelMeshEntityType p1, Melmedex.Common.Interop.AnsCoreObjects.IAnsUINTColl p2);
         [DispId(6)] void GetGStream3D(out object p1);
-        [DispId(7)] object ModelViews { get; }
+        [DispId(7)] IModelView ModelViews { get; }
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -30,7 +30,7 @@ namespace Melmedex.Common.Interop.Gfx
     [StructLayout(LayoutKind.Sequential, Pack = 4)]
     public struct MeshNodeInfo_
     {
-        [DispId(1)] dynamic nodePos { get; }
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)] public double[] nodePos;
         public uint selFilter;
         public uint uiBodyId;
         public uint uiNodeId;

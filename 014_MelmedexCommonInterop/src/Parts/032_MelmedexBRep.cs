@@ -106,7 +106,7 @@ namespace Melmedex.Common.Interop.MelmedexBRep
     public partial interface IABrBRep
     {
         [DispId(1001)] IABrTopoCell get_Cell(uint p1);
-        [DispId(1002)] object Bodies { get; }
+        [DispId(1002)] IABrSurfaceBodyColl Bodies { get; }
     }
 
     public partial interface IABrEdge
@@ -120,8 +120,8 @@ namespace Melmedex.Common.Interop.MelmedexBRep
         [DispId(1007)] dynamic CurveType { get; }
         [DispId(1008)] void GetParamExtents(out double p1, out double p2);
         [DispId(1009)] int IsParamReversed { get; }
-        [DispId(1010)] object Curve { get; }
-        [DispId(1011)] object Centroid { get; }
+        [DispId(1010)] IABrCurve Curve { get; }
+        [DispId(1011)] Melmedex.Common.Interop.AnsCoreObjects.IAnsXYZ Centroid { get; }
     }
 
     public partial interface IABrFace
@@ -131,15 +131,15 @@ namespace Melmedex.Common.Interop.MelmedexBRep
         [DispId(1003)] IABrEdgeColl Edges { get; }
         [DispId(1004)] IABrSurfaceBodyColl Bodies { get; }
         [DispId(1005)] double Area { get; }
-        [DispId(1006)] object Centroid { get; }
+        [DispId(1006)] Melmedex.Common.Interop.AnsCoreObjects.IAnsXYZ Centroid { get; }
         [DispId(1007)] dynamic SurfaceType { get; }
-        [DispId(1008)] object Surface { get; }
+        [DispId(1008)] IABrSurface Surface { get; }
         [DispId(1009)] uint Id { get; }
     }
 
     public partial interface IABrShell
     {
-        [DispId(1001)] object Faces { get; }
+        [DispId(1001)] IABrFaceColl Faces { get; }
     }
 
     public partial interface IABrSurfaceBody
@@ -157,7 +157,7 @@ namespace Melmedex.Common.Interop.MelmedexBRep
 
     public partial interface IABrTopoCell
     {
-        [DispId(1001)] object RangeBox { get; }
+        [DispId(1001)] Melmedex.Common.Interop.AnsCoreObjects.IAnsBoundingBox RangeBox { get; }
         [DispId(1002)] eABrCellClass CellClass { get; }
     }
 
@@ -166,7 +166,7 @@ namespace Melmedex.Common.Interop.MelmedexBRep
         [DispId(1001)] IABrEdgeColl Edges { get; }
         [DispId(1002)] IABrFaceColl Faces { get; }
         [DispId(1003)] IABrSurfaceBodyColl Bodies { get; }
-        [DispId(1004)] object Point { get; }
+        [DispId(1004)] Melmedex.Common.Interop.AnsCoreObjects.IAnsXYZ Point { get; }
         [DispId(1005)] uint Id { get; }
     }
 }

@@ -62,7 +62,7 @@ namespace Melmedex.Common.Interop.MelmedexWB
     [ComImport, Guid("F043F92B-6EDE-43D2-8284-9D90A56BF722"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IWBLocale
     {
-        [DispId(1)] object GetLocale();
+        [DispId(1)] string GetLocale();
     }
 
     [ComImport, Guid("BF69DB8F-52AF-42F3-829F-B19572AB0928"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -88,20 +88,20 @@ namespace Melmedex.Common.Interop.MelmedexWB
         [DispId(1002)] object PreferenceMgr { get; }
         [DispId(1003)] object Locale { get; }
         [DispId(1004)] object PartManager { get; }
-        [DispId(1005)] object get_NoLocaleInstallDir(string p1);
+        [DispId(1005)] string get_NoLocaleInstallDir(string p1);
         [DispId(1006)] object OnTerm { get; }
     }
 
     public partial interface IWBAddinManager
     {
-        [DispId(1001)] object Context { get; }
+        [DispId(1001)] dynamic Context { get; }
         [DispId(1002)] object OnContextChange { get; }
     }
 
     public partial interface IWBAppletList
     {
         [DispId(1001)] dynamic WBApplet { get; }
-        [DispId(1002)] object ActiveApplet { get; }
+        [DispId(1002)] dynamic ActiveApplet { get; }
     }
 
     [ComImport, Guid("EC593073-75E0-4723-9F8C-9D93F35518A9"), CoClass(typeof(WBFileDialogClass))]

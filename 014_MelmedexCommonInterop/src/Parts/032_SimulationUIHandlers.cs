@@ -22,7 +22,7 @@ namespace Melmedex.Common.Interop.SimulationUIHandlers
 
     public partial interface ISimulationUIMgr
     {
-        [DispId(1001)] object GeometryHandler { get; }
+        [DispId(1001)] ISimulationGeometryHandler GeometryHandler { get; }
         [DispId(1002)] ISimulationTreeHandler TreeHandler { get; }
     }
 

@@ -28,27 +28,27 @@ namespace Melmedex.Common.Interop.WBControls
     [ComImport, Guid("4402D680-50C7-4CDC-94D2-AEF465C527C9"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IWBListView
     {
-        [DispId(1)] object GetIndex(ref IWBPropertyItem p1);
-        [DispId(2)] object get_NameValueRect(object p1);
-        [DispId(3)] object WindowRect { get; }
-        [DispId(4)] object ClientRect { get; }
+        [DispId(1)] int GetIndex(ref IWBPropertyItem p1);
+        [DispId(2)] IWBRect get_NameValueRect(int p1);
+        [DispId(3)] IWBRect WindowRect { get; }
+        [DispId(4)] IWBRect ClientRect { get; }
         [DispId(5)] void Refresh();
         [DispId(6)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnActivated { get; }
-        [DispId(7)] object FindGroup(ref object p1);
-        [DispId(8)] object AddGroup(object p1, ref object p2);
+        [DispId(7)] IWBPropertyGroup FindGroup(ref object p1);
+        [DispId(8)] IWBPropertyGroup AddGroup(object p1, ref object p2);
     }
 
     [ComImport, Guid("D1289258-C7AB-4C15-B475-09C3938686D4"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IWBListViewEventArgs
     {
         [DispId(1)] IWBPropertyItem PropertyItem { get; }
-        [DispId(2)] object IsActivated { get; }
+        [DispId(2)] bool IsActivated { get; }
     }
 
     [ComImport, Guid("CF5BA4F7-52D1-49B0-9771-72506AFE663E"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IWBMenu
     {
-        [DispId(1)] object MenuItems { get; }
+        [DispId(1)] dynamic MenuItems { get; }
         [DispId(2)] IWBImageList ImageList { get; set; }
         [DispId(3)] ICommandContainer CommandContainer { get; set; }
         [DispId(4)] void TrackPopupMenu(int p1, int p2);
@@ -68,28 +68,28 @@ namespace Melmedex.Common.Interop.WBControls
     public interface IWBObjectBrowser
     {
         [DispId(1)] void set_Object(int p1, object p2);
-        [DispId(2)] object PropCount { get; }
-        [DispId(3)] object get_PropGroupName(int p1);
-        [DispId(4)] object get_PropDisplayName(int p1);
-        [DispId(5)] object get_PropName(int p1);
+        [DispId(2)] int PropCount { get; }
+        [DispId(3)] string get_PropGroupName(int p1);
+        [DispId(4)] string get_PropDisplayName(int p1);
+        [DispId(5)] string get_PropName(int p1);
     }
 
     [ComImport, Guid("B1471460-0A7B-4C46-99B8-A4F29ADC9A74"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IWBPropertyItem
+    public partial interface IWBPropertyItem
     {
-        [DispId(1)] object Tag { get; }
+        [DispId(1)] object Tag { get; set; }
     }
 
     [ComImport, Guid("F0ADFF26-B5B4-4F48-AA7E-5A40F9E0D975"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IWBTab
     {
-        [DispId(1)] object Controls { get; }
+        [DispId(1)] dynamic Controls { get; }
     }
 
     [ComImport, Guid("AB9BC329-000E-4BEF-8780-54C0C6AB8325"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IWBToolBar
     {
-        [DispId(1)] object Buttons { get; }
+        [DispId(1)] dynamic Buttons { get; }
         [DispId(2)] IWBImageList ImageList { get; set; }
         [DispId(3)] bool DisplayButtonText { get; set; }
         [DispId(4)] bool Visible { get; set; }

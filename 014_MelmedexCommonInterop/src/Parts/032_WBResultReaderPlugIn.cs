@@ -27,7 +27,7 @@ namespace Melmedex.Common.Interop.WBResultReaderPlugIn
         [DispId(17)] object get_resultDataType(string p1);
         [DispId(18)] object get_resultDataStyle(string p1);
         [DispId(19)] int get_numComponents(string p1);
-        [DispId(20)] object get_componentName(string p1, int p2);
+        [DispId(20)] string get_componentName(string p1, int p2);
         [DispId(21)] object get_resultUnitType(string p1, object p2);
         [DispId(22)] void getNodalResults(int p1, WBResult p2, double[] p3, out int p4);
         [DispId(23)] void getElementalResults(int p1, WBResult p2, out int p3, out int p4, double[] p5);

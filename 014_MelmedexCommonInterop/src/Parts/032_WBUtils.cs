@@ -42,7 +42,7 @@ namespace Melmedex.Common.Interop.WBUtils
     [ComImport, Guid("8DEE8F08-6F4C-4CD7-BA50-CCE9CDDCEADF"), CoClass(typeof(WBUnitAssistantClass))]
     public interface WBUnitAssistant
     {
-        [DispId(1)] object UnitSystems { get; }
+        [DispId(1)] dynamic UnitSystems { get; }
     }
 
     [ComImport, Guid("32DA8165-17C3-4D12-87F6-AF5B66A15F03"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -121,7 +121,7 @@ namespace Melmedex.ACT.DesignModeler
                 {
                     IAGMGE_Geometry3d geom = (IAGMGE_Geometry3d)(((DMEntity)e).InternalObject);
                     ansGeomTag tag = new ansGeomTag();
-                    geom.GetGeomTagPtr(ref tag);
+                    geom.GetGeomTagPtr(out tag);
                     //Only for Active Brep type.
                     if (tag.BrepType == ansBRepType.ansActiveBrepType)
                     {

@@ -61,7 +61,7 @@ namespace Melmedex.ACT.Mechanical
       get
       {
         uint tmp = 0;
-        _hier.getId(out tmp);
+        _hier.getId(ref tmp);
         return (int)tmp;
       }
     }
@@ -103,7 +103,7 @@ namespace Melmedex.ACT.Mechanical
       {
           Melmedex.Common.Interop.DSObjectsAuto.IStateEngineObject stateObject = _mechanicalApi.Tree.StateEngineObject as Melmedex.Common.Interop.DSObjectsAuto.IStateEngineObject;
           uint currentID = 0;
-          _hier.getId(out currentID);
+          _hier.getId(ref currentID);
           Melmedex.Common.Interop.DSObjectTypes.eObjectState state = stateObject.get_ObjectState(currentID);
           // Every state other than these three is reported as "valid".
           if (state == Melmedex.Common.Interop.DSObjectTypes.eObjectState.ADOS_Unresolved)

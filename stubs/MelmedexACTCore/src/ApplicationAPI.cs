@@ -20,7 +20,7 @@ namespace Melmedex.ACT.Core.Application
 {
     public enum ApplicationUIType { Batch, Gui, Qt, WPF }
 
-    public abstract class ApplicationAPI : ACTMarshalByRefObject
+    public abstract partial class ApplicationAPI : ACTMarshalByRefObject
     {
         readonly Dictionary<Extension, ExtensionAPI> _extensionApis = new Dictionary<Extension, ExtensionAPI>();
         EventHandler<ScriptExceptionEventArgs> _scriptExceptionHandler;
@@ -48,7 +48,7 @@ namespace Melmedex.ACT.Core.Application
         protected abstract ExtensionAPI CreateExtensionApi(Extension extension);
 
         /// <summary>The extension's API object, made on first request; with no extension, the first one made.</summary>
-        public ExtensionAPI GetExtensionApi(Extension extension)
+        public ExtensionAPI GetExtensionApi(Extension extension = null)
         {
             lock (_extensionApis)
             {
@@ -144,7 +144,7 @@ namespace Melmedex.ACT.Core
     using Melmedex.ACT.Core.Utilities;
     using Melmedex.ACT.Core.Wizards;
 
-    public abstract class ExtensionAPI : ACTMarshalByRefObject
+    public abstract partial class ExtensionAPI : ACTMarshalByRefObject
     {
         protected ExtensionAPI(ApplicationContext applicationContext, Extension extension)
         {

@@ -36,9 +36,9 @@ namespace Melmedex.ACT.Core
         public Action OnUnitsChangedCallback { get; set; }
         public Action OnAfterGeometryUpdateCallback { get; set; }
         public Action<uint, bool> OnBodySuppressStateChangeCallback { get; set; }
-        public Action<object, StringBuilder> GetPreCommandsCallback { get; set; }
-        public Action<object, int, StringBuilder> GetSolveCommandsCallback { get; set; }
-        public Action<object, StringBuilder> GetPostCommandsCallback { get; set; }
+        public Action<object, TextWriter> GetPreCommandsCallback { get; set; }
+        public Action<object, int, TextWriter> GetSolveCommandsCallback { get; set; }
+        public Action<object, TextWriter> GetPostCommandsCallback { get; set; }
     }
 
     /// <summary>What an extension's definition file declares: its wizards and object definitions.</summary>
@@ -123,11 +123,11 @@ namespace Melmedex.ACT.Core
             return DataModel.Readers.TryGetValue(name, out create) ? create(info) : null;
         }
 
-        public void GetPreCommands(object analysis, StringBuilder commands) { Interface.GetPreCommandsCallback?.Invoke(analysis, commands); }
+        public void GetPreCommands(object analysis, TextWriter commands) { Interface.GetPreCommandsCallback?.Invoke(analysis, commands); }
 
-        public void GetSolveCommands(object analysis, int step, StringBuilder commands) { Interface.GetSolveCommandsCallback?.Invoke(analysis, step, commands); }
+        public void GetSolveCommands(object analysis, int step, TextWriter commands) { Interface.GetSolveCommandsCallback?.Invoke(analysis, step, commands); }
 
-        public void GetPostCommands(object analysis, StringBuilder commands) { Interface.GetPostCommandsCallback?.Invoke(analysis, commands); }
+        public void GetPostCommands(object analysis, TextWriter commands) { Interface.GetPostCommandsCallback?.Invoke(analysis, commands); }
 
         public void RaiseOnReady() { Interface.OnReadyCallback?.Invoke(); }
 
@@ -360,7 +360,7 @@ namespace Melmedex.ACT.Core
         {
             Dictionary<int, Dictionary<string, object>> state;
             using (var stream = new MemoryStream(buffer))
-                state = (Dictionary<int, Dictionary<string, object>>)new BinaryFormatter().Deserialize(stream);
+                state = (Dictionary<int, Dictionary<string, object>>)new BinaryFormatter { Binder = new ActSerializationBinder() }.Deserialize(stream);
             foreach (var pair in state)
             {
                 SimEntity entity = GetSimEntityById(pair.Key);

@@ -25,7 +25,7 @@ namespace Melmedex.ACT.Core.SimData
     }
 
     /// <summary>An object definition of an extension: the entity type, its caption, icon and properties.</summary>
-    public class SimDataDefinition
+    public partial class SimDataDefinition
     {
         public SimDataDefinition(Extension extension, Type entityType, string name)
         {
@@ -34,7 +34,6 @@ namespace Melmedex.ACT.Core.SimData
             Name = name;
             Caption = name;
             PropertyNames = new List<string>();
-            CanAdd = true;
         }
 
         public Extension Extension { get; private set; }
@@ -43,14 +42,13 @@ namespace Melmedex.ACT.Core.SimData
         public string Caption { get; set; }
         public string Icon { get; set; }
         public bool Contextual { get; set; }
-        public bool CanAdd { get; set; }
-        public ObjectTypeEnum ObjectType { get; set; }
+        public Type ObjectType { get { return EntityType; } }
         public DefinitionTarget Target { get; set; }
         public Attribute ObjectAttribute { get; set; }
         public List<string> PropertyNames { get; private set; }
     }
 
-    public class SimProperty : INotifyPropertyChanged
+    public partial class SimProperty : INotifyPropertyChanged
     {
         object _value;
 
@@ -83,7 +81,7 @@ namespace Melmedex.ACT.Core.SimData
         }
     }
 
-    public abstract class SimEntity : INotifyPropertyChanged
+    public abstract partial class SimEntity : INotifyPropertyChanged
     {
         readonly List<SimProperty> _properties;
         string _caption;
@@ -93,7 +91,7 @@ namespace Melmedex.ACT.Core.SimData
             SimDataDefinition = definition;
             _caption = definition.Caption;
             _properties = definition.PropertyNames.Select(n => new SimProperty(this, n)).ToList();
-            Actions = new Dictionary<string, Action>();
+            Actions = new Dictionary<string, SimAction>();
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -104,7 +102,7 @@ namespace Melmedex.ACT.Core.SimData
         public string Name { get { return SimDataDefinition.Name; } }
         public ObjectIdentifier ObjectIdentifier { get { return SimDataDefinition.Target == null ? null : SimDataDefinition.Target.ObjectIdentifier; } }
         public ObjectLocationEnum ObjectLocation { get { return SimDataDefinition.Target == null ? ObjectLocationEnum.Unresolved : SimDataDefinition.Target.ObjectLocation; } }
-        public Dictionary<string, Action> Actions { get; private set; }
+        public Dictionary<string, SimAction> Actions { get; private set; }
         public IEnumerable<SimProperty> AllProperties { get { return _properties; } }
         public IApplicationEntity ApplicationEntity { get; private set; }
         public bool BoundWithApplication { get { return ApplicationEntity != null; } }
@@ -128,7 +126,7 @@ namespace Melmedex.ACT.Core.SimData
 
         public void UnbindWithApplication() { ApplicationEntity = null; }
 
-        public bool IsOrParentOfObjectType(ObjectTypeEnum type) { return SimDataDefinition.ObjectType == type; }
+        public bool IsOrParentOfObjectType(ObjectTypeEnum type) { return ObjectIdentifier != null && ObjectIdentifier.ObjectType == type; }
 
         public virtual bool IsValid() { return true; }
 
@@ -146,17 +144,17 @@ namespace Melmedex.ACT.Core.SimData
     /// <summary>A command an extension's load writes into the solver input, with its place among the others.</summary>
     public class GetCommands
     {
-        public GetCommands(int order, Func<object, string> callback)
+        public GetCommands(int order, Action<IUserObject, Melmedex.ACT.Interfaces.Analysis.ISolverData, System.IO.TextWriter> callback)
         {
             Order = order;
             Callback = callback;
         }
 
         public int Order { get; private set; }
-        public Func<object, string> Callback { get; private set; }
+        public Action<IUserObject, Melmedex.ACT.Interfaces.Analysis.ISolverData, System.IO.TextWriter> Callback { get; private set; }
     }
 
-    public class SimLoad : SimEntity
+    public partial class SimLoad : SimEntity
     {
         public SimLoad(SimDataDefinition definition) : base(definition)
         {
@@ -183,7 +181,7 @@ namespace Melmedex.ACT.Core.SimData
         public virtual void OnAfterGenerate() { }
     }
 
-    public class SimResult : SimEntity
+    public partial class SimResult : SimEntity
     {
         public SimResult(SimDataDefinition definition) : base(definition) { }
 
@@ -210,7 +208,7 @@ namespace Melmedex.ACT.Core.SimData
         public void OnEndPost() { EndPost?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class SimSolver : SimEntity
+    public partial class SimSolver : SimEntity
     {
         public SimSolver(SimDataDefinition definition) : base(definition) { }
 
@@ -219,7 +217,7 @@ namespace Melmedex.ACT.Core.SimData
         public virtual void OnCheckResults() { }
     }
 
-    public class SimGeoFeature : SimEntity
+    public partial class SimGeoFeature : SimEntity
     {
         public SimGeoFeature(SimDataDefinition definition) : base(definition)
         {

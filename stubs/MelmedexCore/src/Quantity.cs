@@ -5,7 +5,7 @@ using System.Globalization;
 namespace Melmedex.Core.Units
 {
     [Serializable]
-    public class Quantity : IComparable<Quantity>
+    public partial class Quantity : IComparable<Quantity>
     {
         public Quantity(double value) : this(value, "") { }
 

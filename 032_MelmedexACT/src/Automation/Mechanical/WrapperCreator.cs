@@ -92,7 +92,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 			// also an IDSHierarchyObject, and the id is the key for the converter's wrapper
 			// lookup.
 			uint id = 0U;
-			(obj as IDSHierarchyObject).getId(out id);
+			(obj as IDSHierarchyObject).getId(ref id);
 			// The wrapper comes from the converter's registry, keyed by the object id, so repeated
 			// calls for one object all go through that registry.
 			return converter.Wrapper.GetWrapper<Crack>(id, obj, converter);

@@ -22,7 +22,7 @@ namespace Melmedex.ACT.Common.FieldEngine
             _definition = definition;
             // The ids are copied into an array now, so entities added to the descriptor later are
             // not seen; an empty entity list gives an empty block.
-            _dataBlock = new ArrayDataBlock<long>(_definition.Entities.Select(p => p.Id).ToArray());
+            _dataBlock = new ArrayDataBlock<long>(_definition.Entities.Select(p => (long)p.Id).ToArray());
         }
 
         public override Model Model

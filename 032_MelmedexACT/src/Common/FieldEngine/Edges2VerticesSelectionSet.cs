@@ -50,7 +50,7 @@ namespace Melmedex.ACT.Common.FieldEngine
             {
                 // Edge ids are narrowed to int for the geometry lookup.
                 var edge = geodata.GeoEntityById(System.Convert.ToInt32(item)) as IGeoEdge;
-                vertexids.UnionWith(edge.Vertices.Select(v => v.Id));
+                vertexids.UnionWith(edge.Vertices.Select(v => (long)v.Id));
             }
             var result =  new ArrayDataBlock<long>(vertexids.ToArray());
             return result;

@@ -33,7 +33,7 @@ namespace Melmedex.ACT.Common.FieldEngine
             {
                 // Face ids are narrowed to int for the geometry lookup.
                 var face = geodata.GeoEntityById(System.Convert.ToInt32(item)) as IGeoFace;
-                edgeids.UnionWith(face.Edges.Select(v => v.Id));
+                edgeids.UnionWith(face.Edges.Select(v => (long)v.Id));
             }
             var result = new ArrayDataBlock<long>(edgeids.ToArray());
             return result;

@@ -239,11 +239,11 @@ namespace Melmedex.ACT.Common.Mesh
             // If geoEntity is Face or Edge, get owning body
             if (geoEntity.Type == GeoCellTypeEnum.CT_FACE)
             {
-                geoEntity = ((IGeoFace)geoEntity).Bodies[0];
+                geoEntity = (IGeoEntity)((IGeoFace)geoEntity).Bodies[0];
             }
             if (geoEntity.Type == GeoCellTypeEnum.CT_EDGE)
             {
-                geoEntity = ((IGeoEdge)geoEntity).Bodies[0];
+                geoEntity = (IGeoEntity)((IGeoEdge)geoEntity).Bodies[0];
             }
             return geoEntity as IGeoBody;
         }

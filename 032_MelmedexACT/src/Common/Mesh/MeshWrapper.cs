@@ -344,7 +344,7 @@ namespace Melmedex.ACT.Common.Mesh
       var xyz = new double[3];
       _sNode node = new _sNode();
       _sTopologyList topologyList = new _sTopologyList();
-      Query.GetNodeEZ(nodeId, ref node, ref topologyList);
+      Query.GetNodeEZ(nodeId, out node, out topologyList);
       xyz[0] = node.x;
       xyz[1] = node.y;
       xyz[2] = node.z;

@@ -3,6 +3,7 @@ namespace Melmedex.ACT.Interfaces.DesignModeler
 {
     public interface IAnsGeomLib
     {
+        enum tagYESNO { No, Yes }
     }
 
     public interface IPSGeoBody : IPSGeoEntity, Melmedex.ACT.Interfaces.Geometry.IBaseGeoBody

@@ -1256,7 +1256,7 @@ namespace Melmedex.ACT.Mechanical.Application
         StringWriter sw = new StringWriter() { NewLine = "\n" };
         // Every callback writes into its own writer with "\n" line ends and gets the shared solver
         // data set through SetSolverData.
-        c.Command(c.Load.UserEntity, _solverData, sw);
+        c.Command.Callback(c.Load.UserEntity, _solverData, sw);
         sout += sw;
         sout += "\n";
       }

@@ -225,7 +225,7 @@ namespace Melmedex.ACT.Mechanical.Application
             hierarchyObject.getId(ref id);
 
             string name = "";
-            dsName.getName(ref name);
+            dsName.getName(out name);
 
             return new Tuple<object, uint, string>(source, id, name);
         }

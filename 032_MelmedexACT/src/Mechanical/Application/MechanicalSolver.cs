@@ -214,7 +214,7 @@ namespace Melmedex.ACT.Mechanical.Application
 
         internal override object ApplicationObject
         {
-            get { return Settings ?? _actSettings; }
+            get { return (object)Settings ?? _actSettings; }
         }
 
         protected override void SetDefaultMeshByNodeSelection(int count, int[] nodeIds, int[] partIds)

@@ -916,7 +916,7 @@ namespace Melmedex.ACT.Mechanical.Tools
                 var ip1 = (DSObjectsAuto.IDSPrototypeAuto)ips1[i];
                 // Prototypes are keyed by the reference id of their topology. This matches how the
                 // attribute topo ids are resolved below.
-                pgType1.Add(((IPmPart)ip1.Part).GetReferenceId(ip1.TopoId), ip1);
+                pgType1.Add(((IPmPart)ip1.Part).GetReferenceId((uint)ip1.TopoId), ip1);
             }
 
             var geoData = data.GeoData;
@@ -1065,7 +1065,7 @@ namespace Melmedex.ACT.Mechanical.Tools
             for (var i = 1; i <= ipCount1; i++)
             {
                 var ip1 = (DSObjectsAuto.IDSPrototypeAuto)ips1[i];
-                pgType1.Add(((IPmPart)ip1.Part).GetReferenceId(ip1.TopoId), ip1);
+                pgType1.Add(((IPmPart)ip1.Part).GetReferenceId((uint)ip1.TopoId), ip1);
             }
 
             var geoData = data.GeoData;

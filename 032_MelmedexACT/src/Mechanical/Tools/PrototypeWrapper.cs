@@ -170,7 +170,7 @@ namespace Melmedex.ACT.Mechanical.Tools
                 // topology id is then mapped to the reference id scripts use.
                 IPmPart part1 = (IPmPart)(object)_proto.Part;
                 int topoId = _proto.TopoId;
-                uint referenceId = part1.GetReferenceId(topoId);
+                uint referenceId = part1.GetReferenceId((uint)topoId);
                 return referenceId;
             }
         }

@@ -154,9 +154,9 @@ namespace Melmedex.ACT.Core.Application.UI
 
     public class DropdownEntryEventArgs : EventArgs
     {
-        public DropdownEntryEventArgs(string entry) { Entry = entry; }
+        public DropdownEntryEventArgs(IApplicationMenu menu) { Menu = menu; }
 
-        public string Entry { get; private set; }
+        public IApplicationMenu Menu { get; private set; }
     }
 
     public interface IApplicationEntry

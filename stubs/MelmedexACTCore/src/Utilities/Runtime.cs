@@ -12,7 +12,7 @@ namespace Melmedex.ACT.Core.Utilities
 {
     /// <summary>A selection: its kind and the ids of the selected items.</summary>
     [Serializable]
-    public class SelectionInfo : ISelectionInfo
+    public partial class SelectionInfo : ISelectionInfo
     {
         IList<int> _ids = new List<int>();
 
@@ -115,11 +115,11 @@ namespace Melmedex.ACT.Core.Utilities
     /// <summary>Collects the objects added, modified and removed since the changes were last read.</summary>
     public class DataModelChangeListener<T>
     {
-        readonly Dictionary<int, T> _added = new Dictionary<int, T>();
-        readonly Dictionary<int, T> _modified = new Dictionary<int, T>();
-        readonly Dictionary<int, T> _removed = new Dictionary<int, T>();
+        readonly Dictionary<long, T> _added = new Dictionary<long, T>();
+        readonly Dictionary<long, T> _modified = new Dictionary<long, T>();
+        readonly Dictionary<long, T> _removed = new Dictionary<long, T>();
 
-        public void AddObject(int id, T obj)
+        public void AddObject(long id, T obj)
         {
             lock (_added)
             {
@@ -128,14 +128,14 @@ namespace Melmedex.ACT.Core.Utilities
             }
         }
 
-        public void ModifyObject(int id, T obj)
+        public void ModifyObject(long id, T obj)
         {
             lock (_added)
                 if (!_added.ContainsKey(id)) _modified[id] = obj;
         }
 
         /// <summary>An object added and removed between two reads is not reported.</summary>
-        public void RemoveObject(int id, T obj)
+        public void RemoveObject(long id, T obj)
         {
             lock (_added)
             {

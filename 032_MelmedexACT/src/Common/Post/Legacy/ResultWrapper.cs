@@ -13,6 +13,7 @@ using Melmedex.Common.Interop.WBResultReaderPlugIn;
 using Melmedex.Common.Interop.WBUnitTypes;
 using Melmedex.Common.Interop.WBUtils;
 using Melmedex.Core;
+using Locale = Melmedex.Core.Locale;
 
 namespace Melmedex.ACT.Common.Post.Legacy
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using Melmedex.ACT.Core.UI;
 using Melmedex.ACT.Core.Messages;
 using Melmedex.ACT.Core.Application;
+using HTMLRenderer = Melmedex.ACT.Core.UI.HTMLRenderer;
 
 namespace Melmedex.ACT.Mechanical.Application.MVC
 {

@@ -5,6 +5,7 @@ using Melmedex.ACT.Core.UI;
 using Melmedex.Common.Interop.AnsWbApplet;
 using Melmedex.ACT.Core.Messages;
 using Melmedex.ACT.Core.UI.HTMLRenderer;
+using HTMLRenderer = Melmedex.ACT.Core.UI.HTMLRenderer;
 using System.Threading;
 
 namespace Melmedex.ACT.Mechanical.Application.MVC
