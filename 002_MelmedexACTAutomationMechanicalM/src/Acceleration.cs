@@ -15,7 +15,7 @@ using Melmedex.ACT.Automation.Mechanical;
 using Melmedex.ACT.Automation.Mechanical.Entities;
 using Melmedex.ACT.Automation.Mechanical.Enums;
 
-using Melmedex.ACT.Mechanical.MechanicalAPI;
+using Melmedex.ACT.Mechanical;
 
 using Melmedex.ACT.Mechanical.Fields;
 using Melmedex.ACT.Core.Utilities;

@@ -115,9 +115,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// Returns a new PhysicsRegion object created with the options set in the AnalysisSettings Object.
     /// </summary>
-    public override PhysicsRegion AddPhysicsRegion()
+    public override Melmedex.ACT.Automation.Mechanical.PhysicsRegion AddPhysicsRegion()
     {
-      PhysicsRegion returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.PhysicsRegion returnedValue = null;
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
       {
       returnedValue = base.AddPhysicsRegion();
@@ -417,9 +417,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// Adds a comment sbuobject to this object.
     /// </summary>
-    public override Comment AddComment()
+    public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
     {
-      Comment returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
       {
       returnedValue = base.AddComment();
@@ -432,9 +432,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// in the Details window as part of the analysis settings display, with the Thumbnail Image property set to Yes.
     /// </summary>
     /// <returns>Figure</returns>
-    public override Figure AddFigure()
+    public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
     {
-      Figure returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
       // The summary says the figure is taken from the current Graphics window, so the base call is
       // made on the interface thread like the others.
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -1000,9 +1000,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// Adds a command snippet to the analysis.
     /// Returns a new object of type CommandSnippet.
     /// </summary>
-    public override CommandSnippet AddCommandSnippet()
+    public override Melmedex.ACT.Automation.Mechanical.CommandSnippet AddCommandSnippet()
     {
-      CommandSnippet returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.CommandSnippet returnedValue = null;
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
       {
       returnedValue = base.AddCommandSnippet();
@@ -1426,11 +1426,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// The Initial Conditions of the analysis.
     /// </summary>
-    public override IList<InitialCondition> InitialConditions
+    public override IList<Melmedex.ACT.Automation.Mechanical.InitialCondition> InitialConditions
     {
       get
       {
-        IList<InitialCondition> returnedValue = null;
+        IList<Melmedex.ACT.Automation.Mechanical.InitialCondition> returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
         {
         // The returned list is whatever the base supplies. Later reads of it are not routed
@@ -1843,11 +1843,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// The solution.
     /// </summary>
-    public override Solution Solution
+    public override Melmedex.ACT.Automation.Mechanical.Solution Solution
     {
       get
       {
-        Solution returnedValue = null;
+        Melmedex.ACT.Automation.Mechanical.Solution returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
         {
         // Only the fetch of the solution object is wrapped. Its own members are reached without
@@ -1895,11 +1895,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// Get collection of comments which are children of this object.
     /// </summary>
-    public override IEnumerable<Comment> Comments
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
     {
       get
       {
-        IEnumerable<Comment> returnedValue = null;
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
         {
         // Same deferred-enumeration caveat as LoadObjects, applied to Comments.
@@ -1912,11 +1912,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// Get collection of figures which are children of this object.
     /// </summary>
-    public override IEnumerable<Figure> Figures
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
     {
       get
       {
-        IEnumerable<Figure> returnedValue = null;
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
         {
         // Same deferred-enumeration caveat as LoadObjects, applied to Figures.

@@ -143,11 +143,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 return returnedValue;
             }
         }
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {
                     returnedValue = base.Children;
@@ -215,11 +215,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 });
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 { 
                     returnedValue = base.Parent;

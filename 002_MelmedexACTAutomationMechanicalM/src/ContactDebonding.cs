@@ -2,7 +2,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 {
     using Melmedex.ACT.Automation.Mechanical.Enums;
     using Melmedex.ACT.Core.Utilities;
-    using Melmedex.ACT.Mechanical.MechanicalAPI;
+    using Melmedex.ACT.Mechanical;
     using Melmedex.Common.Interop.DSObjects;
     using Melmedex.Common.Interop.DSObjectsAuto;
     using System;

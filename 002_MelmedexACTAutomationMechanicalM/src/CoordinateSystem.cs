@@ -185,11 +185,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// <summary>
         /// Adds a comment to this object.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // The new comment is created on the UI thread and returned to the caller. The
             // placeholder null is overwritten by the delegate.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = base.AddComment(); }));
             return returnedValue;
         }
@@ -197,11 +197,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// <summary>
         /// Adds a figure to this object.
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // The new figure is created on the UI thread and returned to the caller. The
             // placeholder null is overwritten by the delegate.
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = base.AddFigure(); }));
             return returnedValue;
         }
@@ -750,11 +750,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// <summary>
         /// Gets children objects.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 // Only the property read runs on the UI thread. Walking the returned list happens
                 // on the caller's thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = base.Children; }));
@@ -765,11 +765,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// <summary>
         /// Gets child comments.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 // Only the property read runs on the UI thread. Enumerating the result happens on
                 // the caller's thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = base.Comments; }));
@@ -783,11 +783,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// <remarks>
         /// Figures added within this object are not accessible by the primary external API - this behavior is by-design.
         /// </remarks>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 // Only the property read runs on the UI thread. Enumerating the result happens on
                 // the caller's thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = base.Figures; }));
@@ -832,11 +832,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// <summary>
         /// Gets the parent object.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 // The null is a placeholder that the delegate overwrites with the parent read on
                 // the UI thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = base.Parent; }));

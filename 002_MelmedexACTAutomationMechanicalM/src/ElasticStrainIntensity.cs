@@ -1,12 +1,9 @@
 using Melmedex.ACT.Automation.Mechanical;
 using Melmedex.ACT.Automation.Mechanical.BoundaryConditions;
-using Melmedex.ACT.Automation.Mechanical.CoordinateSystems;
 using Melmedex.ACT.Automation.Mechanical.Environments;
-using Melmedex.ACT.Automation.Mechanical.InitialConditions;
 using Melmedex.ACT.Automation.Mechanical.Loads;
 using Melmedex.ACT.Automation.Mechanical.Materials;
 using Melmedex.ACT.Automation.Mechanical.Metadata;
-using Melmedex.ACT.Automation.Mechanical.NamedSelections;
 using Melmedex.ACT.Automation.Mechanical.Results;
 using Melmedex.ACT.Automation.Mechanical.Tools;
 using Melmedex.ACT.Automation.Mechanical.Tools.Extensions;

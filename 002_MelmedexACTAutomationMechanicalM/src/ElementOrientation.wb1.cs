@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjects;
-using extAPI = Melmedex.ACT.Mechanical.MechanicalAPI.Instance;
+using extAPI = Melmedex.ACT.Mechanical.MechanicalAPI;
 
 namespace Melmedex.ACT.Automation.Mechanical.MainThread
 {
@@ -38,146 +38,146 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         {
             // The local is read only after UICallDelegate returns, so this pattern relies on the
             // delegate having run by then. If it has not run, the caller gets null.
-            get { IDSHierarchyObject returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetBaseObject()); return returnedValue; }
+            get { IDSHierarchyObject returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetBaseObject()); return returnedValue; }
         }
 
         public override void Delete()
         {
             // Changes to the tree, such as delete, duplicate, add and activate, all go through the
             // same user-interface thread call as the property reads.
-            extAPI.ApplicationAPI.UICallDelegate(() => this.BaseDelete());
+            extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseDelete());
         }
 
         public override void Duplicate()
         {
-            extAPI.ApplicationAPI.UICallDelegate(() => this.BaseDuplicate());
+            extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseDuplicate());
         }
 
         public override IList<ChildrenType> GetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children = null)
         {
             // The optional children list goes to the base unchanged, so a null argument means the
             // same thing to the base as it does to the caller.
-            IList<ChildrenType> returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetChildren<ChildrenType>(recurses, children)); return returnedValue;
+            IList<ChildrenType> returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetChildren<ChildrenType>(recurses, children)); return returnedValue;
         }
 
         public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // The new comment is returned to the script once the base has created it on the
             // user-interface thread.
-            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseAddComment()); return returnedValue;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseAddComment()); return returnedValue;
         }
 
         public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // The new figure is returned to the script in the same way as a new comment.
-            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseAddFigure()); return returnedValue;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseAddFigure()); return returnedValue;
         }
 
         public override void Activate()
         {
-            extAPI.ApplicationAPI.UICallDelegate(() => this.BaseActivate());
+            extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseActivate());
         }
 
         public override Enums.ElementOrientationAxisType AxisEdgeOrientation
         {
             // The cast of zero is only the value returned when the delegate did not assign one. It
             // is not a chosen axis type.
-            get { Enums.ElementOrientationAxisType returnedValue = (Enums.ElementOrientationAxisType)0; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetAxisEdgeOrientation()); return returnedValue; }
+            get { Enums.ElementOrientationAxisType returnedValue = (Enums.ElementOrientationAxisType)0; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetAxisEdgeOrientation()); return returnedValue; }
             // The setter runs on the user-interface thread through UICallDelegate like the getter,
             // so the value is applied there rather than on the script's thread.
-            set { extAPI.ApplicationAPI.UICallDelegate(() => this.BaseSetAxisEdgeOrientation(value)); }
+            set { extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseSetAxisEdgeOrientation(value)); }
         }                              
 
         public override Enums.ElementOrientationAxisType AxisSurfaceOrientation
         {
-            get { Enums.ElementOrientationAxisType returnedValue = (Enums.ElementOrientationAxisType)0; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetAxisSurfaceOrientation()); return returnedValue; }
-            set { extAPI.ApplicationAPI.UICallDelegate(() => this.BaseSetAxisSurfaceOrientation(value)); }
+            get { Enums.ElementOrientationAxisType returnedValue = (Enums.ElementOrientationAxisType)0; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetAxisSurfaceOrientation()); return returnedValue; }
+            set { extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseSetAxisSurfaceOrientation(value)); }
         }                              
 
         public override Enums.ElementOrientationGuide OrientationGuideDefinedBy
         {
             // Read-only in this wrapper, so no setter is sent to the user-interface thread.
-            get { Enums.ElementOrientationGuide returnedValue = (Enums.ElementOrientationGuide)0; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetOrientationGuideDefinedBy()); return returnedValue; }
+            get { Enums.ElementOrientationGuide returnedValue = (Enums.ElementOrientationGuide)0; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetOrientationGuideDefinedBy()); return returnedValue; }
         }
 
         public override bool Suppressed
         {
             // False is returned when the delegate did not run, which reads the same as "not
             // suppressed".
-            get { bool returnedValue = false; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetSuppressed()); return returnedValue; }
-            set { extAPI.ApplicationAPI.UICallDelegate(() => this.BaseSetSuppressed(value)); }
+            get { bool returnedValue = false; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetSuppressed()); return returnedValue; }
+            set { extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseSetSuppressed(value)); }
         }
 
         public override Interfaces.Common.ISelectionInfo BodyLocation
         {
-            get { Interfaces.Common.ISelectionInfo returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetBodyLocation()); return returnedValue; }
+            get { Interfaces.Common.ISelectionInfo returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetBodyLocation()); return returnedValue; }
             // The selection is passed to the base as given, and the same applies to the edge and
             // surface locations.
-            set { extAPI.ApplicationAPI.UICallDelegate(() => this.BaseSetBodyLocation(value)); }
+            set { extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseSetBodyLocation(value)); }
         }
 
         public override Interfaces.Common.ISelectionInfo EdgeLocation
         {
-            get { Interfaces.Common.ISelectionInfo returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetEdgeLocation()); return returnedValue; }
-            set { extAPI.ApplicationAPI.UICallDelegate(() => this.BaseSetEdgeLocation(value)); }
+            get { Interfaces.Common.ISelectionInfo returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetEdgeLocation()); return returnedValue; }
+            set { extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseSetEdgeLocation(value)); }
         }
 
         public override Interfaces.Common.ISelectionInfo SurfaceLocation
         {
-            get { Interfaces.Common.ISelectionInfo returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetSurfaceLocation()); return returnedValue; }
-            set { extAPI.ApplicationAPI.UICallDelegate(() => this.BaseSetSurfaceLocation(value)); }
+            get { Interfaces.Common.ISelectionInfo returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetSurfaceLocation()); return returnedValue; }
+            set { extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseSetSurfaceLocation(value)); }
         }
 
         public override Enums.DataModelObjectCategory DataModelObjectCategory
         {
             // As with the axis types, the cast of zero stands only for a delegate that did not
             // run.
-            get { Enums.DataModelObjectCategory returnedValue = (Enums.DataModelObjectCategory)0; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetDataModelObjectCategory()); return returnedValue; }
+            get { Enums.DataModelObjectCategory returnedValue = (Enums.DataModelObjectCategory)0; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetDataModelObjectCategory()); return returnedValue; }
         }
 
         public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             // Returns whatever list the base builds. This wrapper neither copies nor filters it.
-            get { IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetChildren()); return returnedValue; }
+            get { IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetChildren()); return returnedValue; }
         }
 
         public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             // The sequence is obtained on the user-interface thread. This wrapper does not route
             // later enumeration of it through UICallDelegate.
-            get { IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetComments()); return returnedValue; }
+            get { IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetComments()); return returnedValue; }
         }
 
         public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             // Same as Comments: only the call that obtains the sequence goes through the
             // user-interface thread.
-            get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetFigures()); return returnedValue; }
+            get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetFigures()); return returnedValue; }
         }
 
         public override System.UInt32 ObjectId
         {
             // Zero is returned only when the delegate did not assign the identifier.
-            get { System.UInt32 returnedValue = 0u; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetObjectId()); return returnedValue; }
+            get { System.UInt32 returnedValue = 0u; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetObjectId()); return returnedValue; }
         }
 
         public override string Name
         {
-            get { string returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetName()); return returnedValue; }
+            get { string returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetName()); return returnedValue; }
             // The name is handed to the base as given. Whatever checks apply come from the base
             // setter.
-            set { extAPI.ApplicationAPI.UICallDelegate(() => this.BaseSetName(value)); }
+            set { extAPI.Instance.ApplicationAPI.UICallDelegate(() => this.BaseSetName(value)); }
         }
 
         public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
-            get { Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetParent()); return returnedValue; }
+            get { Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetParent()); return returnedValue; }
         }
 
         public override string Path
         {
             // Null is returned when the delegate did not assign a path.
-            get { string returnedValue = null; extAPI.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetPath()); return returnedValue; }
+            get { string returnedValue = null; extAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = this.BaseGetPath()); return returnedValue; }
         }
 
         private IDSHierarchyObject BaseGetBaseObject()

@@ -260,11 +260,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// The list comes from the base getter on the main thread; any later reads of it happen on
 		/// the caller's thread, outside UICallDelegate.
 		/// </summary>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = default(IList<DataModelObject>);
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default(IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = Children_Impl(); });
 				return returnedValue;
 			}
@@ -466,7 +466,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		{
 			return base.DataModelObjectCategory;
 		}
-		private IList<DataModelObject> Children_Impl()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children_Impl()
 		{
 			return base.Children;
 		}

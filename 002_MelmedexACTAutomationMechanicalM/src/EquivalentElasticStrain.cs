@@ -165,11 +165,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       #endregion
 
       #region DSHierarchyObject wrapper implementation
-      public override Comment AddComment()
+      public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
       {
         // Follows the same capture-then-return pattern: null unless the delegate has assigned the
         // base result before UICallDelegate returns.
-        Comment returnedValue = null;
+        Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
         {
           returnedValue = base.AddComment();
@@ -177,9 +177,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         return returnedValue;
       }
 
-      public override Figure AddFigure()
+      public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
       {
-        Figure returnedValue = null;
+        Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
         {
           returnedValue = base.AddFigure();
@@ -986,11 +986,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       /// Only fetching the list happens on the interface thread. Any later access to the returned
       /// list, or to the objects it holds, runs on the caller's thread.
       /// </summary>
-      public override IList<DataModelObject> Children
+      public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
       {
         get
         {
-          IList<DataModelObject> returnedValue = null;
+          IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
           MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
           {
             returnedValue = base.Children;
@@ -999,14 +999,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         }
       }
 
-      public override IEnumerable<Comment> Comments
+      public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
       {
         get
         {
           // If the base returns a lazily evaluated sequence, enumerating it happens later on the
           // caller's thread, outside the delegate. Materialising inside the lambda would keep it
           // on the interface thread.
-          IEnumerable<Comment> returnedValue = null;
+          IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
           MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
           {
             returnedValue = base.Comments;
@@ -1015,12 +1015,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         }
       }
 
-      public override IEnumerable<Figure> Figures
+      public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
       {
         get
         {
           // Subject to the same deferred-enumeration caveat as Comments.
-          IEnumerable<Figure> returnedValue = null;
+          IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
           MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
           {
             returnedValue = base.Figures;
@@ -1072,13 +1072,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       #endregion
 
       #region Relationship/container properties
-      public override DataModelObject Parent
+      public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
       {
         get
         {
           // The parent is returned as whatever object the base gives. Calls on it are marshalled
           // only if that object itself wraps its members the same way.
-          DataModelObject returnedValue = null;
+          Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
           MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
           {
             returnedValue = base.Parent;

@@ -189,9 +189,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 /// Adds a comment on the user-interface thread and returns the created object
                 /// captured there.
                 /// </summary>
-                public override Comment AddComment( ) 
+                public override Melmedex.ACT.Automation.Mechanical.Comment AddComment( ) 
 				{ 
-                    Comment returnedValue = null;
+                    Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 					MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( delegate()
 					{
 						returnedValue = base.AddComment(  );
@@ -203,9 +203,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 /// Adds a figure on the user-interface thread and returns the created object
                 /// captured there.
                 /// </summary>
-                public override Figure AddFigure( ) 
+                public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure( ) 
 				{ 
-                    Figure returnedValue = null;
+                    Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 					MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( delegate()
 					{
 						returnedValue = base.AddFigure(  );
@@ -1356,11 +1356,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 /// <summary>
                 /// The coordinate system object is assigned as given, null included.
                 /// </summary>
-                public override CoordinateSystem CoordinateSystem
+                public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
 				{
 					get
 					{
-                        CoordinateSystem returnedValue = default( CoordinateSystem );
+                        Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = default( CoordinateSystem );
 						MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( delegate()
 						{
 							returnedValue = base.CoordinateSystem;
@@ -1381,11 +1381,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 /// the returned list, and any members called on the children, run on the caller's
                 /// thread unless those objects wrap their own calls.
                 /// </summary>
-                public override IList<DataModelObject> Children
+                public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 				{
 					get
 					{
-                        IList<DataModelObject> returnedValue = default( IList<DataModelObject> );
+                        IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default( IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> );
 						MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( delegate()
 						{
 							returnedValue = base.Children;
@@ -1399,11 +1399,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 /// enumeration will run on the caller's thread and not on the user-interface
                 /// thread.
                 /// </summary>
-                public override IEnumerable<Comment> Comments
+                public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 				{
 					get
 					{
-                        IEnumerable<Comment> returnedValue = default( IEnumerable<Comment> );
+                        IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default( IEnumerable<Comment> );
 						MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( delegate()
 						{
 							returnedValue = base.Comments;
@@ -1416,11 +1416,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 /// Same as Comments: only getting the enumerable goes through the user-interface
                 /// thread, not enumerating it.
                 /// </summary>
-                public override IEnumerable<Figure> Figures
+                public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 				{
 					get
 					{
-                        IEnumerable<Figure> returnedValue = default( IEnumerable<Figure> );
+                        IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = default( IEnumerable<Figure> );
 						MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( delegate()
 						{
 							returnedValue = base.Figures;
@@ -1473,11 +1473,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 /// The parent is returned as the base gives it. Its own members run on whichever
                 /// thread calls them unless that object also wraps them.
                 /// </summary>
-                public override DataModelObject Parent
+                public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 				{
 					get
 					{
-                        DataModelObject returnedValue = default( DataModelObject );
+                        Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = default( DataModelObject );
 						MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( delegate()
 						{
 							returnedValue = base.Parent;

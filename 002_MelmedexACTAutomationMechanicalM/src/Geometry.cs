@@ -1359,8 +1359,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Please see the Mechanical Scripting documentation for more information regarding this method.
         /// 
         /// </summary>
-        public override IList<DataModelObject> Children
-        { get { IList<DataModelObject> returnedValue = null;
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
+        { get { IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
         
 		// Only the fetch of the list runs on the main thread. Indexing or iterating the returned
 		// list afterwards happens on the caller's thread.
@@ -1451,8 +1451,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Please see the Mechanical Scripting documentation for more information regarding this method.
         /// 
         /// </summary>
-        public override DataModelObject Parent
-        { get { DataModelObject returnedValue = null;
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
+        { get { Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
         
 		// The parent reference is read on the main thread. It may be null when the base returns
 		// null.

@@ -11,7 +11,7 @@ using Melviren.Common.Attributes;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Mechanical.MechanicalAPI;
+using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Automation.Mechanical.Enums;
 
 namespace Melmedex.ACT.Automation.Mechanical.MainThread

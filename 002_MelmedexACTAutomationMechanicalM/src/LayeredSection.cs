@@ -83,9 +83,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			return returnedValue;
 		}
 
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 			{
 				returnedValue = AddComment_UI();
@@ -93,9 +93,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			return returnedValue;
 		}
 
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 			{
 				returnedValue = AddFigure_UI();
@@ -280,11 +280,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// The coordinate system object is handed to the base on the UI thread as given; no
 		/// conversion happens here.
 		/// </summary>
-		public override CoordinateSystem CoordinateSystem
+		public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
 		{
 			get
 			{
-				CoordinateSystem returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = get_CoordinateSystem_UI();
@@ -333,11 +333,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			}
 		}
 
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = get_Children_UI();
@@ -346,11 +346,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			}
 		}
 
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = get_Comments_UI();
@@ -359,11 +359,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			}
 		}
 
-		public override IEnumerable<Figure> Figures
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		{
 			get
 			{
-				IEnumerable<Figure> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = get_Figures_UI();
@@ -408,11 +408,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			}
 		}
 
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = get_Parent_UI();
@@ -457,17 +457,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// The DataModelObject constraint restates the one the base GetChildren declares, so the
 		/// generic call to the base compiles.
 		/// </summary>
-		private IList<ChildrenType> GetChildren_UI<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+		private IList<ChildrenType> GetChildren_UI<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
 		{
 			return base.GetChildren<ChildrenType>(recurses, children);
 		}
 
-		private Comment AddComment_UI()
+		private Melmedex.ACT.Automation.Mechanical.Comment AddComment_UI()
 		{
 			return base.AddComment();
 		}
 
-		private Figure AddFigure_UI()
+		private Melmedex.ACT.Automation.Mechanical.Figure AddFigure_UI()
 		{
 			return base.AddFigure();
 		}
@@ -552,12 +552,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			base.ThermalStrainEffects = value;
 		}
 
-		private CoordinateSystem get_CoordinateSystem_UI()
+		private Melmedex.ACT.Automation.Mechanical.CoordinateSystem get_CoordinateSystem_UI()
 		{
 			return base.CoordinateSystem;
 		}
 
-		private void set_CoordinateSystem_UI(CoordinateSystem value)
+		private void set_CoordinateSystem_UI(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
 		{
 			base.CoordinateSystem = value;
 		}
@@ -577,17 +577,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			return base.DataModelObjectCategory;
 		}
 
-		private IList<DataModelObject> get_Children_UI()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> get_Children_UI()
 		{
 			return base.Children;
 		}
 
-		private IEnumerable<Comment> get_Comments_UI()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> get_Comments_UI()
 		{
 			return base.Comments;
 		}
 
-		private IEnumerable<Figure> get_Figures_UI()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> get_Figures_UI()
 		{
 			return base.Figures;
 		}
@@ -607,7 +607,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			base.Name = value;
 		}
 
-		private DataModelObject get_Parent_UI()
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject get_Parent_UI()
 		{
 			return base.Parent;
 		}

@@ -5,15 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using UnitId = Melmedex.ACT.Common.Formatters.UnitId;
-using UnitIdParser = Melmedex.ACT.Common.Formatters.UnitIdParser;
-using ElementReference = Melmedex.ACT.Interfaces.Common.SelectionElementReference;
-using ComponentCategoryReference = Melmedex.ACT.Interfaces.Common.SelectionComponentCategoryReference;
-using GeometryReference = Melmedex.ACT.Interfaces.Common.SelectionGeometryReference;
-using SortingConverter = Melmedex.ACT.Automation.Common.UIConverters.SortingConverter;
 using ISelectionInfo = Melmedex.ACT.Interfaces.Common.ISelectionInfo;
-using INamedSelectionBuilder = Melmedex.ACT.Interfaces.Common.INamedSelectionBuilder;
-using ExtAPI = Melmedex.ACT.Common.ExternalApplication;
 
 #endregion
 

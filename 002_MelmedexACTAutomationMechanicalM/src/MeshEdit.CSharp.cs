@@ -71,18 +71,18 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Result-returning calls follow one pattern. The local starts at the type default, is
         /// assigned inside the UI-thread delegate, and is returned afterwards.
         /// </summary>
-        public override NodeMergeGroup AddNodeMergeGroup()
+        public override Melmedex.ACT.Automation.Mechanical.NodeMergeGroup AddNodeMergeGroup()
         {
-            NodeMergeGroup returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.NodeMergeGroup returnedValue = null;
             global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddNodeMergeGroup();
             });
             return returnedValue;
         }
-        public override NodeMove AddNodeMove()
+        public override Melmedex.ACT.Automation.Mechanical.NodeMove AddNodeMove()
         {
-            NodeMove returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.NodeMove returnedValue = null;
             global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddNodeMove();
@@ -125,18 +125,18 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             // on the caller's thread.
             return returnedValue;
         }
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
             });
             return returnedValue;
         }
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -222,11 +222,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Only the sequence reference is fetched on the UI thread. Enumerating it happens later on
         /// whichever thread the script uses.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Comment> Comments
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Comment> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -234,11 +234,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 return returnedValue;
             }
         }
-        public override System.Collections.Generic.IEnumerable<Figure> Figures
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Figure> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -285,11 +285,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 });
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

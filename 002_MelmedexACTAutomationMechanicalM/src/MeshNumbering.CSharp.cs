@@ -49,9 +49,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 return returnedValue;
             }
         }
-        public override NumberingControl AddNumberingControl()
+        public override Melmedex.ACT.Automation.Mechanical.NumberingControl AddNumberingControl()
         {
-            NumberingControl returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.NumberingControl returnedValue = null;
             global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddNumberingControl();
@@ -96,18 +96,18 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             });
             return returnedValue;
         }
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
             });
             return returnedValue;
         }
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -245,11 +245,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Only the sequence reference is fetched on the UI thread. Enumerating it happens later on
         /// whichever thread the script uses.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Comment> Comments
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Comment> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -257,11 +257,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 return returnedValue;
             }
         }
-        public override System.Collections.Generic.IEnumerable<Figure> Figures
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Figure> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -306,11 +306,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
                 });
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

@@ -289,16 +289,16 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Add a NamedSelection object to the Model container.
         /// </summary>
         /// <returns>A NamedSelection object</returns>
-        public override NamedSelection AddNamedSelection()
+        public override Melmedex.ACT.Automation.Mechanical.NamedSelection AddNamedSelection()
         {
             // Add* methods that return a new child all follow the capture-then-return pattern. The
             // object created on the main thread is handed back to the calling thread.
-            NamedSelection returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.NamedSelection returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = AddNamedSelection_Delegated(); });
             return returnedValue;
         }
 
-        NamedSelection AddNamedSelection_Delegated()
+        Melmedex.ACT.Automation.Mechanical.NamedSelection AddNamedSelection_Delegated()
         {
             return base.AddNamedSelection();
         }
@@ -323,14 +323,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Adds the construction geometry.
         /// </summary>
         /// <returns>The new Construction Geometry object</returns>
-        public override ConstructionGeometry AddConstructionGeometry()
+        public override Melmedex.ACT.Automation.Mechanical.ConstructionGeometry AddConstructionGeometry()
         {
-            ConstructionGeometry returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.ConstructionGeometry returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = AddConstructionGeometry_Delegated(); });
             return returnedValue;
         }
 
-        ConstructionGeometry AddConstructionGeometry_Delegated()
+        Melmedex.ACT.Automation.Mechanical.ConstructionGeometry AddConstructionGeometry_Delegated()
         {
             return base.AddConstructionGeometry();
         }
@@ -355,14 +355,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Add a MeshEdit folder to the model
         /// </summary>
         /// <returns>The new Mesh Edit folder object</returns>
-        public override MeshEdit AddMeshEdit()
+        public override Melmedex.ACT.Automation.Mechanical.MeshEdit AddMeshEdit()
         {
-            MeshEdit returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.MeshEdit returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = AddMeshEdit_Delegated(); });
             return returnedValue;
         }
 
-        MeshEdit AddMeshEdit_Delegated()
+        Melmedex.ACT.Automation.Mechanical.MeshEdit AddMeshEdit_Delegated()
         {
             return base.AddMeshEdit();
         }
@@ -371,14 +371,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Add a MeshNumbering folder to the model
         /// </summary>
         /// <returns>The new Mesh Numbering folder object</returns>
-        public override MeshNumbering AddMeshNumbering()
+        public override Melmedex.ACT.Automation.Mechanical.MeshNumbering AddMeshNumbering()
         {
-            MeshNumbering returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.MeshNumbering returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = AddMeshNumbering_Delegated(); });
             return returnedValue;
         }
 
-        MeshNumbering AddMeshNumbering_Delegated()
+        Melmedex.ACT.Automation.Mechanical.MeshNumbering AddMeshNumbering_Delegated()
         {
             return base.AddMeshNumbering();
         }
@@ -617,17 +617,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return base.Connections;
         }
 
-        public override CoordinateSystems CoordinateSystems
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystems CoordinateSystems
         {
             get
             {
-                CoordinateSystems returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystems returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = CoordinateSystems_Delegated(); });
                 return returnedValue;
             }
         }
 
-        CoordinateSystems CoordinateSystems_Delegated()
+        Melmedex.ACT.Automation.Mechanical.CoordinateSystems CoordinateSystems_Delegated()
         {
             return base.CoordinateSystems;
         }
@@ -647,17 +647,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return base.Fracture;
         }
 
-        public override MeshEdit MeshEdit
+        public override Melmedex.ACT.Automation.Mechanical.MeshEdit MeshEdit
         {
             get
             {
-                MeshEdit returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.MeshEdit returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = MeshEdit_Delegated(); });
                 return returnedValue;
             }
         }
 
-        MeshEdit MeshEdit_Delegated()
+        Melmedex.ACT.Automation.Mechanical.MeshEdit MeshEdit_Delegated()
         {
             return base.MeshEdit;
         }
@@ -677,17 +677,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return base.Mesh;
         }
 
-        public override MeshNumbering MeshNumbering
+        public override Melmedex.ACT.Automation.Mechanical.MeshNumbering MeshNumbering
         {
             get
             {
-                MeshNumbering returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.MeshNumbering returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = MeshNumbering_Delegated(); });
                 return returnedValue;
             }
         }
 
-        MeshNumbering MeshNumbering_Delegated()
+        Melmedex.ACT.Automation.Mechanical.MeshNumbering MeshNumbering_Delegated()
         {
             return base.MeshNumbering;
         }

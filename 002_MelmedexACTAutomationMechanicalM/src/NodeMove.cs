@@ -84,9 +84,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return returnedValue;
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             Ctx.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
             {
                 returnedValue = base.AddComment();
@@ -94,9 +94,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             Ctx.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
             {
                 returnedValue = base.AddFigure();
@@ -175,11 +175,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
         }
 
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 Ctx.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Children;
@@ -192,11 +192,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Only obtaining the enumerable is dispatched to the main thread. Iterating it later
         /// occurs on the calling thread.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 Ctx.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Comments;
@@ -205,11 +205,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
         }
 
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 Ctx.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Figures;
@@ -251,11 +251,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
         }
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 Ctx.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Parent;

@@ -67,8 +67,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread {
                                           });
             return returnedValue;
         }
-        public override Comment AddComment() {
-            Comment returnedValue = null;
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment() {
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance
                          .ApplicationAPI
                          .UICallDelegate(delegate {
@@ -79,8 +79,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread {
                                           });
             return returnedValue;
         }
-        public override Figure AddFigure() {
-            Figure returnedValue = null;
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure() {
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance
                          .ApplicationAPI
                          .UICallDelegate(delegate {
@@ -273,9 +273,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread {
                 return returnedValue;
             }
         }
-        public override IEnumerable<Comment> Comments {
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments {
             get {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance
                              .ApplicationAPI
                              .UICallDelegate(delegate {
@@ -287,9 +287,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread {
                 return returnedValue;
             }
         }
-        public override IEnumerable<Figure> Figures {
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures {
             get {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance
                              .ApplicationAPI
                              .UICallDelegate(delegate {

@@ -464,7 +464,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             base.Duplicate();
         }
 
-        private IList<ChildrenType> BaseGetChildrenOfType<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : DataModelObject
+        private IList<ChildrenType> BaseGetChildrenOfType<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }

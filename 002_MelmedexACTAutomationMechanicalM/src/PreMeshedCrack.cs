@@ -61,10 +61,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// Adds a new command snippet.
     /// </summary>
     /// <returns></returns>
-    public override CommandSnippet AddCommandSnippet()
+    public override Melmedex.ACT.Automation.Mechanical.CommandSnippet AddCommandSnippet()
     {
       // Starts as null. The caller sees null if the dispatched delegate never assigns it.
-      CommandSnippet returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.CommandSnippet returnedValue = null;
       System.Action UICallDelegate = delegate () {
         // Calls the base implementation through a private helper. An anonymous delegate body
         // cannot use "base." to reach an overridden member, so calling base.AddCommandSnippet()
@@ -126,10 +126,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// Creates a new Comment for this object.
     /// </summary>
     /// <returns>The new comment.</returns>
-    public override Comment AddComment()
+    public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
     {
       // Null until the UI-thread call assigns the created comment.
-      Comment returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
       System.Action UICallDelegate = delegate () {
         returnedValue = this.privateAddComment();
       };
@@ -141,10 +141,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// Creates a new Figure for this object.
     /// </summary>
     /// <returns>The new figure.</returns>
-    public override Figure AddFigure()
+    public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
     {
       // Null until the UI-thread call assigns the created figure.
-      Figure returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
       System.Action UICallDelegate = delegate () {
         returnedValue = this.privateAddFigure();
       };
@@ -342,13 +342,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// Gets the Comments for this object
     /// </summary>
-    public override IEnumerable<Comment> Comments
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
     {
       get
       {
         // The sequence comes from base.Comments evaluated on the UI thread. If that sequence is
         // lazy, enumerating it later runs on the caller's thread.
-        IEnumerable<Comment> returnedValue = default(IEnumerable<Comment>);
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default(IEnumerable<Comment>);
         System.Action UICallDelegate = delegate () {
           returnedValue = this.privateGetComments();
         };
@@ -360,12 +360,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// Gets all Figures that belong to this object
     /// </summary>
-    public override IEnumerable<Figure> Figures
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
     {
       get
       {
         // Same as Comments: only obtaining the sequence is dispatched, not enumerating it.
-        IEnumerable<Figure> returnedValue = default(IEnumerable<Figure>);
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = default(IEnumerable<Figure>);
         System.Action UICallDelegate = delegate () {
           returnedValue = this.privateGetFigures();
         };
@@ -459,7 +459,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       return base.BaseObject;
     }
 
-    private CommandSnippet privateAddCommandSnippet()
+    private Melmedex.ACT.Automation.Mechanical.CommandSnippet privateAddCommandSnippet()
     {
       return base.AddCommandSnippet();
     }
@@ -483,12 +483,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       return base.GetChildren<ChildrenType>(recurses, children);
     }
 
-    private Comment privateAddComment()
+    private Melmedex.ACT.Automation.Mechanical.Comment privateAddComment()
     {
       return base.AddComment();
     }
 
-    private Figure privateAddFigure()
+    private Melmedex.ACT.Automation.Mechanical.Figure privateAddFigure()
     {
       return base.AddFigure();
     }
@@ -558,12 +558,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       return base.Children;
     }
 
-    private IEnumerable<Comment> privateGetComments()
+    private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> privateGetComments()
     {
       return base.Comments;
     }
 
-    private IEnumerable<Figure> privateGetFigures()
+    private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> privateGetFigures()
     {
       return base.Figures;
     }

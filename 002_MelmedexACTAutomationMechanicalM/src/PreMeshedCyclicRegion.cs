@@ -100,10 +100,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// Creates a new Comment for this object.
     /// </summary>
     /// <returns>The new comment.</returns>
-    public override Comment AddComment()
+    public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
     {
       // Null until the UI-thread call assigns the new comment.
-      Comment returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
       System.Action UICallDelegate = delegate () {
         returnedValue = this.privateAddComment();
       };
@@ -115,10 +115,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// Creates a new Figure for this object.
     /// </summary>
     /// <returns>The new figure.</returns>
-    public override Figure AddFigure()
+    public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
     {
       // Null until the UI-thread call assigns the new figure.
-      Figure returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
       System.Action UICallDelegate = delegate () {
         returnedValue = this.privateAddFigure();
       };
@@ -373,13 +373,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// Gets the Comments for this object
     /// </summary>
-    public override IEnumerable<Comment> Comments
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
     {
       get
       {
         // Only obtaining the sequence runs on the UI thread. Enumerating it happens on the
         // caller's thread.
-        IEnumerable<Comment> returnedValue = default(IEnumerable<Comment>);
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default(IEnumerable<Comment>);
         System.Action UICallDelegate = delegate () {
           returnedValue = this.privateGetComments();
         };
@@ -391,12 +391,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// Gets all Figures that belong to this object
     /// </summary>
-    public override IEnumerable<Figure> Figures
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
     {
       get
       {
         // As with Comments, enumeration is not dispatched.
-        IEnumerable<Figure> returnedValue = default(IEnumerable<Figure>);
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = default(IEnumerable<Figure>);
         System.Action UICallDelegate = delegate () {
           returnedValue = this.privateGetFigures();
         };
@@ -508,12 +508,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       return base.GetChildren<ChildrenType>(recurses, children);
     }
 
-    private Comment privateAddComment()
+    private Melmedex.ACT.Automation.Mechanical.Comment privateAddComment()
     {
       return base.AddComment();
     }
 
-    private Figure privateAddFigure()
+    private Melmedex.ACT.Automation.Mechanical.Figure privateAddFigure()
     {
       return base.AddFigure();
     }
@@ -614,12 +614,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       return base.Children;
     }
 
-    private IEnumerable<Comment> privateGetComments()
+    private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> privateGetComments()
     {
       return base.Comments;
     }
 
-    private IEnumerable<Figure> privateGetFigures()
+    private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> privateGetFigures()
     {
       return base.Figures;
     }

@@ -102,11 +102,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// The wrapped method AddCommandSnippet.
         /// </summary>
         /// <returns>Creates and returns a CommandSnippet</returns>
-        public override CommandSnippet AddCommandSnippet()
+        public override Melmedex.ACT.Automation.Mechanical.CommandSnippet AddCommandSnippet()
         {
             // Null stays the result unless the inherited AddCommandSnippet runs on the UI thread
             // and returns a snippet.
-            CommandSnippet returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.CommandSnippet returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     // The snippet is created on the UI thread and the reference is handed back to
@@ -173,11 +173,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// The wrapped method AddComment.
         /// </summary>
         /// <returns>Creates and returns a Comment</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // This works the same way as AddCommandSnippet: the result is null unless the delegate
             // assigns the created comment.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.AddComment();

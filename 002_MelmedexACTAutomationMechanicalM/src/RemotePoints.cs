@@ -60,9 +60,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// The new point is created and its wrapper is returned from within one UI call. Null is
         /// returned if the delegate does not run.
         /// </summary>
-        public override RemotePoint AddRemotePoint()
+        public override Melmedex.ACT.Automation.Mechanical.RemotePoint AddRemotePoint()
         {
-            RemotePoint returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.RemotePoint returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
                 returnedValue = this.BaseAddRemotePoint();
@@ -93,9 +93,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
                 returnedValue = this.BaseAddFigure();
@@ -186,11 +186,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
         }
 
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = this.GetBaseFigures();
@@ -273,7 +273,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return base.BaseObject;
         }
 
-        RemotePoint BaseAddRemotePoint()
+        Melmedex.ACT.Automation.Mechanical.RemotePoint BaseAddRemotePoint()
         {
             return base.AddRemotePoint();
         }
@@ -291,7 +291,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return base.AddComment();
         }
 
-        Figure BaseAddFigure()
+        Melmedex.ACT.Automation.Mechanical.Figure BaseAddFigure()
         {
             return base.AddFigure();
         }
@@ -326,7 +326,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return base.Comments;
         }
 
-        IEnumerable<Figure> GetBaseFigures()
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetBaseFigures()
         {
             return base.Figures;
         }

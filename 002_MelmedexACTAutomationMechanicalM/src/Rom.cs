@@ -48,7 +48,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             get
             {
                 // Null is what callers get if the delegate never assigns the value.
-                Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+                Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
                 // UICallDelegate runs the lambda on the main thread, and the value is read back
                 // after it returns. This only holds if the call blocks until the lambda has
                 // finished; if it returned early, null would be returned.
@@ -98,9 +98,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Creating a tree object changes the model, so it must run on the main thread like every
         /// other mutation here.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
@@ -109,9 +109,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -168,7 +168,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         {
             get
             {
-                DataModelObjectCategory returnedValue = DataModelObjectCategory.None;
+                DataModelObjectCategory returnedValue = default(DataModelObjectCategory);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.DataModelObjectCategory;
@@ -182,11 +182,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// The collection is obtained on the main thread, but enumerating it afterwards happens on
         /// the caller's thread.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -200,11 +200,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Only the property read is marshalled. If the base returns a lazily evaluated sequence,
         /// iterating it later runs on the caller's thread, not the main thread.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -218,11 +218,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Only the property read is marshalled. If the base returns a lazily evaluated sequence,
         /// iterating it later runs on the caller's thread, not the main thread.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -275,11 +275,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// The parent is returned as the automation object the base property yields; only the
         /// lookup itself is marshalled.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;
@@ -350,7 +350,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         {
             get
             {
-                Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+                Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.BaseObject;
@@ -379,9 +379,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return returnedValue;
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
@@ -390,9 +390,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -445,7 +445,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         {
             get
             {
-                ExternalEnhancedModelType returnedValue = ExternalEnhancedModelType.None;
+                ExternalEnhancedModelType returnedValue = default(ExternalEnhancedModelType);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Type;
@@ -530,7 +530,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         {
             get
             {
-                DataModelObjectCategory returnedValue = DataModelObjectCategory.None;
+                DataModelObjectCategory returnedValue = default(DataModelObjectCategory);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.DataModelObjectCategory;
@@ -540,11 +540,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
         }
 
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -558,11 +558,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Only the property read is marshalled. If the base returns a lazily evaluated sequence,
         /// iterating it later runs on the caller's thread, not the main thread.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -576,11 +576,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Only the property read is marshalled. If the base returns a lazily evaluated sequence,
         /// iterating it later runs on the caller's thread, not the main thread.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -625,11 +625,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
         }
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

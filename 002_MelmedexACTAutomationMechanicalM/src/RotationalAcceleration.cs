@@ -80,11 +80,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       /// script's thread is not marshalled by this wrapper. The same holds for Comments and
       /// Figures.
       /// </summary>
-      public override System.Collections.Generic.IList<DataModelObject> Children { get { System.Collections.Generic.IList<DataModelObject> returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseChildren(); }); return returnedValue; } }
+      public override System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children { get { System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseChildren(); }); return returnedValue; } }
 
-      public override System.Collections.Generic.IEnumerable<Comment> Comments { get { System.Collections.Generic.IEnumerable<Comment> returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseComments(); }); return returnedValue; } }
+      public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments { get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseComments(); }); return returnedValue; } }
 
-      public override System.Collections.Generic.IEnumerable<Figure> Figures { get { System.Collections.Generic.IEnumerable<Figure> returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseFigures(); }); return returnedValue; } }
+      public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures { get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseFigures(); }); return returnedValue; } }
 
       /// <summary>
       /// The default of 0u is returned only if the delegate never assigns the identifier.
@@ -93,7 +93,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 
       public override string Name { get { string returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseName(); }); return returnedValue; } set { Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { SetBaseName(value); }); } }
 
-      public override DataModelObject Parent { get { DataModelObject returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseParent(); }); return returnedValue; } }
+      public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent { get { Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseParent(); }); return returnedValue; } }
 
       public override string Path { get { string returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBasePath(); }); return returnedValue; } }
 
@@ -114,9 +114,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       /// </summary>
       public override System.Collections.Generic.IList<ChildrenType> GetChildren<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children = null) { System.Collections.Generic.IList<ChildrenType> returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseGetChildren<ChildrenType>(recurses, children); }); return returnedValue; }
 
-      public override Comment AddComment() { Comment returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseAddComment(); }); return returnedValue; }
+      public override Melmedex.ACT.Automation.Mechanical.Comment AddComment() { Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseAddComment(); }); return returnedValue; }
 
-      public override Figure AddFigure() { Figure returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseAddFigure(); }); return returnedValue; }
+      public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure() { Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null; Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseAddFigure(); }); return returnedValue; }
 
       /// <summary>
       /// Activate changes the application's selection state, so it is marshalled like every other
@@ -142,11 +142,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
       /// The DataModelObject constraint is restated here because the base generic method requires
       /// it. The override's type parameter inherits the same constraint from the base declaration.
       /// </summary>
-      private System.Collections.Generic.IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children) where ChildrenType : DataModelObject { return base.GetChildren<ChildrenType>(recurses, children); }
+      private System.Collections.Generic.IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject { return base.GetChildren<ChildrenType>(recurses, children); }
 
-      private Comment BaseAddComment() { return base.AddComment(); }
+      private Melmedex.ACT.Automation.Mechanical.Comment BaseAddComment() { return base.AddComment(); }
 
-      private Figure BaseAddFigure() { return base.AddFigure(); }
+      private Melmedex.ACT.Automation.Mechanical.Figure BaseAddFigure() { return base.AddFigure(); }
 
       private void BaseActivate() { base.Activate(); }
 
@@ -184,11 +184,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 
       private void SetBaseSuppressed(bool value) { base.Suppressed = value; }
 
-      private System.Collections.Generic.IList<DataModelObject> GetBaseChildren() { return base.Children; }
+      private System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetBaseChildren() { return base.Children; }
 
-      private System.Collections.Generic.IEnumerable<Comment> GetBaseComments() { return base.Comments; }
+      private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetBaseComments() { return base.Comments; }
 
-      private System.Collections.Generic.IEnumerable<Figure> GetBaseFigures() { return base.Figures; }
+      private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetBaseFigures() { return base.Figures; }
 
       private uint GetBaseObjectId() { return base.ObjectId; }
 
@@ -196,7 +196,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 
       private void SetBaseName(string value) { base.Name = value; }
 
-      private DataModelObject GetBaseParent() { return base.Parent; }
+      private Melmedex.ACT.Automation.Mechanical.DataModelObject GetBaseParent() { return base.Parent; }
 
       private string GetBasePath() { return base.Path; }
 

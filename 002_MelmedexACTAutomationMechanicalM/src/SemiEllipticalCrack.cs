@@ -214,7 +214,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// <summary>
         /// Gets and sets the coordinateSystem
         /// </summary>
-        public override CoordinateSystem CoordinateSystem { get { CoordinateSystem returnedValue = default(CoordinateSystem); MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = coordinateSystem(); })); return returnedValue; } set { MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { coordinateSystem(value); })); } }
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem { get { Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = default(CoordinateSystem); MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = coordinateSystem(); })); return returnedValue; } set { MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { coordinateSystem(value); })); } }
 
         /// <summary>
         /// Gets the location
@@ -231,19 +231,19 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Gets the children of the DataModel Object
         /// </summary>
         /// <value>List of DataModelObject</value>
-        public override System.Collections.Generic.IList<DataModelObject> Children { get { System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default(System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>); MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = children(); })); return returnedValue; } }
+        public override System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children { get { System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default(System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>); MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = children(); })); return returnedValue; } }
 
         /// <summary>
         /// Gets the Comments to the DataModel Object
         /// </summary>
         /// <value>Returns list of comment associated with the current Data Model Object</value>
-        public override System.Collections.Generic.IEnumerable<Comment> Comments { get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default(System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment>); MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = comments(); })); return returnedValue; } }
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments { get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default(System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment>); MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = comments(); })); return returnedValue; } }
 
         /// <summary>
         /// Gets the Figures to the DataModel Object
         /// </summary>
         /// <value>Returns list of Figures associated with the current Data Model Object</value>
-        public override System.Collections.Generic.IEnumerable<Figure> Figures { get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = default(System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure>); MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = figures(); })); return returnedValue; } }
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures { get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = default(System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure>); MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(delegate { returnedValue = figures(); })); return returnedValue; } }
 
         /// <summary>
         /// ID corresponding to the Object instance.

@@ -20,7 +20,6 @@ using Melmedex.ACT.Common;
 using Melmedex.ACT.Automation.Mechanical.Graphics;
 using System.Collections;
 using Melmedex.ACT.Core.Converter;
-using Melmedex.ACT.Utilities;
 using Melmedex.ACT.Interfaces.Mechanical;
 
 namespace Melmedex.ACT.Automation.Mechanical.MainThread

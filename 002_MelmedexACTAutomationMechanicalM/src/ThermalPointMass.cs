@@ -173,11 +173,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			}
 		}
 
-		public override CoordinateSystem CoordinateSystem
+		public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
 		{
 			get
 			{
-				var returnedValue = default(CoordinateSystem);
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = default(CoordinateSystem);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.CoordinateSystem);
 				return returnedValue;
 			}

@@ -1,5 +1,4 @@
 using Melmedex.ACT.Core.Utilities;
-using Melmedex.ACT.Automation.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -42,12 +41,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     /// <summary>
     /// Gets the underlying mechanical API object
     /// </summary>
-    protected override Common.Interop.DSObjects.IDSHierarchyObject BaseObject
+    protected override Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject
     {
       get
       {
         // Stays null unless the delegate assigns it; the caller then receives null.
-        Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+        Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
         // The getter is routed through the interface thread like every other member, so the base
         // object is read there, not on the calling thread.
         ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.BaseObject);

@@ -51,7 +51,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Wraps a delamination object as ContactDebonding. The interface test must come first so
         /// the cast passed to IsWrapperOfType is never null.
         /// </summary>
-        public static global::Melmedex.ACT.Automation.Mechanical.MainThread.Connections.ContactDebonding CreateWrapperContactDebonding(System.Object obj, MechanicalDataModelConverter converter)
+        public static global::Melmedex.ACT.Automation.Mechanical.MainThread.ContactDebonding CreateWrapperContactDebonding(System.Object obj, MechanicalDataModelConverter converter)
         {
             if (((obj is global::Melmedex.Common.Interop.DSObjectsAuto.IDSDelaminationAuto) == false))
             {
@@ -65,7 +65,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint ObjectId = 0;
             (obj as global::Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref ObjectId);
-            return converter.Wrapper.GetWrapper<global::Melmedex.ACT.Automation.Mechanical.MainThread.Connections.ContactDebonding>(ObjectId, obj, converter);
+            return converter.Wrapper.GetWrapper<global::Melmedex.ACT.Automation.Mechanical.MainThread.ContactDebonding>(ObjectId, obj, converter);
         }
         
         /// <summary>

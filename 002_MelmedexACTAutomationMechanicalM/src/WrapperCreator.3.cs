@@ -148,7 +148,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
         /// Factory for a current load. CylindricalSupport also uses IDSLoadAuto, so the name check
         /// is what separates the two.
         /// </summary>
-        public static B.Current CreateWrapperCurrent(object obj, MechanicalDataModelConverter converter)
+        public static Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Current CreateWrapperCurrent(object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto))
             {
@@ -162,7 +162,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return converter.Wrapper.GetWrapper<B.Current>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Current>(id, obj, converter);
         }
 
         /// <summary>

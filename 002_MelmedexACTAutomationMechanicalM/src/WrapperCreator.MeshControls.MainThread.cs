@@ -4,13 +4,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
     using Melmedex.ACT.Interfaces.Data;
     using Melmedex.ACT.Automation.Mechanical;
     using Melmedex.ACT.Automation.Mechanical.ExplicitSupport;
-    using MainThread.CommandSnippets;
     using MainThread.Results.ResultTrackers;
     using MainThread.Results.StressResults;
     using MainThread.Results.CoordinateSystemsResults;
     using MainThread.Results.ProbeResults;
     using MainThread.Results.GasketResults;
-    using MainThread.Results.EM_Results;
     using MainThread.Results.StrainResults;
     using Melmedex.ACT.Automation.Mechanical.MainThread.ExplicitSupport;
     using Melmedex.Common.Interop.ExtAPI;

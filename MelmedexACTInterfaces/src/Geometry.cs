@@ -125,6 +125,7 @@ namespace Melmedex.ACT.Interfaces.Geometry
     {
         GeoBodyTypeEnum BodyType { get; }
         double Volume { get; }
+        object CrossSection { get; set; }
     }
 
     public interface IGeoData

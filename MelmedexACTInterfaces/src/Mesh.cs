@@ -58,6 +58,8 @@ namespace Melmedex.ACT.Interfaces.Mesh
 
     public interface IMeshData
     {
+        int NodeCount { get; }
+        int ElementCount { get; }
         IList<int> NodeIds { get; }
         IList<int> ElementIds { get; }
         IList<IElement> Elements { get; }

@@ -5,6 +5,8 @@ namespace Melmedex.ACT.Interfaces.Post
 {
     public interface IComponentInfo
     {
+        string QuantityName { get; }
+        string Unit { get; }
     }
 
     public partial interface IResult

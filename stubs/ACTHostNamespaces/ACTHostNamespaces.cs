@@ -460,3 +460,9 @@ namespace Melviren.Common.Geometry.Interfaces.Constants { }
 namespace Melviren.Common.Geometry.Interfaces.Elements { }
 namespace Melviren.Common.Geometry.Interfaces.Entities { }
 namespace Upstream.UnitSystem { }
+namespace Melmedex.ACT.Interop.WB1 { }
+namespace Melmedex.ACT.Interop.agnmTypes { }
+namespace Melmedex.Geometry.Math { }
+namespace Melmedex.Geometry.Core.Math { }
+namespace Melmedex.ACT.Common.Math.GeometryMath { }
+namespace Melmedex.ACT.Common.Helpers.GeometryHelpers { }

@@ -108,7 +108,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings
         /// </summary>
         public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPIBridge.Instance.ApplicationAPI.UICallDelegate(
             () =>
             {
@@ -133,7 +133,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings
         /// </summary>
         public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPIBridge.Instance.ApplicationAPI.UICallDelegate( 
             () =>
             {

@@ -231,11 +231,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		/// <summary>
 		/// Collection of children of the current object.
 		/// </summary>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				// The base collection is handed back to the caller directly. Iterating it
 				// afterwards happens off the UI thread.
 				Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -331,11 +331,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		/// <summary>
 		/// Parent of the current DataModel object.
 		/// </summary>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 					{
 						returnedValue = BaseGetParent();
@@ -433,7 +433,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			base.Suppressed = value;
 		}
 
-		private IList<DataModelObject> BaseGetChildrenCollection()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> BaseGetChildrenCollection()
 		{
 			return base.Children;
 		}
@@ -463,7 +463,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			base.Name = value;
 		}
 
-		private DataModelObject BaseGetParent()
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject BaseGetParent()
 		{
 			return base.Parent;
 		}

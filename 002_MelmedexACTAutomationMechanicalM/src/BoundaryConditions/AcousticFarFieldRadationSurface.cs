@@ -85,9 +85,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             return returnedValue;
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
@@ -96,9 +96,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         }
 
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -199,11 +199,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// Only fetching the list is marshalled; later work on the returned objects goes through
         /// their own members, not through this call.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get 
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -215,11 +215,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// An enumerable evaluated lazily would be iterated outside the UI call, since only
         /// fetching the enumerable is marshalled.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -230,11 +230,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Same rule as Comments: only the fetch of Figures runs inside the UI call.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -274,11 +274,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 });
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get 
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

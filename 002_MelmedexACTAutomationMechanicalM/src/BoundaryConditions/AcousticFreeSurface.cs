@@ -97,9 +97,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Execute the command on the Main thread.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             // The new comment is created on the main thread, and its reference is passed back to
             // the caller.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -112,9 +112,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Execute the command on the Main thread.
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             // The new figure is created on the main thread, and its reference is passed back to
             // the caller.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -211,11 +211,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Execute the command on the Main thread.
         /// </summary>
-        public override IList<DataModelObject> Children 
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children 
         { 
             get 
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 // The list comes from the base object as it stands on the main thread. Later
                 // changes to the tree are not reflected in a list the caller already holds.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -229,11 +229,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Execute the command on the Main thread.
         /// </summary>
-        public override IEnumerable<Comment> Comments 
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments 
         { 
             get 
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 // The base value is returned as is. If it is a lazy sequence, enumerating it later
                 // happens on the calling thread, not the main thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -247,11 +247,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Execute the command on the Main thread.
         /// </summary>
-        public override IEnumerable<Figure> Figures 
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures 
         { 
             get 
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 // The same applies as for Comments: only fetching the sequence runs on the main
                 // thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -321,11 +321,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <value>
         /// Returns a DataModelObject.
         /// </value>
-        public override DataModelObject Parent 
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent 
         { 
             get 
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 // The parent is taken from the base implementation on the main thread. Null is
                 // returned if the delegate does not run.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -381,17 +381,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             base.Duplicate();
         }
 
-        private IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+        private IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }
 
-        private Comment BaseAddComment()
+        private Melmedex.ACT.Automation.Mechanical.Comment BaseAddComment()
         {
             return base.AddComment();
         }
 
-        private Figure BaseAddFigure()
+        private Melmedex.ACT.Automation.Mechanical.Figure BaseAddFigure()
         {
             return base.AddFigure();
         }
@@ -426,17 +426,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             base.Suppressed = value;
         }
 
-        private IList<DataModelObject> GetBaseChildren()
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetBaseChildren()
         {
             return base.Children;
         }
 
-        private IEnumerable<Comment> GetBaseComments()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetBaseComments()
         {
             return base.Comments;
         }
 
-        private IEnumerable<Figure> GetBaseFigures()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetBaseFigures()
         {
             return base.Figures;
         }
@@ -456,7 +456,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             base.Name = value;
         }
 
-        private DataModelObject GetBaseParent()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject GetBaseParent()
         {
             return base.Parent;
         }

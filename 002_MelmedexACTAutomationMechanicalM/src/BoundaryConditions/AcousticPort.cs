@@ -329,11 +329,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets children for this data model object.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                 delegate
                 {
@@ -425,11 +425,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets the parent to this data model object.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                 delegate
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using SAI = Melmedex.Common.Interop.AnsoftInternal;
 using DSO = Melmedex.Common.Interop.DSObjects;
 
 using Melmedex.Core;
@@ -192,11 +191,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = GetChildrenListInternal();
@@ -269,11 +268,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = GetParentInternal();
@@ -367,7 +366,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			base.Suppressed = value;
 		}
 
-		private IList<DataModelObject> GetChildrenListInternal()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetChildrenListInternal()
 		{
 			return base.Children;
 		}
@@ -397,7 +396,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			base.Name = value;
 		}
 
-		private DataModelObject GetParentInternal()
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject GetParentInternal()
 		{
 			return base.Parent;
 		}

@@ -69,16 +69,16 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			return returnedValue;
 		}
 		
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = AddCommentCore(); });
 			return returnedValue;
 		}
 		
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = AddFigureCore(); });
 			return returnedValue;
 		}
@@ -131,11 +131,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 		
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{ 
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				// The list is built on the UI thread but returned to the calling thread; reading
 				// it later is not marshaled.
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetChildrenListCore(); });
@@ -143,11 +143,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			} 
 		}
 		
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{ 
 			get
 			{
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 				// Comments and Figures hand back the base enumerable as is; if it is lazy,
 				// enumerating it later runs on the caller's thread, not the UI thread.
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetCommentsCore(); });
@@ -155,11 +155,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			} 
 		}
 		
-		public override IEnumerable<Figure> Figures
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		{ 
 			get
 			{
-				IEnumerable<Figure> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetFiguresCore(); });
 				return returnedValue;
 			} 
@@ -189,11 +189,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 		
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{ 
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetParentCore(); });
 				return returnedValue;
 			} 
@@ -229,17 +229,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		/// a helper; each one calls only its base member, so the override calling it never recurses
 		/// into itself.
 		/// </summary>
-		private IList<ChildrenType> GetChildrenCore<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType: DataModelObject
+		private IList<ChildrenType> GetChildrenCore<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType: Melmedex.ACT.Automation.Mechanical.DataModelObject
 		{
 			return base.GetChildren<ChildrenType>(recurses, children);
 		}
 		
-		private Comment AddCommentCore()
+		private Melmedex.ACT.Automation.Mechanical.Comment AddCommentCore()
 		{
 			return base.AddComment();
 		}
 		
-		private Figure AddFigureCore()
+		private Melmedex.ACT.Automation.Mechanical.Figure AddFigureCore()
 		{
 			return base.AddFigure();
 		}
@@ -274,17 +274,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			base.Suppressed = suppressed;
 		}
 		
-		private IList<DataModelObject> GetChildrenListCore()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetChildrenListCore()
 		{
 			return base.Children;
 		}
 		
-		private IEnumerable<Comment> GetCommentsCore()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetCommentsCore()
 		{
 			return base.Comments;
 		}
 		
-		private IEnumerable<Figure> GetFiguresCore()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetFiguresCore()
 		{
 			return base.Figures;
 		}
@@ -304,7 +304,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			base.Name = name;
 		}
 		
-		private DataModelObject GetParentCore()
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject GetParentCore()
 		{
 			return base.Parent;
 		}

@@ -95,9 +95,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		}
 /// <summary><para>Adds the comment.</para></summary>
 /// <returns><para>The comment.</para></returns>
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue=null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue=null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
 			returnedValue=BaseAddComment();
@@ -106,9 +106,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		}
 /// <summary><para>Adds the figure.</para></summary>
 /// <returns><para>The figure.</para></returns>
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue=null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue=null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
 			returnedValue=BaseAddFigure();
@@ -285,11 +285,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 /// <summary><para>Gets or sets the port 1.</para></summary>
-		public override AcousticPort Port1
+		public override Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort Port1
 		{
 			get
 			{
-				AcousticPort returnedValue=null;
+				Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort returnedValue=null;
 				// Ports are read on the UI thread like the fields; a port that is not set comes
 				// back as whatever the base getter returns.
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -308,11 +308,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 /// <summary><para>Gets or sets the port 2.</para></summary>
-		public override AcousticPort Port2
+		public override Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort Port2
 		{
 			get
 			{
-				AcousticPort returnedValue=null;
+				Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort returnedValue=null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 				returnedValue=GetBasePort2();
@@ -366,11 +366,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		}
 /// <summary><para>Gets the children.</para></summary>
 /// <value><para>The children.</para></value>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue=null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue=null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 				// The list reference is fetched on the UI thread, but reading or changing it
@@ -382,11 +382,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		}
 /// <summary><para>Gets the comments.</para></summary>
 /// <value><para>The comments.</para></value>
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
-				IEnumerable<Comment> returnedValue=null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue=null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 				// Only the reference to the sequence is obtained on the UI thread; if it is
@@ -398,11 +398,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		}
 /// <summary><para>Gets the figures.</para></summary>
 /// <value><para>The figures.</para></value>
-		public override IEnumerable<Figure> Figures
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		{
 			get
 			{
-				IEnumerable<Figure> returnedValue=null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue=null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 				// As with Comments, only obtaining the sequence is marshalled; enumeration happens
@@ -450,11 +450,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		}
 /// <summary><para>Gets the parent.</para></summary>
 /// <value><para>The parent.</para></value>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue=null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue=null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 				returnedValue=GetBaseParent();
@@ -495,15 +495,15 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			base.Duplicate();
 		}
 		private IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children)
-			where ChildrenType: DataModelObject
+			where ChildrenType: Melmedex.ACT.Automation.Mechanical.DataModelObject
 		{
 			return base.GetChildren<ChildrenType>(recurses, children);
 		}
-		private Comment BaseAddComment()
+		private Melmedex.ACT.Automation.Mechanical.Comment BaseAddComment()
 		{
 			return base.AddComment();
 		}
-		private Figure BaseAddFigure()
+		private Melmedex.ACT.Automation.Mechanical.Figure BaseAddFigure()
 		{
 			return base.AddFigure();
 		}
@@ -559,19 +559,19 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		{
 			return base.Y22Real;
 		}
-		private AcousticPort GetBasePort1()
+		private Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort GetBasePort1()
 		{
 			return base.Port1;
 		}
-		private void SetBasePort1(AcousticPort value)
+		private void SetBasePort1(Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort value)
 		{
 			base.Port1 = value;
 		}
-		private AcousticPort GetBasePort2()
+		private Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort GetBasePort2()
 		{
 			return base.Port2;
 		}
-		private void SetBasePort2(AcousticPort value)
+		private void SetBasePort2(Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort value)
 		{
 			base.Port2 = value;
 		}
@@ -588,15 +588,15 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		{
 			base.Suppressed = value;
 		}
-		private IList<DataModelObject> GetBaseChildren()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetBaseChildren()
 		{
 			return base.Children;
 		}
-		private IEnumerable<Comment> GetBaseComments()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetBaseComments()
 		{
 			return base.Comments;
 		}
-		private IEnumerable<Figure> GetBaseFigures()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetBaseFigures()
 		{
 			return base.Figures;
 		}
@@ -612,7 +612,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		{
 			base.Name = value;
 		}
-		private DataModelObject GetBaseParent()
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject GetBaseParent()
 		{
 			return base.Parent;
 		}

@@ -19,7 +19,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
     /// behavior, and this class changes only the thread it runs on.
     /// </summary>
     [Serializable]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSLoadAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto))]
     public class BearingLoad : Automation.Mechanical.BoundaryConditions.BearingLoad
     {
         public BearingLoad(object internalObject, MechanicalDataModelConverter converter) : base (internalObject, converter)
@@ -80,18 +80,18 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// Creating the comment changes the model tree, so the base call runs on the interface
         /// thread. The new comment comes back to the caller's thread.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
             });
             return returnedValue;
          }
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -183,11 +183,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 });
              }
          }
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.CoordinateSystem;
@@ -258,11 +258,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// The list is obtained on the interface thread, but the caller reads its contents later on
         /// its own thread.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -274,11 +274,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// Only the enumerable reference is taken on the interface thread. If it is lazy,
         /// enumerating it later runs on the caller's thread, not inside UICallDelegate.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -289,11 +289,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// The same applies to Figures: enumeration happens after the delegate has returned.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -336,11 +336,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 });
              }
          }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

@@ -10,12 +10,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
     using Melmedex.Core.Units;
     using Melmedex.ACT.Mechanical;
     using Melmedex.ACT.Mechanical.Interfaces;
-    using Common.Interop.DSObjectsAuto;
+    using Melmedex.Common.Interop.DSObjectsAuto;
     using Core;
-    using Core.DataModel.Geometry;
-    using Document;
     using WB1;
-    using Selection;
     using System.Runtime.Serialization;
     using WB_Core = Melmedex.Core;
     using Melmedex.ACT.Mechanical.Graphics;
@@ -48,14 +45,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         {
         }
 
-        protected override Common.Interop.DSObjects.IDSHierarchyObject BaseObject
+        protected override Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject
         {
             get
             {
                 // The result is written by the delegate and read once UICallDelegate returns. This
                 // relies on that call running the delegate before it returns. If the delegate were
                 // only queued, the getter would return the null initial value.
-                Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+                Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>  returnedValue = __baseObject());
                 
                 return returnedValue;
@@ -503,7 +500,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// and re-enter UICallDelegate. Each helper only forwards to the base member. Keep these
         /// helpers free of logic so that the marshalled overrides stay thin.
         /// </summary>
-        private Common.Interop.DSObjects.IDSHierarchyObject __baseObject()
+        private Melmedex.Common.Interop.DSObjects.IDSHierarchyObject __baseObject()
         {
             return base.BaseObject;
         }

@@ -100,9 +100,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             return returnedValue;
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
             {
                 returnedValue = AddComment_internal();
@@ -110,9 +110,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
             {
                 returnedValue = AddFigure_internal();
@@ -191,11 +191,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
         }
 
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     returnedValue = Children_get();
@@ -204,13 +204,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
         }
 
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
                 // Only the enumerable is obtained on the UI thread. If the base returns a lazy
                 // sequence, enumerating it later happens on the caller's thread.
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     returnedValue = Comments_get();
@@ -219,13 +219,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
         }
 
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 // The same applies here: the sequence is fetched on the UI thread, but enumerating
                 // it happens wherever the caller iterates.
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     returnedValue = Figures_get();
@@ -269,11 +269,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
         }
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     returnedValue = Parent_get();
@@ -328,17 +328,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// The constraint repeats the one on the base GetChildren, so the base call compiles for
         /// any ChildrenType accepted here.
         /// </summary>
-        private IList<ChildrenType> GetChildren_internal<ChildrenType>(Boolean recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+        private IList<ChildrenType> GetChildren_internal<ChildrenType>(Boolean recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren(recurses, children);
         }
 
-        private Comment AddComment_internal()
+        private Melmedex.ACT.Automation.Mechanical.Comment AddComment_internal()
         {
             return base.AddComment();
         }
 
-        private Figure AddFigure_internal()
+        private Melmedex.ACT.Automation.Mechanical.Figure AddFigure_internal()
         {
             return base.AddFigure();
         }
@@ -372,17 +372,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             base.Suppressed = value;
         }
 
-        private IList<DataModelObject> Children_get()
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children_get()
         {
             return base.Children;
         }
 
-        private IEnumerable<Comment> Comments_get()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments_get()
         {
             return base.Comments;
         }
 
-        private IEnumerable<Figure> Figures_get()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures_get()
         {
             return base.Figures;
         }
@@ -401,7 +401,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             base.Name = value;
         }
 
-        private DataModelObject Parent_get()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject Parent_get()
         {
             return base.Parent;
         }

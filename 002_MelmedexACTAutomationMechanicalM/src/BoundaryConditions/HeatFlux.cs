@@ -334,7 +334,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// The constraint that ChildrenType derives from DataModelObject repeats the one inherited
         /// by the public GetChildren override, so the generic call compiles.
         /// </summary>
-        private IList<ChildrenType> GetChildrenInternal<ChildrenType>(bool recursive, IList<ChildrenType> childList) where ChildrenType : DataModelObject
+        private IList<ChildrenType> GetChildrenInternal<ChildrenType>(bool recursive, IList<ChildrenType> childList) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         { return base.GetChildren<ChildrenType>(recursive, childList); }
         [SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate", Justification="No need to add property for itnernal methods")]
         private Melmedex.ACT.Automation.Mechanical.Comment AddCommentInternal()

@@ -114,11 +114,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// The AddComment.
         /// </summary>
         /// <returns>The <see cref="Comment" />.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // The new comment is created on the UI thread; the wrapper it comes back in is not
             // wrapped again here.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
@@ -131,11 +131,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// The AddFigure.
         /// </summary>
         /// <returns>The <see cref="Figure" />.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // Same pattern as AddComment: create on the UI thread and hand the result back through
             // the captured local.
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -281,13 +281,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets the Children.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // The list is built on the UI thread, but enumerating it afterwards happens on the
                 // calling thread.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -300,13 +300,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets the Comments.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
                 // Only the enumerable is fetched here; if it is lazy, iterating it later runs off
                 // the UI thread.
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -319,12 +319,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets the Figures.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 // Same as Comments: the sequence is handed back, not copied into a list.
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -381,13 +381,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets the Parent.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
                 // The parent comes back as the base returned it; this class does not decide which
                 // wrapper type it is.
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

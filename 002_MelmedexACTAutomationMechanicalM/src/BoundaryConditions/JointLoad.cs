@@ -113,10 +113,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// The AddComment.
         /// </summary>
         /// <returns>The <see cref="Comment" />.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // The comment object is created on the UI thread and returned through the local.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
@@ -129,10 +129,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// The AddFigure.
         /// </summary>
         /// <returns>The <see cref="Figure" />.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // The figure is created on the UI thread; null comes back if the delegate has not run.
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -283,13 +283,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets or sets the Joint.
         /// </summary>
-        public override DataModelObject Joint
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Joint
         {
             // The joint comes back as a DataModelObject; this class does not check which kind of
             // object it is.
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Joint;
@@ -330,13 +330,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets the Children.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // The list is fetched on the UI thread; iterating it afterwards does not use that
                 // thread.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -349,12 +349,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets the Comments.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
                 // If the enumerable is lazy, iterating it later runs on the caller's thread.
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -367,12 +367,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets the Figures.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 // Same as Comments: the sequence is returned as is.
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -429,13 +429,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Gets the Parent.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
                 // The parent is read on the UI thread and handed back without being wrapped again
                 // here.
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

@@ -74,9 +74,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			return returnedValue;
 		}
 
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 			{
 				returnedValue = AddComment_UI();
@@ -84,9 +84,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			return returnedValue;
 		}
 
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 			{
 				returnedValue = AddFigure_UI();
@@ -117,11 +117,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = get_Children_UI();
@@ -130,11 +130,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = get_Comments_UI();
@@ -143,11 +143,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 
-		public override IEnumerable<Figure> Figures
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		{
 			get
 			{
-				IEnumerable<Figure> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = get_Figures_UI();
@@ -190,11 +190,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			}
 		}
 
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = get_Parent_UI();
@@ -239,17 +239,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		/// The DataModelObject constraint restates the base method's constraint so the call to
 		/// base.GetChildren compiles.
 		/// </summary>
-		private IList<ChildrenType> GetChildren_UI<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+		private IList<ChildrenType> GetChildren_UI<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
 		{
 			return base.GetChildren<ChildrenType>(recurses, children);
 		}
 
-		private Comment AddComment_UI()
+		private Melmedex.ACT.Automation.Mechanical.Comment AddComment_UI()
 		{
 			return base.AddComment();
 		}
 
-		private Figure AddFigure_UI()
+		private Melmedex.ACT.Automation.Mechanical.Figure AddFigure_UI()
 		{
 			return base.AddFigure();
 		}
@@ -264,17 +264,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			return base.DataModelObjectCategory;
 		}
 
-		private IList<DataModelObject> get_Children_UI()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> get_Children_UI()
 		{
 			return base.Children;
 		}
 
-		private IEnumerable<Comment> get_Comments_UI()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> get_Comments_UI()
 		{
 			return base.Comments;
 		}
 
-		private IEnumerable<Figure> get_Figures_UI()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> get_Figures_UI()
 		{
 			return base.Figures;
 		}
@@ -294,7 +294,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			base.Name = value;
 		}
 
-		private DataModelObject get_Parent_UI()
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject get_Parent_UI()
 		{
 			return base.Parent;
 		}

@@ -10,7 +10,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
     /// thread.
     /// </summary>
     [Serializable]
-    [ACT.Core.Utilities.Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSLoadAuto))]
+    [ACT.Core.Utilities.Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto))]
     public class Force : Automation.Mechanical.BoundaryConditions.Force
     {
         /// <summary>
@@ -28,11 +28,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// interop object that are used later run on whatever thread the caller is on, not inside
         /// the delegate.
         /// </summary>
-        protected override Common.Interop.DSObjects.IDSHierarchyObject BaseObject
+        protected override Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject
         {
             get
             {
-                Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+                Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
                 // Even the raw base object is read on the main thread, so base code that reaches
                 // it through this property is marshalled as well.
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -606,7 +606,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// the delegate would land back in the override, which would queue another main-thread call
         /// to itself and never reach the base.
         /// </summary>
-        private Common.Interop.DSObjects.IDSHierarchyObject _BaseObject()
+        private Melmedex.Common.Interop.DSObjects.IDSHierarchyObject _BaseObject()
         {
             return base.BaseObject;
         }

@@ -11,7 +11,6 @@ using Melmedex.Common.Interop.DSReportTool;
 using Melmedex.Core.Geometry.BrepUtils;
 using Melmedex.Core.Geometry.Module;
 using Melmedex.Core.Geometry.SelectionUtils;
-using mdi = Melmedex.ACT.WB1.UI.ModelingDI;
 using Melmedex.ACT.WB1;
 using Melmedex.Core.Interaction.CommunicationUtilities;
 using Melmedex.Core.Interaction.Model;

@@ -84,18 +84,18 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             });
             return returnedValue;
         }
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
             });
             return returnedValue;
         }
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -109,11 +109,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 base.Activate();
             });
         }
-        public override RemotePoint RemotePoint
+        public override Melmedex.ACT.Automation.Mechanical.RemotePoint RemotePoint
         {
             get
             {
-                RemotePoint returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.RemotePoint returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.RemotePoint;
@@ -280,11 +280,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// Reading and assigning the coordinate system both go through the user-interface thread,
         /// so a value read here can be assigned back safely from a script.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.CoordinateSystem;
@@ -338,11 +338,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// Only getting the list is marshalled. Enumerating or changing the returned list
         /// afterwards runs on the caller's thread.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -354,11 +354,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// An IEnumerable may be lazy; if base.Comments returns a deferred sequence, enumerating it
         /// later happens outside the user-interface thread.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -369,11 +369,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Same as Comments: only getting the sequence is marshalled, not enumerating it.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -412,11 +412,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 });
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

@@ -99,11 +99,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// Adds a comment for the Mechanical object
         /// </summary>
         /// <returns></returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // Null until the delegate assigns it; the new comment is created on the main thread
             // and handed back to the script caller.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddComment(); });
             return returnedValue;
         }
@@ -401,11 +401,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Accessor to Children
         /// </summary>
-        public override System.Collections.Generic.IList<DataModelObject> Children
+        public override System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                System.Collections.Generic.IList<DataModelObject> returnedValue = null;
+                System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 // The list is built by the base getter on the main thread; the wrapper returns it
                 // as is, so later access to its items should also go through wrapped objects.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Children; });
@@ -416,11 +416,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Accessor to any comments set on this object
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Comment> Comments
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Comment> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 // This is an IEnumerable; if the base returns a lazy sequence, enumerating it
                 // afterwards runs on the caller's thread, outside this delegate.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Comments; });
@@ -431,11 +431,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Accessor to any figures set on this object
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Figure> Figures
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Figure> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Figures; });
                 return returnedValue;
             }
@@ -476,11 +476,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// Returns the parent of this object. Allows tracing the hierarchy from the RootObject
         /// If Parent is null, the proxy did not find it in its generator. 
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 // May be null when the proxy cannot find the parent, as the summary states;
                 // callers must check before walking up the tree.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Parent; });

@@ -93,9 +93,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// Adds a comment for the Mechanical object
         /// </summary>
         /// <returns></returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddComment(); });
             return returnedValue;
         }
@@ -155,11 +155,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Access to the CoordinateSystem object of the load
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.CoordinateSystem; });
                 return returnedValue;
             }
@@ -188,11 +188,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Accessor to Children
         /// </summary>
-        public override System.Collections.Generic.IList<DataModelObject> Children
+        public override System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                System.Collections.Generic.IList<DataModelObject> returnedValue = null;
+                System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Children; });
                 return returnedValue;
             }
@@ -201,11 +201,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Accessor to any comments set on this object
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Comment> Comments
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Comment> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 // The sequence is taken on the main thread but may be enumerated later by the
                 // caller.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Comments; });
@@ -244,11 +244,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// May be null when the parent is not found; callers must check before using it.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Parent; });
                 return returnedValue;
             }

@@ -609,7 +609,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             base.Duplicate();
         }
 
-        private System.Collections.Generic.IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children) where ChildrenType: DataModelObject
+        private System.Collections.Generic.IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children) where ChildrenType: Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }

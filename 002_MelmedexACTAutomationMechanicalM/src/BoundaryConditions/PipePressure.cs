@@ -104,9 +104,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// The new comment is created on the UI thread and handed back through the captured local.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => returnedValue = base.AddComment()));
             return returnedValue;
         }
@@ -114,9 +114,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Same pattern as AddComment, for a figure.
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => returnedValue = base.AddFigure()));
             return returnedValue;
         }
@@ -312,11 +312,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// The returned list object is produced on the UI thread. Iterating or changing it
         /// afterwards happens on the caller's thread, outside any dispatch.
         /// </summary>
-        public override IList< DataModelObject > Children
+        public override IList< Melmedex.ACT.Automation.Mechanical.DataModelObject > Children
         {
             get
             {
-                IList< DataModelObject > returnedValue = null;
+                IList< Melmedex.ACT.Automation.Mechanical.DataModelObject > returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => returnedValue = base.Children));
                 return returnedValue;
             }
@@ -327,11 +327,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// If the base returns a lazily evaluated sequence, only creating it happens on the UI
         /// thread. Enumerating it later runs on the caller's thread.
         /// </summary>
-        public override IEnumerable< Comment > Comments
+        public override IEnumerable< Melmedex.ACT.Automation.Mechanical.Comment > Comments
         {
             get
             {
-                IEnumerable< Comment > returnedValue = null;
+                IEnumerable< Melmedex.ACT.Automation.Mechanical.Comment > returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => returnedValue = base.Comments));
                 return returnedValue;
             }
@@ -341,11 +341,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// Same caveat as Comments: only obtaining the sequence is dispatched, not walking it.
         /// </summary>
-        public override IEnumerable< Figure > Figures
+        public override IEnumerable< Melmedex.ACT.Automation.Mechanical.Figure > Figures
         {
             get
             {
-                IEnumerable< Figure > returnedValue = null;
+                IEnumerable< Melmedex.ACT.Automation.Mechanical.Figure > returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => returnedValue = base.Figures));
                 return returnedValue;
             }
@@ -379,11 +379,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         }
 
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => returnedValue = base.Parent));
                 return returnedValue;
             }

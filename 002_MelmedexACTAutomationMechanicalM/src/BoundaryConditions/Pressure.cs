@@ -374,11 +374,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// <summary>
         /// The coordinate system passed in is used as is inside the main-thread call.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                     new Action(() => { returnedValue = base.CoordinateSystem; }));
                 return returnedValue;
@@ -390,11 +390,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
         }
 
-        public override CoordinateSystem XYZFunctionCoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem XYZFunctionCoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                     new Action(() => { returnedValue = base.XYZFunctionCoordinateSystem; }));
                 return returnedValue;

@@ -86,9 +86,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			return returnedValue;
 
 		}
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
 				returnedValue = BaseAddComment();
@@ -96,9 +96,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			return returnedValue;
 
 		}
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
 				returnedValue = BaseAddFigure();
@@ -142,7 +142,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			});
 
 		} }
-		public override GenericBoundaryCondition SelectedBoundaryCondition { get { GenericBoundaryCondition returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+		public override Melmedex.ACT.Automation.Mechanical.BoundaryConditions.GenericBoundaryCondition SelectedBoundaryCondition { get { Melmedex.ACT.Automation.Mechanical.BoundaryConditions.GenericBoundaryCondition returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 		{
 			returnedValue = GetBaseSelectedBoundaryCondition();
 		}); return returnedValue; } set { MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -261,15 +261,15 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		/// The list is produced on the UI thread but then used by the caller on its own thread; any
 		/// later change to the model is not marshalled through this list.
 		/// </summary>
-		public override IList<DataModelObject> Children { get { IList<DataModelObject> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children { get { IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 		{
 			returnedValue = GetBaseChildren();
 		}); return returnedValue; } }
-		public override IEnumerable<Comment> Comments { get { IEnumerable<Comment> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments { get { IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 		{
 			returnedValue = GetBaseComments();
 		}); return returnedValue; } }
-		public override IEnumerable<Figure> Figures { get { IEnumerable<Figure> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures { get { IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 		{
 			returnedValue = GetBaseFigures();
 		}); return returnedValue; } }
@@ -290,7 +290,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 			});
 
 		} }
-		public override DataModelObject Parent { get { DataModelObject returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent { get { Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 		{
 			returnedValue = GetBaseParent();
 		}); return returnedValue; } }
@@ -308,15 +308,15 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		void BaseDelete() => base.Delete();
 		void BaseDuplicate() => base.Duplicate();
 		IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject => base.GetChildren<ChildrenType>(recurses, children);
-		Comment BaseAddComment() => base.AddComment();
-		Figure BaseAddFigure() => base.AddFigure();
+		Melmedex.ACT.Automation.Mechanical.Comment BaseAddComment() => base.AddComment();
+		Melmedex.ACT.Automation.Mechanical.Figure BaseAddFigure() => base.AddFigure();
 		void BaseActivate() => base.Activate();
 		Field GetBaseLoadData() => base.LoadData;
 		DataModelObjectCategory GetBaseDataModelObjectCategory() => base.DataModelObjectCategory;
 		RSBoundaryConditionSelectionType GetBaseBoundaryCondition() => base.BoundaryCondition;
 		void SetBaseBoundaryCondition(RSBoundaryConditionSelectionType value) => base.BoundaryCondition = value;
-		GenericBoundaryCondition GetBaseSelectedBoundaryCondition() => base.SelectedBoundaryCondition;
-		void SetBaseSelectedBoundaryCondition(GenericBoundaryCondition value) => base.SelectedBoundaryCondition = value;
+		Melmedex.ACT.Automation.Mechanical.BoundaryConditions.GenericBoundaryCondition GetBaseSelectedBoundaryCondition() => base.SelectedBoundaryCondition;
+		void SetBaseSelectedBoundaryCondition(Melmedex.ACT.Automation.Mechanical.BoundaryConditions.GenericBoundaryCondition value) => base.SelectedBoundaryCondition = value;
 		double GetBaseScaleFactor() => base.ScaleFactor;
 		void SetBaseScaleFactor(double value) => base.ScaleFactor = value;
 		Quantity GetBaseMissingMassEffectZPA() => base.MissingMassEffectZPA;
@@ -337,13 +337,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 		void SetBaseRigidResponseEffect(bool value) => base.RigidResponseEffect = value;
 		bool GetBaseSuppressed() => base.Suppressed;
 		void SetBaseSuppressed(bool value) => base.Suppressed = value;
-		IList<DataModelObject> GetBaseChildren() => base.Children;
-		IEnumerable<Comment> GetBaseComments() => base.Comments;
-		IEnumerable<Figure> GetBaseFigures() => base.Figures;
+		IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetBaseChildren() => base.Children;
+		IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetBaseComments() => base.Comments;
+		IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetBaseFigures() => base.Figures;
 		uint GetBaseObjectId() => base.ObjectId;
 		string GetBaseName() => base.Name;
 		void SetBaseName(string value) => base.Name = value;
-		DataModelObject GetBaseParent() => base.Parent;
+		Melmedex.ACT.Automation.Mechanical.DataModelObject GetBaseParent() => base.Parent;
 		string GetBasePath() => base.Path;
 	}
 }

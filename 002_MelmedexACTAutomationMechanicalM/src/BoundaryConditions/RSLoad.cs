@@ -19,7 +19,6 @@ using Melmedex.ACT.Automation.Mechanical.BoundaryConditions;
 using Melmedex.ACT.Automation.Mechanical.Enums;
 using Melmedex.ACT.Automation.Mechanical.MainThread;
 using Melmedex.ACT.Common.Graphics ;
-using out_Quantity		= Melmedex.ACT.Core.Math.Quantity ;
 using Enums             = Melmedex.ACT.Automation.Mechanical.Enums ;
 using Mechanical_	= Melmedex.ACT.Automation.Mechanical ;
 
@@ -96,17 +95,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         return returnedValue;
       }
 
-      public override  Comment AddComment()
+      public override  Melmedex.ACT.Automation.Mechanical.Comment AddComment()
       { 
-        Comment returnedValue = null;
+        Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
         // The new comment is created on the UI thread and handed back to the calling thread.
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseAddComment(); });
         return returnedValue;
       }
 
-      public override  Figure AddFigure()
+      public override  Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
       { 
-        Figure returnedValue = null;
+        Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseAddFigure(); });
         return returnedValue;
       }
@@ -435,12 +434,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         return base.GetChildren<ChildrenType>(recurses, children);
       }
       
-      private  Comment BaseAddComment()
+      private  Melmedex.ACT.Automation.Mechanical.Comment BaseAddComment()
       { 
         return base.AddComment();
       }
       
-      private  Figure BaseAddFigure()
+      private  Melmedex.ACT.Automation.Mechanical.Figure BaseAddFigure()
       { 
         return base.AddFigure();
       }

@@ -85,16 +85,16 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                     return returnedValue;
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
                     Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseAddComment(); });
                     return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
                     Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseAddFigure(); });
                     return returnedValue;
         }
@@ -307,9 +307,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// The list or enumerable is obtained on the main thread, but iterating it later runs on
         /// the caller's thread.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
-            get { IList<DataModelObject> returnedValue = null;
+            get { IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                     Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseChildren(); });
                     return returnedValue; }
         }
@@ -318,16 +318,16 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// Lazily evaluated enumerables may run their work later on the caller's thread rather than
         /// the main thread.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
-            get { IEnumerable<Comment> returnedValue = null;
+            get { IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                     Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseComments(); });
                     return returnedValue; }
         }
 
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
-            get { IEnumerable<Figure> returnedValue = null;
+            get { IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                     Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseFigures(); });
                     return returnedValue; }
         }
@@ -351,9 +351,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             set { Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { SetBaseName(value); }); }
         }
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
-            get { DataModelObject returnedValue = null;
+            get { Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                     Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = GetBaseParent(); });
                     return returnedValue; }
         }
@@ -377,11 +377,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         
         void BaseDuplicate() => base.Duplicate();
         
-        IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : DataModelObject => base.GetChildren(recurses, children);
+        IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject => base.GetChildren(recurses, children);
         
-        Comment BaseAddComment() => base.AddComment();
+        Melmedex.ACT.Automation.Mechanical.Comment BaseAddComment() => base.AddComment();
         
-        Figure BaseAddFigure() => base.AddFigure();
+        Melmedex.ACT.Automation.Mechanical.Figure BaseAddFigure() => base.AddFigure();
         
         void BaseActivate() => base.Activate();
         
@@ -455,11 +455,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         
         void SetBaseSuppressed(bool value) => base.Suppressed = value;
         
-        IList<DataModelObject> GetBaseChildren() => base.Children;
+        IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetBaseChildren() => base.Children;
         
-        IEnumerable<Comment> GetBaseComments() => base.Comments;
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetBaseComments() => base.Comments;
         
-        IEnumerable<Figure> GetBaseFigures() => base.Figures;
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetBaseFigures() => base.Figures;
         
         uint GetBaseObjectId() => base.ObjectId;
         
@@ -467,7 +467,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         
         void SetBaseName(string value) => base.Name = value;
         
-        DataModelObject GetBaseParent() => base.Parent;
+        Melmedex.ACT.Automation.Mechanical.DataModelObject GetBaseParent() => base.Parent;
         
         string GetBasePath() => base.Path;
     }

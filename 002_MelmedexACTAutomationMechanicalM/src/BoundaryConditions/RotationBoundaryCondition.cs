@@ -29,7 +29,6 @@ using System.Security.Cryptography;
 using Melmedex.Core.Math;
 using Melmedex.ACT.Automation;
 using Melmedex.ACT.Automation.Common;
-using Melmedex.ACT.Automation.Utilities;
 using Melmedex.ACT.Common.Graphics;
 using Melmedex.ACT.Interfaces.Graphics;
 using Melmedex.ACT.Interfaces.UserObject;

@@ -138,11 +138,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         //Description taken from public\Automation\ObjectModel\CSharp\Objects\DataObjects\DataModelObject.cs
         // <summary>Gets the comments.</summary>
         // <value>The comments.</value>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 // Only obtaining the sequence runs on the main thread; if it is lazily evaluated,
                 // enumeration happens later on the caller's thread.
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Comments; });
@@ -153,11 +153,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         //Description taken from public\Automation\ObjectModel\CSharp\Objects\DataObjects\DataModelObject.cs
         // <summary>Gets the figures.</summary>
         // <value>The figures.</value>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 // Same as Comments: the enumerable is obtained on the main thread, but iteration
                 // is done by the caller.
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Figures; });
@@ -270,9 +270,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         //Description taken from public\Automation\ObjectModel\CSharp\Objects\DataObjects\DataModelObject.cs
         // <summary>Adds a comment.</summary>
         // <returns>Comment.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             // The new comment is created on the main thread and handed back to the caller
             // afterwards.
             ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddComment(); });
@@ -282,9 +282,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         //Description taken from public\Automation\ObjectModel\CSharp\Objects\DataObjects\DataModelObject.cs
         // <summary>Adds a figure.</summary>
         // <returns>Figure.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             // Same pattern as AddComment: creation on the main thread, result carried out through
             // the captured variable.
             ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddFigure(); });

@@ -8,7 +8,7 @@ using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Automation.Mechanical.MainThread;
 using Melmedex.ACT.Automation.Mechanical.Utilties.Functions;
 using Melmedex.ACT.V182.Automation.Mechanical.MainThread.XY;
-using ApplicationAPI = Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI;
+using Melmedex.ACT.Mechanical;
 
 namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 {
@@ -48,7 +48,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 DSObjects.IDSHierarchyObject returnedValue = null;
                 // Even access to the underlying hierarchy object is marshalled, because other base
                 // members may reach the data model through this property.
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 // The lambda can only hand its result out through the captured local. The caller
                 // reads it after UICallDelegate returns, so this relies on the delegate having
@@ -66,7 +66,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// </summary>
         public override void Delete()
         {
-            ApplicationAPI.UICallDelegate(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 base.Delete();
             });
@@ -76,7 +76,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// </summary>
         public override void Duplicate()
         {
-            ApplicationAPI.UICallDelegate(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 base.Duplicate();
             });
@@ -88,7 +88,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         public override IList<ChildrenType> GetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children = null)
         {
             IList<ChildrenType> returnedValue = null;
-            ApplicationAPI.UICallDelegate(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.GetChildren<ChildrenType>(recurses, children);
             });
@@ -102,7 +102,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         public override Automation.Mechanical.Comment AddComment()
         {
             Automation.Mechanical.Comment returnedValue = null;
-            ApplicationAPI.UICallDelegate(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
             });
@@ -116,7 +116,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         public override Automation.Mechanical.Figure AddFigure()
         {
             Automation.Mechanical.Figure returnedValue = null;
-            ApplicationAPI.UICallDelegate(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
             });
@@ -129,7 +129,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
         /// </summary>
         public override void Activate()
         {
-            ApplicationAPI.UICallDelegate(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 base.Activate();
             });
@@ -142,7 +142,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 // Zero is returned only if the delegate did not assign a value. The same holds for
                 // the false, null and default(enum) starting values in the other getters.
                 int returnedValue = 0;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.NumberOfSegments;
                 });
@@ -151,7 +151,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     // The setter's value is captured by the closure, so the assignment itself
                     // happens on the UI thread, not just a read of the argument.
@@ -166,7 +166,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 // The Field object is returned as is; calls made on it later are not run through
                 // this wrapper's marshalling.
                 Melmedex.ACT.Mechanical.Fields.Field returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.Magnitude;
                 });
@@ -184,7 +184,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.RangeMaximum;
                 });
@@ -193,7 +193,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     base.RangeMaximum = value;
                 });
@@ -205,7 +205,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.RangeMinimum;
                 });
@@ -214,7 +214,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     base.RangeMinimum = value;
                 });
@@ -226,7 +226,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 Automation.Mechanical.Enums.LoadVariableVariationType returnedValue = default(Automation.Mechanical.Enums.LoadVariableVariationType);
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.GraphControlsXAxis;
                 });
@@ -235,7 +235,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     base.GraphControlsXAxis = value;
                 });
@@ -246,7 +246,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 Automation.Mechanical.Enums.ShellFaceType returnedValue = default(Automation.Mechanical.Enums.ShellFaceType);
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.ShellFace;
                 });
@@ -255,7 +255,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     base.ShellFace = value;
                 });
@@ -267,7 +267,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 Automation.Mechanical.Enums.LoadVariableVariationType returnedValue = default(Automation.Mechanical.Enums.LoadVariableVariationType);
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.IndependentVariable;
                 });
@@ -276,7 +276,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     base.IndependentVariable = value;
                 });
@@ -287,7 +287,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 Automation.Mechanical.CoordinateSystem returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.XYZFunctionCoordinateSystem;
                 });
@@ -296,7 +296,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     base.XYZFunctionCoordinateSystem = value;
                 });
@@ -311,7 +311,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 Melmedex.ACT.Interfaces.Common.ISelectionInfo returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.Location;
                 });
@@ -320,7 +320,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     base.Location = value;
                 });
@@ -331,7 +331,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 Automation.Mechanical.Enums.DataModelObjectCategory returnedValue = default(Automation.Mechanical.Enums.DataModelObjectCategory);
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.DataModelObjectCategory;
                 });
@@ -344,7 +344,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 bool returnedValue = false;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.Suppressed;
                 });
@@ -353,7 +353,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     base.Suppressed = value;
                 });
@@ -366,7 +366,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 // Only reading the property is marshalled. Any enumeration or indexing of the
                 // returned list happens later on the calling thread.
                 IList<Automation.Mechanical.DataModelObject> returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.Children;
                 });
@@ -382,7 +382,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 // If base.Comments is produced lazily, its items are computed when the caller
                 // enumerates them, which is after and outside this UI-thread call.
                 IEnumerable<Automation.Mechanical.Comment> returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.Comments;
                 });
@@ -398,7 +398,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
                 // This has the same rule as Comments: the returned sequence is not enumerated
                 // inside the delegate.
                 IEnumerable<Automation.Mechanical.Figure> returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.Figures;
                 });
@@ -414,7 +414,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 uint returnedValue = 0;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.ObjectId;
                 });
@@ -428,7 +428,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 string returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.Name;
                 });
@@ -437,7 +437,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             }
             set
             {
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     base.Name = value;
                 });
@@ -448,7 +448,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 Automation.Mechanical.DataModelObject returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.Parent;
                 });
@@ -461,7 +461,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
             get
             {
                 string returnedValue = null;
-                ApplicationAPI.UICallDelegate(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                 returnedValue = base.Path;
                 });

@@ -318,11 +318,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
         /// Only fetching the collection happens on the UI thread. Using the returned list or
         /// enumerables afterwards runs on the caller's thread.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 { 
                     returnedValue = base.Children;
@@ -392,11 +392,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
                 });
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 { 
                     returnedValue = base.Parent;

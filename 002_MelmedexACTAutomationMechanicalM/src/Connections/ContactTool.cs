@@ -266,9 +266,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
         /// <summary>
         /// Adds a Figure.
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = ActAddFigure();
@@ -380,11 +380,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
         /// <summary>
         /// The added Figures.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 // As with Comments, only obtaining the sequence is marshaled; enumeration happens
                 // wherever the caller iterates.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -578,7 +578,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
             return base.AddComment();
         }
 
-        private Figure ActAddFigure()
+        private Melmedex.ACT.Automation.Mechanical.Figure ActAddFigure()
         {
             return base.AddFigure();
         }
@@ -613,7 +613,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
             return base.Comments;
         }
 
-        private IEnumerable<Figure> ActGetFigures()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> ActGetFigures()
         {
             return base.Figures;
         }

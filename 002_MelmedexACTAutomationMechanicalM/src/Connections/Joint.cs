@@ -54,7 +54,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
 		private IDSHierarchyObject GetBaseBaseObject()
 		{return base.BaseObject;}
 
-		private CommandSnippet CallBaseAddCommandSnippet()
+		private Melmedex.ACT.Automation.Mechanical.CommandSnippet CallBaseAddCommandSnippet()
 		{return base.AddCommandSnippet();}
 
 		private void CallBaseDelete()
@@ -68,13 +68,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
 		/// from GetChildren will not compile. The caller's list, which may be null, is passed
 		/// through as is.
 		/// </summary>
-		private IList<ChildrenType> CallBaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType: DataModelObject
+		private IList<ChildrenType> CallBaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType: Melmedex.ACT.Automation.Mechanical.DataModelObject
 		{return base.GetChildren(recurses, children);}
 
-		private Comment CallBaseAddComment()
+		private Melmedex.ACT.Automation.Mechanical.Comment CallBaseAddComment()
 		{return base.AddComment();}
 
-		private Figure CallBaseAddFigure()
+		private Melmedex.ACT.Automation.Mechanical.Figure CallBaseAddFigure()
 		{return base.AddFigure();}
 
 		private void CallBaseActivate()
@@ -338,16 +338,16 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
 		private bool GetBaseSuppressedForSolve()
 		{return base.SuppressedForSolve;}
 
-		private CoordinateSystem GetBaseMobileCoordinateSystem()
+		private Melmedex.ACT.Automation.Mechanical.CoordinateSystem GetBaseMobileCoordinateSystem()
 		{return base.MobileCoordinateSystem;}
 
-		private void SetBaseMobileCoordinateSystem(CoordinateSystem value)
+		private void SetBaseMobileCoordinateSystem(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
 		{base.MobileCoordinateSystem = value;}
 
-		private CoordinateSystem GetBaseReferenceCoordinateSystem()
+		private Melmedex.ACT.Automation.Mechanical.CoordinateSystem GetBaseReferenceCoordinateSystem()
 		{return base.ReferenceCoordinateSystem;}
 
-		private void SetBaseReferenceCoordinateSystem(CoordinateSystem value)
+		private void SetBaseReferenceCoordinateSystem(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
 		{base.ReferenceCoordinateSystem = value;}
 
 		private ISelectionInfo GetBaseMobileLocation()
@@ -365,13 +365,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
 		private DataModelObjectCategory GetBaseDataModelObjectCategory()
 		{return base.DataModelObjectCategory;}
 
-		private IList<DataModelObject> GetBaseChildren()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetBaseChildren()
 		{return base.Children;}
 
-		private IEnumerable<Comment> GetBaseComments()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetBaseComments()
 		{return base.Comments;}
 
-		private IEnumerable<Figure> GetBaseFigures()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetBaseFigures()
 		{return base.Figures;}
 
 		private uint GetBaseObjectId()
@@ -383,7 +383,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
 		private void SetBaseName(string value)
 		{base.Name = value;}
 
-		private DataModelObject GetBaseParent()
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject GetBaseParent()
 		{return base.Parent;}
 
 		private string GetBasePath()
@@ -422,9 +422,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
 		/// Creates the snippet on the UI thread and hands it back. If the delegate did not run, the
 		/// caller gets null, not a snippet.
 		/// </summary>
-		public override CommandSnippet AddCommandSnippet()
+		public override Melmedex.ACT.Automation.Mechanical.CommandSnippet AddCommandSnippet()
 		{
-			CommandSnippet returnedValue = default(CommandSnippet);
+			Melmedex.ACT.Automation.Mechanical.CommandSnippet returnedValue = default(CommandSnippet);
 			
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
 				() =>
@@ -494,9 +494,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
 		/// Adds the comment on the UI thread. The comment returned is a plain reference, and any
 		/// later use of it is not dispatched by this class.
 		/// </summary>
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = default(Comment);
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = default(Comment);
 			
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
 				() =>
@@ -512,9 +512,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Connections
 		/// Same pattern as AddComment. The returned figure reaches the caller only through the
 		/// captured variable.
 		/// </summary>
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue = default(Figure);
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = default(Figure);
 			
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
 				() =>

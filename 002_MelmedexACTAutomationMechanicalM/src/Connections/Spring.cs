@@ -9,8 +9,6 @@ using Melmedex.Core.Drawing;
 using Melmedex.Core.Units;
 using DSConnections = Melmedex.Common.Interop.DSObjectsAuto;
 using ACTMechanicalEnums = Melmedex.ACT.Automation.Mechanical.Enums;
-using DSObjectsFields = Melmedex.Common.Interop.DSObjects.Fields;
-using DSObjectsRemoteConditions = Melmedex.Common.Interop.DSObjects.RemoteConditions;
 using System;
 using System.Collections.Generic;
 using Melmedex.ACT.Automation.Mechanical;

@@ -88,9 +88,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.ImportedLoads
             ));
             return returnedValue;
         }
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
             {
                 returnedValue = base.AddComment();
@@ -98,9 +98,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.ImportedLoads
             ));
             return returnedValue;
         }
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
             {
                 returnedValue = base.AddFigure();
@@ -178,11 +178,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.ImportedLoads
                 ));
             }
         }
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Children;
@@ -195,11 +195,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.ImportedLoads
         /// The sequence is obtained on the UI thread. If it is lazily evaluated, enumerating it
         /// runs on the caller's thread instead.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Comments;
@@ -208,11 +208,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.ImportedLoads
                 return returnedValue;
             }
         }
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Figures;
@@ -256,11 +256,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.ImportedLoads
                 ));
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Parent;

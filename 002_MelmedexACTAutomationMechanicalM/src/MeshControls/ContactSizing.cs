@@ -118,9 +118,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// <summary>
         /// See <see cref="DataModelObject.AddComment"/>
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             // The new comment is created on the main thread and handed back through the captured
             // local.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -133,9 +133,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// See <see cref="DataModelObject.AddFigure"/>
         /// </summary>
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             // The new figure is created on the main thread and handed back through the captured
             // local.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -299,13 +299,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// <summary>
         /// See <see cref="DataModelObject.Children"/>
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // The list is obtained on the main thread, but enumerating or indexing it
                 // afterwards happens on the caller's thread.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -316,13 +316,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// <summary>
         /// See <see cref="DataModelObject.Comments"/>
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
                 // If the base returns a lazily evaluated sequence, enumerating it later runs on
                 // the caller's thread, not inside this delegate.
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -333,13 +333,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// <summary>
         /// See <see cref="DataModelObject.Figures"/>
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 // If the base returns a lazily evaluated sequence, enumerating it later runs on
                 // the caller's thread, not inside this delegate.
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -389,11 +389,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// <summary>
         /// See <see cref="DataModelObject.Parent"/>
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

@@ -96,9 +96,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
             ));
             return returnedValue;
         }
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
             {
                 returnedValue = base.AddComment();
@@ -106,9 +106,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
             ));
             return returnedValue;
         }
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
             {
                 returnedValue = base.AddFigure();
@@ -443,11 +443,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
                 ));
             }
         }
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Children;
@@ -460,11 +460,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// Only obtaining the sequence happens on the UI thread. Enumerating it later runs on the
         /// caller's thread.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Comments;
@@ -473,11 +473,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
                 return returnedValue;
             }
         }
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Figures;
@@ -524,11 +524,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
                 ));
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
                     returnedValue = base.Parent;

@@ -11,7 +11,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
     /// whose only job is to reach the base member from inside the lambda.
     /// </summary>
     [System.Serializable]
-    [WrapperAttribute(typeof(Common.Interop.DSObjectsAuto.IDSMeshControlAuto))]
+    [WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSMeshControlAuto))]
     public class Refinement : Melmedex.ACT.Automation.Mechanical.MeshControls.Refinement
     {
         #region Constructors
@@ -42,13 +42,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// Even the protected BaseObject getter is marshalled, so derived or base code reading it
         /// from a script thread still reaches the interop object on the UI thread.
         /// </summary>
-        protected override Common.Interop.DSObjects.IDSHierarchyObject BaseObject
+        protected override Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject
         {
             get
             {
                 // The lambda assigns to this captured local, so the value is only meaningful after
                 // UICallDelegate returns. If the delegate never runs, null is returned.
-                Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+                Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = BaseObject_Internal();
@@ -110,9 +110,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         }
 
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = AddComment_Internal();
@@ -121,9 +121,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         }
 
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = AddFigure_Internal();
@@ -233,11 +233,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// The list is produced on the UI thread, but it is enumerated afterwards on the caller's
         /// thread, outside UICallDelegate.
         /// </summary>
-        public override System.Collections.Generic.IList<DataModelObject> Children
+        public override System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                System.Collections.Generic.IList<DataModelObject> returnedValue = null;
+                System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = Children_Internal();
@@ -251,11 +251,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// Comments_Internal returns an IEnumerable built on the UI thread. If the base returns a
         /// lazy sequence, enumerating it later runs on the calling thread, not the UI thread.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Comment> Comments
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Comment> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = Comments_Internal();
@@ -268,11 +268,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// <summary>
         /// Figures has the same lazy-enumeration caveat as Comments.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Figure> Figures
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Figure> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = Figures_Internal();
@@ -317,11 +317,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         }
 
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = Parent_Internal();
@@ -376,12 +376,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
             return base.GetChildren<ChildrenType>(recurses, children);
         }
 
-        private Comment AddComment_Internal()
+        private Melmedex.ACT.Automation.Mechanical.Comment AddComment_Internal()
         {
             return base.AddComment();
         }
 
-        private Figure AddFigure_Internal()
+        private Melmedex.ACT.Automation.Mechanical.Figure AddFigure_Internal()
         {
             return base.AddFigure();
         }
@@ -429,17 +429,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
             base.Suppressed = value;
         }
 
-        private System.Collections.Generic.IList<DataModelObject> Children_Internal()
+        private System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children_Internal()
         {
             return base.Children;
         }
 
-        private System.Collections.Generic.IEnumerable<Comment> Comments_Internal()
+        private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments_Internal()
         {
             return base.Comments;
         }
 
-        private System.Collections.Generic.IEnumerable<Figure> Figures_Internal()
+        private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures_Internal()
         {
             return base.Figures;
         }
@@ -459,7 +459,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
             base.Name = value;
         }
 
-        private DataModelObject Parent_Internal()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject Parent_Internal()
         {
             return base.Parent;
         }

@@ -11,7 +11,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
     /// call completes.
     /// </summary>
     [System.Serializable]
-    [WrapperAttribute(typeof(Common.Interop.DSObjectsAuto.IDSMeshControlAuto))]
+    [WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSMeshControlAuto))]
     public class Relevance : Melmedex.ACT.Automation.Mechanical.MeshControls.Relevance
     {
         #region Constructors
@@ -41,13 +41,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// The protected BaseObject is marshalled as well, so every access to the underlying
         /// interop object happens on the UI thread.
         /// </summary>
-        protected override Common.Interop.DSObjects.IDSHierarchyObject BaseObject
+        protected override Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject
         {
             get
             {
                 // Captured by the lambda and returned only after UICallDelegate has completed. It
                 // stays null if the delegate did not run.
-                Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+                Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = BaseObject_Internal();
@@ -102,9 +102,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         }
 
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = AddComment_Internal();
@@ -113,9 +113,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         }
 
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = AddFigure_Internal();
@@ -214,11 +214,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// <summary>
         /// The list is obtained on the UI thread but used afterwards on the caller's thread.
         /// </summary>
-        public override System.Collections.Generic.IList<DataModelObject> Children
+        public override System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                System.Collections.Generic.IList<DataModelObject> returnedValue = null;
+                System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = Children_Internal();
@@ -232,11 +232,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         /// If the base yields a lazily evaluated sequence, enumerating it later runs off the UI
         /// thread.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Comment> Comments
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Comment> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = Comments_Internal();
@@ -246,11 +246,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         }
 
 
-        public override System.Collections.Generic.IEnumerable<Figure> Figures
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Figure> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = Figures_Internal();
@@ -295,11 +295,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
         }
 
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = Parent_Internal();
@@ -357,12 +357,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
             return base.GetChildren<ChildrenType>(recurses, children);
         }
 
-        private Comment AddComment_Internal()
+        private Melmedex.ACT.Automation.Mechanical.Comment AddComment_Internal()
         {
             return base.AddComment();
         }
 
-        private Figure AddFigure_Internal()
+        private Melmedex.ACT.Automation.Mechanical.Figure AddFigure_Internal()
         {
             return base.AddFigure();
         }
@@ -405,17 +405,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
             base.Suppressed = value;
         }
 
-        private System.Collections.Generic.IList<DataModelObject> Children_Internal()
+        private System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children_Internal()
         {
             return base.Children;
         }
 
-        private System.Collections.Generic.IEnumerable<Comment> Comments_Internal()
+        private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments_Internal()
         {
             return base.Comments;
         }
 
-        private System.Collections.Generic.IEnumerable<Figure> Figures_Internal()
+        private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures_Internal()
         {
             return base.Figures;
         }
@@ -435,7 +435,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls
             base.Name = value;
         }
 
-        private DataModelObject Parent_Internal()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject Parent_Internal()
         {
             return base.Parent;
         }

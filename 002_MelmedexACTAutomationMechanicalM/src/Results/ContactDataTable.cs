@@ -2,7 +2,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
 {
     using Melmedex.ACT.Automation.Mechanical.Enums;
     using Melmedex.ACT.Core.Utilities;
-    using Melmedex.ACT.Mechanical.MechanicalAPI;
+    using Melmedex.ACT.Mechanical;
     using Melmedex.Common.Interop.DSObjects;
     using Melmedex.Common.Interop.DSObjectsAuto;
     using System;
@@ -77,10 +77,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// Add a comment.
         /// </summary>
         /// <returns>The added comment object.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // Stays null if the delegate does not run before UICallDelegate returns.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             // The new comment object is created on the UI thread. The caller gets the reference
             // only after creation has completed there.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.AddComment());
@@ -91,9 +91,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// Add a figure.
         /// </summary>
         /// <returns>The added figure object.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             // Adding a figure changes the tree, so it is sent to the UI thread like every other
             // member here.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.AddFigure());
@@ -146,13 +146,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// Comments.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
                 // Only the sequence reference is fetched on the UI thread. If the parent returns a
                 // lazily evaluated sequence, enumerating it later runs on the caller's thread.
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.Comments);
 
                 return returnedValue;
@@ -162,13 +162,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// Figures.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 // Only the sequence reference is fetched on the UI thread. If the parent returns a
                 // lazily evaluated sequence, enumerating it later runs on the caller's thread.
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.Figures);
 
                 return returnedValue;

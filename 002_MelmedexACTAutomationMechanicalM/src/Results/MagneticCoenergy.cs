@@ -6,7 +6,7 @@ using Melmedex.ACT.Interfaces.Common;
 
 using Melmedex.ACT.Automation.Mechanical.Enums;
 using Melmedex.ACT.Automation.Mechanical.Results;
-using Melmedex.ACT.Mechanical.MechanicalAPI;
+using Melmedex.ACT.Mechanical;
 using Comment = Melmedex.ACT.Automation.Mechanical.Comment;
 using DataModelObject = Melmedex.ACT.Automation.Mechanical.DataModelObject;
 using DataModelObjectCategory = Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory;
@@ -199,7 +199,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// AddComment and AddFigure each run as a single UI-thread call that both creates the child
         /// object and returns it.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 
@@ -211,7 +211,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
 
             return returnedValue;
         }
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 
@@ -825,11 +825,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// is evaluated lazily would then run its enumeration on the caller's thread and not on the
         /// UI thread.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
@@ -840,11 +840,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
                 return returnedValue;
             }
         }
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
@@ -855,11 +855,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
                 return returnedValue;
             }
         }
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
@@ -912,7 +912,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
                 );
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {

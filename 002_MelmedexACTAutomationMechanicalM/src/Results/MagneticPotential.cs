@@ -113,10 +113,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// Create a convergence object on this result.
         /// </summary>
         /// <returns>The new <see cref="T:Melmedex.ACT.Automation.Mechanical.Results.Convergence" />.</returns>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
             // Stays null if the delegate does not assign the new convergence object.
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                 () =>
                 {
@@ -209,9 +209,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// Add a comment to the parent object.
         /// </summary>
         /// <returns>The newly added comment.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             // Stays null if the delegate does not assign the new comment.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                 () =>
@@ -225,9 +225,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// Adds a figure to the parent object.
         /// </summary>
         /// <returns>The newly added figure.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             // Stays null if the delegate does not assign the new figure.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                 () =>
@@ -877,11 +877,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// The CoordinateSystem in which this result is evaluated.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                     () =>
                     {
@@ -923,11 +923,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// Gets the Comments of the parent object.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                     () =>
                     {
@@ -943,11 +943,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// Gets the Figures of the parent object.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                     () =>
                     {
@@ -1008,11 +1008,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// Gets the parent.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 // Stays null if the delegate does not assign the parent.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                     () =>

@@ -29,9 +29,7 @@ using Melmedex.ACT.Automation.Mechanical.MainThread.Figures;
 using System.ComponentModel.Design;
 using Melmedex.Core.Utils;
 using Melmedex.ACT.WB1;
-using UIBlockingStatusBarText = Melmedex.ACT.Automation.Mechanical.UIBlockingStatusBarText;
 using Melmedex.ACT.Automation.Mechanical.MainThread.UserDefinedResults;
-using Melmedex.ACT.Automation.Mechanical.MainThread.NamedSelections;
 using Melmedex.ACT.Automation.Mechanical.MainThread.PostPro;
 using Melmedex.ACT.Automation.Mechanical.Environments;
 namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results

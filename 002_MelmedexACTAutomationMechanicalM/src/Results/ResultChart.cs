@@ -112,9 +112,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// The new comment is created on the main thread, and the wrapper returned for it is handed
         /// back to the calling thread.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment bsRV = null;
+            Melmedex.ACT.Automation.Mechanical.Comment bsRV = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
             {
                 // Stays null if the delegate does not assign it, so callers should be ready for a
@@ -695,11 +695,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
             }
         }
 
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem bsRV = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem bsRV = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
                 {
                     bsRV = GetBaseCoordinateSystem();
@@ -752,13 +752,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
             }
         }
 
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // The list comes from the main thread. If the base returns live data, reading it
                 // later from a script thread goes outside this marshalling.
-                IList<DataModelObject> bsRV = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> bsRV = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
                 {
                     bsRV = GetBaseChildren();
@@ -767,13 +767,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
             }
         }
 
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
                 // Only the enumerable is fetched on the main thread. If it is lazy, enumerating it
                 // happens later on the caller's thread and is not marshalled.
-                IEnumerable<Comment> bsRV = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> bsRV = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
                 {
                     bsRV = GetBaseComments();
@@ -819,11 +819,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
             }
         }
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject bsRV = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject bsRV = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
                 {
                     bsRV = GetBaseParent();
@@ -868,12 +868,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// The where clause repeats the constraint of the overridden generic method, so the base
         /// call type-checks with the same ChildrenType.
         /// </summary>
-        private IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+        private IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }
 
-        private Comment BaseAddComment()
+        private Melmedex.ACT.Automation.Mechanical.Comment BaseAddComment()
         {
             return base.AddComment();
         }
@@ -1118,12 +1118,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
             return base.ContactRegion;
         }
 
-        private CoordinateSystem GetBaseCoordinateSystem()
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem GetBaseCoordinateSystem()
         {
             return base.CoordinateSystem;
         }
 
-        private void SetBaseCoordinateSystem(CoordinateSystem value)
+        private void SetBaseCoordinateSystem(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
             base.CoordinateSystem = value;
         }
@@ -1147,12 +1147,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// Backs Children only. The generic GetChildren goes through BaseGetChildren instead, even
         /// though both have similar names.
         /// </summary>
-        private IList<DataModelObject> GetBaseChildren()
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetBaseChildren()
         {
             return base.Children;
         }
 
-        private IEnumerable<Comment> GetBaseComments()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetBaseComments()
         {
             return base.Comments;
         }
@@ -1172,7 +1172,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
             base.Name = value;
         }
 
-        private DataModelObject GetBaseParent()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject GetBaseParent()
         {
             return base.Parent;
         }

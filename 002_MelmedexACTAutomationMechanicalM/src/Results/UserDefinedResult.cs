@@ -815,11 +815,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
       /// <summary>
       /// Get/Set coordinate system
       /// </summary>
-      public override CoordinateSystem CoordinateSystem
+      public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
       {
         get
         {
-          CoordinateSystem returnedValue =null;
+          Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue =null;
           MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
           {
             returnedValue = base.CoordinateSystem;
@@ -878,11 +878,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
       /// <summary>
       /// Returns all the children DataModelObjects.
       /// </summary>
-      public override IList<DataModelObject> Children
+      public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
       {
         get
         {
-          IList<DataModelObject> returnedValue = null;
+          IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
           MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
           {
             // The list returned is the one built by the base getter on the UI thread. Later reads
@@ -934,11 +934,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
       /// <summary>
       /// Gets the parent object in the current tree.
       /// </summary>
-      public override DataModelObject Parent
+      public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
       {
         get
         {
-          DataModelObject returnedValue =null;
+          Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue =null;
           MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
           {
             // The parent is returned as built by the base getter; its own members may do their own

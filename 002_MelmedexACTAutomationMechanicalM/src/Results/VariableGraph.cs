@@ -856,13 +856,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// Used to specify what coordinate system to display the data
         /// </summary>
-        public override  CoordinateSystem   CoordinateSystem
+        public override  Melmedex.ACT.Automation.Mechanical.CoordinateSystem   CoordinateSystem
         {
             get
             {
                 // Only the reference is fetched on the main thread. The returned
                 // CoordinateSystem's own members are not marshalled by this class.
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.CoordinateSystem;
@@ -882,13 +882,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// The collection of children of the DataModelObject
         /// </summary>
-        public override  IList<DataModelObject>   Children
+        public override  IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>   Children
         {
             get
             {
                 // Only getting the list is marshalled. Indexing or enumerating it later runs on
                 // the caller's thread.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -901,13 +901,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// The read only collection of comments that are below this object in the tree.
         /// </summary>
-        public override  IEnumerable<Comment>   Comments
+        public override  IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment>   Comments
         {
             get
             {
                 // Only getting the sequence is marshalled. Enumerating it later runs on the
                 // caller's thread, not the main thread.
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -920,13 +920,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// The read only collection of figures that are below this object in the tree.
         /// </summary>
-        public override  IEnumerable<Figure>   Figures
+        public override  IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure>   Figures
         {
             get
             {
                 // Only getting the sequence is marshalled. Enumerating it later runs on the
                 // caller's thread, not the main thread.
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -984,12 +984,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results
         /// <summary>
         /// The parent of this DataModelObject.
         /// </summary>
-        public override  DataModelObject   Parent
+        public override  Melmedex.ACT.Automation.Mechanical.DataModelObject   Parent
         {
             get
             {
                 // Stays null unless the base call assigns it, and callers should handle null.
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

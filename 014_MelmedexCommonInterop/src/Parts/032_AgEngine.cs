@@ -69,5 +69,6 @@ namespace Melmedex.Common.Interop.AgEngine
     {
         [DispId(1)] void GetCurveType(uint p1, ref Melmedex.Common.Interop.agmTypes.ansEdgeType p2);
         [DispId(2)] void getEdgePointAndTangentAtParam(uint p1, double p2, double[] p3, double[] p4);
+        [DispId(3)] uint CreateWireEllipse(double p1, double p2, double p3, double p4, double[] p5, double[] p6, double[] p7);
     }
 }

@@ -19,7 +19,7 @@ namespace Melmedex.Common.Interop.AnsMaterial
         [DispId(2)] dynamic Independents { get; }
         [DispId(3)] dynamic Dependents { get; }
         [DispId(4)] object UnitSystem { get; }
-        [DispId(5)] object NumData { get; }
+        [DispId(5)] object NumData { get; set; }
     }
 
     public enum eBeamType

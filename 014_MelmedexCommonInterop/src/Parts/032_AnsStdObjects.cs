@@ -332,7 +332,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
     public partial interface IBodyMesh
     {
         [DispId(1001)] IPartMesh Part { get; }
-        [DispId(1002)] object NodesEZ { get; }
+        [DispId(1002)] dynamic NodesEZ { get; }
         [DispId(1003)] int get_NodeIndexFromId(int p1);
     }
 

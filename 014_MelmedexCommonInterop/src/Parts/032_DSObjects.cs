@@ -15,6 +15,7 @@ namespace Melmedex.Common.Interop.DSObjects
     [ComImport, Guid("8CF794A2-1AEC-4C6E-8806-88D4B56014F0"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IDSApplication
     {
+        [DispId(1)] void ExecuteCommandFile([In, MarshalAs(UnmanagedType.BStr)] string p1, [In, MarshalAs(UnmanagedType.BStr)] string p2);
     }
 
     [ComImport, Guid("B1D8E72E-A1C7-4FA5-A093-8CC13C295D62"), InterfaceType(ComInterfaceType.InterfaceIsDual)]

@@ -144,6 +144,7 @@ namespace Melmedex.Common.Interop.MelmedexBRep
 
     public partial interface IABrSurfaceBody
     {
+        [DispId(1100)] object CrossSection { get; set; }
         [DispId(1001)] uint Id { get; }
         [DispId(1002)] IABrVertexColl Vertices { get; }
         [DispId(1003)] IABrEdgeColl Edges { get; }

@@ -55,6 +55,10 @@ namespace Melmedex.Common.Interop.agmTypes
     {
         ANSPRIMITIVE_CYLINDER = 0,
         ANSPRIMITIVE_SPHERE = 1,
+        ansBox = 2,
+        ansCone = 3,
+        ansCylinder = 4,
+        ansSphere = 5,
     }
 
     public enum ansSurfaceType

@@ -102,11 +102,11 @@ namespace Melmedex.ACT
                             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { base.ExportToSTLFile(filePath); });
                         }
 
-                        public override Convergence AddConvergence()
+                        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
                         {
                             // The new object is created on the UI thread and handed back through
                             // this local. The result is null if the delegate does not assign it.
-                            Convergence returnedValue = null;
+                            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
                             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddConvergence(); });
 
                             return returnedValue;
@@ -159,21 +159,21 @@ namespace Melmedex.ACT
                             return returnedValue;
                         }
 
-                        public override Comment AddComment()
+                        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
                         {
                             // The new comment is created on the UI thread and handed back through
                             // this local. The result is null if the delegate does not assign it.
-                            Comment returnedValue = null;
+                            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
                             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddComment(); });
 
                             return returnedValue;
                         }
 
-                        public override Figure AddFigure()
+                        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
                         {
                             // The new figure is created on the UI thread and handed back through
                             // this local. The result is null if the delegate does not assign it.
-                            Figure returnedValue = null;
+                            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
                             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddFigure(); });
 
                             return returnedValue;
@@ -1035,11 +1035,11 @@ namespace Melmedex.ACT
                             }
                         }
 
-                        public override CoordinateSystem CoordinateSystem
+                        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
                         {
                             get 
                             { 
-                                CoordinateSystem returnedValue = null;
+                                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                                 // The coordinate system object is returned from the UI-thread
                                 // read. Later member calls on it go through its own wrapper, if it
                                 // has one.
@@ -1053,11 +1053,11 @@ namespace Melmedex.ACT
                             }
                         }
 
-                        public override IList<DataModelObject> Children
+                        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
                         {
                             get 
                             { 
-                                IList<DataModelObject> returnedValue = null;
+                                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                                 // Only the read of the collection is marshalled. Enumerating the
                                 // returned list later happens on the caller's thread.
                                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Children; });
@@ -1066,11 +1066,11 @@ namespace Melmedex.ACT
                             }
                         }
 
-                        public override IEnumerable<Comment> Comments
+                        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
                         {
                             get 
                             { 
-                                IEnumerable<Comment> returnedValue = null;
+                                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                                 // Only the fetch of the enumerable is marshalled. If it is lazy,
                                 // enumerating it later runs on the caller's thread, not the UI
                                 // thread.
@@ -1080,11 +1080,11 @@ namespace Melmedex.ACT
                             }
                         }
 
-                        public override IEnumerable<Figure> Figures
+                        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
                         {
                             get 
                             { 
-                                IEnumerable<Figure> returnedValue = null;
+                                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                                 // Only the fetch of the enumerable is marshalled. If it is lazy,
                                 // enumerating it later runs on the caller's thread, not the UI
                                 // thread.
@@ -1120,11 +1120,11 @@ namespace Melmedex.ACT
                             }
                         }
 
-                        public override DataModelObject Parent
+                        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
                         {
                             get 
                             { 
-                                DataModelObject returnedValue = null;
+                                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                                 // The parent is read on the UI thread. It is null if the delegate
                                 // does not assign it.
                                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Parent; });

@@ -1053,11 +1053,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults
         /// <summary>
         /// List of children of this model. Read-only
         /// </summary>
-        public override IList<DataModelObject> Children 
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children 
         { 
             get 
             { 
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 // The list returned is the one the base produced on the main thread. Later reads
                 // or changes to it by the caller happen on the script thread, outside
                 // UICallDelegate.

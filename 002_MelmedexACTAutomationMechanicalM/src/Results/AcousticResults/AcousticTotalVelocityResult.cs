@@ -8,7 +8,6 @@ using Melmedex.ACT.Geometry;
 using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.AnsDispatch;
 using Melmedex.Common.Interop.DSObjectsAuto;
-using Melmedex.ACT.Utilities;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Interfaces.Common;
 
@@ -101,9 +100,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults
 		/// The convergence object is created on the user-interface thread. Null comes back if no
 		/// value is assigned.
 		/// </summary>
-		public override Convergence AddConvergence()
+		public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
 		{
-			Convergence returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.AddConvergence());
 			return returnedValue;
 		}
@@ -158,9 +157,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults
 			return returnedValue;
 		}
 
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.AddFigure());
 			return returnedValue;
 		}
@@ -616,11 +615,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults
 		/// Both reading and setting the coordinate system go through the user-interface thread, so
 		/// the change is made there.
 		/// </summary>
-		public override CoordinateSystem CoordinateSystem
+		public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
 		{
 			get
 			{
-				CoordinateSystem returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.CoordinateSystem);
 				return returnedValue;
 			}
@@ -636,11 +635,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults
 		/// The list is fetched on the user-interface thread. Later reads of its items by the caller
 		/// happen on the caller's own thread.
 		/// </summary>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.Children);
 				return returnedValue;
 			}
@@ -665,11 +664,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults
 		/// Same as Comments: the sequence is obtained on the user-interface thread, but it is
 		/// iterated wherever the caller iterates it.
 		/// </summary>
-		public override IEnumerable<Figure> Figures
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		{
 			get
 			{
-				IEnumerable<Figure> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.Figures);
 				return returnedValue;
 			}
@@ -703,11 +702,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults
 			}
 		}
 
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.Parent);
 				return returnedValue;
 			}

@@ -122,11 +122,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// Adds the Convergence
         /// </summary>
         /// <returns>The Convergence</returns>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
             // The new convergence object is created on the UI thread. It is handed back to the
             // calling thread through this captured local.
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = addConvergence();
@@ -212,9 +212,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Add a comment
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null; 
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null; 
             // The new comment is created on the UI thread and returned through this local.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
@@ -226,9 +226,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Add a Figure
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             // The new figure is created on the UI thread and returned through this local.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
@@ -866,11 +866,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// The coordinate system object is passed to and returned from the base on the UI thread.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = default;              
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = default;              
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = getCoordinateSystem();
@@ -894,12 +894,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// Gets the children.
         /// </summary>
         /// <value>The children.</value>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // The children list is read on the UI thread and returned as the base gave it.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = getChildren();
@@ -912,13 +912,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Gets the comments.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             // The comment sequence is obtained on the UI thread. If the base returns a lazily
             // evaluated sequence, enumerating it later runs on the calling thread.
             get 
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = getComments();
@@ -930,13 +930,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Gets the figures.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             // The figure sequence is obtained on the UI thread. If it is enumerated lazily, that
             // happens later on the calling thread.
             get 
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = getFigures();
@@ -988,11 +988,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Gets the parent object.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 // The parent is read on the UI thread and may be null for a root object, as the
                 // base returns it.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -1050,7 +1050,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
             base.ExportToSTLFile(filePath);
         }
 
-        private Convergence addConvergence()
+        private Melmedex.ACT.Automation.Mechanical.Results.Convergence addConvergence()
         {
             return base.AddConvergence();
         }
@@ -1079,17 +1079,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// The constraint repeats the one on the overridden method, so the call to the base
         /// compiles for the same element types.
         /// </summary>
-        private IList<ChildrenType> getChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+        private IList<ChildrenType> getChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }
 
-        private Comment addComment()
+        private Melmedex.ACT.Automation.Mechanical.Comment addComment()
         {
             return base.AddComment();
         }
 
-        private Figure addFigure()
+        private Melmedex.ACT.Automation.Mechanical.Figure addFigure()
         {
             return base.AddFigure();
         }
@@ -1332,27 +1332,27 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
             base.Suppressed = value;
         }
 
-        private CoordinateSystem getCoordinateSystem()
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem getCoordinateSystem()
         {
             return base.CoordinateSystem;
         }
 
-        private void setCoordinateSystem(CoordinateSystem value)
+        private void setCoordinateSystem(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
             base.CoordinateSystem = value;
         }
 
-        private IList<DataModelObject> getChildren()
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> getChildren()
         {
             return base.Children;
         }
 
-        private IEnumerable<Comment> getComments()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> getComments()
         {
             return base.Comments;
         }
 
-        private IEnumerable<Figure> getFigures()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> getFigures()
         {
             return base.Figures;
         }
@@ -1372,7 +1372,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
             base.Name = value;
         }
 
-        private DataModelObject getParent()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject getParent()
         {
             return base.Parent;
         }

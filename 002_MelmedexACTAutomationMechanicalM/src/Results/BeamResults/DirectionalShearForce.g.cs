@@ -99,9 +99,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// This is for displaing convergence results. 
         /// </summary>
         /// <returns>Convergence results</returns>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
             {
                 returnedValue = base.AddConvergence();
@@ -174,9 +174,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// Add a <see cref="Comment" /> object representing a textual comment.
         /// </summary>
         /// <returns>The Comment object that was added.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
             {
                 returnedValue = base.AddComment();
@@ -188,9 +188,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// Add a <see cref="Figure" /> object representing a figure (picture).
         /// </summary>
         /// <returns>The Figure object that was added.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
             {
                 returnedValue = base.AddFigure();
@@ -836,11 +836,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Coordinate System.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     returnedValue = base.CoordinateSystem;
@@ -859,11 +859,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Get an enumerable collection of the children of the object.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     returnedValue = base.Children;
@@ -875,11 +875,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Get the comments associated with this object.  
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     returnedValue = base.Comments;
@@ -891,11 +891,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Get the figures associated with this object.  
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     returnedValue = base.Figures;
@@ -946,11 +946,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// <summary>
         /// Gets the parent object.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     returnedValue = base.Parent;

@@ -104,9 +104,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// The returned Convergence object is created on the UI thread and handed back to the
         /// calling thread.
         /// </summary>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
 		{
-			Convergence returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
 				returnedValue = _AddConvergence();
@@ -173,9 +173,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// The new Comment is created through the base method on the UI thread. A null result is
         /// passed back unchanged.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
 				returnedValue = _AddComment();
@@ -186,9 +186,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         /// The new Figure is created on the UI thread. As with AddComment, the wrapper does not
         /// check the result.
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
 				returnedValue = _AddFigure();
@@ -767,11 +767,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
 		/// <summary>
 		/// A CoordinateSystem reference is passed across threads as-is, and no copy is made here.
 		/// </summary>
-		public override CoordinateSystem CoordinateSystem
+		public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
 		{
 			get
 			{
-				CoordinateSystem returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue =  _CoordinateSystem();
@@ -790,11 +790,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
 		/// The list returned is whatever the base builds. Whether later edits to the tree show up
 		/// in it depends on the base, not on this wrapper.
 		/// </summary>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue =  _Children();
@@ -806,11 +806,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
 		/// The enumerable is obtained on the UI thread, but enumerating it happens later on the
 		/// caller's thread if it is lazy.
 		/// </summary>
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue =  _Comments();
@@ -822,11 +822,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
 		/// The same rule applies as for Comments. Only obtaining the sequence is marshalled, not
 		/// each iteration step.
 		/// </summary>
-		public override IEnumerable<Figure> Figures
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		{
 			get
 			{
-				IEnumerable<Figure> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue =  _Figures();
@@ -869,11 +869,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
 		/// The parent is read on the UI thread. A null result is returned unchanged for objects at
 		/// the root.
 		/// </summary>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue =  _Parent();
@@ -917,7 +917,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         {
 			base.ExportToSTLFile(filePath);
         }
-		private Convergence _AddConvergence()
+		private Melmedex.ACT.Automation.Mechanical.Results.Convergence _AddConvergence()
         {
 			return base.AddConvergence();
         }
@@ -948,11 +948,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
 			// base method decides whether to allocate a new list.
 			return base.GetChildren<ChildrenType>(recurses, children);
         }
-		private Comment _AddComment()
+		private Melmedex.ACT.Automation.Mechanical.Comment _AddComment()
         {
 			return base.AddComment();
         }
-		private Figure _AddFigure()
+		private Melmedex.ACT.Automation.Mechanical.Figure _AddFigure()
         {
 			return base.AddFigure();
         }
@@ -1152,23 +1152,23 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         {
 			base.Suppressed = value;
         }
-		private CoordinateSystem _CoordinateSystem()
+		private Melmedex.ACT.Automation.Mechanical.CoordinateSystem _CoordinateSystem()
         {
 			return base.CoordinateSystem;
         }
-		private void _CoordinateSystem(CoordinateSystem value)
+		private void _CoordinateSystem(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
 			base.CoordinateSystem = value;
         }
-		private IList<DataModelObject> _Children()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> _Children()
         {
 			return base.Children;
         }
-		private IEnumerable<Comment> _Comments()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> _Comments()
         {
 			return base.Comments;
         }
-		private IEnumerable<Figure> _Figures()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> _Figures()
         {
 			return base.Figures;
         }
@@ -1184,7 +1184,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
         {
 			base.Name = value;
         }
-		private DataModelObject _Parent()
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject _Parent()
         {
 			return base.Parent;
         }

@@ -13,7 +13,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
     /// Both constructors pass their arguments straight to the base. Construction itself is not sent
     /// to the UI thread.
     /// </summary>
-    public TotalShearForce(object internalObject,Melmedex.ACT.Automation.Mechanical.MainThread.MechanicalDataModelConverter converter) :
+    public TotalShearForce(object internalObject,Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) :
         base(internalObject, converter)
     {
     }

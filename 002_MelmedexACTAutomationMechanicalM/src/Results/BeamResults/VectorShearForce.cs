@@ -115,15 +115,15 @@ using System.Collections.Generic;
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { returnValue_Object_IList_1 = base.GetChildren<ChildrenType>( recurses, children ); } ); return returnValue_Object_IList_1;
     }
 
-    public override Comment AddComment()
+    public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
     {
-      Comment returnValue_Comment = null;
+      Melmedex.ACT.Automation.Mechanical.Comment returnValue_Comment = null;
       // Like AddConvergence, the created Comment is handed back through the captured local.
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { returnValue_Comment = base.AddComment(); } ); return returnValue_Comment;
     }
-    public override Figure AddFigure()
+    public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
     {
-      Figure returnValue_Figure = null;
+      Melmedex.ACT.Automation.Mechanical.Figure returnValue_Figure = null;
       // Like AddConvergence, the created Figure is handed back through the captured local.
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { returnValue_Figure = base.AddFigure(); } ); return returnValue_Figure;
     }
@@ -429,11 +429,11 @@ using System.Collections.Generic;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { base.Suppressed = value; } );
       }
     }
-    public override CoordinateSystem CoordinateSystem
+    public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
     {
       get
       {
-        CoordinateSystem returnValue = null;
+        Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { returnValue = base.CoordinateSystem; } ); return returnValue;
       }
       set
@@ -441,31 +441,31 @@ using System.Collections.Generic;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { base.CoordinateSystem = value; } );
       }
     }
-    public override IList<DataModelObject> Children
+    public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
     {
       get
       {
-        IList<DataModelObject> returnValue = null;
+        IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnValue = null;
         // The list reference is obtained within the delegate. Enumerating or changing it
         // afterwards happens on the caller's thread and is not routed through UICallDelegate.
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { returnValue = base.Children; } ); return returnValue;
       }
     }
-    public override IEnumerable<Comment> Comments
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
     {
       get
       {
-        IEnumerable<Comment> returnValue = null;
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnValue = null;
         // Only obtaining the sequence is dispatched. If the base returns a lazy enumerable,
         // iteration runs later on the caller's thread, outside the delegate.
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { returnValue = base.Comments; } ); return returnValue;
       }
     }
-    public override IEnumerable<Figure> Figures
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
     {
       get
       {
-        IEnumerable<Figure> returnValue = null;
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnValue = null;
         // Same as Comments: only the fetch of the sequence goes through UICallDelegate, not its
         // enumeration.
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { returnValue = base.Figures; } ); return returnValue;
@@ -493,11 +493,11 @@ using System.Collections.Generic;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { base.Name = value; } );
       }
     }
-    public override DataModelObject Parent
+    public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
     {
       get
       {
-        DataModelObject returnValue = null;
+        Melmedex.ACT.Automation.Mechanical.DataModelObject returnValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () => { returnValue = base.Parent; } ); return returnValue;
       }
     }

@@ -15,7 +15,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults
     /// UICallDelegate so the data model is only touched on the application's user-interface thread.
     /// A member added without that routing would run on the script's thread instead.
     /// </summary>
-    [Serializable, Melmedex.ACT.Core.Utilities.Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [Serializable, Melmedex.ACT.Core.Utilities.Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
     public class VectorTorsionalMoment : Automation.Mechanical.Results.BeamResults.VectorTorsionalMoment
     {
         /// <summary>

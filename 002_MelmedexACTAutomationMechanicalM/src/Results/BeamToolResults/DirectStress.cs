@@ -213,9 +213,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// Adds an instance of a Comment DataModel object to this object's Comments collection.
         /// </summary>
         /// <returns>Returns an instance of a DataModel Comment object that is added to this object's Comments collection.</returns>
-        public override Automation.Comment AddComment()
+        public override Automation.Mechanical.Comment AddComment()
         {
-            Automation.Comment returnedValue = null;
+            Automation.Mechanical.Comment returnedValue = null;
             // As with AddFigure, the newly created child is passed back through the captured
             // variable once the UI-thread call has finished.
             ExtAPI.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -229,9 +229,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// Adds an instance of a Figure DataModel object to this object's Figures collection.
         /// </summary>
         /// <returns>Returns an instance of a DataModel Figure object that is added to this object's Figures collection.</returns>
-        public override Automation.Figure AddFigure()
+        public override Automation.Mechanical.Figure AddFigure()
         {
-            Automation.Figure returnedValue = null;
+            Automation.Mechanical.Figure returnedValue = null;
             ExtAPI.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -870,11 +870,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// Read-write property that gets or sets the Coordinate System for the directional information contained within the result (e.g. normal stress).  If no custom
         /// CoordinateSystem object is provided, the result will be in its parent Solution's coordinate system.
         /// </summary>
-        public override Automation.CoordinateSystem CoordinateSystem
+        public override Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                Automation.CoordinateSystem returnedValue = null;
+                Automation.Mechanical.CoordinateSystem returnedValue = null;
                 ExtAPI.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.CoordinateSystem;
@@ -895,11 +895,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// <summary>
         /// Read-only property that returns a IList of the children of this object.
         /// </summary>
-        public override IList<Automation.DataModelObject> Children
+        public override IList<Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<Automation.DataModelObject> returnedValue = null;
+                IList<Automation.Mechanical.DataModelObject> returnedValue = null;
                 ExtAPI.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     // The list is obtained on the UI thread, but anything done with it afterwards
@@ -913,11 +913,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// <summary>
         /// Read-only property that gets all comments in the comments collection of this DataModel object.
         /// </summary>
-        public override IEnumerable<Automation.Comment> Comments
+        public override IEnumerable<Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Automation.Comment> returnedValue = null;
+                IEnumerable<Automation.Mechanical.Comment> returnedValue = null;
                 ExtAPI.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     // If the base returns a lazily evaluated sequence, enumerating it later runs
@@ -932,11 +932,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// <summary>
         /// Read-only property that gets all figures in the figures collection of this DataModel object.
         /// </summary>
-        public override IEnumerable<Automation.Figure> Figures
+        public override IEnumerable<Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Automation.Figure> returnedValue = null;
+                IEnumerable<Automation.Mechanical.Figure> returnedValue = null;
                 ExtAPI.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     // This has the same deferred-enumeration consideration as Comments, because
@@ -993,11 +993,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// <summary>
         /// Read-only property that gets the parent of the DataModel object.
         /// </summary>
-        public override Automation.DataModelObject Parent
+        public override Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                Automation.DataModelObject returnedValue = null;
+                Automation.Mechanical.DataModelObject returnedValue = null;
                 ExtAPI.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     // The result is null if the base returns no parent, or if nothing is assigned.

@@ -113,9 +113,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// Adds a new Convergence data object under the current object.
         /// </summary>
         /// <returns>The new Convergence data object.</returns>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
             // The new Convergence is created on the UI thread and returned. If the delegate does
             // not run, null is returned instead.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -194,9 +194,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// Add a new comment to this DataModelObject.
         /// </summary>
         /// <returns>The new Comment data object.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = AddCommentMainThread();
@@ -208,9 +208,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// Add a new figure to this DataModelObject.
         /// </summary>
         /// <returns>The new figure.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = AddFigureMainThread();
@@ -704,11 +704,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// <summary>
         /// Gets or sets the coordinate system for the current result object.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = CoordinateSystemMainThread);
                 return returnedValue;
             }
@@ -722,11 +722,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// <summary>
         /// Gets the list of children data objects.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = ChildrenMainThread);
                 return returnedValue;
             }
@@ -735,11 +735,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// <summary>
         /// Gets a collection of Comment data objects.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = CommentsMainThread);
                 return returnedValue;
             }
@@ -748,11 +748,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// <summary>
         /// Gets a collection of Figure data objects.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = FiguresMainThread);
                 return returnedValue;
             }
@@ -791,11 +791,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// <summary>
         /// Gets the parent data model object.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = ParentMainThread);
                 return returnedValue;
             }
@@ -846,7 +846,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
             base.ExportToSTLFile(filePath);
         }
 
-        private Convergence AddConvergenceMainThread()
+        private Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergenceMainThread()
         {
             return base.AddConvergence();
         }
@@ -876,17 +876,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// call to base.GetChildren would not compile.
         /// </summary>
         private IList<ChildrenType> GetChildrenMainThread<ChildrenType>(bool recurses, IList<ChildrenType> children)
-            where ChildrenType : DataModelObject
+            where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }
 
-        private Comment AddCommentMainThread()
+        private Melmedex.ACT.Automation.Mechanical.Comment AddCommentMainThread()
         {
             return base.AddComment();
         }
 
-        private Figure AddFigureMainThread()
+        private Melmedex.ACT.Automation.Mechanical.Figure AddFigureMainThread()
         {
             return base.AddFigure();
         }
@@ -1065,23 +1065,23 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
             set { base.Suppressed = value; }
         }
 
-        private CoordinateSystem CoordinateSystemMainThread
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystemMainThread
         {
             get { return base.CoordinateSystem; }
             set { base.CoordinateSystem = value; }
         }
 
-        private IList<DataModelObject> ChildrenMainThread
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> ChildrenMainThread
         {
             get { return base.Children; }
         }
 
-        private IEnumerable<Comment> CommentsMainThread
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> CommentsMainThread
         {
             get { return base.Comments; }
         }
 
-        private IEnumerable<Figure> FiguresMainThread
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> FiguresMainThread
         {
             get { return base.Figures; }
         }
@@ -1097,7 +1097,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
             set { base.Name = value; }
         }
 
-        private DataModelObject ParentMainThread
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject ParentMainThread
         {
             get { return base.Parent; }
         }

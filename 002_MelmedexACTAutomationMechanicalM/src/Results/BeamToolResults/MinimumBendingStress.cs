@@ -95,9 +95,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
         /// The local starts as null and is only replaced inside the delegate, so a caller sees null
         /// if the UI call does not complete the base call.
         /// </summary>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
             MechanicalApp.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = base.AddConvergence(); });
             return returnedValue;
         }
@@ -134,16 +134,16 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults
             return returnedValue;
         }
 		
-		public override Comment AddComment() 
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment() 
         {
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalApp.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = base.AddComment(); });
 			return returnedValue;
 		}
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalApp.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = base.AddFigure(); });
             return returnedValue;
         }

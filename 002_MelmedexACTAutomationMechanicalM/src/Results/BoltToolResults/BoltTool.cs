@@ -10,7 +10,6 @@ using Melmedex.ACT.Interfaces.Mechanical;
 
 using AutomationDSO = Melmedex.Common.Interop.DSObjects;
 using AutomationDSOA = Melmedex.Common.Interop.DSObjectsAuto;
-using AutomationMech = Melmedex.Common.Interop.MechanicalAPI;
 
 namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults
 {

@@ -7,14 +7,12 @@ using Melmedex.ACT.Automation.Mechanical.Results;
 using Melmedex.ACT.Automation.Mechanical.Enums;
 using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Mechanical.MechanicalAPI;
+using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.Core.Units;
 using SysColor = System.Drawing.Color;
 using SysPath = System.IO.Path;
 using Melmedex.Utilities;
-using InternalAttribute = Melmedex.ACT.Automation.Mechanical.InternalAttribute;
-using InternalObjectAttribute = Melmedex.ACT.Automation.Mechanical.InternalObjectAttribute;
 using Melmedex.Common.Interop.DSObjects;
 namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ContactToolResults
 {

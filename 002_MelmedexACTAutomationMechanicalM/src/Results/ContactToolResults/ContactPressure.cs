@@ -9,7 +9,7 @@ using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.ACT.Common;
 using Melmedex.ACT.Automation.Mechanical.Enums;
-using Melmedex.ACT.Mechanical.MechanicalAPI;
+using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.Common.Application;
 using Melmedex.Common.UI;

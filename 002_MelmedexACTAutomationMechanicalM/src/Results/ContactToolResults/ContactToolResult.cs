@@ -98,11 +98,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ContactToolResul
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { ExportToSTLFile_Base(filePath); });
         }
 
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
             // The new object is created by the base on the user-interface thread and then returned
             // to the caller.
-            Convergence returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = AddConvergence_Base(); }); return returnedValue;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = AddConvergence_Base(); }); return returnedValue;
         }
 
         public override void CreateResultsAtAllSets()
@@ -145,17 +145,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ContactToolResul
             IList<ChildrenType> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = GetChildren_Base<ChildrenType>(recurses, children); }); return returnedValue;
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // Same pattern as AddConvergence. The base creates the object on the user-interface
             // thread.
-            Comment returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = AddComment_Base(); }); return returnedValue;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = AddComment_Base(); }); return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // Same pattern as AddComment, returning the new figure.
-            Figure returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = AddFigure_Base(); }); return returnedValue;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = AddFigure_Base(); }); return returnedValue;
         }
 
         public override void Activate()
@@ -321,9 +321,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ContactToolResul
             // Suppression changes go through the base setter on the user-interface thread.
             set { MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { Suppressed_Set(value); }); }
         }
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
-            get { CoordinateSystem returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = CoordinateSystem_Get(); }); return returnedValue; }
+            get { Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = CoordinateSystem_Get(); }); return returnedValue; }
             // The coordinate system object passed in is forwarded to the base without checks here.
             set { MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { CoordinateSystem_Set(value); }); }
         }
@@ -333,17 +333,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ContactToolResul
             // or indexing of the returned list by the caller happens on the caller's thread.
             get { IList<global::Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = Children_Get(); }); return returnedValue; }
         }
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             // As with Children, just getting the sequence is marshalled. Enumerating it afterwards
             // runs on the caller's thread, outside the delegate.
-            get { IEnumerable<Comment> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = Comments_Get(); }); return returnedValue; }
+            get { IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = Comments_Get(); }); return returnedValue; }
         }
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             // The same applies here. Only obtaining the sequence happens on the user-interface
             // thread.
-            get { IEnumerable<Figure> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = Figures_Get(); }); return returnedValue; }
+            get { IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null; MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate() { returnedValue = Figures_Get(); }); return returnedValue; }
         }
         public override uint ObjectId
         {
@@ -391,7 +391,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ContactToolResul
         {
             base.ExportToSTLFile(filePath);
         }
-        private Convergence AddConvergence_Base()
+        private Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence_Base()
         {
             return base.AddConvergence();
         }
@@ -418,11 +418,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ContactToolResul
             // the base generic method will not compile.
             return base.GetChildren<ChildrenType>(recurses, children);
         }
-        private Comment AddComment_Base()
+        private Melmedex.ACT.Automation.Mechanical.Comment AddComment_Base()
         {
             return base.AddComment();
         }
-        private Figure AddFigure_Base()
+        private Melmedex.ACT.Automation.Mechanical.Figure AddFigure_Base()
         {
             return base.AddFigure();
         }
@@ -594,11 +594,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ContactToolResul
         {
             base.Suppressed = value;
         }
-        private CoordinateSystem CoordinateSystem_Get()
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem_Get()
         {
             return base.CoordinateSystem;
         }
-        private void CoordinateSystem_Set(CoordinateSystem value)
+        private void CoordinateSystem_Set(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
             base.CoordinateSystem = value;
         }
@@ -606,11 +606,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ContactToolResul
         {
             return base.Children;
         }
-        private IEnumerable<Comment> Comments_Get()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments_Get()
         {
             return base.Comments;
         }
-        private IEnumerable<Figure> Figures_Get()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures_Get()
         {
             return base.Figures;
         }

@@ -9,7 +9,6 @@ using Melmedex.ACT.Automation.Mechanical.Results.CoordinateSystemsResults;
 using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Interfaces.Mechanical;
 using Melmedex.ACT.Common.Graphics;
-using ProBatch = Melmedex.ACT.Mechanical.ProBatch;
 using Ans.UI.Toolkit;
 using Microsoft.Win32;
 using Melmedex.ACT.Mechanical;

@@ -71,10 +71,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.CoordinateSystem
         /// delegate to have finished by then. If UICallDelegate queued the work and returned early,
         /// the caller would get the initial null.
         /// </summary>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
             // Starts as null. This null is what the caller sees if the delegate never assigns it.
-            Convergence __result = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence __result = null;
             ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 __result = base.AddConvergence());
             return __result;
@@ -117,9 +117,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.CoordinateSystem
             return __result;
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment __result = null;
+            Melmedex.ACT.Automation.Mechanical.Comment __result = null;
             ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 __result = base.AddComment());
             return __result;
@@ -643,10 +643,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.CoordinateSystem
         /// <summary>
         /// The coordinate system reference is passed through unchanged in both directions.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem 
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem 
         {
             get { 
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                     returnedValue = base.CoordinateSystem);
                 return returnedValue;
@@ -661,10 +661,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.CoordinateSystem
         /// Only the property read runs on the UI thread. A caller who indexes or changes the
         /// returned list afterwards does so on its own thread.
         /// </summary>
-        public override IList<DataModelObject> Children 
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children 
         {
             get { 
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                     returnedValue = base.Children);
                 return returnedValue;
@@ -675,10 +675,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.CoordinateSystem
         /// Only obtaining the sequence is marshaled. Enumerating the returned IEnumerable happens
         /// later on the caller's thread, outside UICallDelegate.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Comment> Comments 
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments 
         {
             get { 
-                System.Collections.Generic.IEnumerable<Comment> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                     returnedValue = base.Comments);
                 return returnedValue;
@@ -726,10 +726,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.CoordinateSystem
             }
         }
         
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get { 
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                     returnedValue = base.Parent);
                 return returnedValue;

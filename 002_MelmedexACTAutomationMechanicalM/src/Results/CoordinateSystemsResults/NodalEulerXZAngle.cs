@@ -13,8 +13,6 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.CoordinateSystem
    using Melmedex.ACT.Mechanical;
    using Melmedex.ACT.Mechanical.Common;
    using Melmedex.ACT.DataModel;
-   using Melmedex.ACT.Utilities;
-   using Melmedex.ACT.Utilities.Streams;
    using Melmedex.ACT.Mechanical.Utilities;
    using Melmedex.ACT.Interfaces;
    using Melmedex.Common.Interop;
@@ -63,10 +61,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.CoordinateSystem
    using Melmedex.ACT.Automation.Mechanical.MainThread.Misc;
    using Melmedex.ACT.Automation.Mechanical.MainThread.Analyses;
    using Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings;
-   using Melmedex.ACT.Automation.Mechanical.MainThread.CoordinateSystems;
    using Melmedex.ACT.Automation.Mechanical.MainThread.Connections;
    using Melmedex.ACT.Automation.Mechanical.MainThread.Engineering_Data;
-   using Melmedex.ACT.Automation.Mechanical.MainThread.NamedSelections;
    using Melmedex.ACT.Automation.Mechanical.MainThread.NotesFolders;
    using Melmedex.ACT.Automation.Mechanical.MainThread;
    

@@ -11,7 +11,6 @@ using Melmedex.ACT.Interfaces.UserObject;
 using Melmedex.ACT.Interfaces.Geometry;
 
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Mechanical.MechanicalAPI.WrapperHelpers;
 
 using Melmedex.Core.Units;
 using Quan = Melmedex.Core.Units;

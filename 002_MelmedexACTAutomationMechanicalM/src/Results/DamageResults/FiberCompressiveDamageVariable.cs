@@ -212,10 +212,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// <summary>
         /// Returns the comment the base created, or null if the delegate did not assign one.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             //300829: DesktopPlugin: Results DataModel objects operate on main thread
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
@@ -226,10 +226,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// <summary>
         /// Returns the figure the base created, or null if the delegate did not assign one.
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             //300829: DesktopPlugin: Results DataModel objects operate on main thread
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -965,12 +965,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// <summary>
         /// A null value is passed straight to the base setter.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
                 //300829: DesktopPlugin: Results DataModel objects operate on main thread
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.CoordinateSystem;
@@ -993,12 +993,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// The list comes from the base as it is. Enumerating it later happens on the caller's
         /// thread, outside this wrapper.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 //300829: DesktopPlugin: Results DataModel objects operate on main thread
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -1013,12 +1013,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// A lazily evaluated enumerable returned here would be enumerated off the main thread.
         /// Only the property read itself is sent to it.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
                 //300829: DesktopPlugin: Results DataModel objects operate on main thread
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -1032,12 +1032,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// <summary>
         /// Same as Comments. Only getting the enumerable is sent to the main thread.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 //300829: DesktopPlugin: Results DataModel objects operate on main thread
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -1098,12 +1098,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// The parent comes back as the base returns it, and null is possible at the root or if
         /// nothing was assigned.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
                 //300829: DesktopPlugin: Results DataModel objects operate on main thread
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

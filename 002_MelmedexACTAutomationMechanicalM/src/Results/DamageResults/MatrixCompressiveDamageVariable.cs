@@ -40,7 +40,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         {
             get
             {
-                Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+                Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
                 // The value is captured by the anonymous method and assigned on the UI thread. It
                 // is returned only after UICallDelegate comes back, so this getter depends on
                 // UICallDelegate waiting for the delegate to finish. If it did not wait, the

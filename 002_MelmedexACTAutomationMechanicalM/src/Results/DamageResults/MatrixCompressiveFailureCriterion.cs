@@ -354,10 +354,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// Dim comment = matrixCompressiveFailurecriterion.AddComment()
 		/// </code>
 		/// </example>
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // Null unless base.AddComment assigns it inside the delegate.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 // The Comment is created on the UI thread. Only its reference is returned to the
@@ -383,10 +383,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// Dim figure = matrixCompressiveFailurecriterion.AddFigure()
 		/// </code>
 		/// </example>
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // Null unless base.AddFigure assigns it inside the delegate.
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 // The Figure is created on the UI thread. Only its reference is returned to the
@@ -1284,11 +1284,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
 		/// Property getter and setter.
 		/// </para>
 		/// </remarks>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.CoordinateSystem;
@@ -1315,13 +1315,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
 		///  Immediate Children for that object.
 		/// </para>
 		/// </remarks>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // Only fetching the list is marshalled. Iterating over the list and reading its
                 // elements later happen on the caller's thread.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -1341,7 +1341,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
 		///  style notes, etc.
 		/// </para>
 		/// </remarks>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
@@ -1349,7 +1349,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
                 // enumeration happens on the script thread, outside UICallDelegate. Copying it
                 // (for example with ToList) inside the lambda would move that work onto the UI
                 // thread.
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -1368,13 +1368,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
         /// of disk and memory usage.
 		/// </para>
 		/// </remarks>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 // The same caveat as for Comments applies: only fetching the sequence is
                 // marshalled, not enumerating it.
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -1441,12 +1441,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults
 		/// <b>Scripting:</b> DataModelObject. You cannot change a result's Parent. Only some results have children.
 		/// </para>
 		/// </remarks>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
                 // The fallback is null. A null Parent can also come from the base property itself.
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

@@ -6,7 +6,6 @@ using Melmedex.ACT.Automation.Mechanical.Results;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Utilities;
 using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Core.Units;

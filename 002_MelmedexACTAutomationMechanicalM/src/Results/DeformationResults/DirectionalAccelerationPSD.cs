@@ -16,7 +16,6 @@ using Melmedex.ACT.Mechanical;
 using Melmedex.Core.Units;
 using System.Security.Permissions;
 using Melmedex.ACT.Common;
-using AnsController = Melmedex.ACT.Automation.Mechanical.UnitSystem.Controller;
 using Melmedex.ACT.Core;
 using Melmedex.ACT.Common.Utility;
 using Melmedex.Utilities;
@@ -27,7 +26,6 @@ using Melmedex.Common.Stencils;
 using Melmedex.ACT.Core.ProjectStore;
 using Melmedex.Core.UI;
 using Melmedex.Core.SettingsManagement;
-using Melmedex.ACT.Automation.Mechanical.Worksheet.Views;
 
 namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResults
 {

@@ -9,7 +9,6 @@ using Melmedex.ACT.Automation.Mechanical.Results;
 using Melmedex.ACT.Core;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Interfaces.Common;
-using Melmedex.ACT.Automation.Mechanical.Units;
 using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Mechanical.MainThreadWrapper.Collections;
 using Melmedex.ACT.Mechanical.MechanicalConversion;
@@ -121,13 +120,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <returns>
         /// Convergence object.
         /// </returns>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
             // The local is captured by the anonymous delegate, so the assignment made inside the
             // UI call can be seen here after UICallDelegate returns. That only holds if
             // UICallDelegate finishes running the delegate before it returns; if it only queued
             // the call, this method would return null.
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
                 // The new Convergence child is created on the UI thread. The reference is carried
@@ -220,9 +219,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <returns>
         /// Comment object.
         /// </returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
                 // A new Comment child is created on the UI thread and returned through the
@@ -237,9 +236,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <returns>
         /// Figure object.
         /// </returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
                 // A new Figure child is created on the UI thread and returned through the captured
@@ -1265,11 +1264,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <summary>
         /// Coordinate system
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.CoordinateSystem;
@@ -1289,11 +1288,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <summary>
         /// Children of this object.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 // Only fetching the list is marshalled. Reading the returned IList afterwards
                 // happens on the caller's thread, outside UICallDelegate.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
@@ -1306,11 +1305,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <summary>
         /// Child Comment objects.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 // Only the reference is fetched on the UI thread. If the base returns a lazily
                 // evaluated sequence, enumerating it later runs on the caller's thread and not
                 // through UICallDelegate.
@@ -1324,11 +1323,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <summary>
         /// Child Figure objects
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 // This has the same caveat as Comments: the enumerable is fetched on the UI
                 // thread, but enumerating it happens wherever the caller iterates.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
@@ -1382,11 +1381,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <summary>
         ///The DatamodelObject's Parent (if it has one).
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     // The parent reference is fetched on the UI thread. It may be null when the

@@ -224,10 +224,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <summary>
         /// Add a comment object under this DataModelObject
         /// </summary>
-        public override Comment AddComment() {
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment() {
             // Returns the Comment that the base creates on the main thread, or null if the base
             // returns null.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((() =>
             {
                 returnedValue = AddCommentAsExternal();
@@ -238,10 +238,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// <summary>
         /// Add a screenshot under this DataModelObject
         /// </summary>
-        public override Figure AddFigure() {
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure() {
             // Returns the Figure that the base creates on the main thread, or null if the base
             // returns null.
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((() =>
             {
                 returnedValue = AddFigureAsExternal();
@@ -1351,11 +1351,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// Get child Comment objects.
         /// </summary>
         /// <see cref="Automation.Mechanical.Comment"/>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 // The sequence is obtained on the main thread. If it is lazy, it is only evaluated
                 // later when the script enumerates it, and that happens outside this dispatch.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((() =>
@@ -1370,13 +1370,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// Get child Figure objects.
         /// </summary>
         /// <see cref="Automation.Mechanical.Figure"/>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 // Same caveat as Comments. A deferred sequence would be enumerated on the calling
                 // thread, not the UI thread.
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((() =>
                 {
                     returnedValue = FiguresAsExternal;
@@ -1521,12 +1521,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
             return base.GetChildren<ChildrenType>(recurses, children);
         }
 
-        private Comment AddCommentAsExternal()
+        private Melmedex.ACT.Automation.Mechanical.Comment AddCommentAsExternal()
         {
             return base.AddComment();
         }
 
-        private Figure AddFigureAsExternal()
+        private Melmedex.ACT.Automation.Mechanical.Figure AddFigureAsExternal()
         {
             return base.AddFigure();
         }
@@ -1828,12 +1828,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
             get { return base.Children; }
         }
 
-        private IEnumerable<Comment> CommentsAsExternal
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> CommentsAsExternal
         {
             get { return base.Comments; }
         }
 
-        private IEnumerable<Figure> FiguresAsExternal
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> FiguresAsExternal
         {
             get { return base.Figures; }
         }

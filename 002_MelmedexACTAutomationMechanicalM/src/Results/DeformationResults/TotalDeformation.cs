@@ -14,7 +14,6 @@ using Melmedex.Common.Interop.MechanicalEnums;
 using Melmedex.Common.Interop.MechanicalEnums.Results;
 using Melmedex.Common.Interop.MechanicalEnums.Analysis;
 using Melmedex.Common.Interop;
-using EntityIdentifierArray = Melmedex.Common.Interop.DSObjects.ICollectionObject;
 namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResults
 {
     /// <summary>

@@ -15,7 +15,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.DeformationResul
         /// Passes the wrapped object and converter to the base class unchanged. No UI-thread
         /// dispatch happens during construction.
         /// </summary>
-        public TotalVelocity(object internalObject, Melmedex.ACT.WB1.MechanicalDataModelConverter converter) : 
+        public TotalVelocity(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }

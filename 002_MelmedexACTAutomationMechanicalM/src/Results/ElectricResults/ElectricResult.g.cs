@@ -12,13 +12,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectricResults
     using Melmedex.Core.Exceptions;
     using Melmedex.Core.Units;
     using Melmedex.Core.Math.MathObjects;
-    using ApplicationMessageType = Melmedex.Core.Application.ApplicationMessageType;
 
     // ACT
     using Melmedex.ACT.Core.MessageStore;
-    using AppCommandsType = Melmedex.ACT.Interfaces.Commands.IAppCommandsCore;
     using Melmedex.ACT.Core.Utilities;
-    using IDeserializable = Melmedex.ACT.Interfaces.Serialization.IDeserializable;
     using Melmedex.ACT.Core.CommandManager;
     using Melmedex.ACT.Mechanical;
 

@@ -764,11 +764,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectricResults
             }
         }
 
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get 
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {
                     returnedValue = ElectricVoltageCoordinateSystem;
@@ -785,13 +785,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectricResults
             }
         }
 
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get 
             {
                 // The list returned by the base getter is passed on as is. Later reads of it are
                 // not dispatched to the main thread.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {
                     returnedValue = ElectricVoltageChildren;
@@ -869,11 +869,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectricResults
             }
         }
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get 
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {
                     returnedValue = ElectricVoltageParent;
@@ -1287,7 +1287,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectricResults
             }
         }
 
-        CoordinateSystem ElectricVoltageCoordinateSystem
+        Melmedex.ACT.Automation.Mechanical.CoordinateSystem ElectricVoltageCoordinateSystem
         {
             get
             {
@@ -1303,7 +1303,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectricResults
         /// <summary>
         /// This read-only helper has no setter because Children has no setter.
         /// </summary>
-        IList<DataModelObject> ElectricVoltageChildren
+        IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> ElectricVoltageChildren
         {
             get
             {
@@ -1348,7 +1348,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectricResults
             }
         }
 
-        DataModelObject ElectricVoltageParent
+        Melmedex.ACT.Automation.Mechanical.DataModelObject ElectricVoltageParent
         {
             get
             {

@@ -2,8 +2,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectricResults
 {
     using System;
     using Core.Utilities;
-    using Common.Interop.DSObjectsAuto;
-    using Common.Interop.DSObjects;
+    using Melmedex.Common.Interop.DSObjectsAuto;
+    using Melmedex.Common.Interop.DSObjects;
     using Melmedex.ACT.Interfaces.Common;
     using Melmedex.ACT.Mechanical;
     using Melmedex.Core.Units;

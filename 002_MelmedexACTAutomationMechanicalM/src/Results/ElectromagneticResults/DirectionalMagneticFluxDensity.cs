@@ -29,7 +29,6 @@ using Melmedex.ACT.Core.Math.MathConstraints;
 using Melmedex.ACT.Core.UserObject;
 using Melmedex.ACT.Core.Graphics;
 using Melmedex.ACT.Core.Utilities;
-using Melmedex.ACT.MelmedexCore;
 using Melmedex.Core.Units;
 
 using Melmedex.ACT.Mechanical;

@@ -18,7 +18,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectromagneticR
     /// A member added to the base class and not overridden here would run on the caller's thread.
     /// </summary>
     [Serializable]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
     public class ElectricPotential : Automation.Mechanical.Results.ElectromagneticResults.ElectricPotential
     {
 

@@ -5,7 +5,6 @@ using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Interfaces.DataModelObject;
 using Melmedex.ACT.Automation.Mechanical.Enums;
-using Melmedex.ACT.Automation.Mechanical.MainThread.Utilities;
 using Melmedex.Core.Units;
 using System.Runtime.Serialization;
 

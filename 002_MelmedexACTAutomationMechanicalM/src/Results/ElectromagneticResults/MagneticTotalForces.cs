@@ -704,7 +704,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectromagneticR
             }
         }
         /// <inheritdoc/>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
@@ -724,11 +724,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectromagneticR
             }
         }
         /// <inheritdoc/>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = default(IList<DataModelObject>);
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default(IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>);
                 // The list is obtained on the delegate's thread, but it is returned as the base
                 // returns it. Enumerating or changing it afterwards happens on the caller's
                 // thread, outside UICallDelegate.
@@ -884,7 +884,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ElectromagneticR
         /// The constraint must stay in step with the base GetChildren, or the call from the
         /// override will not compile.
         /// </summary>
-        private IList<ChildrenType> GetChildren_<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+        private IList<ChildrenType> GetChildren_<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }

@@ -186,10 +186,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         /// Creates and adds a new comment to the data model.
         /// </summary>
         /// <returns>The native API type Comment.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // Null is returned if the delegate never assigns the new comment.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddComment(); });
             return returnedValue;
         }
@@ -198,10 +198,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         /// Creates and adds a new figure to the data model.
         /// </summary>
         /// <returns>The native API type Figure.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // Null is returned if the delegate never assigns the new figure.
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddFigure(); });
             return returnedValue;
         }
@@ -700,13 +700,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         /// <summary>
         /// Gets the child DataModelObjects of this DataModelObject.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // The list reference returned by the base getter is handed back as is. Enumerating
                 // it happens on the caller's thread, outside the delegate.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Children; });
                 return returnedValue;
             }
@@ -715,13 +715,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         /// <summary>
         /// Gets a collection of Comments, if any, associated with this specific object.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
                 // Only the read of the property runs on the host thread. If the base getter
                 // returns a lazily built sequence, enumerating it runs on the caller's thread.
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Comments; });
                 return returnedValue;
             }
@@ -730,13 +730,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         /// <summary>
         /// Gets a collection of Figures, if any, associated with this specific object.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 // Only the property read is moved onto the host thread, the same as for Comments.
                 // Enumeration runs wherever the caller iterates.
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Figures; });
                 return returnedValue;
             }
@@ -778,13 +778,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         /// <summary>
         /// Gets the parent DataModelObject of this DataModelObject.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
                 // Null is returned if the delegate never assigns a result, which reads the same as
                 // having no parent.
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Parent; });
                 return returnedValue;
             }

@@ -19,7 +19,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
     /// base class must follow the same pattern, or it will run on the caller's thread.
     /// </summary>
     [Serializable]
-    [Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
     public class EnergyResult : DataModelResult
     {
         /// <summary>
@@ -36,7 +36,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         public EnergyResult(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         /// <inheritdoc />
-        protected override Common.Interop.DSObjects.IDSHierarchyObject BaseObject
+        protected override Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject
         {
             get
             {
@@ -90,11 +90,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
     	}
 
         /// <inheritdoc />
-    	public override  Convergence AddConvergence()
+    	public override  Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
     	{
     		// The returned Convergence is created on the interface thread. Its own members are
     		// marshalled only if that object is another wrapper of this kind.
-    		Convergence returnedValue = null;
+    		Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
     		MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
     		{
     			returnedValue = base.AddConvergence();
@@ -155,9 +155,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
     	}
 
         /// <inheritdoc />
-    	public override  Comment AddComment()
+    	public override  Melmedex.ACT.Automation.Mechanical.Comment AddComment()
     	{
-    		Comment returnedValue = null;
+    		Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
     		MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
     		{
     			returnedValue = base.AddComment();
@@ -166,9 +166,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
     	}
 
         /// <inheritdoc />
-    	public override  Figure AddFigure()
+    	public override  Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
     	{
-    		Figure returnedValue = null;
+    		Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
     		MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
     		{
     			returnedValue = base.AddFigure();
@@ -691,13 +691,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
     	}
 
     	/// <inheritdoc />
-    	public override CoordinateSystem CoordinateSystem
+    	public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
     	{
             get
             {
                 // These getters use four-space indentation and tabs inside the lambda, unlike the
                 // members above. Whitespace has no effect on behavior.
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
 	                returnedValue = base.CoordinateSystem;
@@ -714,11 +714,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         }
 
     	/// <inheritdoc />
-    	public override IList<DataModelObject> Children
+    	public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
     	{
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
 	                // The list returned is whatever the base getter built on the interface thread.
@@ -731,11 +731,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         }
 
     	/// <inheritdoc />
-    	public override IEnumerable<Comment> Comments
+    	public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
     	{
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
 	                // If the base returns a lazy sequence, enumerating it later runs on the
@@ -747,11 +747,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         }
 
     	/// <inheritdoc />
-    	public override IEnumerable<Figure> Figures
+    	public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
     	{
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
 	                returnedValue = base.Figures;
@@ -797,11 +797,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.EnergyResults
         }
 
     	/// <inheritdoc />
-    	public override DataModelObject Parent
+    	public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
     	{
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
                 {
 	                returnedValue = base.Parent;

@@ -90,9 +90,9 @@ public class FatigueDamage : Melmedex.ACT.Automation.Mechanical.Results.FatigueT
     /// Adds a Convergence Tool.
     /// </summary>
     /// <returns>A convergence tool corresponding to this result.</returns>
-    public override Convergence AddConvergence()
+    public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
     {
-        Convergence returnedValue = null;
+        Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
         // The new convergence object is created on the UI thread and returned once the delegate
         // has assigned it. If the delegate does not run, null is returned.
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddConvergence(); });
@@ -177,9 +177,9 @@ public class FatigueDamage : Melmedex.ACT.Automation.Mechanical.Results.FatigueT
     /// Adds a figure that can be associated with the object.
     /// </summary>
     /// <returns>A figure corresponding to this object.</returns>
-    public override Figure AddFigure()
+    public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
     {
-        Figure returnedValue = null;
+        Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
         // Same capture pattern as AddComment.
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.AddFigure(); });
         return returnedValue;
@@ -663,11 +663,11 @@ public class FatigueDamage : Melmedex.ACT.Automation.Mechanical.Results.FatigueT
     /// Gets the coordinate system of this data model object. If getting and this object is connected to more than one
     /// coordinate system, returns the first one. Setting the coordinate system has no effect if the object doesn't have a coordinate system directly as a parent.
     /// </summary>
-    public override CoordinateSystem CoordinateSystem
+    public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
     {
         get
         {
-            CoordinateSystem returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.CoordinateSystem; });
             return returnedValue;
         }
@@ -680,11 +680,11 @@ public class FatigueDamage : Melmedex.ACT.Automation.Mechanical.Results.FatigueT
     /// <summary>
     /// Gets the children of this object.
     /// </summary>
-    public override IList<DataModelObject> Children
+    public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
     {
         get
         {
-            IList<DataModelObject> returnedValue = null;
+            IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
             // The list reference is returned as the base class gives it. Enumerating it happens on
             // the caller's thread, not the UI thread.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Children; });
@@ -711,11 +711,11 @@ public class FatigueDamage : Melmedex.ACT.Automation.Mechanical.Results.FatigueT
     /// <summary>
     /// Gets an enumerable of the figures that can be associated with this object.
     /// </summary>
-    public override IEnumerable<Figure> Figures
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
     {
         get
         {
-            IEnumerable<Figure> returnedValue = null;
+            IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
             // Same lazy-enumeration caveat as Comments.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Figures; });
             return returnedValue;
@@ -754,11 +754,11 @@ public class FatigueDamage : Melmedex.ACT.Automation.Mechanical.Results.FatigueT
     /// <summary>
     /// Gets the parent of this object.
     /// </summary>
-    public override DataModelObject Parent
+    public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
     {
         get
         {
-            DataModelObject returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = base.Parent; });
             return returnedValue;
         }

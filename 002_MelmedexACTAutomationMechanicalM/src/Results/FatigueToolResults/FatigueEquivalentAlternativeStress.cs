@@ -786,11 +786,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
         /// <para>Children of this object.</para>
         /// </summary>
         /// <value><para>Children of this data model object.</para></value>
-        public override System.Collections.Generic.IList<DataModelObject> Children
+        public override System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                System.Collections.Generic.IList<DataModelObject> returnedValue = default;
+                System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default;
                 // The list comes from the base on the UI thread, but the caller then uses it on
                 // its own thread. Only the read of the list itself is marshalled, not later use of
                 // its items.
@@ -804,11 +804,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
         /// <para>All comment objects associated with this result.</para>
         /// </summary>
         /// <value><para>All comment objects associated with this result.</para></value>
-        public override System.Collections.Generic.IEnumerable<Comment> Comments
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Comment> returnedValue = default;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default;
                 // Comments and Figures are returned as IEnumerable. If the base hands back a lazy
                 // sequence, enumerating it later runs on the caller's thread, not through
                 // UICallDelegate.
@@ -822,11 +822,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
         /// <para>All figure objects associated with this result.</para>
         /// </summary>
         /// <value><para>All figure objects associated with this result.</para></value>
-        public override System.Collections.Generic.IEnumerable<Figure> Figures
+        public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                System.Collections.Generic.IEnumerable<Figure> returnedValue = default;
+                System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = default;
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = this.GetFigures(); });
                 return returnedValue;
             }
@@ -1211,17 +1211,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
             base.CoordinateSystem = value;
         }
         
-        private System.Collections.Generic.IList<DataModelObject> GetChildren()
+        private System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetChildren()
         {
             return base.Children;
         }
         
-        private System.Collections.Generic.IEnumerable<Comment> GetComments()
+        private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetComments()
         {
             return base.Comments;
         }
         
-        private System.Collections.Generic.IEnumerable<Figure> GetFigures()
+        private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetFigures()
         {
             return base.Figures;
         }

@@ -12,7 +12,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
     /// new override should follow the same pattern, or it will run on the script's thread.
     /// </summary>
     [Serializable]
-	[Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
+	[Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
     public class FatigueHysteresis : Melmedex.ACT.Automation.Mechanical.Results.FatigueToolResults.FatigueHysteresis
     {
 		/// <summary>

@@ -28,7 +28,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
         /// This constructor only forwards to the base class. The internal object and converter are
         /// held by the base class, not by this wrapper.
         /// </summary>
-        public FatigueLife(object internalObject, Melmedex.ACT.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
+        public FatigueLife(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
         {
         }
 

@@ -59,7 +59,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 				// then returns it. The returned value is only meaningful if the delegate has run
 				// by the time UICallDelegate returns. If it has not, the caller gets default(T):
 				// null for references, 0 for numbers and false for bools.
-				Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+				Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 				returnedValue = BaseObject_Mainthread();});
 				return returnedValue;
 			}
@@ -80,7 +80,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
         {  
 			// There is no return value, so the lambda only forwards the call. Any exception thrown
 			// inside surfaces through UICallDelegate, not from Delete_Mainthread directly.
-			Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+			Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 			Delete_Mainthread();});
         }
         private  void Delete_Mainthread() 
@@ -94,7 +94,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
         {  
 			// Same dispatch as Delete. Nothing is returned to the script, so a script cannot get
 			// the copy from this call.
-			Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+			Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 			Duplicate_Mainthread();});
         }
         private  void Duplicate_Mainthread() 
@@ -107,7 +107,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
         {  
            	// Stays default (null) unless the delegate assigns it on the main thread.
            	IList<ChildrenType> returnedValue = default(IList<ChildrenType>);
-			Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+			Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 			// The public override takes its type constraint from the base declaration. This
 			// private helper is not an override, so it must restate the DataModelObject constraint
 			// itself, or the call to base.GetChildren will not compile. Keep the two constraints
@@ -125,7 +125,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
         {  
            	// Stays null unless the delegate assigns it on the main thread.
            	Melmedex.ACT.Automation.Mechanical.Comment returnedValue = default(Melmedex.ACT.Automation.Mechanical.Comment);
-			Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+			Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 			returnedValue = AddComment_Mainthread();});
 			return returnedValue;
         }
@@ -141,7 +141,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
         {  
 			// Activation affects the UI, so it must run on the main thread like everything else
 			// here.
-			Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+			Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 			Activate_Mainthread();});
         }
         private  void Activate_Mainthread() 
@@ -157,7 +157,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			// Enum default is the zero value, which is what a script sees if the delegate does not
 			// assign it.
 			Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = DataModelObjectCategory_Mainthread();});
 				return returnedValue;
 			}
@@ -174,7 +174,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			{
 			// Defaults to false, so a call that never runs the delegate reads as not solved.
 			bool returnedValue = default(bool);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = IsSolved_Mainthread();});
 				return returnedValue;
 			}
@@ -191,7 +191,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			{
 			// Defaults to 0.0, which cannot be told apart from a real zero maximum.
 			double returnedValue = default(double);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = Maximum_Mainthread();});
 				return returnedValue;
 			}
@@ -208,7 +208,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			{
 			// Defaults to 0.0, which cannot be told apart from a real zero minimum.
 			double returnedValue = default(double);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = Minimum_Mainthread();});
 				return returnedValue;
 			}
@@ -225,7 +225,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			{
 			// Defaults to null, not an empty string, if the delegate does not assign it.
 			string returnedValue = default(string);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = GeometrySelectionString_Mainthread();});
 				return returnedValue;
 			}
@@ -233,7 +233,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 					{
 						// The value is captured by the closure and assigned on the main thread. No
 						// check is made here, so null passes straight to the base setter.
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						GeometrySelectionString_Mainthread(value);});
 					}			
         }
@@ -255,7 +255,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			// Quantity defaults here as well. Whether that is a usable value depends on the
 			// Quantity type, so callers should not rely on it.
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = ReportedFrequency_Mainthread();});
 				return returnedValue;
 			}
@@ -271,7 +271,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = Duration_Mainthread();});
 				return returnedValue;
 			}
@@ -280,7 +280,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 						// The setter runs synchronously through the same dispatcher as the getter.
 						// A following read sees whatever the base stored, which may differ from
 						// the value passed in.
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						Duration_Mainthread(value);});
 					}			
         }
@@ -299,7 +299,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = FrequencyAtMaximumAmplitude_Mainthread();});
 				return returnedValue;
 			}
@@ -315,7 +315,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = ImaginaryAtMaximumAmplitude_Mainthread();});
 				return returnedValue;
 			}
@@ -331,7 +331,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = MaximumAmplitude_Mainthread();});
 				return returnedValue;
 			}
@@ -347,7 +347,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = MaximumFrequency_Mainthread();});
 				return returnedValue;
 			}
@@ -355,7 +355,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 					{
 						// Setting the frequency bounds is independent per property. This wrapper
 						// does not enforce any order or relation between Minimum and Maximum.
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						MaximumFrequency_Mainthread(value);});
 					}			
         }
@@ -374,7 +374,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = MaximumStress_Mainthread();});
 				return returnedValue;
 			}
@@ -390,7 +390,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = MinimumFrequency_Mainthread();});
 				return returnedValue;
 			}
@@ -398,7 +398,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 					{
 						// Like MaximumFrequency, no check against the other bound is made in this
 						// wrapper.
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						MinimumFrequency_Mainthread(value);});
 					}			
         }
@@ -417,7 +417,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = MinimumStress_Mainthread();});
 				return returnedValue;
 			}
@@ -433,7 +433,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = PhaseAngle_Mainthread();});
 				return returnedValue;
 			}
@@ -449,7 +449,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = RealAtMaximumAmplitude_Mainthread();});
 				return returnedValue;
 			}
@@ -465,13 +465,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.Core.Units.Quantity returnedValue = default(Melmedex.Core.Units.Quantity);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = RequestedFrequency_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						// Passed through as is. Any range rule is left to the base setter.
 						RequestedFrequency_Mainthread(value);});
 					}			
@@ -493,7 +493,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			// Read-only here: the override exposes only a getter, so scripts cannot change it
 			// through this type.
 			Melmedex.ACT.Automation.Mechanical.Enums.TotalOrDirectional returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.TotalOrDirectional);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = AccelerationType_Mainthread();});
 				return returnedValue;
 			}
@@ -509,13 +509,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.ChartAxisScaleType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ChartAxisScaleType);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = ChartViewingStyle_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						// The enum value is passed unvalidated. An undefined numeric enum value
 						// reaches the base setter unchanged.
 						ChartViewingStyle_Mainthread(value);});
@@ -536,13 +536,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.ContactSideScopingType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ContactSideScopingType);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = ContactSide_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						// Marshalled to the main thread like the other setters.
 						ContactSide_Mainthread(value);});
 					}			
@@ -562,7 +562,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.TotalOrDirectional returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.TotalOrDirectional);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = DeformationType_Mainthread();});
 				return returnedValue;
 			}
@@ -578,13 +578,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.MultipleNodeType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.MultipleNodeType);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = SpatialResolution_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						// Marshalled to the main thread like the other setters.
 						SpatialResolution_Mainthread(value);});
 					}			
@@ -604,13 +604,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.NormalOrientationType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.NormalOrientationType);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = NormalOrientation_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						NormalOrientation_Mainthread(value);});
 					}			
         }
@@ -629,13 +629,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.ChartPlotStyle returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ChartPlotStyle);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = CurvesAppearanceDisplay_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						// Marshalled to the main thread like the other setters.
 						CurvesAppearanceDisplay_Mainthread(value);});
 					}			
@@ -655,7 +655,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.ChartResultType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ChartResultType);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = ResultChartType_Mainthread();});
 				return returnedValue;
 			}
@@ -671,13 +671,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.ShearOrientationType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ShearOrientationType);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = ShearOrientation_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						ShearOrientation_Mainthread(value);});
 					}			
         }
@@ -696,13 +696,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.StressStrainType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.StressStrainType);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = StressStrainType_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						StressStrainType_Mainthread(value);});
 					}			
         }
@@ -721,13 +721,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.TimeHistoryDisplayType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.TimeHistoryDisplayType);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = TimeHistoryDisplay_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						TimeHistoryDisplay_Mainthread(value);});
 					}			
         }
@@ -746,7 +746,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.Enums.TotalOrDirectional returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.TotalOrDirectional);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = VelocityType_Mainthread();});
 				return returnedValue;
 			}
@@ -762,7 +762,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			bool returnedValue = default(bool);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = Suppressed_Mainthread();});
 				return returnedValue;
 			}
@@ -771,7 +771,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 						// Suppression is written on the main thread. Later reads of other
 						// properties go through separate dispatches, so they are not one atomic
 						// step with this write.
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						Suppressed_Mainthread(value);});
 					}			
         }
@@ -790,7 +790,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			bool returnedValue = default(bool);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = EnhancedTracking_Mainthread();});
 				return returnedValue;
 			}
@@ -806,13 +806,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			bool returnedValue = default(bool);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = UseParentFrequencyRange_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						UseParentFrequencyRange_Mainthread(value);});
 					}			
         }
@@ -833,7 +833,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion returnedValue = default(Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion);
 					// Defaults to null when the delegate does not assign it. Callers should expect
 					// null.
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = ContactRegion_Mainthread();});
 				return returnedValue;
 			}
@@ -849,13 +849,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = default(Melmedex.ACT.Automation.Mechanical.CoordinateSystem);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = CoordinateSystem_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						// The object reference is passed through unchanged. Null is not rejected
 						// here.
 						CoordinateSystem_Mainthread(value);});
@@ -876,13 +876,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			Melmedex.ACT.Interfaces.Common.ISelectionInfo returnedValue = default(Melmedex.ACT.Interfaces.Common.ISelectionInfo);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = Location_Mainthread();});
 				return returnedValue;
 			}
 					set
 					{
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						// The selection is handed to the base setter as given. This wrapper does
 						// not copy it.
 						Location_Mainthread(value);});
@@ -903,7 +903,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default(IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					// Returns whatever list the base yields. Each read dispatches again, so two
 					// reads may differ if the tree changes in between.
 					returnedValue = Children_Mainthread();});
@@ -921,7 +921,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default(IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment>);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					// The enumerable is produced on the main thread, but it is enumerated later on
 					// the caller's thread. If the base returns a lazy sequence, the enumeration
 					// itself is not marshalled.
@@ -941,7 +941,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			{
 			// Defaults to 0 if the delegate does not assign it.
 			uint returnedValue = default(uint);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = ObjectId_Mainthread();});
 				return returnedValue;
 			}
@@ -957,7 +957,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			get 
 			{
 			string returnedValue = default(string);
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = Name_Mainthread();});
 				return returnedValue;
 			}
@@ -965,7 +965,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 					{
 						// A null or empty name is passed straight through. Any rule about names
 						// belongs to the base setter.
-						Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+						Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 						Name_Mainthread(value);});
 					}			
         }
@@ -986,7 +986,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = default(Melmedex.ACT.Automation.Mechanical.DataModelObject);
 					// Stays null unless the delegate assigns it, so a null Parent is not proof
 					// that the object has none.
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = Parent_Mainthread();});
 				return returnedValue;
 			}
@@ -1003,7 +1003,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
 			{
 			string returnedValue = default(string);
 					// Computed on the main thread on every read. Nothing is cached.
-					Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
+					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate{
 					returnedValue = Path_Mainthread();});
 				return returnedValue;
 			}

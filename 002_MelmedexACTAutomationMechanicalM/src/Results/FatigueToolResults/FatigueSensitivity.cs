@@ -571,11 +571,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
              }
         }
 
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
              get 
              {
-                   IEnumerable<Comment> returnedValue = null;
+                   IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                    // The enumerable is obtained on the UI thread, but if the base returns a lazy
                    // sequence, enumerating it afterwards runs on the caller's thread. Copy it with
                    // ToList inside a UI call when that matters.

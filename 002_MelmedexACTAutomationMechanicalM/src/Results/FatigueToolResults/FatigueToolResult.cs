@@ -17,7 +17,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResul
     /// user-interface thread. A script on another thread gets the result only once the delegate has
     /// run. Any member added to the base class and not overridden here runs on the caller's thread.
     /// </summary>
-    [Serializable, Wrapper(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+    [Serializable, Wrapper(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
     public class FatigueToolResult : Automation.Mechanical.Results.FatigueToolResults.FatigueToolResult
     {
         /// <summary>

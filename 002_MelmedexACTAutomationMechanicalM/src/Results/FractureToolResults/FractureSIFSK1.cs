@@ -269,11 +269,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		/// <returns>
 		/// returns a <see cref="Melmedex.ACT.Automation.Mechanical.Comment"/>
 		/// </returns>
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
 
 			// Null unless the lambda assigns the created comment.
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 				
 					// call function on main thread
 					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -293,11 +293,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		/// <returns>
 		/// returns a <see cref="Melmedex.ACT.Automation.Mechanical.Figure"/>
 		/// </returns>
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
 
 			// Null unless the lambda assigns the created figure.
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 				
 					// call function on main thread
 					Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -1389,7 +1389,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		/// The coordinate system the user object is scoped to
 		/// 
 		/// </summary>
-		public override CoordinateSystem CoordinateSystem
+		public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
 		{
 			get
 			{
@@ -1422,7 +1422,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		/// Gets a list of the Children of this DataModel object
 		/// 
 		/// </summary>
-		public override System.Collections.Generic.IList<DataModelObject> Children
+		public override System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
@@ -1448,7 +1448,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		/// Gets a list of Comment Objects
 		/// 
 		/// </summary>
-		public override System.Collections.Generic.IEnumerable<Comment> Comments
+		public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
@@ -1473,7 +1473,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		/// Gets a list of Figure Objects
 		/// 
 		/// </summary>
-		public override System.Collections.Generic.IEnumerable<Figure> Figures
+		public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		{
 			get
 			{
@@ -1555,7 +1555,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		/// Returns the current parent for this object node
 		/// 
 		/// </summary>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
@@ -1650,11 +1650,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		{
 			return base.GetChildren(recurses, children);
 		}
-		 private Comment AddComment_Method()
+		 private Melmedex.ACT.Automation.Mechanical.Comment AddComment_Method()
 		{
 			return base.AddComment();
 		}
-		 private Figure AddFigure_Method()
+		 private Melmedex.ACT.Automation.Mechanical.Figure AddFigure_Method()
 		{
 			return base.AddFigure();
 		}
@@ -1882,15 +1882,15 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		{
 			base.CoordinateSystem = value;
 		}
-		 private System.Collections.Generic.IList<DataModelObject> Children_Get()
+		 private System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children_Get()
 		{
 			return base.Children;
 		}
-		 private System.Collections.Generic.IEnumerable<Comment> Comments_Get()
+		 private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments_Get()
 		{
 			return base.Comments;
 		}
-		 private System.Collections.Generic.IEnumerable<Figure> Figures_Get()
+		 private System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures_Get()
 		{
 			return base.Figures;
 		}
@@ -1906,7 +1906,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		{
 			base.Name = value;
 		}
-		 private DataModelObject Parent_Get()
+		 private Melmedex.ACT.Automation.Mechanical.DataModelObject Parent_Get()
 		{
 			return base.Parent;
 		}

@@ -1032,11 +1032,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		/// such as Comments may be enumerated later, after the delegate has finished, so that
 		/// enumeration is not guaranteed to happen on the UI thread.
 		/// </summary>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
 			get
 			{
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {      
@@ -1128,11 +1128,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
 		/// Parent may be null, for example at the top of the tree or as the fallback when the
 		/// delegate does not assign it.
 		/// </summary>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
 			get
 			{
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {      

@@ -94,9 +94,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
             });
         }
 
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
-            Convergence returnedValue = default(Convergence);
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = default(Convergence);
             // The created object is returned as the base produced it. It is not wrapped or checked
             // again here.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -162,9 +162,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
             return returnedValue;
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = default(Comment);
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = default(Comment);
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
@@ -172,9 +172,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
             return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = default(Figure);
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = default(Figure);
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -809,11 +809,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
             }
         }
 
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = default(CoordinateSystem);
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = default(CoordinateSystem);
                 // The coordinate system reference is read and assigned on the interface thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
@@ -832,14 +832,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
             }
         }
 
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // The list reference is fetched on the interface thread. Reading its elements or
                 // their members later happens on the caller's thread unless those objects dispatch
                 // for themselves.
-                IList<DataModelObject> returnedValue = default(IList<DataModelObject>);
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default(IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -848,14 +848,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
             }
         }
 
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
                 // Only the reference to the sequence is obtained on the interface thread. If the
                 // base returns a lazily evaluated sequence, enumerating it later runs on the
                 // caller's thread, outside UICallDelegate.
-                IEnumerable<Comment> returnedValue = default(IEnumerable<Comment>);
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default(IEnumerable<Comment>);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -864,13 +864,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
             }
         }
 
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
                 // Same as Comments: the sequence reference is fetched on the interface thread, but
                 // any deferred enumeration happens wherever the caller iterates it.
-                IEnumerable<Figure> returnedValue = default(IEnumerable<Figure>);
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = default(IEnumerable<Figure>);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -913,13 +913,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
             }
         }
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
                 // Parent, Path, Name and ObjectId are fetched on each access rather than cached,
                 // so they follow later renames or moves made through the base.
-                DataModelObject returnedValue = default(DataModelObject);
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = default(DataModelObject);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

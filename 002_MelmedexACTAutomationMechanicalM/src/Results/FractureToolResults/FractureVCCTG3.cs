@@ -7,12 +7,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FractureToolResu
     using System.Runtime.Serialization;
     
     using Interop = Melmedex.Common.Interop;
-    using MelmedexInteropUtils = Melmedex.Common.InteropDomain.InteropUtils;
     using DSOF = Melmedex.Common.Interop.DSObjectsAuto;
     using DSObjectsAuto = Melmedex.Common.Interop.DSObjectsAuto;
     using DSObjects = Melmedex.Common.Interop.DSObjects;
     using DSOFinterace = Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto;
-    using MechanicalDataModelConverter = Melmedex.ACT.Core.MechanicalWrappers.MechanicalDataModelConverter;
+    using MechanicalDataModelConverter = Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter;
     using DSResultAuto = Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto;
     using Obj = Melmedex.ACT.Automation.Mechanical.DataModelObject;
     

@@ -60,7 +60,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                     // Calling BaseObject here would dispatch back into this same override, which
                     // would hand another delegate to the UI thread and recurse without end. The
                     // helper reads base.BaseObject directly.
-                    returnedValue = get_BaseObject();
+                    returnedValue = Get_BaseObject();
                 });
                 
                 return returnedValue;
@@ -155,7 +155,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_DataModelObjectCategory();
+                    returnedValue = Get_DataModelObjectCategory();
                 });
                 
                 return returnedValue;
@@ -172,7 +172,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_IsSolved();
+                    returnedValue = Get_IsSolved();
                 });
                 
                 return returnedValue;
@@ -189,7 +189,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Maximum();
+                    returnedValue = Get_Maximum();
                 });
                 
                 return returnedValue;
@@ -204,7 +204,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Minimum();
+                    returnedValue = Get_Minimum();
                 });
                 
                 return returnedValue;
@@ -219,7 +219,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_GeometrySelectionString();
+                    returnedValue = Get_GeometrySelectionString();
                 });
                 
                 return returnedValue;
@@ -234,7 +234,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 // would call this same setter and recurse.
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_GeometrySelectionString(value);
+                    Set_GeometrySelectionString(value);
                 });
             }
         }
@@ -249,7 +249,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_ReportedFrequency();
+                    returnedValue = Get_ReportedFrequency();
                 });
                 
                 return returnedValue;
@@ -264,7 +264,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Duration();
+                    returnedValue = Get_Duration();
                 });
                 
                 return returnedValue;
@@ -276,7 +276,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_Duration(value);
+                    Set_Duration(value);
                 });
             }
         }
@@ -289,7 +289,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_FrequencyAtMaximumAmplitude();
+                    returnedValue = Get_FrequencyAtMaximumAmplitude();
                 });
                 
                 return returnedValue;
@@ -304,7 +304,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_ImaginaryAtMaximumAmplitude();
+                    returnedValue = Get_ImaginaryAtMaximumAmplitude();
                 });
                 
                 return returnedValue;
@@ -319,7 +319,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_MaximumAmplitude();
+                    returnedValue = Get_MaximumAmplitude();
                 });
                 
                 return returnedValue;
@@ -334,7 +334,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_MaximumFrequency();
+                    returnedValue = Get_MaximumFrequency();
                 });
                 
                 return returnedValue;
@@ -347,7 +347,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_MaximumFrequency(value);
+                    Set_MaximumFrequency(value);
                 });
             }
         }
@@ -360,7 +360,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_MaximumStress();
+                    returnedValue = Get_MaximumStress();
                 });
                 
                 return returnedValue;
@@ -375,7 +375,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_MinimumFrequency();
+                    returnedValue = Get_MinimumFrequency();
                 });
                 
                 return returnedValue;
@@ -387,7 +387,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_MinimumFrequency(value);
+                    Set_MinimumFrequency(value);
                 });
             }
         }
@@ -400,7 +400,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_MinimumStress();
+                    returnedValue = Get_MinimumStress();
                 });
                 
                 return returnedValue;
@@ -415,7 +415,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_PhaseAngle();
+                    returnedValue = Get_PhaseAngle();
                 });
                 
                 return returnedValue;
@@ -430,7 +430,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_RealAtMaximumAmplitude();
+                    returnedValue = Get_RealAtMaximumAmplitude();
                 });
                 
                 return returnedValue;
@@ -445,7 +445,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_RequestedFrequency();
+                    returnedValue = Get_RequestedFrequency();
                 });
                 
                 return returnedValue;
@@ -457,7 +457,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_RequestedFrequency(value);
+                    Set_RequestedFrequency(value);
                 });
             }
         }
@@ -473,7 +473,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_AccelerationType();
+                    returnedValue = Get_AccelerationType();
                 });
                 
                 return returnedValue;
@@ -492,7 +492,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_ChartViewingStyle();
+                    returnedValue = Get_ChartViewingStyle();
                 });
                 
                 return returnedValue;
@@ -502,7 +502,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_ChartViewingStyle(value);
+                    Set_ChartViewingStyle(value);
                 });
             }
         }
@@ -515,7 +515,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_ContactSide();
+                    returnedValue = Get_ContactSide();
                 });
                 
                 return returnedValue;
@@ -525,7 +525,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_ContactSide(value);
+                    Set_ContactSide(value);
                 });
             }
         }
@@ -542,7 +542,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_DeformationType();
+                    returnedValue = Get_DeformationType();
                 });
                 
                 return returnedValue;
@@ -557,7 +557,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_SpatialResolution();
+                    returnedValue = Get_SpatialResolution();
                 });
                 
                 return returnedValue;
@@ -567,7 +567,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_SpatialResolution(value);
+                    Set_SpatialResolution(value);
                 });
             }
         }
@@ -580,7 +580,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_NormalOrientation();
+                    returnedValue = Get_NormalOrientation();
                 });
                 
                 return returnedValue;
@@ -590,7 +590,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_NormalOrientation(value);
+                    Set_NormalOrientation(value);
                 });
             }
         }
@@ -603,7 +603,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_CurvesAppearanceDisplay();
+                    returnedValue = Get_CurvesAppearanceDisplay();
                 });
                 
                 return returnedValue;
@@ -613,7 +613,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_CurvesAppearanceDisplay(value);
+                    Set_CurvesAppearanceDisplay(value);
                 });
             }
         }
@@ -629,7 +629,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_ResultChartType();
+                    returnedValue = Get_ResultChartType();
                 });
                 
                 return returnedValue;
@@ -644,7 +644,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_ShearOrientation();
+                    returnedValue = Get_ShearOrientation();
                 });
                 
                 return returnedValue;
@@ -654,7 +654,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_ShearOrientation(value);
+                    Set_ShearOrientation(value);
                 });
             }
         }
@@ -671,7 +671,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_StressStrainType();
+                    returnedValue = Get_StressStrainType();
                 });
                 
                 return returnedValue;
@@ -681,7 +681,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_StressStrainType(value);
+                    Set_StressStrainType(value);
                 });
             }
         }
@@ -694,7 +694,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_TimeHistoryDisplay();
+                    returnedValue = Get_TimeHistoryDisplay();
                 });
                 
                 return returnedValue;
@@ -704,7 +704,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_TimeHistoryDisplay(value);
+                    Set_TimeHistoryDisplay(value);
                 });
             }
         }
@@ -717,7 +717,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_VelocityType();
+                    returnedValue = Get_VelocityType();
                 });
                 
                 return returnedValue;
@@ -732,7 +732,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Suppressed();
+                    returnedValue = Get_Suppressed();
                 });
                 
                 return returnedValue;
@@ -745,7 +745,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_Suppressed(value);
+                    Set_Suppressed(value);
                 });
             }
         }
@@ -761,7 +761,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_EnhancedTracking();
+                    returnedValue = Get_EnhancedTracking();
                 });
                 
                 return returnedValue;
@@ -776,7 +776,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_UseParentFrequencyRange();
+                    returnedValue = Get_UseParentFrequencyRange();
                 });
                 
                 return returnedValue;
@@ -789,7 +789,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_UseParentFrequencyRange(value);
+                    Set_UseParentFrequencyRange(value);
                 });
             }
         }
@@ -806,7 +806,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_ContactRegion();
+                    returnedValue = Get_ContactRegion();
                 });
                 
                 return returnedValue;
@@ -821,7 +821,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_CoordinateSystem();
+                    returnedValue = Get_CoordinateSystem();
                 });
                 
                 return returnedValue;
@@ -833,7 +833,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_CoordinateSystem(value);
+                    Set_CoordinateSystem(value);
                 });
             }
         }
@@ -846,7 +846,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Location();
+                    returnedValue = Get_Location();
                 });
                 
                 return returnedValue;
@@ -859,7 +859,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_Location(value);
+                    Set_Location(value);
                 });
             }
         }
@@ -876,7 +876,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Children();
+                    returnedValue = Get_Children();
                 });
                 
                 return returnedValue;
@@ -896,7 +896,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Comments();
+                    returnedValue = Get_Comments();
                 });
                 
                 return returnedValue;
@@ -915,7 +915,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_ObjectId();
+                    returnedValue = Get_ObjectId();
                 });
                 
                 return returnedValue;
@@ -930,7 +930,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Name();
+                    returnedValue = Get_Name();
                 });
                 
                 return returnedValue;
@@ -942,7 +942,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    set_Name(value);
+                    Set_Name(value);
                 });
             }
         }
@@ -959,7 +959,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Parent();
+                    returnedValue = Get_Parent();
                 });
                 
                 return returnedValue;
@@ -978,7 +978,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
                 
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = get_Path();
+                    returnedValue = Get_Path();
                 });
                 
                 return returnedValue;
@@ -992,7 +992,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
         /// delegate. Renaming a helper so that it calls the unqualified member would bring back
         /// that infinite recursion.
         /// </summary>
-        private IDSHierarchyObject get_BaseObject()
+        private IDSHierarchyObject Get_BaseObject()
         {
             return base.BaseObject;
         }
@@ -1033,355 +1033,355 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
         }
         
         
-        private DataModelObjectCategory get_DataModelObjectCategory()
+        private DataModelObjectCategory Get_DataModelObjectCategory()
         {
             return base.DataModelObjectCategory;
         }
         
         
-        private Boolean get_IsSolved()
+        private Boolean Get_IsSolved()
         {
             return base.IsSolved;
         }
         
         
-        private Double get_Maximum()
+        private Double Get_Maximum()
         {
             return base.Maximum;
         }
         
         
-        private Double get_Minimum()
+        private Double Get_Minimum()
         {
             return base.Minimum;
         }
         
         
-        private String get_GeometrySelectionString()
+        private String Get_GeometrySelectionString()
         {
             return base.GeometrySelectionString;
         }
         
         
-        private void set_GeometrySelectionString(String value)
+        private void Set_GeometrySelectionString(String value)
         {
             base.GeometrySelectionString = value;
         }
         
         
-        private Quantity get_ReportedFrequency()
+        private Quantity Get_ReportedFrequency()
         {
             return base.ReportedFrequency;
         }
         
         
-        private Quantity get_Duration()
+        private Quantity Get_Duration()
         {
             return base.Duration;
         }
         
         
-        private void set_Duration(Quantity value)
+        private void Set_Duration(Quantity value)
         {
             base.Duration = value;
         }
         
         
-        private Quantity get_FrequencyAtMaximumAmplitude()
+        private Quantity Get_FrequencyAtMaximumAmplitude()
         {
             return base.FrequencyAtMaximumAmplitude;
         }
         
         
-        private Quantity get_ImaginaryAtMaximumAmplitude()
+        private Quantity Get_ImaginaryAtMaximumAmplitude()
         {
             return base.ImaginaryAtMaximumAmplitude;
         }
         
         
-        private Quantity get_MaximumAmplitude()
+        private Quantity Get_MaximumAmplitude()
         {
             return base.MaximumAmplitude;
         }
         
         
-        private Quantity get_MaximumFrequency()
+        private Quantity Get_MaximumFrequency()
         {
             return base.MaximumFrequency;
         }
         
         
-        private void set_MaximumFrequency(Quantity value)
+        private void Set_MaximumFrequency(Quantity value)
         {
             base.MaximumFrequency = value;
         }
         
         
-        private Quantity get_MaximumStress()
+        private Quantity Get_MaximumStress()
         {
             return base.MaximumStress;
         }
         
         
-        private Quantity get_MinimumFrequency()
+        private Quantity Get_MinimumFrequency()
         {
             return base.MinimumFrequency;
         }
         
         
-        private void set_MinimumFrequency(Quantity value)
+        private void Set_MinimumFrequency(Quantity value)
         {
             base.MinimumFrequency = value;
         }
         
         
-        private Quantity get_MinimumStress()
+        private Quantity Get_MinimumStress()
         {
             return base.MinimumStress;
         }
         
         
-        private Quantity get_PhaseAngle()
+        private Quantity Get_PhaseAngle()
         {
             return base.PhaseAngle;
         }
         
         
-        private Quantity get_RealAtMaximumAmplitude()
+        private Quantity Get_RealAtMaximumAmplitude()
         {
             return base.RealAtMaximumAmplitude;
         }
         
         
-        private Quantity get_RequestedFrequency()
+        private Quantity Get_RequestedFrequency()
         {
             return base.RequestedFrequency;
         }
         
         
-        private void set_RequestedFrequency(Quantity value)
+        private void Set_RequestedFrequency(Quantity value)
         {
             base.RequestedFrequency = value;
         }
         
         
-        private TotalOrDirectional get_AccelerationType()
+        private TotalOrDirectional Get_AccelerationType()
         {
             return base.AccelerationType;
         }
         
         
-        private ChartAxisScaleType get_ChartViewingStyle()
+        private ChartAxisScaleType Get_ChartViewingStyle()
         {
             return base.ChartViewingStyle;
         }
         
         
-        private void set_ChartViewingStyle(ChartAxisScaleType value)
+        private void Set_ChartViewingStyle(ChartAxisScaleType value)
         {
             base.ChartViewingStyle = value;
         }
         
         
-        private ContactSideScopingType get_ContactSide()
+        private ContactSideScopingType Get_ContactSide()
         {
             return base.ContactSide;
         }
         
         
-        private void set_ContactSide(ContactSideScopingType value)
+        private void Set_ContactSide(ContactSideScopingType value)
         {
             base.ContactSide = value;
         }
         
         
-        private TotalOrDirectional get_DeformationType()
+        private TotalOrDirectional Get_DeformationType()
         {
             return base.DeformationType;
         }
         
         
-        private MultipleNodeType get_SpatialResolution()
+        private MultipleNodeType Get_SpatialResolution()
         {
             return base.SpatialResolution;
         }
         
         
-        private void set_SpatialResolution(MultipleNodeType value)
+        private void Set_SpatialResolution(MultipleNodeType value)
         {
             base.SpatialResolution = value;
         }
         
         
-        private NormalOrientationType get_NormalOrientation()
+        private NormalOrientationType Get_NormalOrientation()
         {
             return base.NormalOrientation;
         }
         
         
-        private void set_NormalOrientation(NormalOrientationType value)
+        private void Set_NormalOrientation(NormalOrientationType value)
         {
             base.NormalOrientation = value;
         }
         
         
-        private ChartPlotStyle get_CurvesAppearanceDisplay()
+        private ChartPlotStyle Get_CurvesAppearanceDisplay()
         {
             return base.CurvesAppearanceDisplay;
         }
         
         
-        private void set_CurvesAppearanceDisplay(ChartPlotStyle value)
+        private void Set_CurvesAppearanceDisplay(ChartPlotStyle value)
         {
             base.CurvesAppearanceDisplay = value;
         }
         
         
-        private ChartResultType get_ResultChartType()
+        private ChartResultType Get_ResultChartType()
         {
             return base.ResultChartType;
         }
         
         
-        private ShearOrientationType get_ShearOrientation()
+        private ShearOrientationType Get_ShearOrientation()
         {
             return base.ShearOrientation;
         }
         
         
-        private void set_ShearOrientation(ShearOrientationType value)
+        private void Set_ShearOrientation(ShearOrientationType value)
         {
             base.ShearOrientation = value;
         }
         
         
-        private StressStrainType get_StressStrainType()
+        private StressStrainType Get_StressStrainType()
         {
             return base.StressStrainType;
         }
         
         
-        private void set_StressStrainType(StressStrainType value)
+        private void Set_StressStrainType(StressStrainType value)
         {
             base.StressStrainType = value;
         }
         
         
-        private TimeHistoryDisplayType get_TimeHistoryDisplay()
+        private TimeHistoryDisplayType Get_TimeHistoryDisplay()
         {
             return base.TimeHistoryDisplay;
         }
         
         
-        private void set_TimeHistoryDisplay(TimeHistoryDisplayType value)
+        private void Set_TimeHistoryDisplay(TimeHistoryDisplayType value)
         {
             base.TimeHistoryDisplay = value;
         }
         
         
-        private TotalOrDirectional get_VelocityType()
+        private TotalOrDirectional Get_VelocityType()
         {
             return base.VelocityType;
         }
         
         
-        private Boolean get_Suppressed()
+        private Boolean Get_Suppressed()
         {
             return base.Suppressed;
         }
         
         
-        private void set_Suppressed(Boolean value)
+        private void Set_Suppressed(Boolean value)
         {
             base.Suppressed = value;
         }
         
         
-        private Boolean get_EnhancedTracking()
+        private Boolean Get_EnhancedTracking()
         {
             return base.EnhancedTracking;
         }
         
         
-        private Boolean get_UseParentFrequencyRange()
+        private Boolean Get_UseParentFrequencyRange()
         {
             return base.UseParentFrequencyRange;
         }
         
         
-        private void set_UseParentFrequencyRange(Boolean value)
+        private void Set_UseParentFrequencyRange(Boolean value)
         {
             base.UseParentFrequencyRange = value;
         }
         
         
-        private ContactRegion get_ContactRegion()
+        private ContactRegion Get_ContactRegion()
         {
             return base.ContactRegion;
         }
         
         
-        private ACT.Automation.Mechanical.CoordinateSystem get_CoordinateSystem()
+        private ACT.Automation.Mechanical.CoordinateSystem Get_CoordinateSystem()
         {
             return base.CoordinateSystem;
         }
         
         
-        private void set_CoordinateSystem(ACT.Automation.Mechanical.CoordinateSystem value)
+        private void Set_CoordinateSystem(ACT.Automation.Mechanical.CoordinateSystem value)
         {
             base.CoordinateSystem = value;
         }
         
         
-        private ISelectionInfo get_Location()
+        private ISelectionInfo Get_Location()
         {
             return base.Location;
         }
         
         
-        private void set_Location(ISelectionInfo value)
+        private void Set_Location(ISelectionInfo value)
         {
             base.Location = value;
         }
         
         
-        private IList<ACT.Automation.Mechanical.DataModelObject> get_Children()
+        private IList<ACT.Automation.Mechanical.DataModelObject> Get_Children()
         {
             return base.Children;
         }
         
         
-        private IEnumerable<ACT.Automation.Mechanical.Comment> get_Comments()
+        private IEnumerable<ACT.Automation.Mechanical.Comment> Get_Comments()
         {
             return base.Comments;
         }
         
         
-        private UInt32 get_ObjectId()
+        private UInt32 Get_ObjectId()
         {
             return base.ObjectId;
         }
         
         
-        private String get_Name()
+        private String Get_Name()
         {
             return base.Name;
         }
         
         
-        private void set_Name(String value)
+        private void Set_Name(String value)
         {
             base.Name = value;
         }
         
         
-        private ACT.Automation.Mechanical.DataModelObject get_Parent()
+        private ACT.Automation.Mechanical.DataModelObject Get_Parent()
         {
             return base.Parent;
         }
         
         
-        private String get_Path()
+        private String Get_Path()
         {
             return base.Path;
         }

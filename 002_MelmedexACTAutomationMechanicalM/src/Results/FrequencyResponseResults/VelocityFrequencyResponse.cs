@@ -10,7 +10,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
     /// also be overridden here in the same way, or it will run on the caller's thread.
     /// </summary>
     [Serializable()]
-    [WrapperAttribute(typeof(Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
+    [WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
     public class VelocityFrequencyResponse : Automation.Mechanical.Results.FrequencyResponseResults.VelocityFrequencyResponse
     {
         /// <summary>
@@ -31,14 +31,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
 
         }
 
-        protected override Common.Interop.DSObjects.IDSHierarchyObject BaseObject
+        protected override Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject
         {
             get
             {
                 // This stays null unless the delegate assigns it. The value is read right after
                 // UICallDelegate, so this relies on the delegate having finished by the time the
                 // call returns.
-                Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+                Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
                 // base.BaseObject inside the anonymous delegate calls the inherited getter, not
                 // this override. Calling BaseObject without base would re-enter this property and
                 // queue another UI call each time, recursing without end.
@@ -196,13 +196,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity ReportedFrequency
+        public override Melmedex.Core.Units.Quantity ReportedFrequency
         {
             get
             {
                 // Quantity results are returned exactly as the base produced them, units included,
                 // and may be null.
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.ReportedFrequency;
@@ -211,11 +211,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity Duration
+        public override Melmedex.Core.Units.Quantity Duration
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.Duration;
@@ -231,11 +231,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity FrequencyAtMaximumAmplitude
+        public override Melmedex.Core.Units.Quantity FrequencyAtMaximumAmplitude
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.FrequencyAtMaximumAmplitude;
@@ -244,11 +244,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity ImaginaryAtMaximumAmplitude
+        public override Melmedex.Core.Units.Quantity ImaginaryAtMaximumAmplitude
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.ImaginaryAtMaximumAmplitude;
@@ -257,11 +257,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity MaximumAmplitude
+        public override Melmedex.Core.Units.Quantity MaximumAmplitude
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.MaximumAmplitude;
@@ -270,11 +270,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity MaximumFrequency
+        public override Melmedex.Core.Units.Quantity MaximumFrequency
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.MaximumFrequency;
@@ -291,11 +291,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity MaximumStress
+        public override Melmedex.Core.Units.Quantity MaximumStress
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.MaximumStress;
@@ -304,11 +304,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity MinimumFrequency
+        public override Melmedex.Core.Units.Quantity MinimumFrequency
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.MinimumFrequency;
@@ -324,11 +324,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity MinimumStress
+        public override Melmedex.Core.Units.Quantity MinimumStress
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.MinimumStress;
@@ -337,11 +337,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity PhaseAngle
+        public override Melmedex.Core.Units.Quantity PhaseAngle
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.PhaseAngle;
@@ -350,11 +350,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity RealAtMaximumAmplitude
+        public override Melmedex.Core.Units.Quantity RealAtMaximumAmplitude
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.RealAtMaximumAmplitude;
@@ -363,11 +363,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.FrequencyRespons
             }
         }
 
-        public override Core.Units.Quantity RequestedFrequency
+        public override Melmedex.Core.Units.Quantity RequestedFrequency
         {
             get
             {
-                Core.Units.Quantity returnedValue = null;
+                Melmedex.Core.Units.Quantity returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.RequestedFrequency;

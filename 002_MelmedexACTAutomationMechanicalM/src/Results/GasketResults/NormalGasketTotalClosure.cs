@@ -76,9 +76,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.GasketResults
 		{
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {base.ExportToSTLFile(filePath);}));
 		}
-		public override Convergence AddConvergence()
+		public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
 		{
-			Convergence returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
 			// The new object comes back through the captured local once the delegate has finished.
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {returnedValue = base.AddConvergence();}));
 			return returnedValue;
@@ -114,15 +114,15 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.GasketResults
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {returnedValue = base.GetChildren<ChildrenType>(recurses, children);}));
 			return returnedValue;
 		}
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {returnedValue = base.AddComment();}));
 			return returnedValue;
 		}
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {returnedValue = base.AddFigure();}));
 			return returnedValue;
 		}
@@ -481,33 +481,33 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.GasketResults
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {base.CoordinateSystem = value;}));
 			}
 		}
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				// The list reference is taken on the user-interface thread, but later enumeration
 				// by the caller happens on the caller's own thread.
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {returnedValue = base.Children;}));
 				return returnedValue;
 			}
 		}
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 				// Only the enumerable is obtained on the user-interface thread. If it is lazily
 				// evaluated, iterating it later runs off that thread.
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {returnedValue = base.Comments;}));
 				return returnedValue;
 			}
 		}
-		public override IEnumerable<Figure> Figures
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		{
 			get
 			{
-				IEnumerable<Figure> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
 				// Same as Comments: the sequence is returned as is and is enumerated wherever the
 				// caller does so.
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {returnedValue = base.Figures;}));
@@ -539,11 +539,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.GasketResults
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {base.Name = value;}));
 			}
 		}
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() => {returnedValue = base.Parent;}));
 				return returnedValue;
 			}

@@ -992,11 +992,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 		/// <summary>
 		/// Parent is returned as the base gives it, so a null parent comes back as null.
 		/// </summary>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.Parent);
 				return returnedValue;
 			}

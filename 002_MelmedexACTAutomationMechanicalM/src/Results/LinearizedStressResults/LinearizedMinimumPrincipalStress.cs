@@ -94,7 +94,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 		/// The same pattern as BaseObject applies: the new child is created on the main thread and
 		/// handed back through the captured local.
 		/// </summary>
-		public override Convergence AddConvergence()
+		public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
     {
       Melmedex.ACT.Automation.Mechanical.Results.Convergence melmedex_act_automation_mechanical_maint_returnedValue = null;
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -156,7 +156,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
       return melmedex_act_automation_mechanical_maint_returnedValue;
     }
 
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
     {
       Melmedex.ACT.Automation.Mechanical.Comment melmedex_act_automation_mechanical_maint_returnedValue = null;
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -166,7 +166,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
       return melmedex_act_automation_mechanical_maint_returnedValue;
     }
 
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
     {
       Melmedex.ACT.Automation.Mechanical.Figure melmedex_act_automation_mechanical_maint_returnedValue = null;
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -1153,7 +1153,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 		/// The sequence is only obtained inside the delegate. If it is lazily evaluated,
 		/// enumerating it runs later on the script's thread, outside UICallDelegate.
 		/// </summary>
-		public override System.Collections.Generic.IEnumerable<Comment> Comments
+		public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
       {
@@ -1170,7 +1170,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 		/// The same applies to Figures: only fetching the sequence is marshalled, not enumerating
 		/// it.
 		/// </summary>
-		public override System.Collections.Generic.IEnumerable<Figure> Figures
+		public override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		{
 			get
       {
@@ -1222,7 +1222,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 		/// <summary>
 		/// Parent may be null, and that null is returned unchanged.
 		/// </summary>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
       {

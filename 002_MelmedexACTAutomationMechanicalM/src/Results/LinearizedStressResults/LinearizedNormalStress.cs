@@ -9,7 +9,6 @@ using Melmedex.Core.Units;
 using Melmedex.ACT.Common.Graphics;
 using Melmedex.ACT.Core;
 using Melmedex.Common.Interop;
-using DSOResults = Melmedex.Common.Interop.DSResults;
 using Melmedex.Common.Interop.DSResults;
 using Melmedex.ACT.Core.MechanicalAutomation;
 using Melmedex.ACT.Common.Utilities;
@@ -103,11 +102,11 @@ ExportToSTLFile_Impl(filePath);
         /// The new Convergence object comes from the base method. It is handed back only after the
         /// UI-thread call finishes.
         /// </summary>
-        public override Automation.Results.Convergence AddConvergence()
+        public override Automation.Mechanical.Results.Convergence AddConvergence()
         {
 #pragma warning disable CS0618
             
-            Automation.Results.Convergence returnedValue = null;
+            Automation.Mechanical.Results.Convergence returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
             {
 returnedValue = AddConvergence_Impl();
@@ -184,11 +183,11 @@ returnedValue = GetChildren_Impl<ChildrenType>(recurses, children);
         /// <summary>
         /// The Comment created by the base method is returned through the captured local.
         /// </summary>
-        public override Automation.Comment AddComment()
+        public override Automation.Mechanical.Comment AddComment()
         {
 #pragma warning disable CS0618
             
-            Automation.Comment returnedValue = null;
+            Automation.Mechanical.Comment returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
             {
 returnedValue = AddComment_Impl();
@@ -199,11 +198,11 @@ returnedValue = AddComment_Impl();
         /// <summary>
         /// The Figure created by the base method is returned through the captured local.
         /// </summary>
-        public override Automation.Figure AddFigure()
+        public override Automation.Mechanical.Figure AddFigure()
         {
 #pragma warning disable CS0618
             
-            Automation.Figure returnedValue = null;
+            Automation.Mechanical.Figure returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
             {
 returnedValue = AddFigure_Impl();
@@ -1374,13 +1373,13 @@ CoordinateSystem_set_Impl(value);
         /// The list reference is fetched on the UI thread. Indexing or enumerating it afterwards
         /// happens on the calling thread.
         /// </summary>
-        public override System.Collections.Generic.IList<Automation.DataModelObject> Children
+        public override System.Collections.Generic.IList<Automation.Mechanical.DataModelObject> Children
         {
             get
             {
 #pragma warning disable CS0618
                 
-                System.Collections.Generic.IList<Automation.DataModelObject> returnedValue = null;
+                System.Collections.Generic.IList<Automation.Mechanical.DataModelObject> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {
 returnedValue = Children_get_Impl();
@@ -1394,13 +1393,13 @@ returnedValue = Children_get_Impl();
         /// Only fetching the sequence is marshalled. If the base returns a lazily evaluated
         /// sequence, enumerating it afterwards runs on the caller's thread, not the UI thread.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Automation.Comment> Comments
+        public override System.Collections.Generic.IEnumerable<Automation.Mechanical.Comment> Comments
         {
             get
             {
 #pragma warning disable CS0618
                 
-                System.Collections.Generic.IEnumerable<Automation.Comment> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Automation.Mechanical.Comment> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {
 returnedValue = Comments_get_Impl();
@@ -1414,13 +1413,13 @@ returnedValue = Comments_get_Impl();
         /// As with Comments, enumerating the returned sequence later is not marshalled by this
         /// wrapper.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<Automation.Figure> Figures
+        public override System.Collections.Generic.IEnumerable<Automation.Mechanical.Figure> Figures
         {
             get
             {
 #pragma warning disable CS0618
                 
-                System.Collections.Generic.IEnumerable<Automation.Figure> returnedValue = null;
+                System.Collections.Generic.IEnumerable<Automation.Mechanical.Figure> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {
 returnedValue = Figures_get_Impl();
@@ -1479,7 +1478,7 @@ Name_set_Impl(value);
 #pragma warning restore CS0618
             }
         }
-        public override Automation.DataModelObject Parent
+        public override Automation.Mechanical.DataModelObject Parent
         {
             get
             {
@@ -1487,7 +1486,7 @@ Name_set_Impl(value);
                 
                 // Parent is read on the UI thread. Null here means the base returned null or the
                 // delegate did not assign it.
-                Automation.DataModelObject returnedValue = null;
+                Automation.Mechanical.DataModelObject returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                 {
 returnedValue = Parent_get_Impl();
@@ -1534,7 +1533,7 @@ returnedValue = Path_get_Impl();
         {
             base.ExportToSTLFile(filePath);
         }
-        private Automation.Results.Convergence AddConvergence_Impl()
+        private Automation.Mechanical.Results.Convergence AddConvergence_Impl()
         {
             return base.AddConvergence();
         }
@@ -1558,15 +1557,15 @@ returnedValue = Path_get_Impl();
         /// The constraint restates the one inherited from the overridden GetChildren, so the
         /// generic call to base compiles.
         /// </summary>
-        private System.Collections.Generic.IList<ChildrenType> GetChildren_Impl<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children = null) where ChildrenType : Automation.DataModelObject
+        private System.Collections.Generic.IList<ChildrenType> GetChildren_Impl<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children = null) where ChildrenType : Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }
-        private Automation.Comment AddComment_Impl()
+        private Automation.Mechanical.Comment AddComment_Impl()
         {
             return base.AddComment();
         }
-        private Automation.Figure AddFigure_Impl()
+        private Automation.Mechanical.Figure AddFigure_Impl()
         {
             return base.AddFigure();
         }
@@ -1890,15 +1889,15 @@ returnedValue = Path_get_Impl();
         {
             base.CoordinateSystem = value;
         }
-        private System.Collections.Generic.IList<Automation.DataModelObject> Children_get_Impl()
+        private System.Collections.Generic.IList<Automation.Mechanical.DataModelObject> Children_get_Impl()
         {
             return base.Children;
         }
-        private System.Collections.Generic.IEnumerable<Automation.Comment> Comments_get_Impl()
+        private System.Collections.Generic.IEnumerable<Automation.Mechanical.Comment> Comments_get_Impl()
         {
             return base.Comments;
         }
-        private System.Collections.Generic.IEnumerable<Automation.Figure> Figures_get_Impl()
+        private System.Collections.Generic.IEnumerable<Automation.Mechanical.Figure> Figures_get_Impl()
         {
             return base.Figures;
         }
@@ -1914,7 +1913,7 @@ returnedValue = Path_get_Impl();
         {
             base.Name = value;
         }
-        private Automation.DataModelObject Parent_get_Impl()
+        private Automation.Mechanical.DataModelObject Parent_get_Impl()
         {
             return base.Parent;
         }

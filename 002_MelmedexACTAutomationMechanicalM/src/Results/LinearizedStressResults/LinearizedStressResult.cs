@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Utilities;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Core.CoreObjects;
 using Melmedex.ACT.Core.CoreObjects.StaticMechanicalDataAccess;
@@ -17,7 +16,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 	/// below forwards to the base class inside a delegate handed to UICallDelegate, so the real
 	/// work runs on the application's UI thread instead of the script's thread.
 	/// </summary>
-	[WrapperAttribute(typeof(Common.Interop.DSObjectsAuto.IDSResultAuto))]
+	[WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))]
 	[Serializable()]
 	public class LinearizedStressResult: Mechanical.Results.LinearizedStressResults.LinearizedStressResult
 	{
@@ -43,14 +42,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 		/// Even the underlying hierarchy object is fetched through the UI thread, so subclasses
 		/// that read BaseObject get the same marshalling as public members.
 		/// </summary>
-		protected override Common.Interop.DSObjects.IDSHierarchyObject BaseObject
+		protected override Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject
 		{
 			get
 			{
 				// The local is captured by the delegate and read only after UICallDelegate
 				// returns. The result is meaningful only if the delegate has run by then;
 				// otherwise null is returned.
-				Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+				Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
 
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
@@ -270,11 +269,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity AverageRadiusOfCurvature
+		public override Melmedex.Core.Units.Quantity AverageRadiusOfCurvature
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.AverageRadiusOfCurvature;
@@ -290,11 +289,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity BendingInside
+		public override Melmedex.Core.Units.Quantity BendingInside
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.BendingInside;
@@ -303,11 +302,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity BendingOutside
+		public override Melmedex.Core.Units.Quantity BendingOutside
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.BendingOutside;
@@ -316,11 +315,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity MembraneBendingCenter
+		public override Melmedex.Core.Units.Quantity MembraneBendingCenter
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.MembraneBendingCenter;
@@ -329,11 +328,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity MembraneBendingInside
+		public override Melmedex.Core.Units.Quantity MembraneBendingInside
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.MembraneBendingInside;
@@ -342,11 +341,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity MembraneBendingOutside
+		public override Melmedex.Core.Units.Quantity MembraneBendingOutside
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.MembraneBendingOutside;
@@ -355,11 +354,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity Membrane
+		public override Melmedex.Core.Units.Quantity Membrane
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.Membrane;
@@ -368,11 +367,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity PeakCenter
+		public override Melmedex.Core.Units.Quantity PeakCenter
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.PeakCenter;
@@ -381,11 +380,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity PeakInside
+		public override Melmedex.Core.Units.Quantity PeakInside
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.PeakInside;
@@ -394,11 +393,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity PeakOutside
+		public override Melmedex.Core.Units.Quantity PeakOutside
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.PeakOutside;
@@ -407,11 +406,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity SweepingPhase
+		public override Melmedex.Core.Units.Quantity SweepingPhase
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.SweepingPhase;
@@ -427,11 +426,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity Frequency
+		public override Melmedex.Core.Units.Quantity Frequency
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.Frequency;
@@ -448,11 +447,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 
 		}
 
-		public override Core.Units.Quantity TotalCenter
+		public override Melmedex.Core.Units.Quantity TotalCenter
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.TotalCenter;
@@ -461,11 +460,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity TotalInside
+		public override Melmedex.Core.Units.Quantity TotalInside
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.TotalInside;
@@ -474,11 +473,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity TotalOutside
+		public override Melmedex.Core.Units.Quantity TotalOutside
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.TotalOutside;
@@ -674,11 +673,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
             }
         }
 
-		public override Core.Units.Quantity TimeForMinimumOfMinimumValues
+		public override Melmedex.Core.Units.Quantity TimeForMinimumOfMinimumValues
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.TimeForMinimumOfMinimumValues;
@@ -687,11 +686,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity TimeForMinimumOfMaximumValues
+		public override Melmedex.Core.Units.Quantity TimeForMinimumOfMaximumValues
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.TimeForMinimumOfMaximumValues;
@@ -726,11 +725,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity TimeForMaximumOfMinimumValues
+		public override Melmedex.Core.Units.Quantity TimeForMaximumOfMinimumValues
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.TimeForMaximumOfMinimumValues;
@@ -739,11 +738,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity TimeForMaximumOfMaximumValues
+		public override Melmedex.Core.Units.Quantity TimeForMaximumOfMaximumValues
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.TimeForMaximumOfMaximumValues;
@@ -888,11 +887,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity Average
+		public override Melmedex.Core.Units.Quantity Average
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.Average;
@@ -901,11 +900,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity Maximum
+		public override Melmedex.Core.Units.Quantity Maximum
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.Maximum;
@@ -914,11 +913,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity MaximumOfMaximumOverTime
+		public override Melmedex.Core.Units.Quantity MaximumOfMaximumOverTime
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.MaximumOfMaximumOverTime;
@@ -927,11 +926,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity MaximumOfMinimumOverTime
+		public override Melmedex.Core.Units.Quantity MaximumOfMinimumOverTime
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.MaximumOfMinimumOverTime;
@@ -940,11 +939,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity Minimum
+		public override Melmedex.Core.Units.Quantity Minimum
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.Minimum;
@@ -953,11 +952,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity MinimumOfMaximumOverTime
+		public override Melmedex.Core.Units.Quantity MinimumOfMaximumOverTime
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.MinimumOfMaximumOverTime;
@@ -966,11 +965,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity MinimumOfMinimumOverTime
+		public override Melmedex.Core.Units.Quantity MinimumOfMinimumOverTime
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.MinimumOfMinimumOverTime;
@@ -979,11 +978,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 			}
 		}
 
-		public override Core.Units.Quantity Time
+		public override Melmedex.Core.Units.Quantity Time
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.Time;
@@ -996,11 +995,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 		/// Both the getter and the setter marshal, so a read right after a write from the same
 		/// script thread goes through the UI thread in call order.
 		/// </summary>
-		public override Core.Units.Quantity DisplayTime
+		public override Melmedex.Core.Units.Quantity DisplayTime
 		{
 			get
 			{
-				Core.Units.Quantity returnedValue = null;
+				Melmedex.Core.Units.Quantity returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.DisplayTime;
@@ -1148,11 +1147,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 		/// The list reference is read on the UI thread. Indexing or iterating it afterwards happens
 		/// on the caller's thread.
 		/// </summary>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.Children;
@@ -1239,11 +1238,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.LinearizedStress
 		/// The parent reference is read on the UI thread. It is null if the delegate does not
 		/// assign the local.
 		/// </summary>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 					returnedValue = base.Parent;

@@ -107,9 +107,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
         /// The new comment is created on the UI thread and returned to the caller once the call
         /// completes.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
@@ -695,11 +695,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
         /// The CoordinateSystem object returned here is the one the base getter gives back. Later
         /// calls on it go through its own class.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = default(CoordinateSystem);
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = default(CoordinateSystem);
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.CoordinateSystem;
@@ -743,11 +743,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
         /// The list is fetched on the UI thread. Iterating it afterwards happens on the caller's
         /// thread.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -760,11 +760,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
         /// The enumerable is returned as given by the base class. If it is evaluated lazily, that
         /// evaluation happens on whichever thread enumerates it, not inside this UI call.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -815,11 +815,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
         /// The parent is returned as the base class gives it. Null is possible at the root or if
         /// the delegate did not assign it.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

@@ -98,18 +98,18 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
 		/// Declared separately so the call to base.GetChildren runs inside the delegate. A lambda
 		/// alone could not name the base overload from a different method.
 		/// </summary>
-		private IList<ChildrenType> GetChildren_MainThread<ChildrenType>(bool recurses , IList<ChildrenType> children = null) where ChildrenType : DataModelObject
+		private IList<ChildrenType> GetChildren_MainThread<ChildrenType>(bool recurses , IList<ChildrenType> children = null) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
 		{
 			return base.GetChildren<ChildrenType>(recurses , children);
 		}
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = AddComment_MainThread());
 					
 			return returnedValue;
 		}
-		private Comment AddComment_MainThread()
+		private Melmedex.ACT.Automation.Mechanical.Comment AddComment_MainThread()
 		{
 			return base.AddComment();
 		}
@@ -816,11 +816,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
 		{
 			base.Location = value;
 		}
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				// The list is fetched on the main thread, but enumerating or changing it
 				// afterwards happens on the caller's thread.
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = Children_MainThread());
@@ -829,15 +829,15 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
 
 			}
 		}
-		private IList<DataModelObject> Children_MainThread()
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children_MainThread()
 		{
 			return base.Children;
 		}
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 				// Only the IEnumerable object is obtained on the main thread. If it is lazy,
 				// enumerating it later runs on the caller's thread outside UICallDelegate.
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = Comments_MainThread());
@@ -846,7 +846,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
 
 			}
 		}
-		private IEnumerable<Comment> Comments_MainThread()
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments_MainThread()
 		{
 			return base.Comments;
 		}
@@ -891,18 +891,18 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
 		{
 			base.Name = value;
 		}
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = Parent_MainThread());
 					
 				return returnedValue;
 
 			}
 		}
-		private DataModelObject Parent_MainThread()
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject Parent_MainThread()
 		{
 			return base.Parent;
 		}

@@ -93,9 +93,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
     /// The new comment is created on the UI thread and returned to the caller once UICallDelegate
     /// completes.
     /// </summary>
-    public override Comment AddComment()
+    public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
     {
-      Comment returnedValue = null;
+      Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
       MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
       {
         returnedValue = AddComment_MT();
@@ -685,11 +685,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
     /// The coordinate system reference is handed to the base on the UI thread as given, including
     /// null.
     /// </summary>
-    public override CoordinateSystem CoordinateSystem
+    public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
     {
       get
       {
-        CoordinateSystem returnedValue = null;
+        Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
         {
           returnedValue = CoordinateSystem_MT();
@@ -733,11 +733,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
     /// The returned list is produced on the UI thread, but enumerating or changing it afterwards
     /// happens on the caller's thread without marshalling.
     /// </summary>
-    public override IList<DataModelObject> Children
+    public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
     {
       get
       {
-        IList<DataModelObject> returnedValue = null;
+        IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
         {
           returnedValue = Children_MT();
@@ -750,11 +750,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
     /// The enumerable is obtained on the UI thread, but if the base returns a lazy sequence,
     /// iterating it later runs on the caller's thread.
     /// </summary>
-    public override IEnumerable<Comment> Comments
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
     {
       get
       {
-        IEnumerable<Comment> returnedValue = null;
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
         {
           returnedValue = Comments_MT();
@@ -803,11 +803,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
     /// <summary>
     /// The parent is read once per access. Repeated reads each cross to the UI thread again.
     /// </summary>
-    public override DataModelObject Parent
+    public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
     {
       get
       {
-        DataModelObject returnedValue = null;
+        Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate ()
         {
           returnedValue = Parent_MT();
@@ -853,11 +853,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
     /// The constraint repeats the one on the base generic method. Without it, the call to
     /// base.GetChildren would not compile.
     /// </summary>
-    private IList<ChildrenType> GetChildren_MT<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : DataModelObject
+    private IList<ChildrenType> GetChildren_MT<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
     {
       return base.GetChildren<ChildrenType>(recurses, children);
     }
-    private Comment AddComment_MT()
+    private Melmedex.ACT.Automation.Mechanical.Comment AddComment_MT()
     {
       return base.AddComment();
     }
@@ -1057,11 +1057,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
     {
       return base.ContactRegion;
     }
-    private CoordinateSystem CoordinateSystem_MT()
+    private Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem_MT()
     {
       return base.CoordinateSystem;
     }
-    private void CoordinateSystem_MT(CoordinateSystem value)
+    private void CoordinateSystem_MT(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
     {
       base.CoordinateSystem = value;
     }
@@ -1073,11 +1073,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
     {
       base.Location = value;
     }
-    private IList<DataModelObject> Children_MT()
+    private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children_MT()
     {
       return base.Children;
     }
-    private IEnumerable<Comment> Comments_MT()
+    private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments_MT()
     {
       return base.Comments;
     }
@@ -1093,7 +1093,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.PhaseResponseRes
     {
       base.Name = value;
     }
-    private DataModelObject Parent_MT()
+    private Melmedex.ACT.Automation.Mechanical.DataModelObject Parent_MT()
     {
       return base.Parent;
     }

@@ -1137,13 +1137,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         return returnedValue;
       }
     }
-    public override IEnumerable<Figure> Figures
+    public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
     {
       get
       {
         // As with Comments, only retrieval is marshalled. Any deferred enumeration of the returned
         // sequence happens on whichever thread iterates it.
-        IEnumerable<Figure> returnedValue = null;
+        IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(new Action(() =>
         {
           returnedValue = base.Figures;

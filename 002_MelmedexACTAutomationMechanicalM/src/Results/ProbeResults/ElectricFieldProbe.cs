@@ -19,7 +19,6 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
     using Melmedex.ACT.Automation.Mechanical.Results.TransientPhysics;
     using Melmedex.ACT.Automation.Mechanical.Results.UserDefinedResults;
     using Melmedex.ACT.Automation.Mechanical.Sets;
-    using Melmedex.ACT.Automation.Mechanical.Worksheet;
     using Melmedex.ACT.Core.DataModel;
     using Melmedex.ACT.Core.UnitSystem;
     using Melmedex.ACT.Core.Utilities;

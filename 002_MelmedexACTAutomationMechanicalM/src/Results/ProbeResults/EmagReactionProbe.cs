@@ -131,7 +131,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// The DataModelObject constraint has to be repeated here because the helper is a new
         /// generic method. The override inherits its constraint from the base signature.
         /// </summary>
-        private IList<ChildrenType> EmagReactionProbe_GetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : DataModelObject
+        private IList<ChildrenType> EmagReactionProbe_GetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }

@@ -136,26 +136,26 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// Whether the base fills the given list or builds a new one is up to the base. This
         /// wrapper only moves the call onto the UI thread.
         /// </summary>
-        private IList<ChildrenType> _GetChildren_Getter<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : DataModelObject
+        private IList<ChildrenType> _GetChildren_Getter<ChildrenType>(bool recurses, IList<ChildrenType> children = null) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // The new comment object is created on the UI thread and then returned to the script.
             return GetResult(() => _AddComment_Getter());
         }
-        private Comment _AddComment_Getter()
+        private Melmedex.ACT.Automation.Mechanical.Comment _AddComment_Getter()
         {
             return base.AddComment();
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             return GetResult(() => _AddFigure_Getter());
         }
-        private Figure _AddFigure_Getter()
+        private Melmedex.ACT.Automation.Mechanical.Figure _AddFigure_Getter()
         {
             return base.AddFigure();
         }
@@ -238,32 +238,32 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             base.GeometryLocation = value;
         }
 
-        public override CoordinateSystem CoordinateSystemSelection 
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystemSelection 
         {
             get => GetResult(() => _CoordinateSystemSelection_Getter()); 
             
             set => Execute(() => _CoordinateSystemSelection_Setter(value)); 
         }
-        private CoordinateSystem _CoordinateSystemSelection_Getter()
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem _CoordinateSystemSelection_Getter()
         {
             return base.CoordinateSystemSelection;
         }
-        private void _CoordinateSystemSelection_Setter(CoordinateSystem value)
+        private void _CoordinateSystemSelection_Setter(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
             base.CoordinateSystemSelection = value;
         }
 
-        public override DataModelObject BoundaryConditionSelection 
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject BoundaryConditionSelection 
         {
             get => GetResult(() => _BoundaryConditionSelection_Getter()); 
             
             set => Execute(() => _BoundaryConditionSelection_Setter(value)); 
         }
-        private DataModelObject _BoundaryConditionSelection_Getter()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject _BoundaryConditionSelection_Getter()
         {
             return base.BoundaryConditionSelection;
         }
-        private void _BoundaryConditionSelection_Setter(DataModelObject value)
+        private void _BoundaryConditionSelection_Setter(Melmedex.ACT.Automation.Mechanical.DataModelObject value)
         {
             base.BoundaryConditionSelection = value;
         }
@@ -283,17 +283,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             base.ContactRegionSelection = value;
         }
 
-        public override RemotePoint RemotePointSelection 
+        public override Melmedex.ACT.Automation.Mechanical.RemotePoint RemotePointSelection 
         {
             get => GetResult(() => _RemotePointSelection_Getter()); 
             
             set => Execute(() => _RemotePointSelection_Setter(value)); 
         }
-        private RemotePoint _RemotePointSelection_Getter()
+        private Melmedex.ACT.Automation.Mechanical.RemotePoint _RemotePointSelection_Getter()
         {
             return base.RemotePointSelection;
         }
-        private void _RemotePointSelection_Setter(RemotePoint value)
+        private void _RemotePointSelection_Setter(Melmedex.ACT.Automation.Mechanical.RemotePoint value)
         {
             base.RemotePointSelection = value;
         }
@@ -313,32 +313,32 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             base.BeamSelection = value;
         }
 
-        public override MeshConnection MeshConnectionSelection 
+        public override Melmedex.ACT.Automation.Mechanical.MeshConnection MeshConnectionSelection 
         {
             get => GetResult(() => _MeshConnectionSelection_Getter()); 
             
             set => Execute(() => _MeshConnectionSelection_Setter(value)); 
         }
-        private MeshConnection _MeshConnectionSelection_Getter()
+        private Melmedex.ACT.Automation.Mechanical.MeshConnection _MeshConnectionSelection_Getter()
         {
             return base.MeshConnectionSelection;
         }
-        private void _MeshConnectionSelection_Setter(MeshConnection value)
+        private void _MeshConnectionSelection_Setter(Melmedex.ACT.Automation.Mechanical.MeshConnection value)
         {
             base.MeshConnectionSelection = value;
         }
 
-        public override Surface SurfaceSelection 
+        public override Melmedex.ACT.Automation.Mechanical.Surface SurfaceSelection 
         {
             get => GetResult(() => _SurfaceSelection_Getter()); 
             
             set => Execute(() => _SurfaceSelection_Setter(value)); 
         }
-        private Surface _SurfaceSelection_Getter()
+        private Melmedex.ACT.Automation.Mechanical.Surface _SurfaceSelection_Getter()
         {
             return base.SurfaceSelection;
         }
-        private void _SurfaceSelection_Setter(Surface value)
+        private void _SurfaceSelection_Setter(Melmedex.ACT.Automation.Mechanical.Surface value)
         {
             base.SurfaceSelection = value;
         }
@@ -538,17 +538,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             base.Suppressed = value;
         }
 
-        public override CoordinateSystem Orientation 
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem Orientation 
         {
             get => GetResult(() => _Orientation_Getter()); 
             
             set => Execute(() => _Orientation_Setter(value)); 
         }
-        private CoordinateSystem _Orientation_Getter()
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem _Orientation_Getter()
         {
             return base.Orientation;
         }
-        private void _Orientation_Setter(CoordinateSystem value)
+        private void _Orientation_Setter(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
             base.Orientation = value;
         }
@@ -557,8 +557,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// Only the collection reference is obtained on the UI thread. Enumerating it later runs on
         /// the script thread.
         /// </summary>
-        public override IList<DataModelObject> Children => GetResult(() => _Children_Getter());
-        private IList<DataModelObject> _Children_Getter()
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children => GetResult(() => _Children_Getter());
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> _Children_Getter()
         {
             return base.Children;
         }
@@ -567,14 +567,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// A lazily evaluated sequence from the base would be enumerated outside the UI thread.
         /// Materialize it inside a helper if the enumeration itself touches the model.
         /// </summary>
-        public override IEnumerable<Comment> Comments => GetResult(() => _Comments_Getter());
-        private IEnumerable<Comment> _Comments_Getter()
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments => GetResult(() => _Comments_Getter());
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> _Comments_Getter()
         {
             return base.Comments;
         }
 
-        public override IEnumerable<Figure> Figures => GetResult(() => _Figures_Getter());
-        private IEnumerable<Figure> _Figures_Getter()
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures => GetResult(() => _Figures_Getter());
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> _Figures_Getter()
         {
             return base.Figures;
         }
@@ -606,8 +606,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             base.Name = value;
         }
 
-        public override DataModelObject Parent => GetResult(() => _Parent_Getter());
-        private DataModelObject _Parent_Getter()
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent => GetResult(() => _Parent_Getter());
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject _Parent_Getter()
         {
             return base.Parent;
         }

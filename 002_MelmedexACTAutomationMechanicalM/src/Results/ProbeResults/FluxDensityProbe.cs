@@ -126,9 +126,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// The new Comment is created inside the delegate and handed back through the captured
         /// local.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddComment();
@@ -140,9 +140,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// Same pattern as AddComment: the new Figure is created inside the delegate and returned
         /// through the captured local.
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure();
@@ -306,11 +306,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
         }
 
-        public override CoordinateSystem CoordinateSystemSelection
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystemSelection
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.CoordinateSystemSelection;
@@ -326,11 +326,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
         }
 
-        public override DataModelObject BoundaryConditionSelection
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject BoundaryConditionSelection
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.BoundaryConditionSelection;
@@ -366,11 +366,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
         }
 
-        public override RemotePoint RemotePointSelection
+        public override Melmedex.ACT.Automation.Mechanical.RemotePoint RemotePointSelection
         {
             get
             {
-                RemotePoint returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.RemotePoint returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.RemotePointSelection;
@@ -406,11 +406,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
         }
 
-        public override MeshConnection MeshConnectionSelection
+        public override Melmedex.ACT.Automation.Mechanical.MeshConnection MeshConnectionSelection
         {
             get
             {
-                MeshConnection returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.MeshConnection returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.MeshConnectionSelection;
@@ -426,11 +426,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
         }
 
-        public override Surface SurfaceSelection
+        public override Melmedex.ACT.Automation.Mechanical.Surface SurfaceSelection
         {
             get
             {
-                Surface returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.Surface returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.SurfaceSelection;
@@ -796,11 +796,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// Orientation and CoordinateSystemSelection both take a CoordinateSystem, but they are
         /// separate base properties, each wrapped on its own.
         /// </summary>
-        public override CoordinateSystem Orientation
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem Orientation
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Orientation;
@@ -819,11 +819,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Returns the list the base produces. Enumerating it later happens outside the delegate.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Children;
@@ -836,11 +836,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// The enumerable is obtained inside the delegate, but iterating it happens on the caller's
         /// thread after this getter returns.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Comments;
@@ -853,11 +853,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// As with Comments, only fetching the enumerable is routed through the delegate, not
         /// iterating it.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Figures;
@@ -907,11 +907,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// Parent is read through the delegate each time and is never cached, so repeated reads
         /// reflect the current tree.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent;

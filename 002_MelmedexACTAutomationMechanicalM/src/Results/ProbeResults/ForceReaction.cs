@@ -19,8 +19,6 @@ using Melmedex.ACT.Mechanical.FileIO;
 using Melmedex.ACT.Interfaces.Mechanical;
 using Melmedex.ACT.Core.Utilities;
 using Connections = Melmedex.ACT.Automation.Mechanical.Connections;
-using FlexibleFormulationType = Melmedex.ACT.Mechanical.Fields.FlexibleFormulationType;
-using FlexibleFormulationTypeAuto = Melmedex.Common.Interop.ObjectModelAutomation.FlexibleFormulationTypeAuto;
 
 
 namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
@@ -354,7 +352,7 @@ public class ForceReaction : Melmedex.ACT.Automation.Mechanical.Results.ProbeRes
             {
                 // Holds the connection object from the base. A null value may also mean that no
                 // beam is selected.
-                Connections.Beam returnedValue = default(Connections.Beam);
+                Melmedex.ACT.Automation.Mechanical.Connections.Beam returnedValue = default(Connections.Beam);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate { returnedValue = base.Beam; });
                 return returnedValue;
             }
@@ -371,7 +369,7 @@ public class ForceReaction : Melmedex.ACT.Automation.Mechanical.Results.ProbeRes
         {
             get
             {
-                RemotePoint returnedValue = default(RemotePoint);
+                Melmedex.ACT.Automation.Mechanical.RemotePoint returnedValue = default(RemotePoint);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate { returnedValue = base.RemotePoints; });
                 return returnedValue;
             }
@@ -388,7 +386,7 @@ public class ForceReaction : Melmedex.ACT.Automation.Mechanical.Results.ProbeRes
         {
             get
             {
-                Connections.Spring returnedValue = default(Connections.Spring);
+                Melmedex.ACT.Automation.Mechanical.Connections.Spring returnedValue = default(Connections.Spring);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate { returnedValue = base.Spring; });
                 return returnedValue;
             }
@@ -509,7 +507,7 @@ public class ForceReaction : Melmedex.ACT.Automation.Mechanical.Results.ProbeRes
         {
             get
             {
-                Connections.ContactRegion returnedValue = default(Connections.ContactRegion);
+                Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion returnedValue = default(Connections.ContactRegion);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate { returnedValue = base.ContactRegionSelection; });
                 return returnedValue;
             }
@@ -527,7 +525,7 @@ public class ForceReaction : Melmedex.ACT.Automation.Mechanical.Results.ProbeRes
         {
             get
             {
-                RemotePoint returnedValue = default(RemotePoint);
+                Melmedex.ACT.Automation.Mechanical.RemotePoint returnedValue = default(RemotePoint);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate { returnedValue = base.RemotePointSelection; });
                 return returnedValue;
             }
@@ -544,7 +542,7 @@ public class ForceReaction : Melmedex.ACT.Automation.Mechanical.Results.ProbeRes
         {
             get
             {
-                Connections.Beam returnedValue = default(Connections.Beam);
+                Melmedex.ACT.Automation.Mechanical.Connections.Beam returnedValue = default(Connections.Beam);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate { returnedValue = base.BeamSelection; });
                 return returnedValue;
             }
@@ -561,7 +559,7 @@ public class ForceReaction : Melmedex.ACT.Automation.Mechanical.Results.ProbeRes
         {
             get
             {
-                MeshConnection returnedValue = default(MeshConnection);
+                Melmedex.ACT.Automation.Mechanical.MeshConnection returnedValue = default(MeshConnection);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate { returnedValue = base.MeshConnectionSelection; });
                 return returnedValue;
             }
@@ -578,7 +576,7 @@ public class ForceReaction : Melmedex.ACT.Automation.Mechanical.Results.ProbeRes
         {
             get
             {
-                Surface returnedValue = default(Surface);
+                Melmedex.ACT.Automation.Mechanical.Surface returnedValue = default(Surface);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate { returnedValue = base.SurfaceSelection; });
                 return returnedValue;
             }
@@ -595,7 +593,7 @@ public class ForceReaction : Melmedex.ACT.Automation.Mechanical.Results.ProbeRes
         {
             get
             {
-                Connections.Spring returnedValue = default(Connections.Spring);
+                Melmedex.ACT.Automation.Mechanical.Connections.Spring returnedValue = default(Connections.Spring);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate { returnedValue = base.SpringSelection; });
                 return returnedValue;
             }

@@ -417,11 +417,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 		/// Gets or sets the mesh connection selection.
 		/// </summary>
 		/// <value>The mesh connection selection.</value>
-		public override MeshConnection MeshConnectionSelection
+		public override Melmedex.ACT.Automation.Mechanical.MeshConnection MeshConnectionSelection
 		{
 			get
 			{
-				MeshConnection returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.MeshConnection returnedValue = null;
 				Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = DoMeshConnectionSelection();

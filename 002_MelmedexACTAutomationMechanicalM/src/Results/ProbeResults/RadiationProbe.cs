@@ -346,11 +346,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Selects a coordinate system to operate within.
         /// </summary>
-        public override CoordinateSystem CoordinateSystemSelection 
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystemSelection 
         {
             get 
             { 
-                CoordinateSystem returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.CoordinateSystemSelection; 
@@ -371,11 +371,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Identifies the Boundary Condition Object Selection made by the Worksheet Scoping Control.
         /// </summary>
-        public override DataModelObject BoundaryConditionSelection 
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject BoundaryConditionSelection 
         {
             get 
             { 
-                DataModelObject returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.BoundaryConditionSelection; 
@@ -394,11 +394,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Identifies the Contact Region Object Selection made by the Worksheet Scoping Control.
         /// </summary>
-        public override ContactRegion ContactRegionSelection 
+        public override Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion ContactRegionSelection 
         {
             get 
             { 
-                ContactRegion returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.ContactRegionSelection; 
@@ -417,11 +417,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Identifies the Remote Point Object Selection made by the Worksheet Scoping Control.
         /// </summary>
-        public override RemotePoint RemotePointSelection 
+        public override Melmedex.ACT.Automation.Mechanical.RemotePoint RemotePointSelection 
         {
             get 
             { 
-                RemotePoint returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.RemotePoint returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.RemotePointSelection; 
@@ -440,11 +440,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Identifies the Beam Object Selection made by the Worksheet Scoping Control.
         /// </summary>
-        public override Beam BeamSelection 
+        public override Melmedex.ACT.Automation.Mechanical.Connections.Beam BeamSelection 
         {
             get 
             { 
-                Beam returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.Connections.Beam returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.BeamSelection; 
@@ -463,11 +463,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Identifies the Mesh Connection Object Selection made by the Worksheet Scoping Control.
         /// </summary>
-        public override MeshConnection MeshConnectionSelection 
+        public override Melmedex.ACT.Automation.Mechanical.MeshConnection MeshConnectionSelection 
         {
             get 
             { 
-                MeshConnection returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.MeshConnection returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.MeshConnectionSelection; 
@@ -486,11 +486,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Identifies the Surface Object Selection made by the Worksheet Scoping Control.
         /// </summary>
-        public override Surface SurfaceSelection 
+        public override Melmedex.ACT.Automation.Mechanical.Surface SurfaceSelection 
         {
             get 
             { 
-                Surface returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.Surface returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.SurfaceSelection; 
@@ -509,11 +509,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Identifies the Spring Object Selection made by the Worksheet Scoping Control.
         /// </summary>
-        public override Spring SpringSelection 
+        public override Melmedex.ACT.Automation.Mechanical.Connections.Spring SpringSelection 
         {
             get 
             { 
-                Spring returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.Connections.Spring returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.SpringSelection; 
@@ -933,12 +933,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Identifies the probe Orientation coordinate system.
         /// </summary>
-        public override CoordinateSystem Orientation 
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem Orientation 
         {
             get 
             { 
                 // Starts as null until the base getter assigns it.
-                CoordinateSystem returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Orientation; 
@@ -959,11 +959,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Collection containing the children of this object
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get 
             { 
-                IList<DataModelObject> returnedValue = null; 
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null; 
                 // The list reference is fetched on the user-interface thread, but indexing or
                 // iterating it afterwards is not wrapped by this property.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -1059,13 +1059,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// The <see cref="DataModelObject" /> that owns this <see cref="DataModelObject" />
         /// </summary>
-        public override DataModelObject Parent 
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent 
         {
             get 
             { 
                 // Starts as null. The base getter decides whether an object at the top of the tree
                 // has a parent.
-                DataModelObject returnedValue = null; 
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null; 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     returnedValue = base.Parent; 

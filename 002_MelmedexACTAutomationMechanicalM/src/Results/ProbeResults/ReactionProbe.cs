@@ -130,9 +130,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// A null result can mean either that the base returned null or that the delegate did not
         /// run.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
                 returnedValue = base.AddComment();
@@ -145,9 +145,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// Follows the same pattern as AddComment. The created Figure is returned only after the
         /// UI-thread call has finished.
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
                 returnedValue = base.AddFigure();
@@ -308,7 +308,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
         }
 
-        public override CoordinateSystem CoordinateSystemSelection 
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystemSelection 
         { 
             get
             {
@@ -335,7 +335,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// pattern. Each get and each set is a separate UI-thread call, and the getters default to
         /// null.
         /// </summary>
-        public override DataModelObject BoundaryConditionSelection 
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject BoundaryConditionSelection 
         { 
             get
             {
@@ -379,7 +379,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
         }
 
-        public override RemotePoint RemotePointSelection 
+        public override Melmedex.ACT.Automation.Mechanical.RemotePoint RemotePointSelection 
         { 
             get
             {
@@ -423,7 +423,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
         }
 
-        public override MeshConnection MeshConnectionSelection 
+        public override Melmedex.ACT.Automation.Mechanical.MeshConnection MeshConnectionSelection 
         { 
             get
             {
@@ -445,7 +445,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
         }
 
-        public override Surface SurfaceSelection 
+        public override Melmedex.ACT.Automation.Mechanical.Surface SurfaceSelection 
         { 
             get
             {
@@ -872,7 +872,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// Orientation and CoordinateSystemSelection both have type CoordinateSystem but are
         /// separate base properties. Setting one does not touch the other in this class.
         /// </summary>
-        public override CoordinateSystem Orientation 
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem Orientation 
         { 
             get
             {
@@ -898,14 +898,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// Only fetching the list is marshalled. Iterating or indexing the returned list happens on
         /// the caller's thread, outside UICallDelegate.
         /// </summary>
-        public override IList<DataModelObject> Children 
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children 
         { 
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
-                    returnedValue = ((IList<DataModelObject>)(base.Children));
+                    returnedValue = ((IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>)(base.Children));
                     return;
                 });
                 return returnedValue;
@@ -916,7 +916,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// The enumerable is returned without being enumerated. If the base yields lazily,
         /// enumeration runs later on the caller's thread, not the UI thread.
         /// </summary>
-        public override IEnumerable<Comment> Comments 
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments 
         { 
             get
             {
@@ -933,7 +933,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Same as Comments: enumerating Figures happens outside the UI-thread call.
         /// </summary>
-        public override IEnumerable<Figure> Figures 
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures 
         { 
             get
             {
@@ -992,7 +992,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// <summary>
         /// Returns null either when the base has no parent or when the delegate did not run.
         /// </summary>
-        public override DataModelObject Parent 
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent 
         { 
             get
             {

@@ -29,7 +29,6 @@ using Melmedex.ACT.Automation.Mechanical.Enums;
 using Melmedex.ACT.Automation.Mechanical.Tools;
 using Melmedex.ACT.Automation.Mechanical.UserObjects;
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Utilities;
 
 #endregion
 

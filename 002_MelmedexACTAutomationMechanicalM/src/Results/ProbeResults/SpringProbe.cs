@@ -123,9 +123,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 		 /// The new comment object is created on the UI thread and returned to the caller; its own
 		 /// members must be marshalled by its own wrapper to stay on that thread.
 		 /// </summary>
-		 public override Comment AddComment()
+		 public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		 {
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 			{
 			returnedValue = base.AddComment();
@@ -133,9 +133,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 			return returnedValue;
 		 }
 	 
-		 public override Figure AddFigure()
+		 public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		 {
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 			{
 			returnedValue = base.AddFigure();
@@ -396,11 +396,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 				});
 			}
 		 }
-		 public override CoordinateSystem CoordinateSystemSelection
+		 public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystemSelection
 		 {
 			get
 			{
-				CoordinateSystem returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.CoordinateSystemSelection;
@@ -415,11 +415,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 				});
 			}
 		 }
-		 public override DataModelObject BoundaryConditionSelection
+		 public override Melmedex.ACT.Automation.Mechanical.DataModelObject BoundaryConditionSelection
 		 {
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.BoundaryConditionSelection;
@@ -453,11 +453,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 				});
 			}
 		 }
-		 public override RemotePoint RemotePointSelection
+		 public override Melmedex.ACT.Automation.Mechanical.RemotePoint RemotePointSelection
 		 {
 			get
 			{
-				RemotePoint returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.RemotePoint returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.RemotePointSelection;
@@ -491,11 +491,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 				});
 			}
 		 }
-		 public override MeshConnection MeshConnectionSelection
+		 public override Melmedex.ACT.Automation.Mechanical.MeshConnection MeshConnectionSelection
 		 {
 			get
 			{
-				MeshConnection returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.MeshConnection returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.MeshConnectionSelection;
@@ -510,11 +510,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 				});
 			}
 		 }
-		 public override Surface SurfaceSelection
+		 public override Melmedex.ACT.Automation.Mechanical.Surface SurfaceSelection
 		 {
 			get
 			{
-				Surface returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.Surface returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.SurfaceSelection;
@@ -844,11 +844,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 				});
 			}
 		 }
-		 public override CoordinateSystem Orientation
+		 public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem Orientation
 		 {
 			get
 			{
-				CoordinateSystem returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.Orientation;
@@ -868,11 +868,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 		 /// lazily evaluated enumerable would be iterated on the caller's thread, outside the UI
 		 /// call.
 		 /// </summary>
-		 public override IList<DataModelObject> Children
+		 public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		 {
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.Children;
@@ -880,11 +880,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 				return returnedValue;
 			}
 		 }
-		 public override IEnumerable<Comment> Comments
+		 public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		 {
 			get
 			{
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.Comments;
@@ -892,11 +892,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 				return returnedValue;
 			}
 		 }
-		 public override IEnumerable<Figure> Figures
+		 public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
 		 {
 			get
 			{
-				IEnumerable<Figure> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.Figures;
@@ -943,11 +943,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 				});
 			}
 		 }
-		 public override DataModelObject Parent
+		 public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		 {
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
 				{
 				returnedValue = base.Parent;

@@ -53,7 +53,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             {
                 // Starts as null, so null is what callers get if the delegate never assigns it.
                 IDSHierarchyObject returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     // The lambda captures returnedValue by reference. The assignment made on the
                     // UI thread is the one this getter returns.
@@ -81,7 +81,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// </summary>
         public override void ClearGeneratedData()
         {
-            ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
             {
                 ClearGeneratedData_UICall();
             })));
@@ -98,7 +98,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// </summary>
         public override void Delete()
         {
-            ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
             {
                 Delete_UICall();
             })));
@@ -115,7 +115,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// </summary>
         public override void Duplicate()
         {
-            ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
             {
                 Duplicate_UICall();
             })));
@@ -132,7 +132,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// </summary>
         public override void EvaluateAllResults()
         {
-            ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
             {
                 EvaluateAllResults_UICall();
             })));
@@ -151,7 +151,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         {
             // Returned as null if the UI-thread action never assigns it.
             IList<ChildrenType> returnedValue = null;
-            ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
             {
                 // Both arguments are captured as they are and handed over unchanged, including a
                 // null or caller-supplied children list. How that list is filled is up to the base
@@ -180,7 +180,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
-            ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
             {
                 returnedValue = AddComment_UICall();
             })));
@@ -198,7 +198,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
-            ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
             {
                 returnedValue = AddFigure_UICall();
             })));
@@ -220,7 +220,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
         /// </summary>
         public override void Activate()
         {
-            ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+            MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
             {
                 Activate_UICall();
             })));
@@ -244,7 +244,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = EquivalentStress_UICall();
                 })));
@@ -262,7 +262,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = XCoordinate_UICall();
                 })));
@@ -280,7 +280,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = YCoordinate_UICall();
                 })));
@@ -298,7 +298,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = ZCoordinate_UICall();
                 })));
@@ -324,7 +324,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumEquivalentStress_UICall();
                 })));
@@ -342,7 +342,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumMaximumPrincipalStress_UICall();
                 })));
@@ -360,7 +360,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumMiddlePrincipalStress_UICall();
                 })));
@@ -378,7 +378,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumMinimumPrincipalStress_UICall();
                 })));
@@ -396,7 +396,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumNormalXAxisStress_UICall();
                 })));
@@ -414,7 +414,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumNormalYAxisStress_UICall();
                 })));
@@ -432,7 +432,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumNormalZAxisStress_UICall();
                 })));
@@ -450,7 +450,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumPrincipalStress_UICall();
                 })));
@@ -468,7 +468,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumXYShearStress_UICall();
                 })));
@@ -486,7 +486,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumXZShearStress_UICall();
                 })));
@@ -504,7 +504,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumYZShearStress_UICall();
                 })));
@@ -522,7 +522,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MaximumStressIntensity_UICall();
                 })));
@@ -540,7 +540,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MiddlePrincipalStress_UICall();
                 })));
@@ -558,7 +558,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumEquivalentStress_UICall();
                 })));
@@ -576,7 +576,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumMaximumPrincipalStress_UICall();
                 })));
@@ -594,7 +594,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumMiddlePrincipalStress_UICall();
                 })));
@@ -612,7 +612,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumMinimumPrincipalStress_UICall();
                 })));
@@ -630,7 +630,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumNormalXAxisStress_UICall();
                 })));
@@ -648,7 +648,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumNormalYAxisStress_UICall();
                 })));
@@ -666,7 +666,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumNormalZAxisStress_UICall();
                 })));
@@ -684,7 +684,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumPrincipalStress_UICall();
                 })));
@@ -702,7 +702,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumXYShearStress_UICall();
                 })));
@@ -720,7 +720,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumXZShearStress_UICall();
                 })));
@@ -738,7 +738,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumYZShearStress_UICall();
                 })));
@@ -756,7 +756,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = MinimumStressIntensity_UICall();
                 })));
@@ -774,7 +774,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = NormalXAxisStress_UICall();
                 })));
@@ -792,7 +792,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = NormalYAxisStress_UICall();
                 })));
@@ -810,7 +810,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = NormalZAxisStress_UICall();
                 })));
@@ -828,7 +828,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = XYShearStress_UICall();
                 })));
@@ -846,7 +846,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = XZShearStress_UICall();
                 })));
@@ -864,7 +864,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = YZShearStress_UICall();
                 })));
@@ -882,7 +882,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = StressIntensity_UICall();
                 })));
@@ -910,7 +910,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectCategory);
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetDataModelObjectCategory_UICall();
                 })));
@@ -936,7 +936,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Enums.MomentsAtSummationPointType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.MomentsAtSummationPointType);
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetSummation_UICall();
                 })));
@@ -946,7 +946,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             // to UICallDelegate, and the new value is applied by the base setter on the UI thread.
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     // value is captured by the closure, so the UI thread applies exactly the value
                     // passed to this setter.
@@ -978,7 +978,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Enums.LocationDefinitionMethod returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.LocationDefinitionMethod);
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetLocationMethod_UICall();
                 })));
@@ -986,7 +986,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetLocationMethod_UICall(value);
                 })));
@@ -1016,7 +1016,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Interfaces.Common.ISelectionInfo returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetGeometryLocation_UICall();
                 })));
@@ -1024,7 +1024,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetGeometryLocation_UICall(value);
                 })));
@@ -1054,7 +1054,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetCoordinateSystemSelection_UICall();
                 })));
@@ -1062,7 +1062,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetCoordinateSystemSelection_UICall(value);
                 })));
@@ -1088,7 +1088,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetBoundaryConditionSelection_UICall();
                 })));
@@ -1096,7 +1096,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetBoundaryConditionSelection_UICall(value);
                 })));
@@ -1122,7 +1122,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetContactRegionSelection_UICall();
                 })));
@@ -1130,7 +1130,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetContactRegionSelection_UICall(value);
                 })));
@@ -1156,7 +1156,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.RemotePoint returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetRemotePointSelection_UICall();
                 })));
@@ -1164,7 +1164,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetRemotePointSelection_UICall(value);
                 })));
@@ -1190,7 +1190,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Connections.Beam returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetBeamSelection_UICall();
                 })));
@@ -1198,7 +1198,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetBeamSelection_UICall(value);
                 })));
@@ -1224,7 +1224,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.MeshConnection returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetMeshConnectionSelection_UICall();
                 })));
@@ -1232,7 +1232,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetMeshConnectionSelection_UICall(value);
                 })));
@@ -1258,7 +1258,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Surface returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetSurfaceSelection_UICall();
                 })));
@@ -1266,7 +1266,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetSurfaceSelection_UICall(value);
                 })));
@@ -1292,7 +1292,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Connections.Spring returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetSpringSelection_UICall();
                 })));
@@ -1300,7 +1300,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetSpringSelection_UICall(value);
                 })));
@@ -1330,7 +1330,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 bool returnedValue = false;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetIsSolved_UICall();
                 })));
@@ -1355,7 +1355,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 double returnedValue = 0;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetIterationNumber_UICall();
                 })));
@@ -1381,7 +1381,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 int returnedValue = 0;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetLoadStep_UICall();
                 })));
@@ -1403,7 +1403,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 int returnedValue = 0;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetSubstep_UICall();
                 })));
@@ -1429,7 +1429,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetDisplayTime_UICall();
                 })));
@@ -1437,7 +1437,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetDisplayTime_UICall(value);
                 })));
@@ -1467,7 +1467,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetMaximumTotal_UICall();
                 })));
@@ -1489,7 +1489,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetMaximumXAxis_UICall();
                 })));
@@ -1511,7 +1511,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetMaximumYAxis_UICall();
                 })));
@@ -1533,7 +1533,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetMaximumZAxis_UICall();
                 })));
@@ -1555,7 +1555,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetMinimumTotal_UICall();
                 })));
@@ -1577,7 +1577,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetMinimumXAxis_UICall();
                 })));
@@ -1599,7 +1599,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetMinimumYAxis_UICall();
                 })));
@@ -1621,7 +1621,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetMinimumZAxis_UICall();
                 })));
@@ -1643,7 +1643,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetTime_UICall();
                 })));
@@ -1665,7 +1665,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetTotal_UICall();
                 })));
@@ -1687,7 +1687,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetXAxis_UICall();
                 })));
@@ -1709,7 +1709,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetYAxis_UICall();
                 })));
@@ -1731,7 +1731,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.Core.Units.Quantity returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetZAxis_UICall();
                 })));
@@ -1757,7 +1757,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Enums.ProbeDisplayFilter returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ProbeDisplayFilter);
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetResultSelection_UICall();
                 })));
@@ -1765,7 +1765,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetResultSelection_UICall(value);
                 })));
@@ -1791,7 +1791,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Enums.MinimumOrMaximum returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.MinimumOrMaximum);
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetSpatialResolution_UICall();
                 })));
@@ -1799,7 +1799,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetSpatialResolution_UICall(value);
                 })));
@@ -1828,7 +1828,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.Enums.ProbeResultType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ProbeResultType);
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetType_UICall();
                 })));
@@ -1858,7 +1858,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 bool returnedValue = false;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetSuppressed_UICall();
                 })));
@@ -1866,7 +1866,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetSuppressed_UICall(value);
                 })));
@@ -1896,7 +1896,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetOrientation_UICall();
                 })));
@@ -1904,7 +1904,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetOrientation_UICall(value);
                 })));
@@ -1938,7 +1938,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetChildren_UICall();
                 })));
@@ -1964,7 +1964,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetComments_UICall();
                 })));
@@ -1989,7 +1989,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetFigures_UICall();
                 })));
@@ -2014,7 +2014,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 uint returnedValue = 0;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetObjectId_UICall();
                 })));
@@ -2040,7 +2040,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 string returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetName_UICall();
                 })));
@@ -2048,7 +2048,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             }
             set
             {
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     SetName_UICall(value);
                 })));
@@ -2078,7 +2078,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetParent_UICall();
                 })));
@@ -2104,7 +2104,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
             get
             {
                 string returnedValue = null;
-                ((Melmedex.ACT.Interfaces.Mechanical.IApplicationAPI)(MechanicalAPI.Instance.ApplicationAPI)).UICallDelegate((new System.Action(() =>
+                MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((new System.Action(() =>
                 {
                     returnedValue = GetPath_UICall();
                 })));

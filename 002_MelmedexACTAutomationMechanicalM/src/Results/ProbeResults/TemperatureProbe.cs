@@ -104,18 +104,18 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults
 			});
 			return returnedValue;
 		}
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
 				returnedValue = base.AddComment();
 			});
 			return returnedValue;
 		}
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
 		{
-			Figure returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
 				returnedValue = base.AddFigure();

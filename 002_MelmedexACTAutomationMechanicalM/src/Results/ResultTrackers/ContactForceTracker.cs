@@ -141,7 +141,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// base.GetChildren&lt;ChildrenType&gt; would not compile for an unconstrained type
         /// parameter.
         /// </summary>
-        private IList<ChildrenType> GetChildren_MainThread<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+        private IList<ChildrenType> GetChildren_MainThread<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }
@@ -1021,11 +1021,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             return base.ContactRegion;
         }
 
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                    new Action(() =>
                        {
@@ -1045,11 +1045,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             }
         }
 
-        private CoordinateSystem CoordinateSystem_MainThread()
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem_MainThread()
         {
             return base.CoordinateSystem;
         }
-        private void CoordinateSystem_MainThread(CoordinateSystem value)
+        private void CoordinateSystem_MainThread(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
             base.CoordinateSystem = value;
         }
@@ -1091,11 +1091,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// The list is gathered on the main thread in one call. Items in it reflect the model at
         /// that moment, and deletions made later are not seen in the returned list.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                    new Action(() =>
                        {
@@ -1105,7 +1105,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             }
         }
 
-        private IList<DataModelObject> Children_MainThread()
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children_MainThread()
         {
             return base.Children;
         }
@@ -1115,11 +1115,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// evaluated sequence, enumerating it runs on the caller's thread after this getter
         /// returns.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                    new Action(() =>
                        {
@@ -1129,7 +1129,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             }
         }
 
-        private IEnumerable<Comment> Comments_MainThread()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments_MainThread()
         {
             return base.Comments;
         }
@@ -1195,11 +1195,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// Parent is a wrapper of the parent node. Further calls on it go through that wrapper's
         /// own type.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
                    new Action(() =>
                        {
@@ -1209,7 +1209,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             }
         }
 
-        private DataModelObject Parent_MainThread()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject Parent_MainThread()
         {
             return base.Parent;
         }

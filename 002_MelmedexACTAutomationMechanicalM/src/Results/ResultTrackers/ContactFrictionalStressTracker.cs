@@ -102,9 +102,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 			return returnedValue;
 		}
 
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 			{
@@ -727,11 +727,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 			}
 		}
 
-		public override CoordinateSystem CoordinateSystem
+		public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
 		{
 			get
 			{
-				CoordinateSystem returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
 
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
@@ -775,11 +775,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// Returns the list the base produces on the user-interface thread. Reading its items
 		/// later, outside a delegate, runs on the caller's thread.
 		/// </summary>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
@@ -795,11 +795,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// evaluated sequence, enumerating it afterwards runs on the caller's thread, not the
 		/// user-interface thread.
 		/// </summary>
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
@@ -851,11 +851,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 			}
 		}
 
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{

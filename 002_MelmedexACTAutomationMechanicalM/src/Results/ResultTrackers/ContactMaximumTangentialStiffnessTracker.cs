@@ -483,11 +483,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
                 return returnedValue;
             }
         }
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseGetCoordinateSystem(); });
                 return returnedValue;
             }
@@ -512,11 +512,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { BaseSetLocation(value); });
             }
         }
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 // Uses BaseGetChildrenList rather than BaseGetChildren, because the Children
                 // property and the generic GetChildren method go through different helpers.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseGetChildrenList(); });
@@ -559,11 +559,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { BaseSetName(value); });
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = BaseGetParent(); });
                 return returnedValue;
             }
@@ -604,7 +604,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// The constraint matches the one the base GetChildren requires. Without it, the call to
         /// base.GetChildren would not compile.
         /// </summary>
-        private IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+        private IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }
@@ -859,12 +859,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             return base.ContactRegion;
         }
 
-        private CoordinateSystem BaseGetCoordinateSystem()
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem BaseGetCoordinateSystem()
         {
             return base.CoordinateSystem;
         }
 
-        private void BaseSetCoordinateSystem(CoordinateSystem value)
+        private void BaseSetCoordinateSystem(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
             base.CoordinateSystem = value;
         }
@@ -883,7 +883,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// Named differently from BaseGetChildren so that it does not clash with the generic method
         /// and so that it reads the Children property instead.
         /// </summary>
-        private IList<DataModelObject> BaseGetChildrenList()
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> BaseGetChildrenList()
         {
             return base.Children;
         }
@@ -908,7 +908,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             base.Name = value;
         }
 
-        private DataModelObject BaseGetParent()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject BaseGetParent()
         {
             return base.Parent;
         }

@@ -14,7 +14,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// Only forwards to the base constructor; no work is marshalled here, so construction
         /// itself runs on the caller's thread.
         /// </summary>
-        public ContactMinimumGeometricSlidingDistanceTracker(object internalObject, Melmedex.ACT.Automation.Mechanical.MainThread.Internal.MechanicalDataModelConverter converter) :
+        public ContactMinimumGeometricSlidingDistanceTracker(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) :
         base(internalObject, converter)
         { }
         /// <summary>

@@ -729,11 +729,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             }
         }
 
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.CoordinateSystem;
@@ -772,13 +772,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             }
         }
 
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // The list comes from the base getter and is returned as it is. This wrapper makes
                 // no copy of it.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.Children;
@@ -840,11 +840,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             }
         }
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.Parent;

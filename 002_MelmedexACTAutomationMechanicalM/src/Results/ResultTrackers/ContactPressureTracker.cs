@@ -85,9 +85,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// The new comment is created on the UI thread and returned to the script. It is null if
         /// the delegate did not assign it.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.AddComment());
             return returnedValue;
         }
@@ -470,22 +470,22 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => base.UseParentFrequencyRange = value);
             }
         }
-        public override Connections.ContactRegion ContactRegion
+        public override Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion ContactRegion
         {
             get
             {
-                Connections.ContactRegion returnedValue = default(Connections.ContactRegion);
+                Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion returnedValue = default(Connections.ContactRegion);
                 // The contact region object comes back from the UI thread as returned by the base.
                 // It is null if nothing is assigned.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.ContactRegion);
                 return returnedValue;
             }
         }
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = default(CoordinateSystem);
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = default(CoordinateSystem);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.CoordinateSystem);
                 return returnedValue;
             }
@@ -511,22 +511,22 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => base.Location = value);
             }
         }
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = default(IList<DataModelObject>);
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default(IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>);
                 // The list is obtained on the UI thread. Reads of the returned list happen
                 // afterwards on the caller's thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.Children);
                 return returnedValue;
             }
         }
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = default(IEnumerable<Comment>);
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default(IEnumerable<Comment>);
                 // The enumerable is fetched on the UI thread. If it is lazy, enumerating it later
                 // runs on the caller's thread, not the UI thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.Comments);
@@ -557,11 +557,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => base.Name = value);
             }
         }
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = default(DataModelObject);
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = default(DataModelObject);
                 // The parent wrapper is fetched on the UI thread. It is null if nothing is
                 // assigned.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = base.Parent);

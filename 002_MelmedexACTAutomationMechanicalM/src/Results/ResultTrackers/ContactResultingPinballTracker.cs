@@ -122,9 +122,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// <summary>
 		/// Attaches a comment to this object.
 		/// </summary>
-		public override Comment AddComment( )
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment( )
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
             {
               // The new Comment is created on the UI thread and passed back as the base returned
@@ -1085,7 +1085,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             return base.GetChildren<ChildrenType>( recurses, children );
         }
 
-        private Comment AddComment_MainThread( )
+        private Melmedex.ACT.Automation.Mechanical.Comment AddComment_MainThread( )
         {
             return base.AddComment();
         }

@@ -841,11 +841,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// <summary>
         /// The CoordinateSystem to use for the result evaluation.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
@@ -894,13 +894,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// <summary>
         /// Access to the children of the DataModelObject as a list.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
                 // Returns whatever list the base produces. The list is handed back without any
                 // copy made here.
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
@@ -913,11 +913,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// <summary>
         /// Get any comments associated with this DataModelObject.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
@@ -1354,12 +1354,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
                 }
         }
 
-        private CoordinateSystem CoordinateSystem_wrapper_get()
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem_wrapper_get()
         {
                     return base.CoordinateSystem;
                 }
 
-        private void CoordinateSystem_wrapper_set(CoordinateSystem value)
+        private void CoordinateSystem_wrapper_set(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
                     base.CoordinateSystem = value;
                 }

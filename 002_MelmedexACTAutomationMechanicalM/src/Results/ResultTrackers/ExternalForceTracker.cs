@@ -3,8 +3,6 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
     using System;
     using System.Collections.Generic;
     using DSObjects = Melmedex.Common.Interop.DSObjects;
-    using DSResultsObjects = Melmedex.Common.Interop.DSResultsObjects;
-    using DSResultsObjectsAuto = Melmedex.Common.Interop.DSResultsObjectsAuto;
     using Mechanical = Melmedex.ACT.Mechanical;
     using MechanicalDataModelObjects = Melmedex.ACT.Automation.Mechanical;
     using MechResults = Melmedex.ACT.Automation.Mechanical.Results;

@@ -553,10 +553,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// The list is fetched on the interface thread but used by the caller on its own thread.
         /// Later changes to the tree are not marshalled through this wrapper.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get {
-                IList<DataModelObject> returnedValue = default(IList<DataModelObject>);
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default(IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = ChildrenInternalUIThread());
                 return returnedValue;
             }
@@ -603,10 +603,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
             }
         }
 
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get {
-                DataModelObject returnedValue = default(DataModelObject);
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = default(DataModelObject);
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => returnedValue = ParentInternalUIThread());
                 return returnedValue;
             }
@@ -652,7 +652,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// <summary>
         /// The constraint matches what base.GetChildren requires, so the call compiles.
         /// </summary>
-        private IList<ChildrenType> GetChildrenInternalUIThread<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+        private IList<ChildrenType> GetChildrenInternalUIThread<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren<ChildrenType>(recurses, children);
         }
@@ -974,7 +974,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         }
 
         
-        private IList<DataModelObject> ChildrenInternalUIThread()
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> ChildrenInternalUIThread()
         {
             return base.Children;
         }
@@ -1003,7 +1003,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         }
 
 
-        private DataModelObject ParentInternalUIThread()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject ParentInternalUIThread()
         {
             return base.Parent;
         }

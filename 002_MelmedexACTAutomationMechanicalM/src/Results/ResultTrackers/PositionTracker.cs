@@ -101,9 +101,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// The new comment is created on the UI thread. The wrapper object returned is not itself
 		/// marshalled by this class.
 		/// </summary>
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 			{
 				returnedValue = base.AddComment();
@@ -636,11 +636,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 				return returnedValue;
 			}
 		}
-		public override CoordinateSystem CoordinateSystem
+		public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
 		{
 			get
 			{
-				CoordinateSystem returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = base.CoordinateSystem;
@@ -681,11 +681,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// The returned list is obtained on the UI thread, but enumerating it later happens on the
 		/// caller's thread.
 		/// </summary>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = base.Children;
@@ -697,11 +697,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// If the base returns a lazily evaluated sequence, enumerating it later runs on the
 		/// caller's thread, outside UICallDelegate.
 		/// </summary>
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = base.Comments;
@@ -745,11 +745,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 				});
 			}
 		}
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
 				{
 					returnedValue = base.Parent;

@@ -134,10 +134,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// Adds a new comment to the class, needed for any UI-created comments
 		/// </summary>
 		/// <returns>New Comment instance</returns>
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
 		{
 			// Stays null unless the base call on the UI thread assigns a new comment.
-			Comment returnedValue = null;
+			Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
 				() =>
 				{
@@ -928,11 +928,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// Gets or sets the coordinate system.
 		/// </summary>
 		/// <value> The coordinate system.</value>
-		public override CoordinateSystem CoordinateSystem
+		public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
 		{
 			get
 			{
-				CoordinateSystem returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
 					() =>
 					{
@@ -988,13 +988,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// <summary>
 		/// Returns the children of this object
 		/// </summary>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get
 			{
 				// Only fetching the list is marshalled. Walking through it later happens on the
 				// calling thread.
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
 					() =>
 					{
@@ -1008,13 +1008,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// <summary>
 		/// Returns the comment(s) attached to this object
 		/// </summary>
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
 		{
 			get
 			{
 				// Only the property read is marshalled. If base.Comments gives back a deferred
 				// sequence, enumerating it runs on the calling thread after this method returns.
-				IEnumerable<Comment> returnedValue = null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
 					() =>
 					{
@@ -1077,12 +1077,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// <summary>
 		/// Returns the parent of this object
 		/// </summary>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
 				// Null both for an object without a parent and for an unassigned result.
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(
 					() =>
 					{

@@ -18,7 +18,6 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 	using Melmedex.ACT.Mechanical;
 	using Melmedex.ACT.Mechanical.Modal;
 	using Melmedex.ACT.Common.Utilities;
-	using Automation.Mechanical.Geometry;
 	using Melmedex.ACT.Core.Utilities;
 	using WrapperAttribute = Melmedex.ACT.Core.Utilities.WrapperAttribute;
 	using System.Runtime.Serialization;
@@ -620,11 +619,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
 		/// <summary>
 		/// Returns the connection or null if there isn't one for this result tracker.
 		/// </summary>
-		public override Connections.ContactRegion ContactRegion
+		public override Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion ContactRegion
 		{
 			get
 			{
-				Connections.ContactRegion returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.Connections.ContactRegion returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(()=>returnedValue = base.ContactRegion);
 				// Null is a valid answer meaning that no connection exists for this tracker. It
 				// does not signal that the marshalled call failed.

@@ -660,11 +660,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// <summary>
         /// Starts as null; a null result may also mean no coordinate system is set on the base.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 SCMechInt.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.CoordinateSystem;
@@ -709,11 +709,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// Only the fetch of the list happens on the UI thread. Any later reads or edits of the
         /// returned list run on the caller's thread.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 SCMechInt.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.Children;
@@ -726,11 +726,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// caller's thread, outside UICallDelegate. So anything the sequence computes while it is
         /// enumerated is not marshalled by this wrapper.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 SCMechInt.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.Comments;
@@ -778,11 +778,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
         /// Returns the base parent object as it is. Its members are dispatched only if that object
         /// is itself a wrapper of this kind.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 SCMechInt.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
                     returnedValue = base.Parent;

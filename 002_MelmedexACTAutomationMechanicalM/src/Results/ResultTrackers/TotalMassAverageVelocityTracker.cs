@@ -22,7 +22,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers
     /// the runtime formatter through the base class.
     /// </summary>
     [Serializable]
-    [Core.Utilities.WrapperAttribute(typeof(Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
+    [Core.Utilities.WrapperAttribute(typeof(Melmedex.Common.Interop.DSObjectsAuto.IDSResultChartAuto))]
     public class TotalMassAverageVelocityTracker : Melmedex.ACT.Automation.Mechanical.Results.ResultTrackers.TotalMassAverageVelocityTracker
     {
         #region Constructors

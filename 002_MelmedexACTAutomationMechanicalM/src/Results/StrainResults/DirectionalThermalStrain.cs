@@ -106,9 +106,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
         /// The new child object is created on the main thread and handed back through the captured
         /// local.
         /// </summary>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
             returnedValue = base.AddConvergence();

@@ -35,7 +35,6 @@ using Melmedex.ACT.Exceptions;
 using Melmedex.Probabilistics;
 using Melmedex.ACT.CustomAttributes;
 using Melmedex.ACT.Graphics;
-using Melmedex.ACT.Utilities.FileIO;
 using Melmedex.Core.Units;
 using Melmedex.Core.Hosting;
 using Melmedex.Common.ApplicationHelper.Utilities.Logging;
@@ -55,11 +54,8 @@ using Melmedex.ACT.Common.Request;
 using Melmedex.ACT.Common.NamedSelection;
 using Melmedex.ACT.Math.MathObjects;
 using AutomationCommon = Melmedex.ACT.Automation.Common;
-using IDispatch = System.Runtime.InteropServices.ComTypes.IDispatch;
-using Melmedex.ACT.Automation.Core;
 using WB1 = Melmedex.ACT.WB1;
 using Mechanical = Melmedex.ACT.Mechanical;
-using AutomationCore = Melmedex.ACT.Automation.Core;
 using DataModel = Melmedex.ACT.Automation.Mechanical;
 using Utilities = Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Core.Post_Processing;
@@ -72,7 +68,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
     /// Object 'Equivalent Elastic Strain' of type 'EquivalentElasticStrainRST'
     /// </summary>
     [Serializable()]
-    [Utilities.Wrapper(typeof(IDSResultAuto))]
+    [Melmedex.ACT.Core.Utilities.Wrapper(typeof(IDSResultAuto))]
     public class EquivalentElasticStrainRST : Melmedex.ACT.Automation.Mechanical.Results.StrainResults.EquivalentElasticStrainRST 
         
     {

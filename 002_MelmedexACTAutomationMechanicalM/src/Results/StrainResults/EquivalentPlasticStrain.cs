@@ -21,7 +21,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
         /// Pairs the scripting wrapper with the application-side object and the data model
         /// converter. The base class keeps both.
         /// </summary>
-        public EquivalentPlasticStrain(object internalObject, global::Melmedex.ACT.Automation.Interfaces.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
+        public EquivalentPlasticStrain(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : base(internalObject, converter)
         {
         }
         
@@ -900,11 +900,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
         /// Gets/sets the coordinate system in which results are evaluated. 
         /// </summary>
         /// <value> The coordinate system. </value>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = default(Melmedex.ACT.Automation.Mechanical.CoordinateSystem);
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = default(Melmedex.ACT.Automation.Mechanical.CoordinateSystem);
                 global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = _CoordinateSystem(); });
                 return returnedValue;
             }
@@ -918,11 +918,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
         /// Gets the children nodes of this object.
         /// </summary>
         /// <value> An <see cref="System.Collections.Generic.IList"/> list of data model object. </value>
-        public override global::System.Collections.Generic.IList<DataModelObject> Children
+        public override global::System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
-                System.Collections.Generic.IList<DataModelObject> returnedValue = default(System.Collections.Generic.IList<DataModelObject>);
+                System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = default(System.Collections.Generic.IList<Melmedex.ACT.Automation.Mechanical.DataModelObject>);
                 // The list is the one the base returns. Reading or changing it later happens on
                 // the calling thread, not the user-interface thread.
                 global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = _Children(); });
@@ -1002,7 +1002,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
         {
             get
             {
-                DataModelObject returnedValue = default(DataModelObject);
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = default(DataModelObject);
                 global::Melmedex.ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => { returnedValue = _Parent(); });
                 return returnedValue;
             }

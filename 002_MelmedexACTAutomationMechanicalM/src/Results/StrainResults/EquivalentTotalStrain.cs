@@ -196,9 +196,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
             return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = base.AddFigure(); 
@@ -1066,11 +1066,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
         /// This carries the same caveat as Comments. Only obtaining the enumerable is dispatched,
         /// not walking through it.
         /// </summary>
-        public override IEnumerable< Figure> Figures
+        public override IEnumerable< Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable< Figure> returnedValue = null;
+                IEnumerable< Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                    returnedValue = base.Figures; 

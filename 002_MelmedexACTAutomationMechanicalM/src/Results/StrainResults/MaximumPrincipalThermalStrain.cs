@@ -1265,11 +1265,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		/// <summary>
 		/// Null is returned when the base reports no parent.
 		/// </summary>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
 		{
 			get
 			{
-				DataModelObject returnedValue = null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( 
 				() => 
 				{

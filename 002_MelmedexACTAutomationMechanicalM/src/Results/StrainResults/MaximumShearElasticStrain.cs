@@ -110,10 +110,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		/// <summary>
 		/// Adds a Convergence result to the solution
 		/// </summary>
-		public override Convergence AddConvergence()
+		public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
             // Null stays the result if the delegate does not assign.
-            Convergence returnedValue=null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue=null;
 			// Adding a child object changes the tree, so it runs on the user-interface thread. The
 			// new object comes back through the captured local.
 			MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((Action)(() =>
@@ -208,10 +208,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		/// Add a comment to the tree.
 		/// </summary>
 		/// <returns>The Comment object reference</returns>
-		public override Comment AddComment()
+		public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // Null stays the result if the delegate does not assign.
-            Comment returnedValue=null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue=null;
                         // Adding a comment changes the tree, so it runs on the user-interface
                         // thread. The new Comment comes back through the captured local.
                         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((Action)(() =>
@@ -226,10 +226,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		/// Add a figure to the tabulated data
 		/// </summary>
 		/// <returns>The figure object added</returns>
-		public override Figure AddFigure()
+		public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // Null stays the result if the delegate does not assign.
-            Figure returnedValue=null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue=null;
                         // Adding a figure changes the tree, so it runs on the user-interface
                         // thread. The new Figure comes back through the captured local.
                         MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((Action)(() =>
@@ -1216,11 +1216,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		/// </summary>
 		/// <returns>The CoordinateSystem object reference.</returns>
 		/// <seealso cref="CoordinateSystem" />
-		public override CoordinateSystem CoordinateSystem
+		public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-				CoordinateSystem returnedValue=null;
+				Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue=null;
                             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((Action)(() =>
 				{
 				returnedValue =_CoordinateSystem;
@@ -1241,13 +1241,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		/// Get the Children Data Model Objects for this object
 		/// </summary>
 		/// <returns>List of the Children DataModelObject</returns>
-		public override IList<DataModelObject> Children
+		public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get
             {
 				// Null is the result if the delegate does not assign. The list comes from the
 				// base, and this wrapper does not copy it.
-				IList<DataModelObject> returnedValue=null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue=null;
                             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((Action)(() =>
 				{
 				returnedValue =_Children;
@@ -1261,13 +1261,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		/// </summary>
 		/// <returns>The collection of available Comment objects</returns>
 		/// <seealso cref="Comment" />
-		public override IEnumerable<Comment> Comments
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
 				// The base enumerable is returned as is. If it is lazy, enumerating it later runs
 				// on the caller's thread, not inside the dispatch.
-				IEnumerable<Comment> returnedValue=null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue=null;
                             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((Action)(() =>
 				{
 				returnedValue =_Comments;
@@ -1281,13 +1281,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		/// </summary>
 		/// <returns>The list of figure objects</returns>
 		/// <seealso cref="Figure" />
-		public override IEnumerable<Figure> Figures
+		public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
 				// Same as Comments. Only getting the enumerable is dispatched, not the later
 				// enumeration.
-				IEnumerable<Figure> returnedValue=null;
+				IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue=null;
                             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((Action)(() =>
 				{
 				returnedValue =_Figures;
@@ -1343,11 +1343,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		/// Get the parent DataModelObject. Can be a group or another type of data model object
 		/// </summary>
 		/// <returns>The parent object which is a group or other type of data model object</returns>
-		public override DataModelObject Parent
+		public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-				DataModelObject returnedValue=null;
+				Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue=null;
                             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate((Action)(() =>
 				{
 				returnedValue =_Parent;
@@ -1393,7 +1393,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		{
 			base.ExportToSTLFile(filePath);
 		}
-		private Convergence _AddConvergence()
+		private Melmedex.ACT.Automation.Mechanical.Results.Convergence _AddConvergence()
 		{
 				return base.AddConvergence();
 		}
@@ -1413,17 +1413,17 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 		{
 			base.EvaluateAllResults();
 		}
-		private IList<ChildrenType> _GetChildren<ChildrenType>(System.Boolean recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+		private IList<ChildrenType> _GetChildren<ChildrenType>(System.Boolean recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
 		{
 			// The constraint repeats the one on the overridden generic method. Without it, the
 			// call to base.GetChildren would not satisfy that method's constraint.
 			return base.GetChildren<ChildrenType>(recurses,children);
 		}
-		private Comment _AddComment()
+		private Melmedex.ACT.Automation.Mechanical.Comment _AddComment()
 		{
 				return base.AddComment();
 		}
-		private Figure _AddFigure()
+		private Melmedex.ACT.Automation.Mechanical.Figure _AddFigure()
 		{
 				return base.AddFigure();
 		}
@@ -1839,7 +1839,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 				base.Suppressed=value;
 				}
         }
-		private CoordinateSystem _CoordinateSystem
+		private Melmedex.ACT.Automation.Mechanical.CoordinateSystem _CoordinateSystem
         {
             get
             {
@@ -1850,21 +1850,21 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 				base.CoordinateSystem=value;
 				}
         }
-		private IList<DataModelObject> _Children
+		private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> _Children
         {
             get
             {
 				return base.Children;
             }
         }
-		private IEnumerable<Comment> _Comments
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> _Comments
         {
             get
             {
 				return base.Comments;
             }
         }
-		private IEnumerable<Figure> _Figures
+		private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> _Figures
         {
             get
             {
@@ -1889,7 +1889,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
 				base.Name=value;
 				}
         }
-		private DataModelObject _Parent
+		private Melmedex.ACT.Automation.Mechanical.DataModelObject _Parent
         {
             get
             {

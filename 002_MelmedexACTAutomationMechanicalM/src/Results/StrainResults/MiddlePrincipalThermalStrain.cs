@@ -11,7 +11,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults
     using Melmedex.Common.Interop.DSObjectsAuto;
     using Melmedex.Common.Interop.DSObjects;
     using Melmedex.Common.Interop.AnsConstants;
-    using Melmedex.ACT.Mechanical.MechanicalAPI;
+    using Melmedex.ACT.Mechanical;
     using Melmedex.ACT.Automation.Mechanical.Results.StrainResults;
 
     /// <summary>

@@ -5,16 +5,13 @@ using Melmedex.ACT;
 using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Automation;
 using Melmedex.ACT.Interfaces;
-using Melmedex.ACT.Automation.Core;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.Core.Units;
 using Melmedex.ACT.Common;
-using Wbxml = Melmedex.ACT.Automation.Mechanical.Extras;
 using Melmedex.Common.Interop.DSObjects;
 
 using WbAna = Melmedex.ACT.Automation.Mechanical;
 using WbEnum = Melmedex.ACT.Automation.Mechanical.Enums;
-using WbResStru = Melmedex.ACT.Automation.Mechanical.Results.StructuralResults; 
 
 
 namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults

@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Mechanical.MechanicalAPI;
+using Melmedex.ACT.Mechanical;
 
 using AnsComDSResultAuto = Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto;
 using AnsComDSObjects = Melmedex.Common.Interop.DSObjects;

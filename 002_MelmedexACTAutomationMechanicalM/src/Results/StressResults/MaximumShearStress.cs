@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Melmedex.ACT.Mechanical;
-using Melmedex.ACT.Mechanical.MechanicalAPI;
+using Melmedex.ACT.Mechanical;
 using Melmedex.ACT.Core.Utilities;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjects;
@@ -1509,7 +1509,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         /// from the base method. It must restate "where ChildrenType : DataModelObject" itself, or
         /// the call to base.GetChildren would not compile.
         /// </summary>
-        private System.Collections.Generic.IList<ChildrenType> GetChildren1<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children = null) where ChildrenType : DataModelObject
+        private System.Collections.Generic.IList<ChildrenType> GetChildren1<ChildrenType>(bool recurses, System.Collections.Generic.IList<ChildrenType> children = null) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             // Both recurses and children are passed through unchanged. A caller that leaves
             // children as null reaches the base with null, just as if it had called the base

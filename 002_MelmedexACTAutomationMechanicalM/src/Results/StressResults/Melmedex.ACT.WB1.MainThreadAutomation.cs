@@ -13,7 +13,6 @@ using Melmedex.ACT.Mechanical;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.ACT.Mechanical.DataConversions;
 using Melmedex.Common.Interop.DSObjects;
-using Config = Melmedex.Core.Config;
 namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 {
     /// <summary>
@@ -90,9 +89,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         /// <summary>
         /// The Convergence object is created on the UI thread and returned as produced by the base.
         /// </summary>
-        public  override Convergence AddConvergence( )
+        public  override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence( )
         {
-            Convergence returnedValue = default( Convergence );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = default( Convergence );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
                                                                                                                       {
                                                                                                                           returnedValue = ShellMembraneStress_AddConvergence( );
                                                                                                                       } );return returnedValue; }
@@ -150,18 +149,18 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         /// <summary>
         /// The Comment object is created on the UI thread and returned as produced by the base.
         /// </summary>
-        public  override Comment AddComment( )
+        public  override Melmedex.ACT.Automation.Mechanical.Comment AddComment( )
         {
-            Comment returnedValue = default( Comment );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = default( Comment );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
                                                                                                                 {
                                                                                                                     returnedValue = ShellMembraneStress_AddComment( );
                                                                                                                 } );return returnedValue; }
         /// <summary>
         /// The Figure object is created on the UI thread and returned as produced by the base.
         /// </summary>
-        public  override Figure AddFigure( )
+        public  override Melmedex.ACT.Automation.Mechanical.Figure AddFigure( )
         {
-            Figure returnedValue = default( Figure );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = default( Figure );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
                                                                                                                 {
                                                                                                                     returnedValue = ShellMembraneStress_AddFigure( );
                                                                                                                 } );return returnedValue; }
@@ -582,7 +581,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         /// The enumerable is produced on the UI thread. If it is lazy, iterating it afterwards runs
         /// on the caller's thread rather than the UI thread.
         /// </summary>
-        public  override System.Collections.Generic.IEnumerable<Comment> Comments { get { System.Collections.Generic.IEnumerable<Comment> returnedValue = default( System.Collections.Generic.IEnumerable<Comment> );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
+        public  override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments { get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = default( System.Collections.Generic.IEnumerable<Comment> );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
                                                                                                                                                                                                                                                                                        {
                                                                                                                                                                                                                                                                                            returnedValue = ShellMembraneStress_Comments_Get( );
                                                                                                                                                                                                                                                                                        } );return returnedValue; } }
@@ -590,7 +589,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         /// The Figures enumerable is handled the same way as Comments: only obtaining it is
         /// marshalled, not iterating it.
         /// </summary>
-        public  override System.Collections.Generic.IEnumerable<Figure> Figures { get { System.Collections.Generic.IEnumerable<Figure> returnedValue = default( System.Collections.Generic.IEnumerable<Figure> );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
+        public  override System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures { get { System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = default( System.Collections.Generic.IEnumerable<Figure> );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
                                                                                                                                                                                                                                                                                 {
                                                                                                                                                                                                                                                                                     returnedValue = ShellMembraneStress_Figures_Get( );
                                                                                                                                                                                                                                                                                 } );return returnedValue; } }
@@ -609,7 +608,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         /// Parent is returned as the base produces it. For a root object it may be whatever the
         /// base yields, including null.
         /// </summary>
-        public  override DataModelObject Parent { get { DataModelObject returnedValue = default( DataModelObject );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
+        public  override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent { get { Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = default( DataModelObject );MechanicalAPI.Instance.ApplicationAPI.UICallDelegate( () =>
                                                                                                                                                        {
                                                                                                                                                            returnedValue = ShellMembraneStress_Parent_Get( );
                                                                                                                                                        } );return returnedValue; } }
@@ -639,7 +638,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         {
             base.ExportToSTLFile(filePath);
         }
-        Convergence ShellMembraneStress_AddConvergence()
+        Melmedex.ACT.Automation.Mechanical.Results.Convergence ShellMembraneStress_AddConvergence()
         {
             return base.AddConvergence();
         }
@@ -668,11 +667,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         {
             return base.GetChildren(recurses, children);
         }
-        Comment ShellMembraneStress_AddComment()
+        Melmedex.ACT.Automation.Mechanical.Comment ShellMembraneStress_AddComment()
         {
             return base.AddComment();
         }
-        Figure ShellMembraneStress_AddFigure()
+        Melmedex.ACT.Automation.Mechanical.Figure ShellMembraneStress_AddFigure()
         {
             return base.AddFigure();
         }
@@ -1068,11 +1067,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         {
             return base.Children;
         }
-        System.Collections.Generic.IEnumerable<Comment> ShellMembraneStress_Comments_Get()
+        System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> ShellMembraneStress_Comments_Get()
         {
             return base.Comments;
         }
-        System.Collections.Generic.IEnumerable<Figure> ShellMembraneStress_Figures_Get()
+        System.Collections.Generic.IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> ShellMembraneStress_Figures_Get()
         {
             return base.Figures;
         }
@@ -1088,7 +1087,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         {
             base.Name = value;
         }
-        DataModelObject ShellMembraneStress_Parent_Get()
+        Melmedex.ACT.Automation.Mechanical.DataModelObject ShellMembraneStress_Parent_Get()
         {
             return base.Parent;
         }

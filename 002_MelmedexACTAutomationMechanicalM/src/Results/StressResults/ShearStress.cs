@@ -14,7 +14,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
         /// Only passes through to the base constructor. No thread hop happens here, so the base
         /// constructor runs on the caller's thread.
         /// </summary>
-        public ShearStress(object internalObject, Melmedex.ACT.Mechanical.MechanicalDataModelConverter converter) : 
+        public ShearStress(object internalObject, Melmedex.ACT.Automation.Mechanical.MechanicalDataModelConverter converter) : 
                 base(internalObject, converter)
         {
         }

@@ -198,9 +198,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
             // Null unless the dispatched call assigned a value.
             return returnedValue;
         }
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue =  null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue =  null;
             // Adds a comment child. It is dispatched because the tree is changed.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(()  =>
             {
@@ -209,9 +209,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 
             return returnedValue;
         }
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue =  null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue =  null;
             // Adds a figure child. It is dispatched because the tree is changed.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(()  =>
             {

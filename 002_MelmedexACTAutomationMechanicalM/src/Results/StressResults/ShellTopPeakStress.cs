@@ -11,9 +11,6 @@ using Melmedex.ACT.Core.Utilities;
 using Melmedex.ACT.Interfaces.Common;
 using Melmedex.ACT.Automation.Mechanical.Environments;
 using Melmedex.ACT.Automation.Mechanical.Results;
-using Melmedex.ACT.Automation.Mechanical.MechanicalEnums.EngData;
-using MechanicalAttached = Melmedex.ACT.Automation.Mechanical.Mechanical.Attached;
-using Mechanical = Melmedex.ACT.Automation.Mechanical.Mechanical;
 using Melmedex.ACT.Core;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
@@ -36,8 +33,6 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
     using Melmedex.Core.Units;
     using Melmedex.ACT.Automation.Mechanical.Enums;
     using Melmedex.ACT.Automation.Mechanical.Results.StressResults;
-    using MechanicalAttached = Melmedex.ACT.Automation.Mechanical.Mechanical.Attached;
-    using Mechanical = Melmedex.ACT.Automation.Mechanical.Mechanical;
     using MechanicalAPI = Melmedex.ACT.Mechanical.MechanicalAPI;
 
     /// <summary>

@@ -742,7 +742,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 				// This starting value is returned as is if the lambda has not written
 				// returnedValue by the time UICallDelegate returns. A caller cannot tell that case
 				// apart from a stored LinearizedResults.
-				Melmedex.ACT.Automation.Mechanical.Enums.Linearized2DBehavior returnedValue = Melmedex.ACT.Automation.Mechanical.Enums.Linearized2DBehavior.LinearizedResults;
+				Melmedex.ACT.Automation.Mechanical.Enums.Linearized2DBehavior returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.Linearized2DBehavior);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = base.Linearized2DBehavior;
@@ -791,7 +791,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 			{
 				// DEFAULT is returned only if the lambda has not assigned returnedValue before
 				// UICallDelegate returns.
-				Melmedex.ACT.Automation.Mechanical.Enums.NormalOrientationType returnedValue = Melmedex.ACT.Automation.Mechanical.Enums.NormalOrientationType.DEFAULT;
+				Melmedex.ACT.Automation.Mechanical.Enums.NormalOrientationType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.NormalOrientationType);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = base.NormalOrientation;
@@ -815,7 +815,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 			{
 				// If the lambda has not stored a value when UICallDelegate returns, Global is
 				// reported in place of the base value.
-				Melmedex.ACT.Automation.Mechanical.Enums.ResultScopeByType returnedValue = Melmedex.ACT.Automation.Mechanical.Enums.ResultScopeByType.Global;
+				Melmedex.ACT.Automation.Mechanical.Enums.ResultScopeByType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ResultScopeByType);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = base.ScaleFactor;
@@ -863,7 +863,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 			{
 				// Stress is the value returned if the lambda has not assigned returnedValue before
 				// UICallDelegate returns.
-				Melmedex.ACT.Automation.Mechanical.Enums.StressStrainType returnedValue = Melmedex.ACT.Automation.Mechanical.Enums.StressStrainType.Stress;
+				Melmedex.ACT.Automation.Mechanical.Enums.StressStrainType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.StressStrainType);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = base.StressStrainType;
@@ -888,7 +888,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 			{
 				// This enum member is returned only when the lambda has not stored the base value
 				// by the time UICallDelegate returns.
-				Melmedex.ACT.Automation.Mechanical.Enums.ThroughThicknessBendingStress returnedValue = Melmedex.ACT.Automation.Mechanical.Enums.ThroughThicknessBendingStress.FiveEquallySpacedPointsThroughShellThicknessIncludingSurfaces;
+				Melmedex.ACT.Automation.Mechanical.Enums.ThroughThicknessBendingStress returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ThroughThicknessBendingStress);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = base.ThroughThicknessBendingStress;
@@ -963,7 +963,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 			{
 				// Unknown is returned if the lambda has not run before UICallDelegate returns.
 				// Otherwise the base category replaces it.
-				DataModelObjectCategory returnedValue = DataModelObjectCategory.Unknown;
+				DataModelObjectCategory returnedValue = default(DataModelObjectCategory);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = base.DataModelObjectCategory;
@@ -1397,7 +1397,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 			{
 				// AveragedResults is returned if the lambda has not stored the base value before
 				// UICallDelegate returns.
-				Melmedex.ACT.Automation.Mechanical.Enums.ResultAveragingType returnedValue = Melmedex.ACT.Automation.Mechanical.Enums.ResultAveragingType.AveragedResults;
+				Melmedex.ACT.Automation.Mechanical.Enums.ResultAveragingType returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.ResultAveragingType);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = base.DisplayOption;
@@ -1445,7 +1445,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 			{
 				// ByLoadStep is returned if the lambda has not written returnedValue by the time
 				// UICallDelegate returns.
-				Melmedex.ACT.Automation.Mechanical.Enums.SetDriverStyle returnedValue = Melmedex.ACT.Automation.Mechanical.Enums.SetDriverStyle.ByLoadStep;
+				Melmedex.ACT.Automation.Mechanical.Enums.SetDriverStyle returnedValue = default(Melmedex.ACT.Automation.Mechanical.Enums.SetDriverStyle);
 				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 				{
 					returnedValue = base.By;

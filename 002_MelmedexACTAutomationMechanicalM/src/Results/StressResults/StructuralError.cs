@@ -28,14 +28,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 		public StructuralError(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		#region public Melmedex.ACT.Mechanical.Automation.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(...)
-		protected override Common.Interop.DSObjects.IDSHierarchyObject BaseObject
+		protected override Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject
 		{
 			get
 			{
 				// Starts as null so the local is definitely assigned before the lambda captures
 				// it. If the lambda has not run by the time UICallDelegate returns, the caller
 				// gets null.
-				Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
+				Melmedex.Common.Interop.DSObjects.IDSHierarchyObject returnedValue = null;
 				// The getter runs on the main thread, but it must not read this.BaseObject inside
 				// the lambda. That would re-enter this override and queue another main-thread call
 				// on every read. BaseObject_interface reaches base.BaseObject directly instead.
@@ -1740,7 +1740,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults
 
 		#region private methods that actually call the wrapped object
 
-		private Common.Interop.DSObjects.IDSHierarchyObject BaseObject_interface()
+		private Melmedex.Common.Interop.DSObjects.IDSHierarchyObject BaseObject_interface()
 		{
 			// Uses base. so the read skips the marshalling override above. These helpers are meant
 			// to be called only from inside a UICallDelegate lambda.

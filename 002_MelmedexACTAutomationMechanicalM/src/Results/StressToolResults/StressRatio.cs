@@ -133,7 +133,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
             // This stays null unless the delegate runs and the base call returns an object.
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
             ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
             {
                 // The new object is created on the UI thread. The wrapper reference then leaves
@@ -228,7 +228,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
 		/// <returns>Reference to newly created comment.</returns>
         public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
             {
                 // This adds a child in the data model, so it runs on the UI thread like every
@@ -244,7 +244,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
 		/// <returns>Reference to newly created figure.</returns>
         public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
             {
                 // This adds a child in the data model, so it runs on the UI thread like every
@@ -921,11 +921,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
 		/// <summary>
 		/// Gets the collection of child objects.
 		/// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
 		{
 			get 
 			{
-				IList<DataModelObject> returnedValue = null;
+				IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     // The list is read on the UI thread, but the caller iterates it on its own
@@ -939,11 +939,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
 		/// <summary>
 		/// Collection of comments attached to this instance.
 		/// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     // Only fetching the sequence is marshalled. Enumerating the returned
@@ -958,11 +958,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
 		/// <summary>
 		/// Collection of figures attached to this instance.
 		/// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     // Only fetching the sequence is marshalled. Enumerating the returned
@@ -1020,11 +1020,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 ACT.Mechanical.MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate()
                 {
                     // For a root object the base may return null. This wrapper passes on whatever

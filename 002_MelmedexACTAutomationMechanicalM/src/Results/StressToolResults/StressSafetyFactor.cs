@@ -108,9 +108,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         /// <summary>
         /// Returns whatever the base method creates, or null if the delegate did not run.
         /// </summary>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
-            Convergence  returnedValue  = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence  returnedValue  = null;
             
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
@@ -180,9 +180,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
             return returnedValue;
         }
 
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment  returnedValue  = null;
+            Melmedex.ACT.Automation.Mechanical.Comment  returnedValue  = null;
             
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
@@ -193,9 +193,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
             return returnedValue;
         }
 
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure  returnedValue  = null;
+            Melmedex.ACT.Automation.Mechanical.Figure  returnedValue  = null;
             
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
             {
@@ -907,11 +907,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         /// The returned sequence is passed back as is. If the base returns a deferred enumeration,
         /// enumerating it later happens on the caller's thread.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment>  returnedValue  = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment>  returnedValue  = null;
                 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
@@ -926,11 +926,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         /// <summary>
         /// Same as Comments: enumerating the result later is not routed through UICallDelegate.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure>  returnedValue  = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure>  returnedValue  = null;
                 
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(delegate
                 {
@@ -1054,7 +1054,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
             
         }
 
-        private Convergence AddConvergenceAction()
+        private Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergenceAction()
         {
             return base.AddConvergence();
             
@@ -1094,13 +1094,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
             
         }
 
-        private Comment AddCommentAction()
+        private Melmedex.ACT.Automation.Mechanical.Comment AddCommentAction()
         {
             return base.AddComment();
             
         }
 
-        private Figure AddFigureAction()
+        private Melmedex.ACT.Automation.Mechanical.Figure AddFigureAction()
         {
             return base.AddFigure();
             
@@ -1380,13 +1380,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
             
         }
 
-        private IEnumerable<Comment> CommentsAction()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> CommentsAction()
         {
             return base.Comments;
             
         }
 
-        private IEnumerable<Figure> FiguresAction()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> FiguresAction()
         {
             return base.Figures;
             

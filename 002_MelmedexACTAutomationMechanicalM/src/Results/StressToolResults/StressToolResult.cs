@@ -124,11 +124,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         /// </summary>
         /// <returns>The added convergence controller, or null if some conditions were not met.</returns>
 
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
             // Stays null when no convergence controller is added, which is the documented result
             // when the conditions are not met.
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = InternalAddConvergence();
@@ -232,10 +232,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         /// Creates a new comment and adds it as a child of this object.
         /// </summary>
         /// <returns>A comment.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // Starts as null, so the caller gets null unless the delegate assigns the new comment.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = InternalAddComment();
@@ -250,10 +250,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         /// Creates a new figure and adds it as a child of this object.
         /// </summary>
         /// <returns>A figure.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // Starts as null, so the caller gets null unless the delegate assigns the new figure.
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
                 returnedValue = InternalAddFigure();
@@ -979,11 +979,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         /// <summary>
         /// Specifies the coordinate system of the results.
         /// </summary>
-        public override CoordinateSystem CoordinateSystem
+        public override Melmedex.ACT.Automation.Mechanical.CoordinateSystem CoordinateSystem
         {
             get
             {
-                CoordinateSystem returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.CoordinateSystem returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     // Starts as null until the delegate assigns the base coordinate system.
@@ -1027,11 +1027,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         /// <summary>
         /// Retrieves a collection of all comments that have been added to this object.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     // Only obtaining the sequence runs on the main thread. Enumerating it
@@ -1047,11 +1047,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
         /// <summary>
         /// Retrieves a collection of all figures that have been added to this object.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
                 {
                     // Only obtaining the sequence runs on the main thread. Enumerating it
@@ -1174,7 +1174,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
             base.ExportToSTLFile(filePath);
         }
 
-        private Convergence InternalAddConvergence()
+        private Melmedex.ACT.Automation.Mechanical.Results.Convergence InternalAddConvergence()
         {
             return base.AddConvergence();
         }
@@ -1207,12 +1207,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
             return base.GetChildren<ChildrenType>(recurses, children);
         }
 
-        private Comment InternalAddComment()
+        private Melmedex.ACT.Automation.Mechanical.Comment InternalAddComment()
         {
             return base.AddComment();
         }
 
-        private Figure InternalAddFigure()
+        private Melmedex.ACT.Automation.Mechanical.Figure InternalAddFigure()
         {
             return base.AddFigure();
         }
@@ -1427,12 +1427,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
             base.Suppressed = value;
         }
 
-        private CoordinateSystem InternalGetCoordinateSystem()
+        private Melmedex.ACT.Automation.Mechanical.CoordinateSystem InternalGetCoordinateSystem()
         {
             return base.CoordinateSystem;
         }
 
-        private void InternalSetCoordinateSystem(CoordinateSystem value)
+        private void InternalSetCoordinateSystem(Melmedex.ACT.Automation.Mechanical.CoordinateSystem value)
         {
             base.CoordinateSystem = value;
         }
@@ -1442,12 +1442,12 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressToolResult
             return base.Children;
         }
 
-        private IEnumerable<Comment> InternalGetComments()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> InternalGetComments()
         {
             return base.Comments;
         }
 
-        private IEnumerable<Figure> InternalGetFigures()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> InternalGetFigures()
         {
             return base.Figures;
         }

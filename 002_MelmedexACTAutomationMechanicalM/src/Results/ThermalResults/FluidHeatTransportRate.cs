@@ -125,10 +125,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         /// Adds a post-activated Convergence result to the Solution.
         /// </summary>
         /// <returns>Instance of the new Convergence result object.</returns>
-        public override Convergence AddConvergence()
+        public override Melmedex.ACT.Automation.Mechanical.Results.Convergence AddConvergence()
         {
             // Stays null if the delegate does not assign it, so null is a possible return.
-            Convergence returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Results.Convergence returnedValue = null;
 
             // 1) call into the UI thread, and await a return value, which is
             // captured in "returnedValue", 2) this call is blocking
@@ -230,10 +230,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         /// <summary>
         /// Adds a comment to the model tree.
         /// </summary>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
             // Null is possible if the lambda does not run its assignment.
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
 
             // 1) call into the UI thread, and await a return value, which is
             // captured in "returnedValue", 2) this call is blocking
@@ -249,10 +249,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         /// <summary>
         /// Adds a figure to the model tree.
         /// </summary>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
             // Null is possible if the lambda does not run its assignment.
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
 
             // 1) call into the UI thread, and await a return value, which is
             // captured in "returnedValue", 2) this call is blocking

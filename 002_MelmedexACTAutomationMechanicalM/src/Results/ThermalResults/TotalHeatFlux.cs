@@ -192,9 +192,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         /// Method to add a comment to this object.
         /// </summary>
         /// <returns>Object representing the created Comment.</returns>
-        public override Comment AddComment()
+        public override Melmedex.ACT.Automation.Mechanical.Comment AddComment()
         {
-            Comment returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Comment returnedValue = null;
             // The Comment created by the base is captured and returned after the UI call
             // completes.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -207,9 +207,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         /// Method to add a figure to this object.
         /// </summary>
         /// <returns>Object representing the added Figure.</returns>
-        public override Figure AddFigure()
+        public override Melmedex.ACT.Automation.Mechanical.Figure AddFigure()
         {
-            Figure returnedValue = null;
+            Melmedex.ACT.Automation.Mechanical.Figure returnedValue = null;
             // The Figure created by the base is captured and returned after the UI call completes.
             MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
             {
@@ -938,11 +938,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         /// <summary>
         /// Gets the children.
         /// </summary>
-        public override IList<DataModelObject> Children
+        public override IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> Children
         {
             get 
             {
-                IList<DataModelObject> returnedValue = null;
+                IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> returnedValue = null;
                 // The children list built by the base is handed back to the script thread.
                 // Iterating it later happens outside the UI thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -955,11 +955,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         /// <summary>
         /// Gets a list of comments attached to this model object.
         /// </summary>
-        public override IEnumerable<Comment> Comments
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> Comments
         {
             get
             {
-                IEnumerable<Comment> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> returnedValue = null;
                 // The comment sequence is obtained on the UI thread. If the base returns a lazily
                 // evaluated sequence, enumerating it later runs on the caller's thread.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -972,11 +972,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         /// <summary>
         /// Gets a list of figures attached to this model object.
         /// </summary>
-        public override IEnumerable<Figure> Figures
+        public override IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> Figures
         {
             get 
             {
-                IEnumerable<Figure> returnedValue = null;
+                IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> returnedValue = null;
                 // Same as Comments: only obtaining the sequence is marshalled to the UI thread,
                 // not enumerating it.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -1029,11 +1029,11 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         /// <summary>
         /// Gets the parent object that contains this object. This is null for the Project.
         /// </summary>
-        public override DataModelObject Parent
+        public override Melmedex.ACT.Automation.Mechanical.DataModelObject Parent
         {
             get
             {
-                DataModelObject returnedValue = null;
+                Melmedex.ACT.Automation.Mechanical.DataModelObject returnedValue = null;
                 // Parent is read on the UI thread. It may be null, as the summary for the project
                 // notes.
                 MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
@@ -1109,15 +1109,15 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         {
             base.EvaluateAllResults();
         }
-        private IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : DataModelObject
+        private IList<ChildrenType> BaseGetChildren<ChildrenType>(bool recurses, IList<ChildrenType> children) where ChildrenType : Melmedex.ACT.Automation.Mechanical.DataModelObject
         {
             return base.GetChildren(recurses, children);
         }
-        private Comment BaseAddComment()
+        private Melmedex.ACT.Automation.Mechanical.Comment BaseAddComment()
         {
             return base.AddComment();
         }
-        private Figure BaseAddFigure()
+        private Melmedex.ACT.Automation.Mechanical.Figure BaseAddFigure()
         {
             return base.AddFigure();
         }
@@ -1329,15 +1329,15 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         {
             base.CoordinateSystem = newValue;
         }
-        private IList<DataModelObject> GetBaseChildren()
+        private IList<Melmedex.ACT.Automation.Mechanical.DataModelObject> GetBaseChildren()
         {
             return base.Children;
         }
-        private IEnumerable<Comment> GetBaseComments()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Comment> GetBaseComments()
         {
             return base.Comments;
         }
-        private IEnumerable<Figure> GetBaseFigures()
+        private IEnumerable<Melmedex.ACT.Automation.Mechanical.Figure> GetBaseFigures()
         {
             return base.Figures;
         }
@@ -1353,7 +1353,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults
         {
             base.Name = newValue;
         }
-        private DataModelObject GetBaseParent()
+        private Melmedex.ACT.Automation.Mechanical.DataModelObject GetBaseParent()
         {
             return base.Parent;
         }

@@ -24,6 +24,7 @@ using Melmedex.Common.Interop.WBPropertyBrowsing;
 
 using Melmedex.Utilities;
 using Melmedex.Utilities.Sdk;
+using Color = System.Drawing.Color;
 
 //--------------------------------------------
 

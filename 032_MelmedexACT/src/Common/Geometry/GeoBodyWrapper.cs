@@ -18,6 +18,12 @@ namespace Melmedex.ACT.Common.Geometry
             _pmPart = part;
         }
 
+        public object CrossSection
+        {
+            get { return InternalObject.CrossSection; }
+            set { InternalObject.CrossSection = value; }
+        }
+
         public IGeoPart Part
         {
             get { return new GeoPartWrapper(_geo, _pmPart); }

@@ -34,59 +34,6 @@ namespace Melmedex.ACT.Interfaces.DesignModeler
     }
 
     /// <summary>
-    /// The interface for solid cone primitive.
-    /// </summary>
-    [Melmedex.Utilities.Sdk.Published]
-    [Melmedex.ACT.Interfaces.System.PublishedApplication("DesignModeler")]
-    public interface ISolidCone :IPrimitive
-    {
-        /// <summary>
-        /// Gets or sets the center.
-        /// </summary>
-        [Melmedex.Utilities.Sdk.Published]
-        IEnumerable<double> Center
-        {
-            // Center and Direction are flat coordinate sequences, the same form that CreateCone
-            // takes.
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Gets or sets the direction.
-        /// </summary>
-        [Melmedex.Utilities.Sdk.Published]
-        IEnumerable<double> Direction
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Gets or sets the first radius.
-        /// </summary>
-        [Melmedex.Utilities.Sdk.Published]
-        double RadiusLarge
-        {
-            // CreateCone passes its radius1 here, so the first radius given on creation is the
-            // large one.
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Gets or sets the second radius.
-        /// </summary>
-        [Melmedex.Utilities.Sdk.Published]
-        double RadiusSmall
-        {
-            // CreateCone passes its radius2 here, as the second, small radius.
-            get;
-            set;
-        }
-    }
-
-    /// <summary>
     /// The interface for solid cylinder primitive.
     /// </summary>
     [Melmedex.Utilities.Sdk.Published]

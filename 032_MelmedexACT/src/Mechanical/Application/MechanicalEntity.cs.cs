@@ -458,7 +458,7 @@ namespace Melmedex.ACT.Mechanical.Application
 
         public Melmedex.ACT.Interfaces.DataModel.IDataModelObject DataModelObject
         {
-            get { return !Bound ? null : Entity.UserEntity; }
+            get { return !Bound ? null : (Melmedex.ACT.Interfaces.DataModel.IDataModelObject)Entity.UserEntity; }
         }
 
         public virtual IApplicationObject Parent

@@ -123,7 +123,7 @@ namespace Melmedex.ACT.Mechanical.Tools
         {
             get
             {
-                return _contactObj.ContactType;
+                return (ContactTypeEnum)_contactObj.ContactType;
             }
         }
 
@@ -131,7 +131,7 @@ namespace Melmedex.ACT.Mechanical.Tools
         {
             get
             {
-                return _contactObj.SymmetricContact;
+                return (ContactBehaviorEnum)_contactObj.SymmetricContact;
             }
         }
 
@@ -139,7 +139,7 @@ namespace Melmedex.ACT.Mechanical.Tools
         {
             get
             {
-                return _contactObj.BondedBreakable;
+                return (BreakabilityCriteriaEnum)_contactObj.BondedBreakable;
             }
         }
 

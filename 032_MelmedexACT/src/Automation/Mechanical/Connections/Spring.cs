@@ -22,6 +22,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Connections
     using Melmedex.Utilities;
     using Melmedex.Utilities.Sdk;
     using DSObjectTypes = Melmedex.Common.Interop.DSObjectTypes;
+    using CoordinateSystem = Melmedex.ACT.Automation.Mechanical.CoordinateSystem;
 
     /// <summary>
     /// Spring object.

@@ -15,9 +15,9 @@ namespace Melmedex.ACT.DesignModeler.Primitives.Sheet
     using Melmedex.ACT.Common.Graphics;
     using Melmedex.ACT.Interfaces.Geometry;
     using Utilities.Sdk;
-    using Interop.AgEngine;
+    using Melmedex.Common.Interop.AgEngine;
     using Interop.WB1;
-    using Interop.agmTypes;
+    using Melmedex.Common.Interop.agmTypes;
     using Interop.agnmTypes;
 
     /// <summary>

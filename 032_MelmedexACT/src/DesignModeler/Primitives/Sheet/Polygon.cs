@@ -6,8 +6,9 @@ namespace Melmedex.ACT.DesignModeler.Primitives.Sheet
     using System.Collections.Generic;
     using System.Linq;
     using Melmedex.ACT.DesignModeler.Geometry;
+    using Melmedex.ACT.DesignModeler.Primitives.Wire;
     using Melmedex.ACT.Interfaces.DesignModeler;
-    using Interop.AgEngine;
+    using Melmedex.Common.Interop.AgEngine;
     using Utilities.Sdk;
 
     /// <summary>

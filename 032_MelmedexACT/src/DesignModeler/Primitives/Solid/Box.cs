@@ -8,9 +8,9 @@ namespace Melmedex.ACT.DesignModeler.Primitives.Solid
     using Melmedex.ACT.DesignModeler.Geometry;
     using Melmedex.ACT.Interfaces.DesignModeler;
     using Utilities.Sdk;
-    using Interop.AgEngine;
+    using Melmedex.Common.Interop.AgEngine;
     using Interop.WB1;
-    using Interop.agmTypes;
+    using Melmedex.Common.Interop.agmTypes;
     using Interop.agnmTypes;
 
     /// <summary>

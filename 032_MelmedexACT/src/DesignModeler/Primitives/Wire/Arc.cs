@@ -23,6 +23,8 @@ namespace Melmedex.ACT.DesignModeler.Primitives.Wire
     private readonly double[] _angles = new double[] { 0, 360 };
     private double _radius = 1;
 
+    internal int? Id { get; set; }
+
     public Arc(GeometryBuilder builder, double radius, IEnumerable<double> center, IEnumerable<double> xDir, IEnumerable<double> normal) : base(builder)
     {
       // Creating an arc outside the ongenerate callback is refused immediately.

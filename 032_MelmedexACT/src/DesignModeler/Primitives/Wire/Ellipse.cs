@@ -8,8 +8,8 @@ namespace Melmedex.ACT.DesignModeler.Primitives.Wire
     using Melmedex.ACT.DesignModeler.Geometry;
     using Melmedex.Core.Locale;
     using Utilities.Sdk;
-    using Interop.AgEngine;
-    using Interop.agmTypes;
+    using Melmedex.Common.Interop.AgEngine;
+    using Melmedex.Common.Interop.agmTypes;
     using MathNet.Numerics;
     using Melmedex.ACT.Common.Math.GeometryMath;
     using Melmedex.ACT.Common.Helpers.GeometryHelpers;
