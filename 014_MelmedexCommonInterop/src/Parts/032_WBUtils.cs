@@ -39,10 +39,15 @@ namespace Melmedex.Common.Interop.WBUtils
         pfNode = 1,
     }
 
-    [ComImport, Guid("8DEE8F08-6F4C-4CD7-BA50-CCE9CDDCEADF"), CoClass(typeof(WBUnitAssistantClass))]
-    public interface WBUnitAssistant
+    [ComImport, Guid("4112A354-95DE-4140-B656-83E5CC6D98E9"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface IWBUnitAssistant
     {
         [DispId(1)] dynamic UnitSystems { get; }
+    }
+
+    [ComImport, Guid("8DEE8F08-6F4C-4CD7-BA50-CCE9CDDCEADF"), CoClass(typeof(WBUnitAssistantClass))]
+    public interface WBUnitAssistant : IWBUnitAssistant
+    {
     }
 
     [ComImport, Guid("32DA8165-17C3-4D12-87F6-AF5B66A15F03"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -1,0 +1,100 @@
+// Stand-in for the host's unit assistant (COM class WBUnitAssistant of WBUtils, handed out by MiniCom for its
+// class id): unit systems in the order of WBUnitSystemType (item = type + 1), each naming its units by category;
+// the unit categories are those of WBUnitCategoryType under their own names. A unit system's length, mass and
+// temperature units follow its type's name; angles are in degrees for the "_Deg" systems.
+namespace ResultReaderHost
+{
+    using System;
+    using System.Dynamic;
+    using System.Linq;
+    using System.Runtime.InteropServices;
+    using Melmedex.Common.Interop.WBUnitTypes;
+    using Melmedex.Common.Interop.WBUtils;
+
+    [Guid("8B6D3F89-0ED2-488B-B55C-321A53A0D509")]
+    public class WBUnitAssistant : Melmedex.Common.Interop.WBUtils.WBUnitAssistant
+    {
+        private static readonly int SystemCount = Enum.GetValues(typeof(WBUnitSystemType)).Cast<int>().Max() + 1;
+
+        public dynamic UnitSystems { get; } = new OneBasedItems(SystemCount, i => new UnitSystem((WBUnitSystemType)(i - 1)));
+    }
+
+    /// <summary>A host collection: Count, and Item[index] or Item(ref index) from 1 to Count; null past its ends.</summary>
+    public sealed class OneBasedItems : DynamicObject
+    {
+        private readonly Func<int, object> _item;
+
+        public OneBasedItems(int count, Func<int, object> item) { Count = count; _item = item; }
+
+        public int Count { get; }
+
+        public object this[object index] => (int)index >= 1 && (int)index <= Count ? _item((int)index) : null;
+
+        public override bool TryGetMember(GetMemberBinder binder, out object result) { result = this; return binder.Name == "Item"; }
+
+        public override bool TryInvokeMember(InvokeMemberBinder binder, object[] args, out object result) { result = this[args[0]]; return binder.Name == "Item"; }
+    }
+
+    public class UnitSystem : IWBUnitSystem, IWBUnitCategories
+    {
+        private static readonly WBUnitCategoryType[] Categories = Enum.GetValues(typeof(WBUnitCategoryType)).Cast<WBUnitCategoryType>().ToArray();
+        private static readonly (string[] names, string length, string mass, string temperature)[] Families =
+        {
+            (new[] { "UMKS", "MICROMETER" }, "um", "kg", "C"),
+            (new[] { "NMM", "_MM", "MILLIMETER" }, "mm", "t", "C"),
+            (new[] { "CGS", "CENTIMETER", "GRAM" }, "cm", "g", "C"),
+            (new[] { "BFT", "FOOT", "POUNDSFEET" }, "ft", "lbm", "F"),
+            (new[] { "BIN", "INCH", "IPM" }, "in", "lbm", "F"),
+            (new[] { "MKS", "METER", "_SI", "_KG", "METRICM" }, "m", "kg", "C"),
+        };
+        private readonly string _length, _mass, _temperature, _angle;
+
+        public UnitSystem(WBUnitSystemType type)
+        {
+            Type = type;
+            string name = type.ToString().ToUpperInvariant();
+            var family = Families.FirstOrDefault(f => f.names.Any(name.Contains));
+            (_length, _mass, _temperature) = (family.length ?? "", family.mass ?? "", family.temperature ?? "");
+            _angle = family.names == null ? "" : name.EndsWith("_DEG") ? "degree" : "rad";
+        }
+
+        public WBUnitSystemType Type { get; }
+
+        public IWBUnitCategories UnitCategories => this;
+
+        int IWBUnitCategories.Count => Categories.Length;
+
+        dynamic IWBUnitCategories.Item => new OneBasedItems(Categories.Length, i => new UnitCategory(Categories[i - 1]));
+
+        /// <summary>The unit of the category in this system; empty for a category or system it has no unit for.</summary>
+        public string getCUEUnitString(int category)
+        {
+            if (_length == "") return "";
+            switch ((WBUnitCategoryType)category)
+            {
+                case WBUnitCategoryType.Length: case WBUnitCategoryType.WB_UNIT_CATEGORY_LENGTH: case WBUnitCategoryType.WBUC_LENGTH: case WBUnitCategoryType.Distance: return _length;
+                case WBUnitCategoryType.Area: case WBUnitCategoryType.WBUC_AREA: case WBUnitCategoryType.LengthSquared: return _length + "^2";
+                case WBUnitCategoryType.Volume: return _length + "^3";
+                case WBUnitCategoryType.Mass: return _mass;
+                case WBUnitCategoryType.Density: return _mass + "/" + _length + "^3";
+                case WBUnitCategoryType.Time: return "s";
+                case WBUnitCategoryType.Velocity: return _length + "/s";
+                case WBUnitCategoryType.Acceleration: return _length + "/s^2";
+                case WBUnitCategoryType.Temperature: case WBUnitCategoryType.TemperatureDifference: return _temperature;
+                case WBUnitCategoryType.Angle: case WBUnitCategoryType.WB_UNIT_CATEGORY_ANGLE: return _angle;
+                default: return "";
+            }
+        }
+
+        public double ConvertTo(double p1, WBUnitCategoryType p2, WBUnitSystemType p3) => throw new NotSupportedException();
+    }
+
+    public class UnitCategory : IWBUnitCategory
+    {
+        public UnitCategory(WBUnitCategoryType type) { Type = type; }
+
+        public string NonLocalizedName => Type.ToString();
+
+        public WBUnitCategoryType Type { get; }
+    }
+}
