@@ -240,7 +240,7 @@ namespace Melmedex.ACT.Common.Post
                 lock (_repository)
                 {
                     // Dispose of proxies given out on this file
-                    foreach (ProxyResultReader proxy in _deliveredProxies)
+                    foreach (ProxyResultReader proxy in _deliveredProxies.ToList())
                     {
                         proxy.Dispose();
                     }
