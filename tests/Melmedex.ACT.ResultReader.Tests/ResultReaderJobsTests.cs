@@ -12,7 +12,7 @@ namespace Melmedex.ACT.ResultReader.Tests
     // "<port>"), reached through 032's own client at the address both sides build.
     public sealed class ResultReaderJobsTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../out"));
+        static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ResultReaderJobsTests).Assembly.Location), "../../../../out"));
         readonly Process _reader;
         readonly ResultReaderActReader _client;
         readonly string _file = Path.Combine(Path.GetTempPath(), "035_" + Guid.NewGuid() + ".rst");

@@ -13,7 +13,7 @@ namespace Melmedex.SolverManager.Proxies.Contact.Tests
         static string Load(SolverManagerProcess sm, string name)
         {
             string file = Path.Combine(sm.TempDir, name);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reps", name), file);
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(ContactProxyTests).Assembly.Location), "Reps", name), file);
             sm.Manager.Load("Contact", new SMCAERep(file));
             return File.ReadAllText(Path.Combine(sm.TempDir, "file.cmbd"));
         }

@@ -13,7 +13,7 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
         static string Rep(SolverManagerProcess sm, string name)
         {
             string file = Path.Combine(sm.TempDir, name);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reps", name), file);
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(MBDProxyTests).Assembly.Location), "Reps", name), file);
             return file;
         }
 

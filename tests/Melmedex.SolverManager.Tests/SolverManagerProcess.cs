@@ -22,7 +22,7 @@ namespace Melmedex.SolverManager.Tests
 
         public SolverManagerProcess()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
+            string root = Path.GetDirectoryName(typeof(SolverManagerProcess).Assembly.Location);
             while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             InstallRoot = Path.Combine(root, "out");
