@@ -61,6 +61,8 @@ namespace Melmedex.Asm.DTO.Proto.MetaData
             AddSubTypeIfNotAvailable(RuntimeTypeModel.Default, typeof(VectorConstraintData), 102, typeof(AccelerationData));
             AddSubTypeIfNotAvailable(RuntimeTypeModel.Default, typeof(VectorConstraintData), 103, typeof(AngularVelocityData));
             AddSubTypeIfNotAvailable(RuntimeTypeModel.Default, typeof(VectorConstraintData), 104, typeof(AngularAccelerationData));
+            // VectorData's constructor pre-fills Direction, so a read replaces it instead of appending to it.
+            RuntimeTypeModel.Default[typeof(Common.VectorData)][7].OverwriteList = true;
             #endregion
             #region Connections
             // Base: Extension

@@ -11,6 +11,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
     /// mesh-to-mesh mapping. Every conversion except dimensionless, percent and radian angles goes
     /// through the IDSUnited object, so it must be set before use.
     /// </summary>
+    [System.Serializable]
     public class UnitConvertHelper : IUnitConvertHelper
     {
         /// <summary>

@@ -498,7 +498,10 @@ namespace AUTODYN_Solver_Wrapper
                     // host, or the local default, is kept.
                     try
                     {
-                        sSlaveSolverExe = GetRemotePath(machineName, "AWP_ROOT182") + sAISOLbin + GetRemotePath(machineName, "MELMEDEX_SYSDIR") + sFolderSep + sSlaveExeName;
+                        if (Environment.OSVersion.Platform != PlatformID.Unix)
+                            sSlaveSolverExe = GetRemotePath(machineName, "AWP_ROOT182") + sAISOLbin + GetRemotePath(machineName, "MELMEDEX_SYSDIR") + sFolderSep + sSlaveExeName;
+                        else
+                            sSlaveSolverExe = Environment.GetEnvironmentVariable("AWP_ROOT182") + "/autodyn/bin" + sFolderSep + sSlaveExeName;
                     }
                     catch (Exception)
                     {
@@ -508,7 +511,7 @@ namespace AUTODYN_Solver_Wrapper
                         SetUnixSlaveCmd();
                     }
 
-                    mpiCmd.Add(@"-h " + sMachine + " \"" + sSlaveSolverExe + "\"");
+                    mpiCmd.Add(@"-h " + sMachine + " " + (Environment.OSVersion.Platform == PlatformID.Unix ? sSlaveSolverExe : "\"" + sSlaveSolverExe + "\""));
                 }
             }
 

@@ -9,6 +9,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
     /// checkForSpecificSettingsMatch compares that setting. Every flag starts true, so a preset
     /// compares all fields unless its factory turns a flag off.
     /// </summary>
+    [Serializable]
     class PreferenceData
     {
         public ePreferenceType preferenceType;  
@@ -97,6 +98,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
     }
 
+    [Serializable]
     class AUTODYNSolverSettingsPreferenceManager
     {
 

@@ -1,6 +1,7 @@
 /* Example native host, standing in for the program that hosts the CLR host's managed side (021): it starts
    Mono, calls MelvirenCLRHostManaged.Initialize(string) with its CLRHostInit callback's address and calls the
-   IMelvirenCLRHost it gets back. Usage: clrhost-example handshake | setwb | getobject <type> | remote | initialize
+   IMelvirenCLRHost it gets back. Usage: clrhost-example handshake | setwb | getobject <type> | remote | initialize <flag> <port>
+   "initialize" starts an editor as the host application does: the framework listens at <port> on 127.0.0.1.
    With CLRHOST_EXAMPLE_SERVE=<port> set it is instead the second process of "remote": it serves a
    System.IO.StringWriter over .NET Remoting at tcp://127.0.0.1:<port>/obj until its parent exits. */
 #include <mono/jit/jit.h>
@@ -130,6 +131,61 @@ static void reach(void *unk, const char *uri)
     printf("%s answers: %s\n", uri, s ? s : "(nothing)");
 }
 
+static MonoObject *make(MonoClass *k) { MonoObject *o = mono_object_new(domain, k); mono_runtime_object_init(o); return o; }
+static MonoObject *field(MonoObject *o, const char *name)
+{
+    MonoObject *v = NULL;
+    mono_field_get_value(o, mono_class_get_field_from_name(mono_object_get_class(o), name), &v);
+    return v;
+}
+
+/* The host application object (stubs/HostApplication) an editor process runs in: the editor flag and the framework's
+   port on its command line; for -FEModeler it holds the FE modeler applet and its ParaMesh add-in. */
+static MonoObject *application(MonoImage *img, const char *flag, const char *port)
+{
+    MonoObject *wb = make(mono_class_from_name(img, "HostApplication", "WB")), *line = field(wb, "CommandLineStandIn");
+    int n = atoi(port);
+    void *pa[] = {&n}, *la[] = {mono_string_new(domain, flag)};
+    call(mono_object_get_class(line), ":set_PortNumber(int)", line, pa);
+    call(mono_object_get_class(line), ":set_CommandLine(string)", line, la);
+    if (!strcmp(flag, "-FEModeler")) {
+        MonoClass *k = mono_class_from_name(img, "HostApplication", "Applet");
+        MonoObject *applet = mono_object_new(domain, k), *applets = field(field(wb, "Applets"), "Items"), *addins = field(field(wb, "Addins"), "Items");
+        void *aa[] = {make(mono_class_from_name(img, "HostApplication", "FEApplet"))};
+        call(k, ":.ctor(object)", applet, aa);
+        void *ia[] = {mono_string_new(domain, "FEModeler"), applet}, *da[] = {mono_string_new(domain, "ParaMeshAddin"), make(mono_class_from_name(img, "HostApplication", "ParaMeshAddin"))};
+        call(mono_object_get_class(applets), ":set_Item", applets, ia);
+        call(mono_object_get_class(addins), ":set_Item", addins, da);
+    }
+    return wb;
+}
+
+/* The native host's part of an editor start: SetWB, the entry's initialization, then the UI thread runs the work
+   the framework's calls queue until the framework disconnects (the entry then asks the application to exit). */
+static void editor(const char *bin, const char *flag, const char *port)
+{
+    char path[4200];
+    snprintf(path, sizeof path, "%s/HostApplication.dll", bin);
+    MonoImage *img = mono_assembly_get_image(mono_domain_assembly_open(domain, path));
+    MonoObject *wb = application(img, flag, port);
+    MonoClass *queue = mono_class_from_name(img, "HostApplication", "AnsUIWorkItemQueueStandIn");
+    MonoObject *ui = make(queue);
+    void *wa[] = {wb};
+    void *disp = *(void **)mono_object_unbox(call(corlib("System.Runtime.InteropServices", "Marshal"), ":GetIDispatchForObject(object)", NULL, wa));
+    printf("SetWB hr=0x%08x\n", (unsigned)host->v->SetWB(host, disp));
+    printf("Initialize hr=0x%08x\n", (unsigned)host->v->Initialize(host));
+    printf("InitializeRemotingConnection hr=0x%08x\n", (unsigned)host->v->InitializeRemotingConnection(host));
+    printf("InitializeRemotingInterfaces hr=0x%08x\n", (unsigned)host->v->InitializeRemotingInterfaces(host));
+    fflush(stdout);
+    for (int exits = 0; mono_field_get_value(wb, mono_class_get_field_from_name(mono_object_get_class(wb), "FileExitCalls"), &exits), !exits;) {
+        call(queue, ":ExecuteUIWorkItem()", ui, NULL);
+        usleep(10000);
+    }
+    printf("framework disconnected\n");
+    printf("Close hr=0x%08x\n", (unsigned)host->v->Close(host));
+    printf("Terminate hr=0x%08x\n", (unsigned)host->v->Terminate(host));
+}
+
 /* First the example starts the server itself; then nothing answers at a new port, so the code starts exe (this
    program again, serving the port in CLRHOST_EXAMPLE_SERVE) and retries. */
 static void remote(void)
@@ -192,14 +248,12 @@ int main(int argc, char **argv)
     } else if (!strcmp(job, "remote")) {
         remote();
     } else if (!strcmp(job, "initialize")) {
-        printf("Initialize hr=0x%08x\n", (unsigned)host->v->Initialize(host));
-        printf("InitializeRemotingConnection hr=0x%08x\n", (unsigned)host->v->InitializeRemotingConnection(host));
-        printf("InitializeRemotingInterfaces hr=0x%08x\n", (unsigned)host->v->InitializeRemotingInterfaces(host));
-        printf("Close hr=0x%08x\n", (unsigned)host->v->Close(host));
-        printf("Terminate hr=0x%08x\n", (unsigned)host->v->Terminate(host));
+        editor(bin, argc > 2 ? argv[2] : "", argc > 3 ? argv[3] : "0");
     }
     host->v->Release(host);
     fflush(stdout);
-    mono_jit_cleanup(domain);
+    /* An editor's helpers keep the host's objects to their end: its process exits without finalizing them (Mono may
+       crash finalizing COM wrappers at shutdown). */
+    if (strcmp(job, "initialize")) mono_jit_cleanup(domain);
     return 0;
 }

@@ -156,11 +156,14 @@ namespace PartManager
             }
         }
 
-        public void Resume(string bsFile)
+        public void Resume(string bsFile) => ResumeLines(File.ReadAllLines(bsFile));
+
+        // Also called by the Mechanical-database stand-in with the mesh records of its file.
+        public void ResumeLines(IEnumerable<string> lines)
         {
             parts.Clear(); attrs.Clear();
             PartMeshStandIn p = null;
-            foreach (var line in File.ReadAllLines(bsFile))
+            foreach (var line in lines)
             {
                 var t = line.Split(' ');
                 double D(int i) => double.Parse(t[i], CultureInfo.InvariantCulture);

@@ -50,12 +50,15 @@ namespace PartManager
             }
         }
 
-        public void LoadFromFile(string bsFile)
+        public void LoadFromFile(string bsFile) => LoadLines(File.ReadAllLines(bsFile));
+
+        // Also called by the Mechanical-database stand-in with the part-manager records of its file.
+        public void LoadLines(IEnumerable<string> lines)
         {
             Initialize();
             PmAssembly a = null;
             PmPart p = null;
-            foreach (var line in File.ReadAllLines(bsFile))
+            foreach (var line in lines)
             {
                 var t = line.Split(' ').Select(Uri.UnescapeDataString).ToArray();
                 switch (t[0])

@@ -85,6 +85,16 @@ namespace AUTODYN_Solver_Wrapper.Tests
             Assert.False(File.Exists(applFile));
         }
 
+        // Issue 24.3: slave hosts in the host file start the slave program through the workbench script.
+        [Fact]
+        public void ParallelRunFromHostFileStartsSlaveHosts()
+        {
+            string hosts = Path.Combine(dir, "hosts.txt");
+            File.WriteAllLines(hosts, new[] { "master", Environment.MachineName, "slave", "hosta -np 1", "slave", "hostb -np 2" });
+            Run(MpiRoot, "-mpifile", hosts, "-input", input);
+            Assert.Equal(3, SolveOut.Split('\n').Count(l => l.StartsWith("slave ")));
+        }
+
         [Fact]
         public void ParallelRunWithoutMpiRootStartsNothing()
         {

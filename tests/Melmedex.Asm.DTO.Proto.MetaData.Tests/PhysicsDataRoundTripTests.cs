@@ -60,6 +60,17 @@ public class PhysicsDataRoundTripTests
         AssertIntact(ProtoBuf.Serializer.Deserialize<PhysicsDataContainer>(stream));
     }
 
+    // Issue 24.2: a vector load's direction comes back as it was sent, not appended to the constructor's default.
+    [Fact]
+    public void ProtobufRoundTripKeepsVectorDirection()
+    {
+        ProtoSerializationMetadata.BuildSerializationMetaData();
+        var stream = new MemoryStream();
+        ProtoBuf.Serializer.Serialize(stream, new ForceData { Vector = new VectorData { Direction = new[] { 0.0, 0.0, 1.0 } } });
+        stream.Position = 0;
+        Assert.Equal(new[] { 0.0, 0.0, 1.0 }, ProtoBuf.Serializer.Deserialize<ForceData>(stream).Vector.Direction);
+    }
+
     [Fact]
     public void DataContractRoundTripKeepsEverySubtype()
     {

@@ -9,6 +9,18 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
 {
     public class AutodynSettingsTests
     {
+        // Issue 24.1: the settings reach a Solver Manager client by value, preset manager included.
+        [Fact]
+        public void SettingsReachManagerClient()
+        {
+            using (var sm = new Melmedex.SolverManager.Tests.SolverManagerProcess())
+            {
+                var s = (AUTODYNSolverSettings)sm.Manager.CreateProxy("AUTODYN").Settings;
+                s.PreferenceType = ePreferenceType.DropTest;
+                Assert.Equal(50, s.SaveResultsOnPoints);
+            }
+        }
+
         // J3 presets: each preset writes its values; a hand edit of a preset value turns it Custom, and
         // editing back to the preset's values finds the preset again; a preset's open inputs show as required.
         [Fact]

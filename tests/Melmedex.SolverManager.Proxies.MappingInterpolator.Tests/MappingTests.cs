@@ -36,6 +36,17 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
             }
         }
 
+        // Issue 24.1: the settings reach a Solver Manager client by value, unit helper included.
+        [Fact]
+        public void SettingsReachManagerClient()
+        {
+            using (var sm = new SolverManagerProcess())
+            {
+                var s = (MappingSettings)sm.Manager.CreateProxy("MappingInterpolator").Settings;
+                Assert.Equal("50%", s.GetDisplayString("Scale"));
+            }
+        }
+
         static CoordinateSystemGroup Csys()
         {
             var group = new CoordinateSystemGroup();

@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using Melviren.FEModeler.RemoteItf;
+using Melviren.IPC.Remoting.Server;
 using Xunit;
 
 namespace Melviren.Common.CLRHostManaged.Tests
@@ -15,18 +17,13 @@ namespace Melviren.Common.CLRHostManaged.Tests
         static readonly string Root = typeof(CLRHostTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().First(a => a.Key == "InstallRoot").Value;
         static readonly string Bin = Path.Combine(Root, "aisol/bin/linx64");
 
-        static string Host(string job, string arg = null, string traceFile = null)
+        static string Host(string job, string arg = null)
         {
             var psi = new ProcessStartInfo(Path.Combine(Bin, "clrhost-example"), job + (arg == null ? "" : " " + arg))
             {
                 UseShellExecute = false, RedirectStandardOutput = true
             };
             psi.EnvironmentVariables["AWP_ROOT182"] = Root;
-            if (traceFile != null)
-            {
-                psi.EnvironmentVariables["MELVIREN_ADDINS_TRACE_LEVEL"] = "error";
-                psi.EnvironmentVariables["MELVIREN_ADDINS_TRACE_FILE"] = traceFile;
-            }
             using (var p = Process.Start(psi))
             {
                 string output = p.StandardOutput.ReadToEnd();
@@ -73,24 +70,29 @@ namespace Melviren.Common.CLRHostManaged.Tests
             Assert.Contains("Connection refused", output);
         }
 
-        // Initialize loads the editors' managed entry (034) from the install tree; the later calls reach it: it has
-        // nothing to terminate, and its connection to the framework needs the application object that SetWB
-        // gives (this job gives none, so the entry's first use of it fails).
+        // An editor start: the host application object with the flag and the framework's port goes to SetWB, the
+        // managed entry connects to the framework and publishes the FE modeler's helper; the host's UI thread runs
+        // the framework's call, and the framework's disconnect ends the process.
         [Fact]
-        public void InitializeLoadsManagedEntryAndLaterCallsReachIt()
+        public void InitializeStartsEditorThatServesFrameworkUntilItDisconnects()
         {
-            string trace = Path.GetTempFileName();
-            try
+            using (var fw = new ServerToClientConnection(0))
             {
-                string output = Host("initialize", null, trace);
-                Assert.Contains("Initialize hr=0x00000000", output);
-                Assert.Contains("InitializeRemotingConnection hr=0x80004003", output);
-                Assert.Contains("Terminate hr=0x00000000", output);
-                Assert.DoesNotContain("Could Not Locate", File.ReadAllText(trace));
-            }
-            finally
-            {
-                File.Delete(trace);
+                var psi = new ProcessStartInfo(Path.Combine(Bin, "clrhost-example"), "initialize -FEModeler " + fw.Port) { UseShellExecute = false, RedirectStandardOutput = true };
+                psi.EnvironmentVariables["AWP_ROOT182"] = Root;
+                using (var p = Process.Start(psi))
+                {
+                    Assert.True(fw.WaitForClient(TimeSpan.FromSeconds(30)));
+                    var helper = (IFEModelerHelper)fw.Connect(typeof(IFEModelerHelper));
+                    helper.WaitForRemotingInitialization();
+                    helper.OpenFile("/models/in.fedb");
+                    fw.Disconnect();
+                    string output = p.StandardOutput.ReadToEnd();
+                    Assert.True(p.WaitForExit(30000));
+                    Assert.Equal(0, p.ExitCode);
+                    Assert.Contains("InitializeRemotingInterfaces hr=0x00000000", output);
+                    Assert.Contains("Close hr=0x00000000", output);
+                }
             }
         }
     }

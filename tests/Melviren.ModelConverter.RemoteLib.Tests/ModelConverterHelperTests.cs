@@ -150,6 +150,36 @@ namespace Melviren.ModelConverter.RemoteLib.Tests
             Assert.NotNull(output.PartMgr);
         }
 
+        // J3: a Mechanical database (here the converted databases of a mesh file in one file) is
+        // assembled like the converted input itself.
+        [Fact]
+        public void Assemble_MechanicalDatabaseInput()
+        {
+            var helper = new ModelConverterHelper(null, new HostHandler().Api);
+            var files = new MeshFileOptions();
+            files.MeshFileOptionList.Add(Option("m.msh", "5"));
+            var converted = (PmdbAcmoFileOption)helper.Convert(files, Conversion()).AssemblyFileOptions.Single();
+            string mechdb = Path.Combine(dir, "m.mechdb");
+            File.WriteAllLines(mechdb, File.ReadAllLines(converted.PmdbFilePath).Concat(File.ReadAllLines(converted.AcmoFilePath)));
+            var inputs = new ModelAssemblyFileOptions();
+            inputs.AssemblyFileOptions.Add(new MechdbFileOption("5", Guid.NewGuid().ToString(), mechdb, "", null, 0, false)
+            { TransferDirectory = dir, UnitSystem = converted.UnitSystem });
+            var options = new AssemblyOptions
+            {
+                TargetUnitSystem = "NMM_STANDARD", AssembleGeometry = true, AssembleMesh = true,
+                OutputPmdbFilePath = Path.Combine(dir, "out", "asm.pmdb"), OutputMeshFilePath = Path.Combine(dir, "out", "asm.acmo")
+            };
+
+            helper.Assemble(inputs, options);
+
+            IPmPartMgr pm = new DSPartMgr();
+            pm.LoadFromFile(options.OutputPmdbFilePath);
+            Assert.Equal(2u, pm.Assemblies[1].get_Parts(1).Count);
+            IAssemblyMesh mesh = new AssemblyMesh();
+            mesh.Resume(options.OutputMeshFilePath);
+            Assert.Equal(16, mesh.NumNodesEZ);
+        }
+
         static double X(IAssemblyMesh mesh, int nodeId)
         {
             var q = (IMeshQuery)mesh;
