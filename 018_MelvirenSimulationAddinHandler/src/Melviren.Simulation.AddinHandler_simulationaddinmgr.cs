@@ -72,7 +72,7 @@ namespace Melviren.Simulation.AddinHandler
         /// IDSAppObject means no handlers are created and no serializer thread is started, so
         /// queued serialized callbacks never run.
         /// </summary>
-        public void Initialize(IWB wb, IClientToServerConnection clientToServerConnection)
+        public virtual void Initialize(IWB wb, IClientToServerConnection clientToServerConnection)
         {
          
             Trace.WriteLine("Started Initilizing MeshingAddinMgr");
