@@ -50,6 +50,8 @@ namespace Melmedex.ACT.Interfaces.Graphics.Entities
 
     public interface IPolyline<T>
     {
+        IList<T> Points { get; }
+        double Length { get; }
     }
 
     public interface IQuad3D
@@ -62,6 +64,7 @@ namespace Melmedex.ACT.Interfaces.Graphics.Entities
 
     public interface IText2D
     {
+        string Text { get; set; }
     }
 
     public interface ITriad3D

@@ -5,7 +5,7 @@ namespace Melmedex.ACT.Interfaces.UserInterface
     {
         Button,
         DropDown,
-        Dropdown,
+        Dropdown = DropDown,
         Separator,
     }
 

@@ -2,10 +2,12 @@
 // handler, the parameterized-mesh add-in ("ParaMeshAddin") with its handler, messages and assemblies,
 // their event arguments, the application's script engine, and the IDispatch collection, input-mesh
 // import info and legacy parameter objects. Commands are recorded in the order received; events fire
-// the callbacks registered on their delegate objects.
+// the callbacks registered on their delegate objects; a legacy database is read from the file given.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using Melmedex.Common.Interop.AnsCoreObjects;
 using Melmedex.Common.Interop.FEApplet;
@@ -29,7 +31,6 @@ namespace HostApplication
         public readonly ScriptObject ScriptObject = new ScriptObject();
         public readonly AnsDelegateStandIn Modified = new AnsDelegateStandIn(), RequestACLERelease = new AnsDelegateStandIn(),
             SaveProject = new AnsDelegateStandIn(), TemporaryFEDBSave = new AnsDelegateStandIn();
-        public IAnsBSTRColl LegacyDatabase;
         public bool ReadOnly;
         int busyCounter;
 
@@ -43,10 +44,21 @@ namespace HostApplication
         public void FileClose(bool bSaveBeforeExiting) { Record("FileClose", bSaveBeforeExiting); }
         public void OpenFEDB(string bsFileName) { Record("OpenFEDB", bsFileName); }
         public void Import(string bsAssemblyUnitSystem, IAnsIDispColl pInputs) { Record("Import", bsAssemblyUnitSystem, pInputs); }
+        /// <summary>
+        /// Reads the legacy database given: a text file whose first line is its unit system and second its body
+        /// grouping, then one "name value" parameter a line. Answers with its type (the extension), its name, those
+        /// two lines, its mesh (.fem) and results (.rsx) files in the working directory, the parameter count and
+        /// the pairs. A missing file throws.
+        /// </summary>
         public IAnsBSTRColl ImportLegacyDatabase(string bsWorkingDirectory, string bsFilePath, string bsFileName)
         {
             Record("ImportLegacyDatabase", bsWorkingDirectory, bsFilePath, bsFileName);
-            return LegacyDatabase;
+            string[] lines = File.ReadAllLines(bsFilePath);
+            var result = new AnsBSTRCollStandIn();
+            result.Items.AddRange(new[] { Path.GetExtension(bsFilePath).TrimStart('.'), Path.GetFileName(bsFilePath), lines[0], lines[1],
+                Path.Combine(bsWorkingDirectory, bsFileName + ".fem"), Path.Combine(bsWorkingDirectory, bsFileName + ".rsx"), (lines.Length - 2).ToString() });
+            foreach (string line in lines.Skip(2)) result.Items.AddRange(line.Split(' '));
+            return result;
         }
         public void SaveResources(string bsFileName) { Record("SaveResources", bsFileName); }
         public void UpdateResources(string bsFileName, object vConfigurations, object vMaterials) { Record("UpdateResources", bsFileName, vConfigurations, vMaterials); }

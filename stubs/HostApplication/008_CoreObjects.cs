@@ -72,11 +72,12 @@ namespace HostApplication
         }
     }
 
-    /// <summary>One late-bound call received by a script object.</summary>
+    /// <summary>One late-bound call received by a script object, and the thread it came on.</summary>
     public class ScriptCall
     {
         public string Name;
         public object[] Args;
+        public int ThreadId = Thread.CurrentThread.ManagedThreadId;
         public override string ToString() { return Name + "(" + string.Join(", ", Array.ConvertAll(Args, a => a is object[] n ? "[" + n.Length + "]" : Convert.ToString(a))) + ")"; }
     }
 
@@ -142,7 +143,7 @@ namespace HostApplication
 
         public void QueueUIWorkItem(IAnsDelegate pDelegate, object pArgs, bool bWait)
         {
-            var item = new WorkItem { Delegate = pDelegate, Args = pArgs };
+            var item = new WorkItem { Delegate = pDelegate, Args = CallerObject(pArgs) };
             if (UIThreadId == 0 || Thread.CurrentThread.ManagedThreadId == UIThreadId)
             {
                 Run(item);
@@ -162,6 +163,20 @@ namespace HostApplication
             WorkItem item = null;
             lock (items) if (items.Count > 0) item = items.Dequeue();
             if (item != null) Run(item);
+        }
+
+        /// <summary>
+        /// The caller's own wrapper of a delegate object passed as the argument through COM, as COM hands a native
+        /// host's callbacks the caller's wrapper for the same IUnknown; Mono hands the stand-in behind it instead.
+        /// </summary>
+        static object CallerObject(object arg)
+        {
+            if (!(arg is AnsDelegateStandIn))
+                return arg;
+            IntPtr unknown = Marshal.GetIUnknownForObject(arg);
+            var wrapper = Type.GetType("Mono.Interop.ComInteropProxy")?.GetMethod("FindProxy", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { unknown }) as System.Runtime.Remoting.Proxies.RealProxy;
+            Marshal.Release(unknown);
+            return wrapper == null ? arg : wrapper.GetTransparentProxy();
         }
 
         static void Run(WorkItem item)

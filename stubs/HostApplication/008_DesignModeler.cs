@@ -1,6 +1,8 @@
-// Stands in for the geometry editor applet ("AGApplet") of the host application: its script object,
-// modeler with its interop object, feature manager and features, and the blade editor add-in.
+// Stands in for the geometry editor applet ("AGApplet") of the host application: its script object (opening
+// a geometry file answers whether it exists), modeler with its interop object, feature manager and features,
+// and the blade editor add-in.
 using System.Collections.Generic;
+using System.IO;
 using Melmedex.Common.Interop.AGApplet;
 using Melmedex.Common.Interop.AGObjects;
 using Melmedex.Common.Interop.agmTypes;
@@ -11,7 +13,7 @@ namespace HostApplication
 {
     public partial class AGApplet : IAGApplet
     {
-        public readonly ScriptObject ScriptObject = new ScriptObject();
+        public readonly ScriptObject ScriptObject = new AGScript();
         public readonly GeomModeller GeomModeller = new GeomModeller();
         public readonly FeatureMgr Features = new FeatureMgr();
 
@@ -19,6 +21,16 @@ namespace HostApplication
         public object Modeler { get { return GeomModeller; } }
         public object FeatureMgr { get { return Features; } }
         public object AgmEvents { get; set; }
+    }
+
+    /// <summary>The editor's script object: agFileOpen answers 1 when the file given exists, 0 when it is missing.</summary>
+    public class AGScript : ScriptObject
+    {
+        public override object Invoke(string name, object[] args)
+        {
+            object result = base.Invoke(name, args);
+            return name == "agFileOpen" ? (File.Exists((string)args[0]) ? 1 : 0) : result;
+        }
     }
 
     public partial class GeomModeller : IAnsGeomModeller

@@ -155,8 +155,9 @@ namespace HostApplication
 
     /// <summary>
     /// An editor object reached through its interfaces: each call is recorded; a property set is kept and
-    /// read back, any other member answers with the value held under its name (a Func over the
-    /// arguments is run, and may set ref arguments); members listed as refused throw.
+    /// read back (unless a handler is held under the setter's name), any other member answers with the
+    /// value held under its name (a Func over the arguments is run, and may set ref arguments; a void
+    /// member answers nothing); members listed as refused throw.
     /// </summary>
     public class HeldObject : RealProxy, IRemotingTypeInfo
     {
@@ -184,13 +185,14 @@ namespace HostApplication
                 if (Refused.Contains(method.Name))
                     throw new COMException("No licence is available for this editor.", unchecked((int)0x80040000));
                 object result = null;
-                if (method.Name.StartsWith("set_") && args.Length == 1)
+                lock (Results) Results.TryGetValue(method.Name, out result);
+                if (result == null && method.Name.StartsWith("set_") && args.Length == 1)
                     this["get_" + method.Name.Substring(4)] = args[0];
-                else
-                    lock (Results) Results.TryGetValue(method.Name, out result);
                 var func = result as Func<object[], object>;
                 if (func != null)
                     result = func(args);
+                if (method.ReturnType == typeof(void))
+                    result = null;
                 if (result == null && method.ReturnType.IsValueType && method.ReturnType != typeof(void))
                     result = Activator.CreateInstance(method.ReturnType);
                 return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
@@ -289,7 +291,7 @@ namespace HostApplication
         public T Add<T>(T o) where T : DSObject { Objects[o.Id] = o; return o; }
     }
 
-    public class SimulationUIMgr : HeldObject
+    public partial class SimulationUIMgr : HeldObject
     {
         /// <summary>The editor's API handler; the licence calls are refused.</summary>
         public readonly HeldObject Api = new HeldObject(typeof(ISimulationWB2APIHandler), typeof(ISimulationWB2APIQuery), typeof(Melmedex.Common.Interop.MelvirenCoreObjects.IWBErrorInfo))

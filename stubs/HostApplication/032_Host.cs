@@ -59,8 +59,10 @@ namespace HostApplication
         public void GetFeatureFromLabel(object p1) { }
         public int GetCurrentAngularUnit() { throw new System.NotSupportedException(); }
         public Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Object getObjectFromSeqNum(int p1) { throw new System.NotSupportedException(); }
-        public int GetCurrentLengthUnit() { throw new System.NotSupportedException(); }
-        public double GetLengthConversionFactor() { throw new System.NotSupportedException(); }
+        /// <summary>The editor's length unit; the geometry engine keeps its values in it, so the factor to the engine's unit is 1.</summary>
+        public LengthUnitType LengthUnit;
+        public int GetCurrentLengthUnit() { return (int)LengthUnit; }
+        public double GetLengthConversionFactor() { return 1.0; }
         public object getBodyFromLabel(string p1) { throw new System.NotSupportedException(); }
     }
 

@@ -131,8 +131,19 @@ namespace Melviren.IPC.Remoting.Client
 
             public void Disconnecting()
             {
-                // Answered at once; the editor's exit runs after the framework's call has returned.
-                ThreadPool.QueueUserWorkItem(_ => owner.OnDisconnectingConnection?.Invoke(owner, new DisconnectConnectionEventArgs()));
+                // Answered at once; the framework lets go of this callback once it has the reply, and only then is
+                // the editor asked to exit (or at once if the framework is gone).
+                ConnectionBroker broker = owner.broker;
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    while (Attached(broker)) Thread.Sleep(10);
+                    owner.OnDisconnectingConnection?.Invoke(owner, new DisconnectConnectionEventArgs());
+                });
+            }
+
+            static bool Attached(ConnectionBroker broker)
+            {
+                try { return broker.Attached; } catch (Exception) { return false; }
             }
         }
     }

@@ -42,6 +42,9 @@ namespace Melviren.IPC.Remoting.Common
 
         public int ProcessId { get { return Process.GetCurrentProcess().Id; } }
 
+        /// <summary>Whether a client's callback is held; the server lets go of it once its Disconnecting call has returned.</summary>
+        public bool Attached { get { return Callback != null; } }
+
         public string GetServerObject(string typeName)
         {
             lock (serverObjects) { string url; serverObjects.TryGetValue(typeName, out url); return url; }

@@ -42,9 +42,17 @@ namespace PartManager
             Marshal.Copy(bytes, 0, *(IntPtr*)pp, bytes.Length);
         }
 
+        // With RefMask in lAlloc, the nodes of the topology lWhich: on it, or on the elements of that body.
+        internal const uint RefMask = 0x4000000;
+        internal IEnumerable<Node> RegionNodes(uint refId)
+        {
+            var ids = new HashSet<int>(AllElems.Where(e => e.body == refId).SelectMany(e => e.nodes));
+            return AllNodes.Where(n => n.topo == refId || ids.Contains(n.id));
+        }
+
         public void GetNodes(uint lAlloc, uint lWhich, int lFlags, out int plNumNodes, IntPtr pCoords, IntPtr pRefs, IntPtr pIds)
         {
-            var n = AllNodes.ToArray();
+            var n = ((lAlloc & RefMask) != 0 ? RegionNodes(lWhich) : AllNodes).ToArray();
             plNumNodes = n.Length;
             Fill((int)lAlloc, pCoords, n.SelectMany(x => new[] { x.x, x.y, x.z }).ToArray());
             Fill((int)lAlloc, pRefs, n.Select(x => (int)x.topo).ToArray());
@@ -156,7 +164,12 @@ namespace PartManager
             }
         }
 
-        public void Resume(string bsFile) => ResumeLines(File.ReadAllLines(bsFile));
+        // A model file carries its mesh after the part-manager records, from the line "MESH 1" on.
+        public void Resume(string bsFile)
+        {
+            var lines = File.ReadAllLines(bsFile);
+            ResumeLines(lines.Contains("MESH 1") ? lines.SkipWhile(line => line != "MESH 1") : lines);
+        }
 
         // Also called by the Mechanical-database stand-in with the mesh records of its file.
         public void ResumeLines(IEnumerable<string> lines)

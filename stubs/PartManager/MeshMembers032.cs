@@ -1,6 +1,11 @@
-// Members the scripting API's declarations (part 032) add to the mesh interfaces; the model assembly
-// jobs do not call them.
+// Members the scripting API's declarations (part 032) add to the mesh interfaces. The queries its mesh data
+// access calls answer from the mesh held here: an element's kind follows from its node count (2 line, 3 triangle,
+// 4 tetrahedron, 5 pyramid, 6 wedge, 8 hexahedron), numbered as the host's element kinds for GetElementsEZ and
+// as _eElementType for GetElementType; an element's topology is its body. The rest answer NotSupportedException.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
 using Melmedex.Common.Interop.AnsStdObjects;
 
 namespace PartManager
@@ -8,7 +13,7 @@ namespace PartManager
     public partial class AssemblyMeshStandIn
     {
         void IAssemblyMesh.GetFacesOnFaceRef2(int p1, ILongs p2, ILongs p3, ILongs p4, ILongs p5) => throw new NotSupportedException();
-        IBodyMesh IAssemblyMesh.GetIndependentMesh() => throw new NotSupportedException();
+        IBodyMesh IAssemblyMesh.GetIndependentMesh() => null;
         void IAssemblyMesh.RunAlgorithm(object p1, uint p2, uint p3) => throw new NotSupportedException();
         dynamic IAssemblyMesh.ElementEZ { get => throw new NotSupportedException(); }
         dynamic IAssemblyMesh.NodeEZ { get => throw new NotSupportedException(); }
@@ -41,15 +46,54 @@ namespace PartManager
         void IMeshConstruct.DeleteNode(int p1, uint p2, uint p3, int p4) => throw new NotSupportedException();
         void IMeshConstruct.DeleteElement(object p1, int p2, int p3, int p4, int p5) => throw new NotSupportedException();
         void IMeshQuery.GetFaces(uint p1, uint p2, int p3, int p4, ref int p5, ref int p6, System.IntPtr p7, System.IntPtr p8, System.IntPtr p9) => throw new NotSupportedException();
-        void IMeshQuery.GetNodeEZ(int p1, out _sNode p2, out _sTopologyList p3) => throw new NotSupportedException();
-        void IMeshQuery.GetElementsEZ(int p1, ref int p2, ref int p3, System.IntPtr p4, System.IntPtr p5, System.IntPtr p6) => throw new NotSupportedException();
-        int IMeshQuery.GetNumNodesEZ() => throw new NotSupportedException();
+        static readonly Dictionary<int, int[]> kinds = new Dictionary<int, int[]>
+        {
+            { 2, new[] { 30, (int)_eElementType.etLINE2 } }, { 3, new[] { 4, (int)_eElementType.etTRI3 } }, { 4, new[] { 0, (int)_eElementType.etTET4 } },
+            { 5, new[] { 3, (int)_eElementType.etPYRAMID5 } }, { 6, new[] { 2, (int)_eElementType.etWEDGE6 } }, { 8, new[] { 1, (int)_eElementType.etHEX8 } }
+        };
+        static int Kind(Elem e, int which) => kinds.TryGetValue(e.nodes.Length, out var k) ? k[which] : -1;
+        Node NodeOf(int id) => AllNodes.FirstOrDefault(n => n.id == id) ?? throw new COMException("No node " + id, unchecked((int)0x80004005));
+        Elem ElemOf(int id) => AllElems.FirstOrDefault(e => e.id == id) ?? throw new COMException("No element " + id, unchecked((int)0x80004005));
+
+        void IMeshQuery.GetNodeEZ(int p1, out _sNode p2, out _sTopologyList p3)
+        {
+            var n = NodeOf(p1);
+            p2 = new _sNode { x = n.x, y = n.y, z = n.z };
+            p3 = new _sTopologyList { iNumTopos = 1, psTopos = Marshal.AllocCoTaskMem(12) };
+            Marshal.Copy(new[] { (int)n.topo, 0, 0 }, 0, p3.psTopos, 3);
+        }
+        void IMeshQuery.GetElementsEZ(int p1, ref int p2, ref int p3, System.IntPtr p4, System.IntPtr p5, System.IntPtr p6)
+        {
+            var e = AllElems.Where(x => Kind(x, 0) == p1).ToArray();
+            p2 = e.Length;
+            p3 = e.Select(x => x.nodes.Length).FirstOrDefault();
+            Fill(0, p5, e.SelectMany(x => new[] { x.body, 0, 0 }).ToArray());
+            Fill(0, p6, e.Select(x => x.id).ToArray());
+        }
+        int IMeshQuery.GetNumNodesEZ() => NumNodesEZ;
         void IMeshQuery.GetNodeIndex(int p1, ref int p2) => throw new NotSupportedException();
-        void IMeshQuery.GetElementsAttachedToNodeEZ(int p1, out int p2, System.IntPtr p3) => throw new NotSupportedException();
-        void IMeshQuery.GetElementEZ(int p1, ref int p2, ref _sElement p3, ref Melmedex.Common.Interop.idlDSLibrary.DSRefData p4) => throw new NotSupportedException();
+        void IMeshQuery.GetElementsAttachedToNodeEZ(int p1, out int p2, System.IntPtr p3)
+        {
+            var ids = AllElems.Where(e => e.nodes.Contains(p1)).Select(e => e.id).ToArray();
+            p2 = ids.Length;
+            Fill(0, p3, ids);
+        }
+        void IMeshQuery.GetElementEZ(int p1, ref int p2, ref _sElement p3, ref Melmedex.Common.Interop.idlDSLibrary.DSRefData p4)
+        {
+            var e = ElemOf(p1);
+            p2 = e.nodes.Length;
+            p3.piNodes = Marshal.AllocCoTaskMem(4 * p2);
+            Marshal.Copy(e.nodes, 0, p3.piNodes, p2);
+            p4.m_id = (uint)e.body;
+        }
         void IMeshQuery.GetNodesEZ(out int p1, System.IntPtr p2, System.IntPtr p3, System.IntPtr p4) => throw new NotSupportedException();
-        void IMeshQuery.GetElementType(int p1, ref int p2, ref int p3) => throw new NotSupportedException();
-        int IMeshQuery.GetNumNodes(uint p1, uint p2, int p3) => throw new NotSupportedException();
+        void IMeshQuery.GetElementType(int p1, ref int p2, ref int p3)
+        {
+            var e = ElemOf(p1);
+            p2 = Kind(e, 1);
+            p3 = AllElems.ToList().IndexOf(e);
+        }
+        int IMeshQuery.GetNumNodes(uint p1, uint p2, int p3) => ((p1 & RefMask) != 0 ? RegionNodes(p2) : AllNodes).Count();
         void IMeshQuery.GetNodeId(int p1, int p2, int p3, int p4, ref int p5) => throw new NotSupportedException();
         int IMeshQuery.GetNumElements(int p1, int p2, int p3, int p4) => throw new NotSupportedException();
         void IMeshQuery.GetElementId(int p1, int p2, int p3, int p4, int p5, ref int p6) => throw new NotSupportedException();

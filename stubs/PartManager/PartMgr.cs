@@ -44,13 +44,15 @@ namespace PartManager
                         w.WriteLine(Rec("PART", p.id, (int)p.LengthUnit, p.IsVisible, p.Volume, p.Name, p.CADSource));
                         w.WriteLine(Rec(new object[] { "XFORM" }.Concat(p.xform.Cast<object>()).Concat(p.box.Cast<object>()).ToArray()));
                         foreach (var c in p.cells) w.WriteLine(Rec("TOPO", c.topo, c.dim, c.refId, c.visible, c.key));
+                        foreach (var c in p.cells.Where(c => c.xyz != null)) w.WriteLine(Rec("GEOM", c.topo, c.value, c.xyz[0], c.xyz[1], c.xyz[2], string.Join(",", c.children)));
                         p.attrs.ForEach(x => w.WriteLine(x.Record()));
                     }
                 }
             }
         }
 
-        public void LoadFromFile(string bsFile) => LoadLines(File.ReadAllLines(bsFile));
+        // A model file carries its assembly mesh after these records, from the line "MESH 1" on (read by the mesh stand-in).
+        public void LoadFromFile(string bsFile) => LoadLines(File.ReadAllLines(bsFile).TakeWhile(line => line != "MESH 1"));
 
         // Also called by the Mechanical-database stand-in with the part-manager records of its file.
         public void LoadLines(IEnumerable<string> lines)
@@ -80,6 +82,11 @@ namespace PartManager
                         p.cells.Add(new Cell { topo = uint.Parse(t[1]), dim = int.Parse(t[2]), refId = uint.Parse(t[3]), visible = int.Parse(t[4]), key = t[5] });
                         lastRefId = Math.Max(lastRefId, uint.Parse(t[3]));
                         break;
+                    case "GEOM":
+                        var g = p.cells.First(c => c.topo == uint.Parse(t[1]));
+                        g.value = D(t[2]); g.xyz = new[] { D(t[3]), D(t[4]), D(t[5]) };
+                        g.children = t[6].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(uint.Parse).ToArray();
+                        break;
                     case "ATTR":
                         var x = PmAttribute.Parse(t);
                         (p != null ? p.attrs : a.attrs).Add(x); lastAttrId = Math.Max(lastAttrId, x.id);
@@ -88,7 +95,7 @@ namespace PartManager
             }
         }
 
-        public int VerifyReference(uint p1, uint p2) => throw new NotSupportedException();
+        public int VerifyReference(uint p1, uint p2) => get_PartById(p1) is PmPart p && p.cells.Any(c => c.refId == p2) ? 1 : 0;
         public void CreateAttribute(IPmAssembly p1, string p2, int p3, object p4) => throw new NotSupportedException();
 
         // A stand-in object handed back through its interface arrives wrapped; this finds the object itself.
@@ -116,7 +123,7 @@ namespace PartManager
         IPmAttribute IPmAttributeColl.this[uint lNum] => (IPmAttribute)items[(int)lNum - 1];
     }
 
-    class Cell { public uint topo, refId; public int dim, visible = 1; public string key; }
+    class Cell { public uint topo, refId; public int dim, visible = 1; public string key; public double value; public double[] xyz; public uint[] children = new uint[0]; }
 
     public abstract class AttributeOwner
     {
@@ -265,8 +272,8 @@ namespace PartManager
         public uint GetTopoId(uint p1) => cells.FirstOrDefault(c => c.refId == p1)?.topo ?? 0;
         string IPmPartIUO.GetSeqNumFromRefId(uint p1) => throw new NotSupportedException();
         int IPmPartIUO.IsPersistent { get => 1; set { } }
-        IABrTopoCell IABrBRep.get_Cell(uint p1) => throw new NotSupportedException();
-        IABrSurfaceBodyColl IABrBRep.Bodies => throw new NotSupportedException();
+        IABrTopoCell IABrBRep.get_Cell(uint p1) => new BRepCell(this, cells.First(c => c.topo == p1));
+        IABrSurfaceBodyColl IABrBRep.Bodies => new BRepColl(cells.Where(c => c.dim == 3).Select(c => new BRepCell(this, c)));
         public void GetVirtualTopology(ref IABrVirtualTopology ppVt) => throw new NotSupportedException();
     }
 

@@ -76,6 +76,7 @@ namespace ResultReaderHost
                 case WBUnitCategoryType.Area: case WBUnitCategoryType.WBUC_AREA: case WBUnitCategoryType.LengthSquared: return _length + "^2";
                 case WBUnitCategoryType.Volume: return _length + "^3";
                 case WBUnitCategoryType.Mass: return _mass;
+                case WBUnitCategoryType.Force: return _length == "um" ? "uN" : _length == "m" || _length == "mm" ? "N" : "";
                 case WBUnitCategoryType.Density: return _mass + "/" + _length + "^3";
                 case WBUnitCategoryType.Time: return "s";
                 case WBUnitCategoryType.Velocity: return _length + "/s";

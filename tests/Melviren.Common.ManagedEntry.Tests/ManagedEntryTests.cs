@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 using HostApplication;
 using Melmedex.Common.Interop.DSObjectTypes;
@@ -6,6 +7,7 @@ using Melmedex.Help;
 using Melviren.DesignModeler.RemoteItf;
 using Melviren.FEModeler.RemoteItf;
 using Melviren.AQWA.RemoteItf;
+using Melviren.IPC.Remoting.Server;
 using Melviren.Simulation.RemoteItf;
 using Xunit;
 
@@ -140,15 +142,23 @@ namespace Melviren.Common.Tests
             }
         }
 
-        // The framework disconnects: the editor process is asked to exit.
+        // The framework disconnects an editor process, which is asked to exit and then ends at once (as the host
+        // application does): the framework's Disconnect has its reply first.
         [Fact]
         public void FrameworkDisconnects_EditorExits()
         {
-            using (var editor = FEModeler(new FEApplet()))
+            string exe = new Uri(typeof(EditorExit).Assembly.CodeBase).LocalPath;
+            using (var framework = new ServerToClientConnection(0))
+            using (var editor = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" {framework.Port}") { UseShellExecute = false, RedirectStandardOutput = true }))
             {
-                editor.Framework.Disconnect();
-                EditorProcess.WaitUntil(() => editor.WB.FileExitCalls == 1);
-                Exit(editor);
+                try
+                {
+                    string line;
+                    while ((line = editor.StandardOutput.ReadLine()) != "ready") Assert.NotNull(line);
+                    framework.Disconnect();   // throws "Connection closed" when the editor ends before the reply
+                    Assert.True(editor.WaitForExit(30000));
+                }
+                finally { if (!editor.HasExited) editor.Kill(); }
             }
         }
 

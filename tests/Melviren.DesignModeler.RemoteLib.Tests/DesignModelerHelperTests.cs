@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using HostApplication;
 using Melmedex.Common.Interop.agmTypes;
 using Melviren.DesignModeler.RemoteItf;
@@ -17,13 +19,13 @@ namespace Melviren.DesignModeler.Tests
         [Fact]
         public void J1_GeometryFileJobsReachTheEditor()
         {
+            string agdb = Path.GetTempFileName();
             using (var host = new DesignModelerHost())
             {
-                host.Editor.ScriptObject.Results["agFileOpen"] = 1;
                 Assert.Equal(0, host.Call(p => p.AttachToGeometry("/cad/part.x_t", "Reader", 2, true)));
                 AssertCall(host.LastCall, "agMenuFileNewCAD", "/cad/part.x_t", "Reader", true);
-                Assert.Equal(0, host.Call(p => p.OpenAGDB("/proj/geom.agdb")));
-                AssertCall(host.LastCall, "agFileOpen", "/proj/geom.agdb", false);
+                Assert.Equal(0, host.Call(p => p.OpenAGDB(agdb)));
+                AssertCall(host.LastCall, "agFileOpen", agdb, false);
                 Assert.Equal(0, host.Call(p => p.FileNew()));
                 AssertCall(host.LastCall, "agFileNew", 1, 0, 1);
                 Assert.Equal(0, host.Call(p => p.DoSave("/proj/geom.agdb")));
@@ -36,15 +38,15 @@ namespace Melviren.DesignModeler.Tests
                 AssertCall(host.LastCall, "agMenuFileExit");
                 Assert.Equal(7, host.Editor.ScriptObject.Calls.Count);
             }
+            File.Delete(agdb);
         }
 
         [Fact]
-        public void OpenAGDB_FileTheEditorRejects_Fails()
+        public void OpenAGDB_MissingFile_Fails()
         {
             using (var host = new DesignModelerHost())
             {
-                host.Editor.ScriptObject.Results["agFileOpen"] = 0;
-                Assert.Equal(-1, host.Call(p => p.OpenAGDB("/proj/bad.agdb")));
+                Assert.Equal(-1, host.Call(p => p.OpenAGDB(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".agdb"))));
             }
         }
 

@@ -55,14 +55,13 @@ namespace Melviren.FEModeler.Tests
         [Fact]
         public void J2_ExportAndImportRequests()
         {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "legacy-" + Guid.NewGuid().ToString("N"))).FullName, legacy = Path.Combine(dir, "old.dat");
+            File.WriteAllLines(legacy, new[] { "MKS", "Thickness", "thickness 2.5" });
             using (var host = new FEModelerHost())
             {
-                var legacy = new AnsBSTRCollStandIn();
-                legacy.Items.AddRange(new[] { "Plugin.Legacy", "old.dat", "MKS", "Thickness", "/work/old.fem", "/work/old.rsx", "1", "thickness", "2.5" });
-                host.FE.LegacyDatabase = legacy;
-                host.Start("exchange", "/out/model.acmo", "/out/model.inp", "/out/model.x_t", "/in/mesh.cdb");
+                host.Start("exchange", "/out/model.acmo", "/out/model.inp", "/out/model.x_t", "/in/mesh.cdb", legacy);
                 var lines = host.WaitFor();
-                Assert.Contains("legacy Plugin.Legacy old.dat MKS Thickness /work/old.fem /work/old.rsx thickness=2.5", lines);
+                Assert.Contains("legacy dat old.dat MKS Thickness " + Path.Combine(dir, "old.fem") + " " + Path.Combine(dir, "old.rsx") + " thickness=2.5", lines);
 
                 Assert.Equal(new[] { "UpdateAndWriteACMOFile", "UpdateAndWriteMelmedexFile", "UpdateAndWriteParasolidFile", "AddLegacyParameters" }, host.ParaMesh.Calls.Select(c => c.Name));
                 AssertCall(host.ParaMesh.Calls[0], "UpdateAndWriteACMOFile", "/out/model.acmo");
@@ -78,7 +77,19 @@ namespace Melviren.FEModeler.Tests
                 Assert.Equal(1u, inputs.Count);
                 Assert.Equal(new object[] { "Plugin.Input", "/in/mesh.cdb", "NMM", (int)BodyGrouping.Material, (int)IDHandling.Automatic },
                     new object[] { input.ProgID, input.FileName, input.UnitSystem, Convert.ToInt32(input.BodyGrouping), Convert.ToInt32(input.IDHandling) });
-                AssertCall(host.FE.Calls[1], "ImportLegacyDatabase", "/work", "/work/old.dat", "old");
+                AssertCall(host.FE.Calls[1], "ImportLegacyDatabase", dir, legacy, "old");
+            }
+            Directory.Delete(dir, true);
+        }
+
+        // The FE application refuses a legacy database that is not there.
+        [Fact]
+        public void ImportLegacyDatabase_MissingFile_Fails()
+        {
+            using (var host = new FEModelerHost())
+            {
+                host.Start("legacy", Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat"));
+                Assert.Contains(host.WaitFor(), l => l.StartsWith("refused Exception thrown in FEModelerHelper::CallFEModelerMethodInUI"));
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Runtime.Serialization.Formatters;
@@ -38,8 +39,15 @@ namespace Melviren.FEModeler.Tests
                     helper.WriteParasolidFile(args[4]);
                     helper.Import("MKS", new List<InputMeshImportInfo> { new InputMeshImportInfo { ProgID = "Plugin.Input", FileName = args[5], UnitSystem = "NMM", BodyGrouping = BodyGrouping.Material } });
                     helper.AddLegacyParameters(new List<ParameshParameter> { new ParameshParameter { Id = "P1", ParaMeshName = "thickness", ReferenceValue = 2, CurrentValue = 2.5 } });
-                    LegacyFEDBData data = helper.ImportLegacyDatabase("/work", "/work/old.dat", "old");
-                    Console.WriteLine("legacy " + string.Join(" ", data.InputFileType, data.InputFileName, data.UnitSystem, data.BodyGrouping, data.FEMFilePath, data.RSXFilePath, "thickness=" + data.Parameters["thickness"]));
+                    goto case "legacy";
+                case "legacy":
+                    string legacy = args[args.Length - 1];
+                    try
+                    {
+                        LegacyFEDBData data = helper.ImportLegacyDatabase(Path.GetDirectoryName(legacy), legacy, Path.GetFileNameWithoutExtension(legacy));
+                        Console.WriteLine("legacy " + string.Join(" ", data.InputFileType, data.InputFileName, data.UnitSystem, data.BodyGrouping, data.FEMFilePath, data.RSXFilePath, "thickness=" + data.Parameters["thickness"]));
+                    }
+                    catch (Exception e) { Console.WriteLine("refused " + e.Message); }
                     break;
                 case "events":
                     var sink = new EventSink { Helper = helper };

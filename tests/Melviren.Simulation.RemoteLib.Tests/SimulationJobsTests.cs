@@ -227,6 +227,20 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
+        public void J9_FilterAnalysis()
+        {
+            using (var host = new SimulationHost())
+            {
+                var filter = new AnalysisFilteringEventArgs();
+                filter.AddFilter(5, "Static Structural", "Structural", "Solver");
+                host.Call(p => p.FilterAnalysis(filter));
+                var sent = (SimulationFilterCollectionStandIn)Marshal.GetObjectForIUnknown(Marshal.GetIUnknownForObject(Args(host, "FilterAnalysis")[0]));
+                Assert.Equal("Solver", sent.Filters[0].SolverName);
+                Assert.Equal(5, sent.Filters[0].Location);
+            }
+        }
+
+        [Fact]
         public void J7_LicenceCallsAreRefused()
         {
             using (var host = new SimulationHost())

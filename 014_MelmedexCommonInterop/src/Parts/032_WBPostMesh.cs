@@ -8,8 +8,8 @@ namespace Melmedex.Common.Interop.WBPostMesh
     [ComImport, Guid("93D02191-9352-4901-AB21-CF44207E5014"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IWBResultRepository
     {
-        [DispId(1)] object OnStartPost { get; }
-        [DispId(2)] object OnEndPost { get; }
+        [DispId(1)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnStartPost { get; }
+        [DispId(2)] Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate OnEndPost { get; }
         [DispId(3)] Melmedex.Common.Interop.WBResultReaderPlugIn.WBResultDataType get_ResultType(string p1);
         [DispId(4)] bool get_HasResultsByBody(string p1, int p2);
         [DispId(5)] void getResultDataScoped(string p1, int p2, out int p3, out int p4, System.IntPtr p5);

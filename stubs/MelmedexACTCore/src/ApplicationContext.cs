@@ -42,7 +42,7 @@ namespace Melmedex.ACT.Core
     }
 
     /// <summary>What an extension's definition file declares: its wizards and object definitions.</summary>
-    public class ExtensionDataModel
+    public partial class ExtensionDataModel
     {
         public ExtensionDataModel()
         {
@@ -205,7 +205,13 @@ namespace Melmedex.ACT.Core
         /// <summary>The main process's services; null while no main process serves this one.</summary>
         public Server.ClientServices Services { get; set; }
 
-        public void SetMainACTProcessId(int processId) { MainACTProcessId = processId; }
+        /// <summary>Connects to the main process's services; when the main process is this one, they are served in-process.</summary>
+        public void SetMainACTProcessId(int processId)
+        {
+            MainACTProcessId = processId;
+            if (processId == System.Diagnostics.Process.GetCurrentProcess().Id)
+                Services = new Server.InProcessServices(this);
+        }
 
         public void Initialize(RemoteManager manager, ApplicationAPI applicationApi)
         {
@@ -216,6 +222,8 @@ namespace Melmedex.ACT.Core
         /// <summary>Loads every known extension.</summary>
         public void StartApplication()
         {
+            foreach (string file in ExtensionDefinition.Files)
+                ((_ExtensionManagerClass)ExtensionManager).Definitions.Add(ExtensionDefinition.Read(file, this));
             foreach (Extension extension in ((_ExtensionManagerClass)ExtensionManager).Definitions.ToList())
                 LoadExtension(extension);
         }
@@ -265,6 +273,7 @@ namespace Melmedex.ACT.Core
             ApplicationAPI.GetExtensionApi(extension);
             foreach (WizardData wizard in extension.DataModel.Wizards)
                 WizardsManager.AddDefinition(new WizardDefinition(wizard, extension));
+            ExtensionDefinition.CreateToolbars(extension);
             ExtensionLoaded?.Invoke(this, new ExtensionEventArgs(extension));
         }
 
@@ -290,15 +299,18 @@ namespace Melmedex.ACT.Core
             return extension.DataModel.Definitions.Where(d => typeof(T).IsAssignableFrom(d.EntityType));
         }
 
-        /// <summary>Makes the entity a definition describes, registers it, and lets the application bind it to a new object.</summary>
+        /// <summary>Makes the entity a definition describes, registers it, and lets the application bind it to a new object;
+        /// a parent the API gives is handed over as the application's object for it, at the API's request location.</summary>
         public SimEntity CreateEntity(SimDataDefinition definition, object parent = null, bool bindToExisting = false)
         {
             SimEntity entity = (SimEntity)Activator.CreateInstance(definition.EntityType, definition);
             Register(entity);
             if (bindToExisting)
                 ApplicationAPI.ObjectManager.BindEntityWithExistingObject(entity, parent);
+            else if (parent == null)
+                ApplicationAPI.ObjectManager.BindEntityWithNewObject(entity, null, Interfaces.UserObject.ObjectLocationEnum.Tree);
             else
-                ApplicationAPI.ObjectManager.BindEntityWithNewObject(entity, parent, Interfaces.UserObject.ObjectLocationEnum.Tree);
+                ApplicationAPI.ObjectManager.BindEntityWithNewObject(entity, ApplicationAPI.GetApplicationObject(definition.Extension, parent, true, null) ?? parent, Interfaces.UserObject.ObjectLocationEnum.APIRequestLocation);
             return entity;
         }
 

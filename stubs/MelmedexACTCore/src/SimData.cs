@@ -34,6 +34,7 @@ namespace Melmedex.ACT.Core.SimData
             Name = name;
             Caption = name;
             PropertyNames = new List<string>();
+            PropertyDefaults = new Dictionary<string, object>();
         }
 
         public Extension Extension { get; private set; }
@@ -46,6 +47,8 @@ namespace Melmedex.ACT.Core.SimData
         public DefinitionTarget Target { get; set; }
         public Attribute ObjectAttribute { get; set; }
         public List<string> PropertyNames { get; private set; }
+        /// <summary>The value each property of a new entity starts with, by property name.</summary>
+        public Dictionary<string, object> PropertyDefaults { get; private set; }
     }
 
     public partial class SimProperty : INotifyPropertyChanged
@@ -56,6 +59,7 @@ namespace Melmedex.ACT.Core.SimData
         {
             Entity = entity;
             Name = name;
+            entity.SimDataDefinition.PropertyDefaults.TryGetValue(name, out _value);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -77,6 +81,7 @@ namespace Melmedex.ACT.Core.SimData
                 _value = value;
                 PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(Name));
                 Entity.NotifyPropertyChanged(Name);
+                Entity.ApplicationEntity?.NotifyChange();
             }
         }
     }
@@ -84,7 +89,8 @@ namespace Melmedex.ACT.Core.SimData
     public abstract partial class SimEntity : INotifyPropertyChanged
     {
         readonly List<SimProperty> _properties;
-        string _caption;
+        string _caption, _state;
+        bool _suppressed, _wasBound;
 
         protected SimEntity(SimDataDefinition definition)
         {
@@ -107,8 +113,18 @@ namespace Melmedex.ACT.Core.SimData
         public IApplicationEntity ApplicationEntity { get; private set; }
         public bool BoundWithApplication { get { return ApplicationEntity != null; } }
         public IUserObject UserEntity { get; set; }
-        public string State { get; set; }
-        public bool Suppressed { get; set; }
+
+        public string State
+        {
+            get { return _state; }
+            set { if (_state == value) return; _state = value; NotifyPropertyChanged("State"); }
+        }
+
+        public bool Suppressed
+        {
+            get { return _suppressed; }
+            set { if (_suppressed == value) return; _suppressed = value; NotifyPropertyChanged("Suppressed"); }
+        }
 
         public string Caption
         {
@@ -122,9 +138,19 @@ namespace Melmedex.ACT.Core.SimData
 
         public SimProperty PropertyByCleanUniqueName(string name) { return _properties.FirstOrDefault(p => p.CleanUniqueName == name); }
 
-        public void BindWithApplication(IApplicationEntity applicationEntity) { ApplicationEntity = applicationEntity; }
+        /// <summary>Binds the entity to its application object, which takes the entity's values when it is bound for the first time.</summary>
+        public void BindWithApplication(IApplicationEntity applicationEntity)
+        {
+            ApplicationEntity = applicationEntity;
+            applicationEntity.BindEntity(this, !_wasBound);
+            _wasBound = true;
+        }
 
-        public void UnbindWithApplication() { ApplicationEntity = null; }
+        public void UnbindWithApplication()
+        {
+            ApplicationEntity.Dispose();
+            ApplicationEntity = null;
+        }
 
         public bool IsOrParentOfObjectType(ObjectTypeEnum type) { return ObjectIdentifier != null && ObjectIdentifier.ObjectType == type; }
 

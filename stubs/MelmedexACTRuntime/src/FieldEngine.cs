@@ -92,7 +92,9 @@ namespace Melmedex.ACT.FieldEngine.InputDefinitions
 
 namespace Melmedex.ACT.FieldEngine.Core
 {
-    public enum StorageType { Normal, Variable, CellBased, Component, Node }
+    /// <summary>How a field lays out its values: Normal (Component) groups them by component, CellBased (Node) keeps an
+    /// entity's components together; Variable has a varying count per entity.</summary>
+    public enum StorageType { Normal, Variable, CellBased, Component = Normal, Node = CellBased }
 
     /// <summary>A kind of entity a selection holds (node, element, face, ...).</summary>
     public abstract class SelectableEntityType
@@ -302,6 +304,20 @@ namespace Melmedex.ACT.FieldEngine.SelectableEntities
     public class MeshNodeSEType : SelectableEntityType { }
     public class MeshElementSEType : SelectableEntityType { }
     public class MeshElementNodeSEType : SelectableEntityType { }
+}
+
+namespace Melmedex.ACT.FieldEngine.ResultFields
+{
+    using Post = Melmedex.ACT.Interfaces.Post;
+
+    /// <summary>Where a result field's values sit, numbered as the result readers' locations: a nodal result, the element
+    /// nodes of an elemental one (the reader gives an element's values node by node), one value set an element.</summary>
+    public enum ResultLocationEnum
+    {
+        Nodal = Post.ResultLocationEnum.OnNodes,
+        ElementNodes = Post.ResultLocationEnum.OnElements,
+        Element = Post.ResultLocationEnum.Element
+    }
 }
 
 namespace Melmedex.ACT.FieldEngine.SelectionSets

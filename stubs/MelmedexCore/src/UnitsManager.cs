@@ -13,6 +13,7 @@ namespace Melmedex.Core.Units
         {
             // Length, Time, Angle, Velocity, Mass, Force, Stress, Temperature
             { "DS_SOLV_MKS", new[] { "m", "s", "rad", "m s^-1", "kg", "N", "Pa", "K" } },
+            { "SI", new[] { "m", "s", "rad", "m s^-1", "kg", "N", "Pa", "K" } },
             { "microMKS", new[] { "um", "s", "deg", "um s^-1", "kg", "uN", "MPa", "C" } },
         };
 

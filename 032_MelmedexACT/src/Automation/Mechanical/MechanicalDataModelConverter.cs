@@ -17,9 +17,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
     /// <summary>
     /// Converts between the Mechanical tree objects and their API wrappers; properties of a tree
-    /// object are read and written by their dispatch id.
+    /// object are read and written by their dispatch id (through IDispatch, or IReflect, its managed
+    /// form, for an object that is not a COM object).
     /// </summary>
-    public class MechanicalDataModelConverter : DataModelConverter
+    public partial class MechanicalDataModelConverter : DataModelConverter
     {
         /// <summary>Converters by "DSObjects_" and the extension's database identifier.</summary>
         public static Dictionary<string, MechanicalDataModelConverter> Converters = new Dictionary<string, MechanicalDataModelConverter>();
@@ -29,7 +30,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             NamespaceForSearch = "Melmedex.ACT.Automation.Mechanical";
             ExtAPI = extAPI;
             Wrapper = new WrapperDatabase<uint>("DSObjects");
-            Converters["DSObjects_" + extAPI.Extension.DatabaseIdentifier] = this;
+            Converters["DSObjects_" + extAPI.Extension?.DatabaseIdentifier] = this;
         }
 
         internal MechanicalExtensionAPI ExtAPI { get; private set; }
@@ -44,6 +45,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             object target = Target(obj);
             if (Marshal.IsComObject(target))
                 return target.GetType().InvokeMember("[DISPID=" + dispId + "]", BindingFlags.GetProperty, null, target, null);
+            IReflect dispatch = target as IReflect;
+            if (dispatch != null)
+                return dispatch.InvokeMember("[DISPID=" + dispId + "]", BindingFlags.GetProperty, null, target, null, null, null, null);
             return DispProperty(target, dispId).GetValue(target, null);
         }
 
@@ -52,6 +56,8 @@ namespace Melmedex.ACT.Automation.Mechanical
             object target = Target(obj);
             if (Marshal.IsComObject(target))
                 target.GetType().InvokeMember("[DISPID=" + dispId + "]", BindingFlags.SetProperty, null, target, new[] { value });
+            else if (target is IReflect)
+                ((IReflect)target).InvokeMember("[DISPID=" + dispId + "]", BindingFlags.SetProperty, null, target, new[] { value }, null, null, null);
             else
             {
                 PropertyInfo p = DispProperty(target, dispId);

@@ -15,6 +15,7 @@ using Melmedex.ACT.Language.Core.ParseTree;
 using Melmedex.ACT.FieldEngine.SelectableEntities;
 using Melmedex.ACT.FieldEngine.OutputDefinitions;
 using Melmedex.ACT.FieldEngine.ResultFields;
+using ResultLocationEnum = Melmedex.ACT.FieldEngine.ResultFields.ResultLocationEnum;
 using Melmedex.ACT.FieldEngine.SelectionSets;
 using Melmedex.ACT.FieldEngine.SelectionOperators;
 using Melmedex.ACT.FieldEngine.SelectableEntityFilters;

@@ -277,7 +277,7 @@ namespace Melmedex.ACT.Common.Mesh
 
         public IList<int> ElementIds
         {
-            get { return _elementIds ?? (_elementIds = new List<int>(_mesh.ElementIdsPerRefId[_refId])); }
+            get { return _elementIds ?? (_elementIds = new List<int>(_mesh.GetElementIdsFromRegionIds(new[] { _refId })[_refId])); }
         }
 
         public IList<IElement> Elements

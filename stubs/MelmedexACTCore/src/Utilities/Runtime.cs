@@ -42,7 +42,7 @@ namespace Melmedex.ACT.Core.Utilities
 namespace Melmedex.ACT.Core.UserObject
 {
     /// <summary>What a script sees of an entity of its extension.</summary>
-    public abstract class UserObjectBase : IUserObject
+    public abstract partial class UserObjectBase : IUserObject
     {
         protected UserObjectBase(SimEntity entity)
         {

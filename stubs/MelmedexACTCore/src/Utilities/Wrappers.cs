@@ -32,6 +32,9 @@ namespace Melmedex.ACT.Core.Utilities
 
         public string Name { get; private set; }
 
+        /// <summary>Set while scripts run off the UI thread: the wrappers are then made through it.</summary>
+        public WrapperFactory Factory { get; set; }
+
         public W GetWrapper<W>(T id, params object[] args) where W : class
         {
             lock (_wrappers)
@@ -40,7 +43,7 @@ namespace Melmedex.ACT.Core.Utilities
                 W w = _wrappers.TryGetValue(id, out r) ? r.Target as W : null;
                 if (w == null)
                 {
-                    w = (W)Activator.CreateInstance(typeof(W), args);
+                    w = Factory != null ? Factory.Create<W>(args[0]) : (W)Activator.CreateInstance(typeof(W), args);
                     _wrappers[id] = new WeakReference(w);
                 }
                 return w;

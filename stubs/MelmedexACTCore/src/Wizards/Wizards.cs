@@ -116,6 +116,18 @@ namespace Melmedex.ACT.Core.Wizards.Gui
         {
             _manager = manager;
             _container = container;
+            WSServer.GetServer(applicationApi.ContextName, 0).CreateAndRegisterService("Wizard").MessageReceived += OnPageMessage;
+        }
+
+        /// <summary>The panel's pages talk to the launcher through the context's "Wizard" service: "start &lt;wizard&gt;" starts that wizard, "next" goes to the next step.</summary>
+        void OnPageMessage(object sender, MessageEventArgs e)
+        {
+            string message = (string)e.Object;
+            if (message.StartsWith("start "))
+                _manager.StartWizard(_manager.WizardDefinitions.First(d => d.DataModel.Name == message.Substring(6)), null);
+            else if (message == "next")
+                _manager.CurrentWizard.CurrentStep = _manager.CurrentWizard.Steps[_manager.CurrentWizard.Steps.IndexOf(_manager.CurrentWizard.CurrentStep) + 1];
+            ActivateStep(_manager.CurrentWizard.CurrentStep, false, true);
         }
 
         public Step ActiveStep { get; private set; }
@@ -132,6 +144,7 @@ namespace Melmedex.ACT.Core.Wizards.Gui
         {
             _container.Caption = _manager.CurrentWizard == null ? "Wizards" : _manager.CurrentWizard.Name;
             _container.Navigate();
+            _container.ShowPanel(_container.CurrentPanel);
         }
 
         public void UpdateOnUnitSystemChanged() { }

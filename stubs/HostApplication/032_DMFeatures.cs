@@ -1,0 +1,87 @@
+// Stands in for the geometry editor's modeler and feature objects as the scripting API (032) reaches them: the
+// modeler hands out its geometry engine and a feature creator; features (extrusions, named selections, scripted
+// features) go into the feature manager with a sequence number and a label, and keep what is set on them.
+using System;
+using System.Linq;
+using Melmedex.Common.Interop.AGObjects;
+using Melmedex.Common.Interop.agmGeomObjects;
+
+namespace HostApplication
+{
+    public partial class GeomModeller : IAGMGE_GeomModeler
+    {
+        /// <summary>The geometry engine the modeler works on, and the feature manager new features go to.</summary>
+        public object Engine;
+        public FeatureMgr Features;
+
+        public void GetEngine(out object p1) { p1 = Engine; }
+        public IAnsFeatureCreation GetFeatureCreator() { return new FeatureCreation(Features); }
+        public void getBody(uint p1, ref object p2) { throw new NotSupportedException(); }
+        public IAGMGE_Feature getFeatureFromEntity(IAGMGE_Topo p1) { throw new NotSupportedException(); }
+        public void DeleteBody(IAnsBody p1) { throw new NotSupportedException(); }
+        object IAGMGE_GeomModeler.getObjectFromSeqNum(int p1) { throw new NotSupportedException(); }
+    }
+
+    public partial class FeatureMgr
+    {
+        int _lastSeqNum;
+
+        /// <summary>Adds the feature with the next sequence number, labelled by its kind and count ("Extrude2") when unlabelled.</summary>
+        public T Add<T>(T feature) where T : ModelFeature
+        {
+            feature.SeqNum = (uint)++_lastSeqNum;
+            if (feature.Label == null)
+                feature.Label = feature.Kind + (Items.OfType<ModelFeature>().Count(f => f.Kind == feature.Kind) + 1);
+            Items.Add(feature);
+            return feature;
+        }
+    }
+
+    /// <summary>Creates features in the feature manager it was given.</summary>
+    public class FeatureCreation : IAnsFeatureCreation
+    {
+        readonly FeatureMgr _features;
+
+        public FeatureCreation(FeatureMgr features) { _features = features; }
+
+        public object Extrude(int p1, object p2) { return _features.Add(new ExtrusionFeature { FeatType = (uint)p1 }); }
+        public IAnsSelectionSet SelectionSet() { return _features.Add(new SelectionSetFeature()); }
+        public IAnsFThirdPartyHost ThirdParty(object p1) { throw new NotSupportedException(); }
+    }
+
+    /// <summary>A feature of the model tree with its sequence number, type and label; Kind names it in labels.</summary>
+    public class ModelFeature : Feature, IAGMGE_Feature, IAGMGE_Object
+    {
+        public uint SeqNum, FeatType;
+        public string Label, Kind = "Feature";
+
+        public void getSeqNum(out uint p1) { p1 = SeqNum; }
+        public void getFeatType(out uint p1) { p1 = FeatType; }
+        public void getUserLabelBSTR(ref string p1) { p1 = Label; }
+        public void setUserLabel(string p1) { Label = p1; }
+        public void ConvertTopology(int p1, IntPtr p2) { throw new NotSupportedException(); }
+    }
+
+    public class ExtrusionFeature : ModelFeature, IAnsExtrusion
+    {
+        public ExtrusionFeature() { Kind = "Extrude"; }
+
+        public double Depth { get; set; }
+        public double Depth2 { get; set; }
+        public double Thin1 { get; set; }
+        public double Thin2 { get; set; }
+        public object Walled { get; set; }
+    }
+
+    /// <summary>A named selection (no members are picked in the stand-in).</summary>
+    public class SelectionSetFeature : ModelFeature, IAnsSelectionSet
+    {
+        public SelectionSetFeature() { Kind = "NamedSel"; FeatType = (uint)Melmedex.Common.Interop.DesignModeler.Features.SelectionSet; }
+
+        public string Name { get { return Label; } }
+        public object NumGeometry { get { return 0; } }
+        public AnsEnumYesNo ExportNamedSelection { get; set; }
+        public AnsEnumYesNo IncludeInLegend { get; set; }
+        public AnsEnumYesNo PropagateNamedSelection { get; set; }
+    }
+}

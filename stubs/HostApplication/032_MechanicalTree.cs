@@ -1,0 +1,227 @@
+// Stands in for the simulation editor's tree objects as the scripting API (032) reaches them: projects, models,
+// environments and loads (made with the class ids the API passes), their names, parents and children, properties
+// read and written by dispatch id (IReflect, the managed face of IDispatch), the active objects, the tree handler
+// that activates them, the loads' variations (a constant by default; values kept as set, per unit system asked
+// with), and the scripting add-in (IAAPWBAddin) whose script commands insert and delete objects.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Melmedex.Common.Interop.AAPWBAddin;
+using Melmedex.Common.Interop.AnsMaterial;
+using Melmedex.Common.Interop.AnsStdObjects;
+using Melmedex.Common.Interop.DSObjects;
+using Melmedex.Common.Interop.DSObjectsAuto;
+using Melmedex.Common.Interop.DSObjectTypes;
+using Melmedex.Common.Interop.SimulationUIHandlers;
+
+namespace HostApplication
+{
+    public partial class DSCollection : IEnumerable
+    {
+        public IEnumerator GetEnumerator() { return Items.ToList().GetEnumerator(); }
+    }
+
+    /// <summary>A tree object: id, class id, name, parent and children; what is set by dispatch id is kept and read back.</summary>
+    public class DSNode : HeldObject
+    {
+        /// <summary>Interfaces every tree object has besides its kind's (the editor adds those the API declares itself, e.g. its name interface).</summary>
+        public static readonly List<Type> Common = new List<Type> { typeof(IDSHierarchyObject), typeof(IReflect) };
+
+        public readonly uint Id, Clsid;
+        public readonly DSNode ParentNode;
+        public readonly DSCollection Children = new DSCollection();
+        public readonly Dictionary<int, object> Dispatch = new Dictionary<int, object>();
+        public string Name;
+
+        public DSNode(uint id, uint clsid, DSNode parent, string name, params Type[] kind) : base(kind.Concat(Common).ToArray())
+        {
+            Id = id; Clsid = clsid; ParentNode = parent; Name = name;
+            this["getId"] = Call(a => a[0] = Id);
+            this["getClsid"] = Call(a => a[0] = Clsid);
+            this["getParent"] = Call(a => a[0] = parent == null ? 1u : parent.Id);
+            this["getName"] = Call(a => a[0] = Name);
+            this["setName"] = this["set_Name"] = Call(a => Name = (string)a[0]);
+            this["get_Name"] = Call(a => Name);
+            this["get_ID"] = (int)id;
+            this["get_Children"] = Children;
+            this["get_Parent"] = parent == null ? null : parent.Object;
+            this["InvokeMember"] = Call(a =>
+            {
+                int dispId = int.Parse(((string)a[0]).Trim('[', ']').Substring("DISPID=".Length));
+                lock (Dispatch)
+                {
+                    if (((BindingFlags)a[1] & BindingFlags.SetProperty) != 0)
+                        return Dispatch[dispId] = ((object[])a[4])[0];
+                    object value;
+                    Dispatch.TryGetValue(dispId, out value);
+                    return value;
+                }
+            });
+        }
+
+        public static Func<object[], object> Call(Func<object[], object> f) { return f; }
+
+        /// <summary>The tree object behind a reference handed out.</summary>
+        public static DSNode Of(object o) { return (DSNode)System.Runtime.Remoting.RemotingServices.GetRealProxy(o); }
+    }
+
+    public partial class DSTree
+    {
+        public readonly List<int> Active = new List<int>();
+        public DSNode Model;
+        uint lastId = 1;
+
+        /// <summary>Adds a project with one model (ids from 2; the root above them is 1).</summary>
+        public DSNode AddProject(string modelName)
+        {
+            var project = AddNode(null, 0, "Project", typeof(IDSProjectAuto), typeof(IDSProject));
+            project["get_Models"] = project.Children;
+            Projects.Items.Add(project.Object);
+            Model = AddNode(project, (uint)DSCLSID.DSSMODELBRANCH, modelName, typeof(IDSModelAuto));
+            Model["get_Environments"] = new DSCollection();
+            this["get_FirstActiveModel"] = Model.Object;
+            this["get_FirstActiveObjectID"] = DSNode.Call(a => Active.FirstOrDefault());
+            this["get_ActiveObjectIDs"] = DSNode.Call(a => { var c = new DSCollection(); c.Items.AddRange(Active.Cast<object>()); return c; });
+            this["get_ActiveObjects"] = DSNode.Call(a => { var c = new DSCollection(); lock (Objects) c.Items.AddRange(Active.Select(id => Objects[(uint)id])); return c; });
+            this["get_AllObjects"] = DSNode.Call(a => { var c = new DSCollection(); foreach (object p in Projects.Items) Walk(p, c.Items); return c; });
+            return project;
+        }
+
+        static void Walk(object node, List<object> all)
+        {
+            all.Add(node);
+            foreach (object child in DSNode.Of(node).Children.Items)
+                Walk(child, all);
+        }
+
+        public DSNode AddNode(DSNode parent, uint clsid, string name, params Type[] kind)
+        {
+            var node = new DSNode(++lastId, clsid, parent, name, kind);
+            if (parent != null) parent.Children.Items.Add(node.Object);
+            lock (Objects) Objects[node.Id] = node.Object;
+            return node;
+        }
+
+        /// <summary>An environment of the model; its loads are made with the load type the caller passes.</summary>
+        public DSNode AddEnvironment(string name)
+        {
+            var environment = AddNode(Model, (uint)DSCLSID.DSSIMULATIONBRANCH, name, typeof(IDSEnvironmentAuto), typeof(IDSEnvironment));
+            ((DSCollection)Model["get_Environments"]).Items.Add(environment.Object);
+            environment["get_AnswerSet"] = DSNode.Call(a => AnswerSet(environment));
+            environment["AddLoad"] = DSNode.Call(a =>
+            {
+                string loadName;
+                LoadNames.TryGetValue((int)a[1], out loadName);
+                var load = AddNode(environment, (uint)(int)a[1], loadName ?? "Load", typeof(IDSLoadAuto));
+                load["get_LoadType"] = (uint)(int)a[1];
+                var bc = new AnsBCStandIn();
+                load["getAnsBC"] = DSNode.Call(b => b[0] = bc);
+                return load.Object;
+            });
+            return environment;
+        }
+
+        /// <summary>The editor's default names of the loads it inserts, by load type.</summary>
+        public static readonly Dictionary<int, string> LoadNames = new Dictionary<int, string> { { 501, "Force" }, { 510, "Fixed Support" }, { 513, "Displacement" } };
+
+        /// <summary>Removes the object and what is under it from the tree.</summary>
+        public void Delete(uint id)
+        {
+            object o;
+            lock (Objects) if (!Objects.TryGetValue(id, out o)) return;
+            var node = DSNode.Of(o);
+            foreach (DSNode child in node.Children.Items.ToList().Select(DSNode.Of))
+                Delete(child.Id);
+            if (node.ParentNode != null) node.ParentNode.Children.Items.RemoveAll(x => ReferenceEquals(x, o));
+            ((DSCollection)Model["get_Environments"]).Items.RemoveAll(x => ReferenceEquals(x, o));
+            lock (Objects) Objects.Remove(id);
+            Active.Remove((int)id);
+            Deleted?.Invoke(o);
+        }
+
+        public void Activate(uint id) { Active.Clear(); Active.Add((int)id); }
+    }
+
+    public partial class SimulationUIMgr
+    {
+        /// <summary>The tree handler: activating an object makes it the tree's active object; node calls are recorded.</summary>
+        public readonly HeldObject TreeHandler = new HeldObject(typeof(ISimulationTreeHandler));
+
+        public SimulationUIMgr(DSTree tree) : this()
+        {
+            this["get_TreeHandler"] = TreeHandler.Object;
+            TreeHandler["ChangeActiveObject"] = DSNode.Call(a => { tree.Activate((uint)a[0]); return null; });
+        }
+    }
+
+    /// <summary>The simulation editor's scripting add-in: script commands insert an analysis or delete the active object; the API handed over is kept.</summary>
+    public class AAPWBAddinStandIn : HeldObject
+    {
+        public AAPWBAddinStandIn(DSTree tree) : base(typeof(IAAPWBAddin))
+        {
+            this["SetExtAPI"] = DSNode.Call(a => this["ExtAPI"] = a[0]);
+            this["CallJScript"] = this["ExecuteJScriptCommand"] = DSNode.Call(a =>
+            {
+                switch ((string)a[0])
+                {
+                    case "doInsertNewMechanicalStaticAnalysis": tree.Activate(tree.AddEnvironment("Static Structural").Id); break;
+                    case "Delete": foreach (int id in tree.Active.ToList()) tree.Delete((uint)id); break;
+                    default: throw new NotSupportedException("Script command not known to the editor: " + a[0]);
+                }
+                return null;
+            });
+        }
+    }
+
+    /// <summary>A load's boundary condition: one load variation per component, made on first request.</summary>
+    public class AnsBCStandIn : IAnsBC
+    {
+        readonly Dictionary<AnsBCLVType, LoadVariationStandIn> variations = new Dictionary<AnsBCLVType, LoadVariationStandIn>();
+
+        public object get_LoadVariation(AnsBCLVType p1)
+        {
+            LoadVariationStandIn v;
+            if (!variations.TryGetValue(p1, out v)) variations[p1] = v = new LoadVariationStandIn();
+            return v;
+        }
+    }
+
+    /// <summary>A load variation: time as primary independent, one dependent; the row count is kept as set.</summary>
+    public class LoadVariationStandIn : ILoadVariation
+    {
+        public readonly LoadVariationVariableStandIn Time = new LoadVariationVariableStandIn(), Value = new LoadVariationVariableStandIn();
+
+        public dynamic PrimaryIndependent { get { return Time; } }
+        public dynamic Independents { get { return new OneBasedList(); } }
+        public dynamic Dependents { get { return new OneBasedList { Value }; } }
+        public object UnitSystem { get; set; } = 0;
+        public object NumData { get; set; } = 1;
+    }
+
+    public class OneBasedList : List<object>
+    {
+        public object this[uint index] { get { return this[(int)index - 1]; } }
+        public new uint Count { get { return (uint)base.Count; } }
+    }
+
+    /// <summary>A column of a load variation: values by row as set (with the unit system they were set in).</summary>
+    public class LoadVariationVariableStandIn : ILoadVariationVariable
+    {
+        public readonly Dictionary<int, double> Values = new Dictionary<int, double>();
+
+        public Melmedex.Common.Interop.WBUnitTypes.WBUnitCategoryType UnitCategory { get; set; }
+        public kEDDataType DataType { get; set; } = kEDDataType.eSingleValueData;
+        public string Expression { get; set; }
+
+        public double get_Value(int p1, Melmedex.Common.Interop.WBUnitTypes.WBUnitSystemType p2, bool p3)
+        {
+            double v;
+            Values.TryGetValue(p1, out v);
+            return v;
+        }
+
+        public void set_Value(int p1, Melmedex.Common.Interop.WBUnitTypes.WBUnitSystemType p2, bool p3, double p4) { Values[p1] = p4; }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Melmedex.ACT.Tests
+{
+    /// <summary>An extension's own loads and results, made by a script that the example program runs in the extension's scope
+    /// (ACTConsole.exe model.pmdb s.py -extension ext.xml) or outside it (Mono adds its own lines about the interop assembly).</summary>
+    public class CustomObjectsTests
+    {
+        const string Extension = "<extension name='Pulls'><load name='Pull'><property name='Magnitude' default='10'/><property name='Axis' default='X'/></load>" +
+            "<result name='Ratio' caption='Safety Ratio'><property name='Factor' default='2'/></result></extension>";
+
+        static string Run(string script, bool inScope = true)
+        {
+            string root = Path.GetDirectoryName(typeof(CustomObjectsTests).Assembly.Location);
+            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
+                root = Path.GetDirectoryName(root);
+            string dir = Path.Combine(Path.GetTempPath(), "actcustom-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "model.pmdb"), "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\nPART 1 0 1 1 Part1 CAD\n");
+            File.WriteAllText(Path.Combine(dir, "ext.xml"), Extension);
+            File.WriteAllText(Path.Combine(dir, "s.py"), "model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" + script);
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.pmdb s.py" + (inScope ? " -extension ext.xml" : ""))
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
+            };
+            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
+            using (Process p = Process.Start(start))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                Directory.Delete(dir, true);
+                return output;
+            }
+        }
+
+        [Fact]
+        public void LoadsAndResultGoUnderTheAnalysisWithTheirDefaults()
+        {
+            string output = Run(string.Join("\n",
+                "l1, l2, r = a.CreateLoadObject('Pull'), a.CreateLoadObject('Pull'), a.CreateResultObject('Ratio')",
+                "print([c.Name for c in a.Children], [c.Name for c in a.Solution.Children], [e.Caption for e in ExtAPI.DataModel.UserObjects])",
+                "print([(p.Name, p.Value) for p in l2.Properties], r.PropertyByName('Factor').Value, l1.State)",
+                "l1.PropertyByName('Magnitude').Value = '25'",
+                "print([o.PropertyByName('Magnitude').Value for o in ExtAPI.DataModel.UserObjects if o.Name == 'Pull'])", ""));
+            Assert.Contains("['Pull', 'Pull', 'Solution'] ['Safety Ratio'] ['Pull', 'Pull', 'Safety Ratio']\n"
+                + "[('Magnitude', '10'), ('Axis', 'X')] 2 valid\n['25', '10']\n", output);
+        }
+
+        [Fact]
+        public void SuppressedAndDeletedLoadReachesTreeAndEntity()
+        {
+            string output = Run(string.Join("\n",
+                "l1, l2 = a.CreateLoadObject('Pull'), a.CreateLoadObject('Pull')",
+                "l2.Suppressed = True",
+                "print(l2.Suppressed, l2.State, l1.State)",
+                "[c for c in a.Children][0].Activate()",
+                "ExtAPI.Application.ScriptByName('jscript').ExecuteCommand('Delete')",
+                "print([c.Name for c in a.Children], [o.Suppressed for o in ExtAPI.DataModel.UserObjects])", ""));
+            Assert.Contains("True suppressed valid\n", output);
+            Assert.Contains("['Pull'] [True]\n", output); // Mono warns about the interop assembly between the two
+        }
+
+        [Fact]
+        public void OutsideAnExtensionLoadsAreRefused()
+        {
+            Assert.Contains("Exception: This method can be called only in the scope of an extension.\n", Run("a.CreateLoadObject('Pull')\n", false));
+        }
+    }
+}

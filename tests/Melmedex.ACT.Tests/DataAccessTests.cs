@@ -1,0 +1,116 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace Melmedex.ACT.Tests
+{
+    /// <summary>Scripts read the geometry, mesh and results of a model through the example program (ACTConsole).</summary>
+    public class DataAccessTests
+    {
+        // Two parts, each one body with a triangular face (3 edges, 3 vertices) meshed by one triangle.
+        static string Model()
+        {
+            var pmdb = new StringBuilder("PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\n");
+            var mesh = new StringBuilder("MESH 1\n");
+            for (int p = 1; p <= 2; p++)
+            {
+                int o = 10 * p, r = 100 + o;
+                pmdb.Append($"PART {p} 0 1 {p} Part{p} CAD\n");
+                for (int t = 1; t <= 8; t++) pmdb.Append($"TOPO {o + t} {(t == 1 ? 3 : t == 2 ? 2 : t <= 5 ? 1 : 0)} {r + t} 1 k{t}\n");
+                pmdb.Append($"GEOM {o + 1} {p} {p} 0.3 0 {o + 2}\nGEOM {o + 2} 0.5 {p} 0.3 0 {o + 3},{o + 4},{o + 5}\n");
+                pmdb.Append($"GEOM {o + 3} 1 0 0 0 {o + 6},{o + 7}\nGEOM {o + 4} 1.4 0 0 0 {o + 7},{o + 8}\nGEOM {o + 5} 1 0 0 0 {o + 8},{o + 6}\n");
+                pmdb.Append($"GEOM {o + 6} 0 {p} 0 0 \nGEOM {o + 7} 0 {p + 1} 0 0 \nGEOM {o + 8} 0 {p} 1 0 \n");
+                mesh.Append($"PART {p} 0\nN {o + 1} {p} 0 0 {r + 6}\nN {o + 2} {p + 1} 0 0 {r + 7}\nN {o + 3} {p} 1 0 {r + 8}\nE {p} {r + 1} 3 {o + 1} {o + 2} {o + 3}\n");
+            }
+            return pmdb.ToString() + mesh;
+        }
+
+        static string Run(params string[] script)
+        {
+            string root = Path.GetDirectoryName(typeof(DataAccessTests).Assembly.Location);
+            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
+                root = Path.GetDirectoryName(root);
+            string dir = Path.Combine(Path.GetTempPath(), "actdata-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "model.mechdb"), Model());
+            File.WriteAllText(Path.Combine(dir, "result.rst"), "u 0\ns 0.5\ns 2\nn 11 1 0 0\nn 12 2 0 0\nt 1 2 0 0 188\ne 1 1 11 12\nr T NODE SCALAR 4 T\nv T 2 12 42\n");
+            File.WriteAllText(Path.Combine(dir, "s.py"), "import clr, System\nclr.AddReference('Melmedex.ACT.Interfaces')\n" + string.Join("\n", script) + "\n");
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.mechdb s.py")
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
+            };
+            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
+            using (Process p = Process.Start(start))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                Directory.Delete(dir, true);
+                return output;
+            }
+        }
+
+        [Fact]
+        public void GeometryGivesPartsBodiesAndEntities()
+        {
+            string output = Run(
+                "geo = ExtAPI.DataModel.GeoData",
+                "for b in [b for a in geo.Assemblies for p in a.Parts for b in p.Bodies]:",
+                "    print(b.Part.Name, b.Id, b.Volume, b.BodyType, len(b.Faces), len(b.Edges), [(v.Id, v.X, v.Y) for v in b.Vertices])",
+                "face = geo.GeoEntityById(122)",
+                "print([p.Name for p in ExtAPI.DataModel.GeoParts], face.Type, face.Area, face.Part.Name, [v.Id for v in face.Edges[0].Vertices])");
+            Assert.Contains("Part1 111 1.0 Solid 1 3 [(116, 1.0, 0.0), (117, 2.0, 0.0), (118, 1.0, 1.0)]\n"
+                + "Part2 121 2.0 Solid 1 3 [(126, 2.0, 0.0), (127, 3.0, 0.0), (128, 2.0, 1.0)]\n"
+                + "['Part1', 'Part2'] Face 0.5 Part2 [126, 127]\n", output);
+        }
+
+        [Fact]
+        public void MeshGivesNodesElementsAndBodyRegions()
+        {
+            string output = Run(
+                "m = ExtAPI.DataModel.MeshDataByName('Global')",
+                "n, e, r = m.NodeById(22), m.ElementById(2), m.MeshRegionById(121)",
+                "print(m.NodeCount, m.ElementCount, list(m.NodeIds), (n.X, n.Y), list(n.ConnectedElementIds), e.Type, list(e.NodeIds))",
+                "print(r.NodeCount, list(r.NodeIds), list(r.ElementIds))");
+            Assert.Contains("6 2 [11, 12, 13, 21, 22, 23] (3.0, 0.0) [2] kTri3 [21, 22, 23]\n3 [21, 22, 23] [2]\n", output);
+        }
+
+        [Fact]
+        public void ResultFileIsReadThroughTheReader()
+        {
+            string output = Run(
+                "ExtAPI.UsesStandaloneResultReaderImplementation = True",
+                "r = ExtAPI.Tools.GetResultsDataFromFile(System.IO.Path.GetFullPath('result.rst'))",
+                "r.CurrentResultSet = 2",
+                "print(list(r.ResultNames), list(r.ListTimeFreq), list(r.GetResult('T').GetNodeValues(12)))",
+                "ExtAPI.CleanUpResultReaders()");
+            Assert.Contains("['T'] [0.5, 2.0] [42.0]\n", output);
+        }
+
+        [Fact]
+        public void SelectedEntitiesMakeANamedSelection()
+        {
+            string output = Run(
+                "from Melmedex.ACT.Interfaces.Common import SelectionTypeEnum",
+                "sel = ExtAPI.SelectionManager.CreateSelectionInfo(SelectionTypeEnum.GeometryEntities)",
+                "sel.Ids = [111, 122]",
+                "ExtAPI.SelectionManager.NewSelection(sel)",
+                "print([e.Type for e in ExtAPI.SelectionManager.CurrentSelection.Entities])",
+                "print(list(ExtAPI.DataModel.Project.Model.AddNamedSelection().Location.Ids))");
+            Assert.Contains("GeoCellTypeEnum.Body, Melmedex.ACT.Interfaces.Geometry.GeoCellTypeEnum.Face]\n[111, 122]\n", output);
+        }
+
+        [Fact]
+        public void MistakesAnswerWithTheCodesOwnResult()
+        {
+            string output = Run(
+                "print(ExtAPI.DataModel.GeoData.GeoEntityById(999), ExtAPI.DataModel.MeshDataByName('Local'))",
+                "ExtAPI.UsesStandaloneResultReaderImplementation = True",
+                "print(ExtAPI.Tools.GetResultsDataFromFile(System.IO.Path.GetFullPath('missing.rst')))",
+                "ExtAPI.CloseResultReader('result.rst')");
+            Assert.Contains("None None\n", output);
+            Assert.Contains("Error: Unable to find the specified file.\nNone\nException: Method not implemented.\n", output);
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Melmedex.ACT.Tests
+{
+    /// <summary>The visible editor of the example program: ACTConsole.exe model.pmdb s.py -visible ext.xml [clicks and page messages].</summary>
+    public class InteractiveEditorTests
+    {
+        const string Extension = "<extension name='Tools'><toolbar name='MyTools' caption='My tools'>" +
+            "<entry name='AddForce' caption='Add force' icon='force' callback='add_force'/><entry name='Count' caption='Count' callback='count'/></toolbar>" +
+            "<wizard name='Setup'><step name='Geometry'/><step name='Loads'/></wizard></extension>";
+
+        static string Run(string script, string clicks = "")
+        {
+            string root = Path.GetDirectoryName(typeof(InteractiveEditorTests).Assembly.Location);
+            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
+                root = Path.GetDirectoryName(root);
+            string dir = Path.Combine(Path.GetTempPath(), "acttest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "model.pmdb"), "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\nPART 1 0 1 1 Part1 CAD\n");
+            File.WriteAllText(Path.Combine(dir, "s.py"), script);
+            File.WriteAllText(Path.Combine(dir, "ext.xml"), Extension);
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.pmdb s.py -visible ext.xml " + clicks)
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
+            };
+            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
+            using (Process p = Process.Start(start))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                Directory.Delete(dir, true);
+                return output;
+            }
+        }
+
+        [Fact]
+        public void ExtensionToolbarButtonRunsItsCallback()
+        {
+            string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\n" +
+                "def add_force(analysis):\n    analysis.AddForce()\n    print([c.Name for c in analysis.Children])\n" +
+                "def count(analysis):\n    print(len(model.Analyses[0].Children))\n", "\"MyTools/Add force\" MyTools/Count");
+            Assert.Contains("['Force']\n1\ntoolbars: MyTools[Add force, Count], Wizards[Open Wizard]\n", output);
+        }
+
+        [Fact]
+        public void SceneKeepsEntitiesTransformationsAndCamera()
+        {
+            string output = Run("g = ExtAPI.Graphics\ns = g.Scene\nbox = s.Factory3D.CreateBox(1., 2., 3.)\n" +
+                "line = s.Factory3D.CreatePolyline([g.CreateWorldPoint(0., 0., 0.), g.CreateWorldPoint(4., 0., 0.)])\n" +
+                "text = s.Factory2D.CreateText(g.CreatePixelPoint(10, 20), 'hello')\n" +
+                "box.Transformation3D.Translate(10., 0., 0.)\nline.Visible = False\ng.ModelViewManager.SetFrontView()\nt = g.Camera.GetTarget()\n" +
+                "print([e.GetType().Name for e in s.Entities], box.Visible, line.Visible, box.Transformation3D[0, 3], line.Length, text.Text)\n" +
+                "print(t.X, t.Y, t.Z, g.Camera.GetLocation().X, g.Camera.ZoomFactor)\n");
+            Assert.Contains("['Box3D', 'Polyline3D', 'Text2D'] True False 10.0 4.0 hello\n10.5 1.0 1.5 10.5 1.0\n", output);
+            Assert.Contains("viewport: 1 shown, texts: hello@10,20", output);
+        }
+
+        [Fact]
+        public void WizardsButtonOpensPanelAndLauncherMovesToSecondStep()
+        {
+            string output = Run("", "\"Wizards/Open Wizard\" \"Wizard:start Setup\" Wizard:next");
+            Assert.Contains("Wizards[Open Wizard*]\nviewport: 0 shown, texts: \npanes shown: Wizard\nwizard: Setup, step Loads\n", output);
+        }
+
+        [Fact]
+        public void ShellWithWrongCoordinateCountIsRefused()
+        {
+            string output = Run("ExtAPI.Graphics.Scene.Factory3D.CreateShell([0., 0., 0., 1.], [0., 0., 1., 0.], [0, 1, 2])\n");
+            Assert.Contains("ArgumentException: The given tessellation is not supported (wrong format).\n", output);
+        }
+    }
+}

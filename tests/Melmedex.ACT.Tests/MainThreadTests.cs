@@ -1,0 +1,56 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Melmedex.ACT.Tests
+{
+    /// <summary>Runs a script off the editor's UI thread through the example program (ACTConsole ... -offthread): it gets the main-thread wrappers (002).</summary>
+    public class MainThreadTests
+    {
+        static string RunOffThread(string script)
+        {
+            string root = Path.GetDirectoryName(typeof(MainThreadTests).Assembly.Location);
+            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
+                root = Path.GetDirectoryName(root);
+            string dir = Path.Combine(Path.GetTempPath(), "actmainthread-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "model.pmdb"), "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\n");
+            File.WriteAllText(Path.Combine(dir, "s.py"), "model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\n" + script);
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.pmdb s.py -offthread")
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
+            };
+            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
+            using (Process p = Process.Start(start))
+                return p.StandardOutput.ReadToEnd();
+        }
+
+        [Fact]
+        public void LoadPropertiesRunOnTheUIThread()
+        {
+            string output = RunOffThread(string.Join("\n",
+                "import clr",
+                "clr.AddReference('HostApplication')",
+                "from System.Threading import Thread",
+                "from HostApplication import DSNode, AnsUIWorkItemQueueStandIn as Queue",
+                "load = model.Analyses[0].AddDisplacement()",
+                "calls = DSNode.Of(load.InternalObject).Calls",
+                "n = calls.Count",
+                "load.Name = 'Push'",
+                "print(load.Name, set(c.ThreadId for c in list(calls)[n:]) == set([Queue.UIThreadId]) != set([Thread.CurrentThread.ManagedThreadId]))",
+                "load.XComponent.Output.DiscreteValues = [Quantity('2 [mm]')]",
+                "print(ExtAPI.DataModel.Project.GetType().FullName, load.XComponent.Output.DiscreteValues[0])", ""));
+            Assert.Contains("Push True\n", output);
+            Assert.Contains("Melmedex.ACT.Automation.Mechanical.MainThread.Project 0.002 [m]\n", output);
+        }
+
+        [Fact]
+        public void PathToActiveMainThreadWrapper()
+        {
+            string output = RunOffThread("force = model.Analyses[0].AddForce()\nforce.Activate()\n" +
+                "print(ExtAPI.DataModel.Tree.FirstActiveObject.GetType().FullName, ExtAPI.DataModel.Tree.GetPathToFirstActiveObject())\n");
+            Assert.Contains("MainThread.BoundaryConditions.Force ExtAPI.DataModel.Project.Model.Analyses[0].Children[0]\n", output);
+        }
+    }
+}

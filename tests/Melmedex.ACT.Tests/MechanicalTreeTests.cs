@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Melmedex.ACT.Tests
+{
+    /// <summary>Runs the example program (ACTConsole) on a small model and a script, as the README shows (Mono adds its own lines about the interop assembly).</summary>
+    public class MechanicalTreeTests
+    {
+        static string Run(string script)
+        {
+            string root = Path.GetDirectoryName(typeof(MechanicalTreeTests).Assembly.Location);
+            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
+                root = Path.GetDirectoryName(root);
+            string dir = Path.Combine(Path.GetTempPath(), "acttest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "model.pmdb"), "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\nPART 1 0 1 1 Part1 CAD\n");
+            File.WriteAllText(Path.Combine(dir, "s.py"), script);
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.pmdb s.py")
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
+            };
+            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
+            using (Process p = Process.Start(start))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                Directory.Delete(dir, true);
+                return output;
+            }
+        }
+
+        [Fact]
+        public void StartLogsAndBindsExtAPI()
+        {
+            string output = Run("print(ExtAPI.GetType().Name)\nprint(ExtAPI.DataModel.Project.Model.Name)\n");
+            Assert.Contains("Info: DS Application started.", output);
+            Assert.Contains("MechanicalExtensionAPI\nModel\n", output);
+        }
+
+        [Fact]
+        public void ScriptDrivesTheTree()
+        {
+            string output = Run(string.Join("\n",
+                "from Melmedex.ACT.Automation.Mechanical.BoundaryConditions import FixedSupport",
+                "model = ExtAPI.DataModel.Project.Model",
+                "model.AddStaticStructuralAnalysis()",
+                "analysis = model.Analyses[0]",
+                "force, support = analysis.AddForce(), analysis.AddFixedSupport()",
+                "force.Magnitude.Output.DiscreteValues = [Quantity('2 [kN]')]",
+                "print(force.Magnitude.Output.DiscreteValues[0])",
+                "force.Name = 'Push'",
+                "support.Suppressed = True",
+                "tree = ExtAPI.DataModel.Tree",
+                "print([o.Name for o in tree.GetObjectsByName('Push')], [o.Suppressed for o in tree.GetObjectsByType(FixedSupport)])",
+                "force.Activate()",
+                "print([o.Name for o in tree.ActiveObjects], tree.GetPathToFirstActiveObject())",
+                "print([c.Name for c in analysis.Children])", ""));
+            Assert.Contains("2000 [N]\n['Push'] [True]\n['Push'] ExtAPI.DataModel.Project.Model.Analyses[0].Children[0]\n['Push', 'Fixed Support']\n", output);
+        }
+
+        [Fact]
+        public void DeletedObjectIsNotFound()
+        {
+            string output = Run("analysis = ExtAPI.DataModel.Project.Model\nanalysis.AddStaticStructuralAnalysis()\nforce = analysis.Analyses[0].AddForce()\nforce.Delete()\nprint(force.Name)\n");
+            Assert.Contains("Exception: Object not found.\n", output);
+        }
+    }
+}
