@@ -2,7 +2,8 @@
 // [<toolbar>/<button caption> | <service>:<message> ...]): the host application is shown, with a command container holding the toolbars, the
 // editor's image list, an applet frame with docking panes and a viewport (stubs/HostApplication 032_UI.cs, 032_Graphics.cs);
 // the extension definition is loaded at the start. The script runs as the extension's script, then the named buttons are
-// clicked and the pages' messages sent to the context's web services in order, and the editor's toolbars, shown panes and viewport are printed.
+// clicked and the pages' messages sent to the context's web services in order (after each, what the shown panes' windows show is printed),
+// and the editor's toolbars, shown panes and viewport are printed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -38,6 +39,8 @@ namespace ACTConsole
                 return null;
             });
             ExtensionDefinition.Files.Add(extensionDefinition);
+            // The window system: a window put into a pane's window by its handle goes into that pane.
+            Melmedex.UI.Toolkit.Control.PutInWindow = (window, parent) => _frame.Items.Made.Values.First(p => p.Control.Handle == (int)parent).Control.Child = window;
         }
 
         public void Run(MechanicalApplicationAPI api, string scriptPath, IEnumerable<string> clicks)
@@ -50,13 +53,15 @@ namespace ACTConsole
             {
                 string[] names = click.Split(new[] { ':' }, 2);
                 if (names.Length == 2)
-                {
                     WSServer.GetServer(api.ContextName, 0).CreateAndRegisterService(names[0]).Receive(names[1]);
-                    continue;
+                else
+                {
+                    names = click.Split('/');
+                    ToolBarStandIn toolbar = _commands.Bars[names[0]] ?? throw new ArgumentException("The editor has no toolbar " + names[0] + ".");
+                    toolbar.Items[names[1]].Click();
                 }
-                names = click.Split('/');
-                ToolBarStandIn toolbar = _commands.Bars[names[0]] ?? throw new ArgumentException("The editor has no toolbar " + names[0] + ".");
-                toolbar.Items[names[1]].Click();
+                foreach (FramePaneStandIn pane in _frame.Items.Made.Values.Where(p => p.Visible && p.Control.Child != null))
+                    Console.WriteLine(pane.PaneName + " pane shows " + ((Melmedex.UI.Toolkit.WebBrowser.WebBrowser)pane.Control.Child).Url);
             }
             Console.WriteLine("toolbars: " + string.Join(", ", _commands.Bars.Items.Select(t => t.Name + "[" + string.Join(", ", t.Items.Select(b => b.Text + (b.Check ? "*" : ""))) + "]")));
             var stream = _viewport.Stream;

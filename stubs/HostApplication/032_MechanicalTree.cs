@@ -38,6 +38,7 @@ namespace HostApplication
         public DSNode(uint id, uint clsid, DSNode parent, string name, params Type[] kind) : base(kind.Concat(Common).ToArray())
         {
             Id = id; Clsid = clsid; ParentNode = parent; Name = name;
+            Dispatch[48] = false;   // not suppressed
             this["getId"] = Call(a => a[0] = Id);
             this["getClsid"] = Call(a => a[0] = Clsid);
             this["getParent"] = Call(a => a[0] = parent == null ? 1u : parent.Id);
@@ -166,7 +167,7 @@ namespace HostApplication
             {
                 switch ((string)a[0])
                 {
-                    case "doInsertNewMechanicalStaticAnalysis": tree.Activate(tree.AddEnvironment("Static Structural").Id); break;
+                    case "doInsertNewMechanicalStaticAnalysis": var e = tree.AddEnvironment("Static Structural"); e.Dispatch[55] = 0; /* static */ tree.Activate(e.Id); break;
                     case "Delete": foreach (int id in tree.Active.ToList()) tree.Delete((uint)id); break;
                     default: throw new NotSupportedException("Script command not known to the editor: " + a[0]);
                 }

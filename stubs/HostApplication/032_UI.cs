@@ -142,6 +142,9 @@ namespace HostApplication
         public readonly int Handle = ++_lastHandle;
         public readonly AnsDelegateStandIn Events = new AnsDelegateStandIn();
 
+        /// <summary>The window put in it.</summary>
+        public object Child;
+
         public int GetHWnd() { return Handle; }
         public IAnsDelegate OnWMEvent { get { return Events; } }
     }

@@ -20,12 +20,16 @@ namespace Melmedex.ACT.Tests
                 args += " \"" + Path.Combine(dir, "c.py") + "\"";
             }
             var info = new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-            using (var process = Process.Start(info))
+            try
             {
-                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
-                process.WaitForExit();
-                return output + "exit " + process.ExitCode;
+                using (var process = Process.Start(info))
+                {
+                    string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
+                    process.WaitForExit();
+                    return output + "exit " + process.ExitCode;
+                }
             }
+            finally { Directory.Delete(dir, true); }
         }
 
         [Fact]

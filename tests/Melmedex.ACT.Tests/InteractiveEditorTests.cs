@@ -62,6 +62,8 @@ namespace Melmedex.ACT.Tests
         public void WizardsButtonOpensPanelAndLauncherMovesToSecondStep()
         {
             string output = Run("", "\"Wizards/Open Wizard\" \"Wizard:start Setup\" Wizard:next");
+            Assert.Contains("/html/wizard.html?wizard=Setup&step=Geometry\nWizard pane shows file:", output);
+            Assert.Contains("/html/wizard.html?wizard=Setup&step=Loads\ntoolbars: ", output);
             Assert.Contains("Wizards[Open Wizard*]\nviewport: 0 shown, texts: \npanes shown: Wizard\nwizard: Setup, step Loads\n", output);
         }
 

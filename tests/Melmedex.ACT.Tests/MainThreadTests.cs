@@ -22,8 +22,12 @@ namespace Melmedex.ACT.Tests
                 UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
             };
             start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
-            using (Process p = Process.Start(start))
-                return p.StandardOutput.ReadToEnd();
+            try
+            {
+                using (Process p = Process.Start(start))
+                    return p.StandardOutput.ReadToEnd();
+            }
+            finally { Directory.Delete(dir, true); }
         }
 
         [Fact]
@@ -34,15 +38,15 @@ namespace Melmedex.ACT.Tests
                 "clr.AddReference('HostApplication')",
                 "from System.Threading import Thread",
                 "from HostApplication import DSNode, AnsUIWorkItemQueueStandIn as Queue",
-                "load = model.Analyses[0].AddDisplacement()",
+                "load = model.Analyses[0].AddForce()",
                 "calls = DSNode.Of(load.InternalObject).Calls",
                 "n = calls.Count",
                 "load.Name = 'Push'",
                 "print(load.Name, set(c.ThreadId for c in list(calls)[n:]) == set([Queue.UIThreadId]) != set([Thread.CurrentThread.ManagedThreadId]))",
-                "load.XComponent.Output.DiscreteValues = [Quantity('2 [mm]')]",
-                "print(ExtAPI.DataModel.Project.GetType().FullName, load.XComponent.Output.DiscreteValues[0])", ""));
+                "load.Magnitude.Output.DiscreteValues = [Quantity('2 [kN]')]",
+                "print(ExtAPI.DataModel.Project.GetType().FullName, load.Magnitude.Output.DiscreteValues[0])", ""));
             Assert.Contains("Push True\n", output);
-            Assert.Contains("Melmedex.ACT.Automation.Mechanical.MainThread.Project 0.002 [m]\n", output);
+            Assert.Contains("Melmedex.ACT.Automation.Mechanical.MainThread.Project 2000 [N]\n", output);
         }
 
         [Fact]

@@ -303,6 +303,7 @@ namespace Melmedex.ACT.Core
         /// a parent the API gives is handed over as the application's object for it, at the API's request location.</summary>
         public SimEntity CreateEntity(SimDataDefinition definition, object parent = null, bool bindToExisting = false)
         {
+            if (definition == null) return null;
             SimEntity entity = (SimEntity)Activator.CreateInstance(definition.EntityType, definition);
             Register(entity);
             if (bindToExisting)

@@ -61,6 +61,9 @@ namespace Melmedex.UI.Toolkit
     {
         Rectangle _bounds;
 
+        /// <summary>The window system: puts a control's window into the window with that handle; the program showing the windows joins it.</summary>
+        public static Action<Control, IntPtr> PutInWindow = (control, parent) => { };
+
         public event EventHandler<SizeChangedEventArgs> SizeChanged;
 
         public IntPtr Handle { get; protected set; }

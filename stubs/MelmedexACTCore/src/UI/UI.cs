@@ -114,6 +114,7 @@ namespace Melmedex.ACT.Core.UI
             Name = name;
             ParentWindow = parentWindow;
             Browser = new Melmedex.UI.Toolkit.WebBrowser.WebBrowser();
+            Melmedex.UI.Toolkit.Control.PutInWindow(Browser, new IntPtr(parentWindow));
         }
 
         public ApplicationAPI ApplicationAPI { get; private set; }
@@ -208,9 +209,12 @@ namespace Melmedex.ACT.Core.UI
 
         public virtual void Hide() { Visible = false; }
 
-        public void Navigate()
+        public void Navigate() { Navigate(null); }
+
+        /// <summary>Goes to the page with the arguments as its query.</summary>
+        public void Navigate(string args)
         {
-            if (_browser != null && HtmlPage != null) _browser.NavigateToPage(HtmlPage, null);
+            if (_browser != null && HtmlPage != null) _browser.NavigateToPage(HtmlPage, args);
         }
 
         public abstract void LocalToGlobal(int x, int y, out int xOut, out int yOut);

@@ -140,10 +140,12 @@ namespace Melmedex.ACT.Core.Wizards.Gui
             if (show) UpdateAndShow();
         }
 
+        /// <summary>Shows the launcher's page (html/wizard.html beside the runtime): the main menu, or the active step with its wizard.</summary>
         public void UpdateAndShow()
         {
             _container.Caption = _manager.CurrentWizard == null ? "Wizards" : _manager.CurrentWizard.Name;
-            _container.Navigate();
+            _container.HtmlPage = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(RemoteWizardLauncher).Assembly.Location), "html", "wizard.html");
+            _container.Navigate(ActiveStep == null ? null : "wizard=" + ActiveStep.Wizard.Name + "&step=" + ActiveStep.Name);
             _container.ShowPanel(_container.CurrentPanel);
         }
 
