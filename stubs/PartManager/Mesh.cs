@@ -233,14 +233,15 @@ namespace PartManager
     }
 
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-    public partial class BodyMeshStandIn : IBodyMesh
+    public partial class BodyMeshStandIn : MeshBase, IBodyMesh
     {
         readonly PartMeshStandIn part;
         public BodyMeshStandIn(PartMeshStandIn part, int id) { this.part = part; Id = id; }
+        internal override IEnumerable<PartMeshStandIn> Parts => new[] { part };
         public int Id { get; set; }
         public int Suppressed { get => part.Suppressed; set => part.Suppressed = value; }
-        public int NumNodesEZ => part.elems.Where(e => e.body == Id).SelectMany(e => e.nodes).Distinct().Count();
-        public int NumElementsAll => part.elems.Count(e => e.body == Id);
+        public new int NumNodesEZ => part.elems.Where(e => e.body == Id).SelectMany(e => e.nodes).Distinct().Count();
+        public new int NumElementsAll => part.elems.Count(e => e.body == Id);
         public IElementEZColl get_ElementsEZ(int zvElementType) => throw new NotSupportedException();
     }
 

@@ -1,11 +1,14 @@
 // Members the scripting API's declarations (part 032) add to the mesh interfaces. The queries its mesh data
 // access calls answer from the mesh held here: an element's kind follows from its node count (2 line, 3 triangle,
 // 4 tetrahedron, 5 pyramid, 6 wedge, 8 hexahedron), numbered as the host's element kinds for GetElementsEZ and
-// as _eElementType for GetElementType; an element's topology is its body. The rest answer NotSupportedException.
+// as _eElementType for GetElementType; an element's topology is its body. A mesh built through CreateEmptyPartAndBody
+// gets its nodes and elements through its body (the node count of an element type is the number its name ends in);
+// RunAlgorithm has nothing to rebuild, since the queries read the held mesh. The rest answer NotSupportedException.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using Melmedex.Common.Interop.AnsStdObjects;
 
 namespace PartManager
@@ -14,7 +17,7 @@ namespace PartManager
     {
         void IAssemblyMesh.GetFacesOnFaceRef2(int p1, ILongs p2, ILongs p3, ILongs p4, ILongs p5) => throw new NotSupportedException();
         IBodyMesh IAssemblyMesh.GetIndependentMesh() => null;
-        void IAssemblyMesh.RunAlgorithm(object p1, uint p2, uint p3) => throw new NotSupportedException();
+        void IAssemblyMesh.RunAlgorithm(object p1, uint p2, uint p3) { }
         dynamic IAssemblyMesh.ElementEZ { get => throw new NotSupportedException(); }
         dynamic IAssemblyMesh.NodeEZ { get => throw new NotSupportedException(); }
         dynamic IAssemblyMesh.NodeIndexFromId { get => throw new NotSupportedException(); }
@@ -26,7 +29,13 @@ namespace PartManager
         IAnsComponentCollection IAssemblyMesh.GetComponents(_eComponentClass p1) => throw new NotSupportedException();
         IPartMesh IAssemblyMesh.CreateEmptyPart(object p1, int p2) => throw new NotSupportedException();
         object IAssemblyMesh.GetNode(int p1, int p2, int p3, int p4) => throw new NotSupportedException();
-        void IAssemblyMesh.CreateEmptyPartAndBody(int p1, int p2, int p3, ref IPartMesh p4, ref IBodyMesh p5) => throw new NotSupportedException();
+        void IAssemblyMesh.CreateEmptyPartAndBody(int p1, int p2, int p3, ref IPartMesh p4, ref IBodyMesh p5)
+        {
+            var part = new PartMeshStandIn { id = p1, owner = this };
+            parts.Add(part);
+            p4 = part;
+            p5 = new BodyMeshStandIn(part, p2);
+        }
     }
 
     public partial class BodyMeshStandIn
@@ -41,8 +50,13 @@ namespace PartManager
     {
         void IMeshConstruct.UpdateNodeTopology(object p1, _sTopologyList p2) => throw new NotSupportedException();
         void IMeshConstruct.UpdateElementTopology(object p1, Melmedex.Common.Interop.idlDSLibrary.DSRefData p2) => throw new NotSupportedException();
-        void IMeshConstruct.AddNode(int p1, int p2, _sNode p3, _sTopologyList p4, int p5) => throw new NotSupportedException();
-        void IMeshConstruct.AddElement(int p1, int p2, int p3, _sElement p4, Melmedex.Common.Interop.idlDSLibrary.DSRefData p5) => throw new NotSupportedException();
+        void IMeshConstruct.AddNode(int p1, int p2, _sNode p3, _sTopologyList p4, int p5) => Parts.First().nodes.Add(new Node { id = p1, x = p3.x, y = p3.y, z = p3.z });
+        void IMeshConstruct.AddElement(int p1, int p2, int p3, _sElement p4, Melmedex.Common.Interop.idlDSLibrary.DSRefData p5)
+        {
+            var nodes = new int[int.Parse(Regex.Match(((_eElementType)p3).ToString(), @"\d+$").Value)];
+            Marshal.Copy(p4.piNodes, nodes, 0, nodes.Length);
+            Parts.First().elems.Add(new Elem { id = p1, body = (this as BodyMeshStandIn)?.Id ?? (int)p5.m_id, nodes = nodes });
+        }
         void IMeshConstruct.DeleteNode(int p1, uint p2, uint p3, int p4) => throw new NotSupportedException();
         void IMeshConstruct.DeleteElement(object p1, int p2, int p3, int p4, int p5) => throw new NotSupportedException();
         void IMeshQuery.GetFaces(uint p1, uint p2, int p3, int p4, ref int p5, ref int p6, System.IntPtr p7, System.IntPtr p8, System.IntPtr p9) => throw new NotSupportedException();

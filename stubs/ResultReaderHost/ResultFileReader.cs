@@ -2,8 +2,8 @@
 // out by MiniCom for its class id). The solver's result file is replaced by a text file, one record a line:
 //   u <unit system id>                 s <time or frequency>  (one line a result set, in order)
 //   n <id> <x> <y> <z>                 t <type> <shape> <order> <shell> <element type number>
-//   e <id> <type> <node ids...>        r <name> NODE|ELEM SCALAR|VECTOR|SYM_TENSOR|TENSOR <unit category> <components...>
-//   v <result> <set> <node or element id> <values...>  (elemental: the components of each element node in turn)
+//   e <id> <type> <node ids...>        r <name> NODE|ELEM|ELEMENT SCALAR|VECTOR|SYM_TENSOR|TENSOR <unit category> <components...>
+//   v <result> <set> <node or element id> <values...>  (ELEM: the components of each element node in turn; ELEMENT: one set an element)
 namespace ResultReaderHost
 {
     using System;
@@ -60,7 +60,7 @@ namespace ResultReaderHost
                     case "r":
                         _results.Add(new Result
                         {
-                            Name = f[1], Type = f[2] == "NODE" ? WBResultDataType.WBRSLT_NODE : WBResultDataType.WBRSLT_ELEM,
+                            Name = f[1], Type = f[2] == "NODE" ? WBResultDataType.WBRSLT_NODE : f[2] == "ELEMENT" ? WBResultDataType.Element : WBResultDataType.WBRSLT_ELEM,
                             Style = (WBResultDataStyle)Enum.Parse(typeof(WBResultDataStyle), "WBRSLT_" + f[3]), UnitCategory = ints[3], Components = f.Skip(5).ToArray()
                         });
                         break;

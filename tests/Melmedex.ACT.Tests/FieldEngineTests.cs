@@ -6,7 +6,7 @@ using Xunit;
 namespace Melmedex.ACT.Tests
 {
     /// <summary>The field engine's jobs, run as the README runs them: ACTConsole.exe model.mechdb script.py, on a plate of two quad
-    /// faces (refs 102, 103), meshed by two triangles sharing nodes 2 and 3, and a result file of a nodal vector U and an elemental S.</summary>
+    /// faces (refs 102, 103), meshed by two triangles sharing nodes 2 and 3, and a result file of a nodal vector U, an element-node S and a per-element T.</summary>
     public class FieldEngineTests
     {
         const string Model = "PMDB 1\nASSEMBLY 1 1 0 A f\nPART 1 1 1 0 P f\nTOPO 1 3 101 1 b\nTOPO 2 2 102 1 f\nTOPO 3 2 103 1 f\n" +
@@ -17,7 +17,8 @@ namespace Melmedex.ACT.Tests
             "MESH 1\nPART 1 0\nN 1 0 0 0 0\nN 2 1 0 0 0\nN 3 0 1 0 0\nN 4 1 1 0 0\nE 1 101 3 1 2 3\nE 2 101 3 2 4 3\n";
 
         const string Results = "u 0\ns 1\nt 1 3 0 0 181\ne 1 1 1 2 3\ne 2 1 2 4 3\nr U NODE VECTOR 1 X Y Z\nv U 1 1 0 0 0\nv U 1 2 1 2 3\n" +
-            "v U 1 3 4 5 6\nv U 1 4 7 8 9\nr S ELEM SCALAR 4 S\nv S 1 1 1 2 3\nv S 1 2 4 5 6\n";
+            "v U 1 3 4 5 6\nv U 1 4 7 8 9\nr S ELEM SCALAR 4 S\nv S 1 1 1 2 3\nv S 1 2 4 5 6\n" +
+            "r T ELEMENT SCALAR 4 T\nv T 1 1 7\nv T 1 2 8\n";
 
         // Operators are made from the definitions the models registered: make("Faces2Edges", Faces=...) evaluates with .GetValue().
         const string Prelude = "import clr, System\nclr.AddReference('Melmedex.ACT.Runtime')\n" +
@@ -64,14 +65,15 @@ namespace Melmedex.ACT.Tests
         }
 
         [Fact]
-        public void ResultModelGivesComponentsAndNodalAverages()
+        public void ResultModelGivesComponentsNodalAveragesAndElementValues()
         {
             string output = Run("r = h.GetResultsDataFromFile(System.IO.Path.GetFullPath('r.rst'))\nr.RegisterToFieldEngine(ExtAPI.DataModel.MeshDataByName('Global'), 'R')\n" +
                 "nodes = make('R.Result', 'AllNodes')\nu = make('R.Result', 'U', Location=nodes, ResultSet=1)\n" +
-                "s = make('R.Result', 'S', Location=make('R.Result', 'AllElements'), ResultSet=1)\n" +
-                "print(list(make('R.Result', 'ExtractComponent', Field=u, ComponentId=1).GetValue()), list(make('R.Result', 'NodalAveraging', Field=s).GetValue()))\n" +
+                "elems = make('R.Result', 'AllElements')\ns = make('R.Result', 'S', Location=elems, ResultSet=1)\n" +
+                "print(list(make('R.Result', 'ExtractComponent', Field=u, ComponentId=1).GetValue()), list(make('R.Result', 'NodalAveraging', Field=s).GetValue()), " +
+                "list(make('R.Result', 'T', Location=elems, ResultSet=1).GetValue()))\n" +
                 "u2 = make('R.Result', 'U', Location=ids(u.Model, nodes, [2, 4]), ResultSet=1)\nprint(list(make('R.Result', 'ExtractComponent', Field=u2, ComponentId=2).GetValue()))");
-            Assert.Contains("[0.0, 2.0, 5.0, 8.0] [1.0, 3.0, 4.5, 5.0]\n[3.0, 9.0]\n", output);
+            Assert.Contains("[0.0, 2.0, 5.0, 8.0] [1.0, 3.0, 4.5, 5.0] [7.0, 8.0]\n[3.0, 9.0]\n", output);
         }
 
         [Fact]
