@@ -29,7 +29,7 @@ namespace PartManager
         IAnsComponentCollection IAssemblyMesh.GetComponents(_eComponentClass p1) => throw new NotSupportedException();
         IPartMesh IAssemblyMesh.CreateEmptyPart(object p1, int p2) => throw new NotSupportedException();
         object IAssemblyMesh.GetNode(int p1, int p2, int p3, int p4) => throw new NotSupportedException();
-        void IAssemblyMesh.CreateEmptyPartAndBody(int p1, int p2, int p3, ref IPartMesh p4, ref IBodyMesh p5)
+        void IAssemblyMesh.CreateEmptyPartAndBody(int p1, int p2, int p3, [In, Out, MarshalAs(UnmanagedType.Interface)] ref IPartMesh p4, [In, Out, MarshalAs(UnmanagedType.Interface)] ref IBodyMesh p5)
         {
             var part = new PartMeshStandIn { id = p1, owner = this };
             parts.Add(part);

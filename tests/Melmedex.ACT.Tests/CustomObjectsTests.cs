@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using Xunit;
 
 namespace Melmedex.ACT.Tests
@@ -14,26 +12,8 @@ namespace Melmedex.ACT.Tests
 
         static string Run(string script, bool inScope = true)
         {
-            string root = Path.GetDirectoryName(typeof(CustomObjectsTests).Assembly.Location);
-            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
-                root = Path.GetDirectoryName(root);
-            string dir = Path.Combine(Path.GetTempPath(), "actcustom-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "model.pmdb"), "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\nPART 1 0 1 1 Part1 CAD\n");
-            File.WriteAllText(Path.Combine(dir, "ext.xml"), Extension);
-            File.WriteAllText(Path.Combine(dir, "s.py"), "model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" + script);
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.pmdb s.py" + (inScope ? " -extension ext.xml" : ""))
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
-            };
-            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
-            using (Process p = Process.Start(start))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                Directory.Delete(dir, true);
-                return output;
-            }
+            return ExampleProgram.Run("model.pmdb s.py" + (inScope ? " -extension ext.xml" : ""), "model.pmdb", "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\nPART 1 0 1 1 Part1 CAD\n", "ext.xml", Extension,
+                "s.py", "model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" + script);
         }
 
         [Fact]

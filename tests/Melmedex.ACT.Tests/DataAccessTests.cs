@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Text;
 using Xunit;
@@ -29,26 +28,9 @@ namespace Melmedex.ACT.Tests
 
         static string Run(params string[] script)
         {
-            string root = Path.GetDirectoryName(typeof(DataAccessTests).Assembly.Location);
-            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
-                root = Path.GetDirectoryName(root);
-            string dir = Path.Combine(Path.GetTempPath(), "actdata-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "model.mechdb"), Model());
-            File.WriteAllText(Path.Combine(dir, "result.rst"), "u 0\ns 0.5\ns 2\nn 11 1 0 0\nn 12 2 0 0\nt 1 2 0 0 188\ne 1 1 11 12\nr T NODE SCALAR 4 T\nv T 2 12 42\n");
-            File.WriteAllText(Path.Combine(dir, "s.py"), "import clr, System\nclr.AddReference('Melmedex.ACT.Interfaces')\n" + string.Join("\n", script) + "\n");
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.mechdb s.py")
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
-            };
-            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
-            using (Process p = Process.Start(start))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                Directory.Delete(dir, true);
-                return output;
-            }
+            return ExampleProgram.Run("model.mechdb s.py", "model.mechdb", Model(),
+                "result.rst", "u 0\ns 0.5\ns 2\nn 11 1 0 0\nn 12 2 0 0\nt 1 2 0 0 188\ne 1 1 11 12\nr T NODE SCALAR 4 T\nv T 2 12 42\n",
+                "s.py", "import clr, System\nclr.AddReference('Melmedex.ACT.Interfaces')\n" + string.Join("\n", script) + "\n");
         }
 
         [Fact]
@@ -56,13 +38,14 @@ namespace Melmedex.ACT.Tests
         {
             string output = Run(
                 "geo = ExtAPI.DataModel.GeoData",
+                "unit = geo.Assemblies[0].Unit",
                 "for b in [b for a in geo.Assemblies for p in a.Parts for b in p.Bodies]:",
                 "    print(b.Part.Name, b.Id, b.Volume, b.BodyType, len(b.Faces), len(b.Edges), [(v.Id, v.X, v.Y) for v in b.Vertices])",
                 "face = geo.GeoEntityById(122)",
-                "print([p.Name for p in ExtAPI.DataModel.GeoParts], face.Type, face.Area, face.Part.Name, [v.Id for v in face.Edges[0].Vertices])");
+                "print([p.Name for p in ExtAPI.DataModel.GeoParts], face.Type, face.Area, face.Part.Name, [v.Id for v in face.Edges[0].Vertices], unit)");
             Assert.Contains("Part1 111 1.0 Solid 1 3 [(116, 1.0, 0.0), (117, 2.0, 0.0), (118, 1.0, 1.0)]\n"
                 + "Part2 121 2.0 Solid 1 3 [(126, 2.0, 0.0), (127, 3.0, 0.0), (128, 2.0, 1.0)]\n"
-                + "['Part1', 'Part2'] Face 0.5 Part2 [126, 127]\n", output);
+                + "['Part1', 'Part2'] Face 0.5 Part2 [126, 127] m\n", output);
         }
 
         [Fact]

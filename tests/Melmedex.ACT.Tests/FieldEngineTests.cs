@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -32,26 +31,7 @@ namespace Melmedex.ACT.Tests
 
         static string Run(string script)
         {
-            string root = Path.GetDirectoryName(typeof(FieldEngineTests).Assembly.Location);
-            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
-                root = Path.GetDirectoryName(root);
-            string dir = Path.Combine(Path.GetTempPath(), "fetest-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "model.mechdb"), Model);
-            File.WriteAllText(Path.Combine(dir, "r.rst"), Results);
-            File.WriteAllText(Path.Combine(dir, "s.py"), Prelude + script);
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.mechdb s.py")
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
-            };
-            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
-            using (Process p = Process.Start(start))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                Directory.Delete(dir, true);
-                return output;
-            }
+            return ExampleProgram.Run("model.mechdb s.py", "model.mechdb", Model, "r.rst", Results, "s.py", Prelude + script);
         }
 
         [Fact]
@@ -67,12 +47,13 @@ namespace Melmedex.ACT.Tests
         [Fact]
         public void ResultModelGivesComponentsNodalAveragesAndElementValues()
         {
-            string output = Run("r = h.GetResultsDataFromFile(System.IO.Path.GetFullPath('r.rst'))\nr.RegisterToFieldEngine(ExtAPI.DataModel.MeshDataByName('Global'), 'R')\n" +
-                "nodes = make('R.Result', 'AllNodes')\nu = make('R.Result', 'U', Location=nodes, ResultSet=1)\n" +
-                "elems = make('R.Result', 'AllElements')\ns = make('R.Result', 'S', Location=elems, ResultSet=1)\n" +
-                "print(list(make('R.Result', 'ExtractComponent', Field=u, ComponentId=1).GetValue()), list(make('R.Result', 'NodalAveraging', Field=s).GetValue()), " +
-                "list(make('R.Result', 'T', Location=elems, ResultSet=1).GetValue()))\n" +
-                "u2 = make('R.Result', 'U', Location=ids(u.Model, nodes, [2, 4]), ResultSet=1)\nprint(list(make('R.Result', 'ExtractComponent', Field=u2, ComponentId=2).GetValue()))");
+            string output = Run("ExtAPI.UsesStandaloneResultReaderImplementation = True\nr = ExtAPI.Tools.GetResultsDataFromFile(System.IO.Path.GetFullPath('r.rst'))\n" +
+                "h.CreateAndRegisterResultModel(ExtAPI.DataModel.MeshDataByName('Global'), r)\n" +
+                "nodes = make('Result.Result', 'AllNodes')\nu = make('Result.Result', 'U', Location=nodes, ResultSet=1)\n" +
+                "elems = make('Result.Result', 'AllElements')\ns = make('Result.Result', 'S', Location=elems, ResultSet=1)\n" +
+                "print(list(make('Result.Result', 'ExtractComponent', Field=u, ComponentId=1).GetValue()), list(make('Result.Result', 'NodalAveraging', Field=s).GetValue()), " +
+                "list(make('Result.Result', 'T', Location=elems, ResultSet=1).GetValue()))\n" +
+                "u2 = make('Result.Result', 'U', Location=ids(u.Model, nodes, [2, 4]), ResultSet=1)\nprint(list(make('Result.Result', 'ExtractComponent', Field=u2, ComponentId=2).GetValue()))\nExtAPI.CleanUpResultReaders()");
             Assert.Contains("[0.0, 2.0, 5.0, 8.0] [1.0, 3.0, 4.5, 5.0] [7.0, 8.0]\n[3.0, 9.0]\n", output);
         }
 

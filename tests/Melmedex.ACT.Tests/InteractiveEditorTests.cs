@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using Xunit;
 
 namespace Melmedex.ACT.Tests
@@ -14,26 +12,7 @@ namespace Melmedex.ACT.Tests
 
         static string Run(string script, string clicks = "")
         {
-            string root = Path.GetDirectoryName(typeof(InteractiveEditorTests).Assembly.Location);
-            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
-                root = Path.GetDirectoryName(root);
-            string dir = Path.Combine(Path.GetTempPath(), "acttest-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "model.pmdb"), "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\nPART 1 0 1 1 Part1 CAD\n");
-            File.WriteAllText(Path.Combine(dir, "s.py"), script);
-            File.WriteAllText(Path.Combine(dir, "ext.xml"), Extension);
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.pmdb s.py -visible ext.xml " + clicks)
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
-            };
-            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
-            using (Process p = Process.Start(start))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                Directory.Delete(dir, true);
-                return output;
-            }
+            return ExampleProgram.Run("model.pmdb s.py -visible ext.xml " + clicks, "model.pmdb", "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\nPART 1 0 1 1 Part1 CAD\n", "s.py", script, "ext.xml", Extension);
         }
 
         [Fact]

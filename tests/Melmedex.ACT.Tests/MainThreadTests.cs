@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using Xunit;
 
 namespace Melmedex.ACT.Tests
@@ -10,24 +8,8 @@ namespace Melmedex.ACT.Tests
     {
         static string RunOffThread(string script)
         {
-            string root = Path.GetDirectoryName(typeof(MainThreadTests).Assembly.Location);
-            while (!Directory.Exists(Path.Combine(root, "out", "aisol")))
-                root = Path.GetDirectoryName(root);
-            string dir = Path.Combine(Path.GetTempPath(), "actmainthread-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "model.pmdb"), "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\n");
-            File.WriteAllText(Path.Combine(dir, "s.py"), "model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\n" + script);
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "out/aisol/bin/linx64/ACTConsole.exe") + "\" model.pmdb s.py -offthread")
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir,
-            };
-            start.EnvironmentVariables["AWP_ROOT182"] = Path.Combine(root, "out");
-            try
-            {
-                using (Process p = Process.Start(start))
-                    return p.StandardOutput.ReadToEnd();
-            }
-            finally { Directory.Delete(dir, true); }
+            return ExampleProgram.Run("model.pmdb s.py -offthread", "model.pmdb", "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\n",
+                "s.py", "model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\n" + script);
         }
 
         [Fact]

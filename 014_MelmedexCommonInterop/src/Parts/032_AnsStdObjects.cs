@@ -47,26 +47,27 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         AnsBCLVType_VELOZ = 37,
         AnsBCLVTypeConstantDouble = 38,
         AnsBCLVTypeExpression = 39,
-        BCLV_ACCELERATIONMAGN_AUTO = 40,
-        BCLV_ACCELERATIONX_AUTO = 41,
-        BCLV_ACCELERATIONY_AUTO = 42,
-        BCLV_ACCELERATIONZ_AUTO = 43,
+        // The field adapters match these *_AUTO twins for fields made with the AnsBCLV* members, so they share values.
+        BCLV_ACCELERATIONMAGN_AUTO = AnsBCLV_Acceleration_Magnitude,
+        BCLV_ACCELERATIONX_AUTO = AnsBCLV_Acceleration_XComponent,
+        BCLV_ACCELERATIONY_AUTO = AnsBCLV_Acceleration_YComponent,
+        BCLV_ACCELERATIONZ_AUTO = AnsBCLV_Acceleration_ZComponent,
         BCLV_COEFFVALUE_AUTO = 44,
-        BCLV_COMPONENTX_AUTO = 45,
-        BCLV_COMPONENTX_IMAG_AUTO = 46,
-        BCLV_COMPONENTY_AUTO = 47,
-        BCLV_COMPONENTY_IMAG_AUTO = 48,
-        BCLV_COMPONENTZ_AUTO = 49,
-        BCLV_COMPONENTZ_IMAG_AUTO = 50,
+        BCLV_COMPONENTX_AUTO = AnsBCLVType_XComponent,
+        BCLV_COMPONENTX_IMAG_AUTO = AnsBCLVType_XComponentImag,
+        BCLV_COMPONENTY_AUTO = AnsBCLVType_YComponent,
+        BCLV_COMPONENTY_IMAG_AUTO = AnsBCLVType_YComponentImag,
+        BCLV_COMPONENTZ_AUTO = AnsBCLVType_ZComponent,
+        BCLV_COMPONENTZ_IMAG_AUTO = AnsBCLVType_ZComponentImag,
         BCLV_DAMPING_C11 = 51,
         BCLV_DAMPING_C12 = 52,
         BCLV_DAMPING_C21 = 53,
         BCLV_DAMPING_C22 = 54,
-        BCLV_MAGNITUDE_AUTO = 55,
-        BCLV_PHASEANGLE_AUTO = 56,
-        BCLV_PHASEANGLEX_AUTO = 57,
-        BCLV_PHASEANGLEY_AUTO = 58,
-        BCLV_PHASEANGLEZ_AUTO = 59,
+        BCLV_MAGNITUDE_AUTO = AnsBCLVType_Magnitude,
+        BCLV_PHASEANGLE_AUTO = AnsBCLVType_PhaseAngle,
+        BCLV_PHASEANGLEX_AUTO = AnsBCLVType_XPhaseAngle,
+        BCLV_PHASEANGLEY_AUTO = AnsBCLVType_YPhaseAngle,
+        BCLV_PHASEANGLEZ_AUTO = AnsBCLVType_ZPhaseAngle,
         BCLV_ROTATIONCOMPONENTX_AUTO = 60,
         BCLV_ROTATIONCOMPONENTY_AUTO = 61,
         BCLV_ROTATIONCOMPONENTZ_AUTO = 62,
@@ -326,7 +327,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         [DispId(1012)] IAnsComponentCollection GetComponents(_eComponentClass p1);
         [DispId(1013)] IPartMesh CreateEmptyPart(object p1, int p2);
         [DispId(1014)] object GetNode(int p1, int p2, int p3, int p4);
-        [DispId(1015)] void CreateEmptyPartAndBody(int p1, int p2, int p3, ref IPartMesh p4, ref IBodyMesh p5);
+        [DispId(1015)] void CreateEmptyPartAndBody(int p1, int p2, int p3, [In, Out, MarshalAs(UnmanagedType.Interface)] ref IPartMesh p4, [In, Out, MarshalAs(UnmanagedType.Interface)] ref IBodyMesh p5);
     }
 
     public partial interface IBodyMesh
@@ -391,7 +392,7 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         [DispId(1012), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern IAnsComponentCollection GetComponents(_eComponentClass p1);
         [DispId(1013), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern IPartMesh CreateEmptyPart(object p1, int p2);
         [DispId(1014), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern object GetNode(int p1, int p2, int p3, int p4);
-        [DispId(1015), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void CreateEmptyPartAndBody(int p1, int p2, int p3, ref IPartMesh p4, ref IBodyMesh p5);
+        [DispId(1015), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void CreateEmptyPartAndBody(int p1, int p2, int p3, [In, Out, MarshalAs(UnmanagedType.Interface)] ref IPartMesh p4, [In, Out, MarshalAs(UnmanagedType.Interface)] ref IBodyMesh p5);
         [DispId(1016), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void UpdateNodeTopology(object p1, _sTopologyList p2);
         [DispId(1017), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void UpdateElementTopology(object p1, Melmedex.Common.Interop.idlDSLibrary.DSRefData p2);
         [DispId(1018), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void AddNode(int p1, int p2, _sNode p3, _sTopologyList p4, int p5);
