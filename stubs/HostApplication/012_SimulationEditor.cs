@@ -161,7 +161,7 @@ namespace HostApplication
     /// </summary>
     public class HeldObject : RealProxy, IRemotingTypeInfo
     {
-        readonly Type[] interfaces;
+        protected readonly Type[] interfaces;
         public readonly List<ScriptCall> Calls = new List<ScriptCall>();
         public readonly Dictionary<string, object> Results = new Dictionary<string, object>();
         public string[] Refused = new string[0];

@@ -1,12 +1,15 @@
 // Stands in for the simulation editor's tree objects as the scripting API (032) reaches them: projects, models,
 // environments and loads (made with the class ids the API passes), their names, parents and children, properties
-// read and written by dispatch id (IReflect, the managed face of IDispatch), the active objects, the tree handler
+// read and written by dispatch id (IReflect, the managed face of IDispatch) and read by name by scripts (a late-bound
+// read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does), the active objects, the tree handler
 // that activates them, the loads' variations (a constant by default; values kept as set, per unit system asked
 // with), and the scripting add-in (IAAPWBAddin) whose script commands insert and delete objects.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Dynamic;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using Melmedex.Common.Interop.AAPWBAddin;
 using Melmedex.Common.Interop.AnsMaterial;
@@ -27,7 +30,7 @@ namespace HostApplication
     public class DSNode : HeldObject
     {
         /// <summary>Interfaces every tree object has besides its kind's (the editor adds those the API declares itself, e.g. its name interface).</summary>
-        public static readonly List<Type> Common = new List<Type> { typeof(IDSHierarchyObject), typeof(IReflect) };
+        public static readonly List<Type> Common = new List<Type> { typeof(IDSHierarchyObject), typeof(IReflect), typeof(IDynamicMetaObjectProvider) };
 
         public readonly uint Id, Clsid;
         public readonly DSNode ParentNode;
@@ -48,6 +51,7 @@ namespace HostApplication
             this["get_ID"] = (int)id;
             this["get_Children"] = Children;
             this["get_Parent"] = parent == null ? null : parent.Object;
+            this["GetMetaObject"] = Call(a => new DispatchReads((Expression)a[0], this));
             this["InvokeMember"] = Call(a =>
             {
                 int dispId = int.Parse(((string)a[0]).Trim('[', ']').Substring("DISPID=".Length));
@@ -64,8 +68,44 @@ namespace HostApplication
 
         public static Func<object[], object> Call(Func<object[], object> f) { return f; }
 
+        /// <summary>
+        /// A script's read of a property by name, as the host's IDispatch answers it: through the interface that declares
+        /// it, else the value held under its getter; null when it has neither (the script's binder then looks it up).
+        /// </summary>
+        public Expression Read(Expression self, string name)
+        {
+            PropertyInfo declared = interfaces.Select(i => i.GetProperty(name)).FirstOrDefault(p => p != null && p.GetIndexParameters().Length == 0);
+            if (declared != null) return Expression.Convert(Expression.Property(Expression.Convert(self, declared.DeclaringType), declared), typeof(object));
+            lock (Results) if (!Results.ContainsKey("get_" + name)) return null;
+            return Expression.Call(Expression.Constant(this), typeof(DSNode).GetMethod(nameof(Held)), Expression.Constant(name));
+        }
+
+        public object Held(string name)
+        {
+            object held = this["get_" + name];
+            var func = held as Func<object[], object>;
+            return func != null ? func(new object[0]) : held;
+        }
+
         /// <summary>The tree object behind a reference handed out.</summary>
         public static DSNode Of(object o) { return (DSNode)System.Runtime.Remoting.RemotingServices.GetRealProxy(o); }
+    }
+
+    /// <summary>
+    /// How a script's binder sees a tree object (a transparent proxy typed as one of its interfaces, not a COM object):
+    /// a property read by name gets its value; all else is bound as for any object.
+    /// </summary>
+    public class DispatchReads : DynamicMetaObject
+    {
+        readonly DSNode node;
+
+        public DispatchReads(Expression expression, DSNode node) : base(expression, BindingRestrictions.Empty, node.Object) { this.node = node; }
+
+        public override DynamicMetaObject BindGetMember(GetMemberBinder binder)
+        {
+            Expression read = node.Read(Expression, binder.Name);
+            return read == null ? base.BindGetMember(binder) : new DynamicMetaObject(read, BindingRestrictions.GetInstanceRestriction(Expression, Value));
+        }
     }
 
     public partial class DSTree

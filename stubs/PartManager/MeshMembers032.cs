@@ -1,7 +1,7 @@
 // Members the scripting API's declarations (part 032) add to the mesh interfaces. The queries its mesh data
 // access calls answer from the mesh held here: an element's kind follows from its node count (2 line, 3 triangle,
-// 4 tetrahedron, 5 pyramid, 6 wedge, 8 hexahedron), numbered as the host's element kinds for GetElementsEZ and
-// as _eElementType for GetElementType; an element's topology is its body. A mesh built through CreateEmptyPartAndBody
+// 4 tetrahedron, 5 pyramid, 6 wedge, 8 hexahedron), numbered as _eElementType (a line for GetElementsEZ as the 2-node
+// kind 30 that 032's element loops read, since they skip etLINE2); an element's topology is its body. A mesh built through CreateEmptyPartAndBody
 // gets its nodes and elements through its body (the node count of an element type is the number its name ends in);
 // RunAlgorithm has nothing to rebuild, since the queries read the held mesh. The rest answer NotSupportedException.
 using System;
@@ -62,8 +62,8 @@ namespace PartManager
         void IMeshQuery.GetFaces(uint p1, uint p2, int p3, int p4, ref int p5, ref int p6, System.IntPtr p7, System.IntPtr p8, System.IntPtr p9) => throw new NotSupportedException();
         static readonly Dictionary<int, int[]> kinds = new Dictionary<int, int[]>
         {
-            { 2, new[] { 30, (int)_eElementType.etLINE2 } }, { 3, new[] { 4, (int)_eElementType.etTRI3 } }, { 4, new[] { 0, (int)_eElementType.etTET4 } },
-            { 5, new[] { 3, (int)_eElementType.etPYRAMID5 } }, { 6, new[] { 2, (int)_eElementType.etWEDGE6 } }, { 8, new[] { 1, (int)_eElementType.etHEX8 } }
+            { 2, new[] { 30, (int)_eElementType.etLINE2 } }, { 3, new[] { (int)_eElementType.etTRI3, (int)_eElementType.etTRI3 } }, { 4, new[] { (int)_eElementType.etTET4, (int)_eElementType.etTET4 } },
+            { 5, new[] { (int)_eElementType.etPYRAMID5, (int)_eElementType.etPYRAMID5 } }, { 6, new[] { (int)_eElementType.etWEDGE6, (int)_eElementType.etWEDGE6 } }, { 8, new[] { (int)_eElementType.etHEX8, (int)_eElementType.etHEX8 } }
         };
         static int Kind(Elem e, int which) => kinds.TryGetValue(e.nodes.Length, out var k) ? k[which] : -1;
         Node NodeOf(int id) => AllNodes.FirstOrDefault(n => n.id == id) ?? throw new COMException("No node " + id, unchecked((int)0x80004005));

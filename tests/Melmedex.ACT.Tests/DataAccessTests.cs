@@ -71,6 +71,18 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("['T'] [0.5, 2.0] [42.0]\n", output);
         }
 
+        // A hexahedron of the result file whose nodes 13 and 16 repeat: the reader's own mesh takes it as a wedge, so a second read drops the repeated values.
+        [Fact]
+        public void CollapsedElementOfTheResultFileReadsAsItsLowerType()
+        {
+            string output = ExampleProgram.Run("model.mechdb s.py", "model.mechdb", Model(), "r.rst", "u 0\ns 1\nn 11 0 0 0\nn 12 1 0 0\nn 13 0 1 0\nn 14 0 0 1\nn 15 1 0 1\n" +
+                "n 16 0 1 1\nt 1 6 0 0 185\ne 1 1 11 12 13 13 14 15 16 16\nr S ELEMENT SCALAR 4 S\nv S 1 1 1 2 3 3 4 5 6 6\n", "s.py", "import clr, System\n" +
+                "clr.AddReference('Melmedex.ACT.Interfaces')\nfrom Melmedex.ACT.Interfaces.Post import IResult\nExtAPI.UsesStandaloneResultReaderImplementation = True\n" +
+                "r = ExtAPI.Tools.GetResultsDataFromFile(System.IO.Path.GetFullPath('r.rst'))\ns, l = r.GetResult('S'), System.Collections.Generic.List[System.Int32]([1])\n" +
+                "IResult.GetElementValues(s, l, False)\nprint(list(IResult.GetElementValues(s, l, False)))\nExtAPI.CleanUpResultReaders()\n");
+            Assert.Contains("[1.0, 2.0, 3.0, 4.0, 5.0, 6.0]\n", output);
+        }
+
         [Fact]
         public void SelectedEntitiesMakeANamedSelection()
         {

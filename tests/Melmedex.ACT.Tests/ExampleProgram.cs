@@ -26,9 +26,9 @@ namespace Melmedex.ACT.Tests
             {
                 using (Process p = Process.Start(start))
                 {
-                    string output = p.StandardOutput.ReadToEnd();
-                    p.WaitForExit();
-                    return output;
+                    var output = p.StandardOutput.ReadToEndAsync();
+                    if (!p.WaitForExit(120000)) p.Kill();   // a hung script fails its test instead of the run
+                    return output.Result;
                 }
             }
             finally { Directory.Delete(dir, true); }

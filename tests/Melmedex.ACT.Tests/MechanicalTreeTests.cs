@@ -36,8 +36,9 @@ namespace Melmedex.ACT.Tests
                 "print([o.Name for o in tree.GetObjectsByName('Push')], [o.Suppressed for o in tree.GetObjectsByType(FixedSupport)])",
                 "force.Activate()",
                 "print([o.Name for o in tree.ActiveObjects], tree.GetPathToFirstActiveObject())",
-                "print([c.Name for c in analysis.Children])", ""));
+                "print([c.Name for c in analysis.Children])", "print(force.InternalObject.ID)", ""));
             Assert.Contains("2000 [N]\n['Push'] [True]\n['Push'] ExtAPI.DataModel.Project.Model.Analyses[0].Children[0]\n['Push', 'Fixed Support']\n", output);
+            Assert.Contains("['Push', 'Fixed Support']\n5\n", output);
         }
 
         [Fact]
