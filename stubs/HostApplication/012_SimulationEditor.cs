@@ -184,13 +184,11 @@ namespace HostApplication
             {
                 if (Refused.Contains(method.Name))
                     throw new COMException("No licence is available for this editor.", unchecked((int)0x80040000));
-                object result = null;
+                object result;
                 lock (Results) Results.TryGetValue(method.Name, out result);
                 if (result == null && method.Name.StartsWith("set_") && args.Length == 1)
                     this["get_" + method.Name.Substring(4)] = args[0];
-                var func = result as Func<object[], object>;
-                if (func != null)
-                    result = func(args);
+                result = Answer(method.Name, args);
                 if (method.ReturnType == typeof(void))
                     result = null;
                 if (result == null && method.ReturnType.IsValueType && method.ReturnType != typeof(void))
@@ -201,6 +199,15 @@ namespace HostApplication
             {
                 return new ReturnMessage(e, call);
             }
+        }
+
+        /// <summary>The answer of the member: the value held under its name, or what a Func held there gives for the arguments.</summary>
+        public object Answer(string name, object[] args)
+        {
+            object result;
+            lock (Results) Results.TryGetValue(name, out result);
+            var func = result as Func<object[], object>;
+            return func != null ? func(args) : result;
         }
 
         public string TypeName { get; set; }

@@ -77,14 +77,7 @@ namespace HostApplication
             PropertyInfo declared = interfaces.Select(i => i.GetProperty(name)).FirstOrDefault(p => p != null && p.GetIndexParameters().Length == 0);
             if (declared != null) return Expression.Convert(Expression.Property(Expression.Convert(self, declared.DeclaringType), declared), typeof(object));
             lock (Results) if (!Results.ContainsKey("get_" + name)) return null;
-            return Expression.Call(Expression.Constant(this), typeof(DSNode).GetMethod(nameof(Held)), Expression.Constant(name));
-        }
-
-        public object Held(string name)
-        {
-            object held = this["get_" + name];
-            var func = held as Func<object[], object>;
-            return func != null ? func(new object[0]) : held;
+            return Expression.Call(Expression.Constant(this), typeof(HeldObject).GetMethod(nameof(Answer)), Expression.Constant("get_" + name), Expression.Constant(new object[0]));
         }
 
         /// <summary>The tree object behind a reference handed out.</summary>
