@@ -3,7 +3,8 @@
 // read and written by dispatch id (IReflect, the managed face of IDispatch) and read by name by scripts (a late-bound
 // read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does), the active objects, the tree handler
 // that activates them, the loads' variations (a constant by default; values kept as set, per unit system asked
-// with), and the scripting add-in (IAAPWBAddin) whose script commands insert and delete objects.
+// with), and the scripting add-in (IAAPWBAddin) whose script commands insert and delete objects and which opens a
+// result file through the result-reader plug-ins (a missing file: null).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -196,6 +197,7 @@ namespace HostApplication
         public AAPWBAddinStandIn(DSTree tree) : base(typeof(IAAPWBAddin))
         {
             this["SetExtAPI"] = DSNode.Call(a => this["ExtAPI"] = a[0]);
+            this["GetResultReader"] = DSNode.Call(a => System.IO.File.Exists((string)a[0]) ? ResultReader((string)a[0]) : null);
             this["CallJScript"] = this["ExecuteJScriptCommand"] = DSNode.Call(a =>
             {
                 switch ((string)a[0])
@@ -206,6 +208,14 @@ namespace HostApplication
                 }
                 return null;
             });
+        }
+
+        /// <summary>The result-reader plug-in opened on a result file, as the host's plug-in manager hands it out.</summary>
+        static object ResultReader(string fileName)
+        {
+            var manager = new Melmedex.Common.Interop.WBResultReaderPlugInMgr.WBReaderPlugInMgr();
+            manager.setFileName(fileName);
+            return manager.resultReader;
         }
     }
 

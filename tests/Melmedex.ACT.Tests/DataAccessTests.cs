@@ -63,7 +63,6 @@ namespace Melmedex.ACT.Tests
         public void ResultFileIsReadThroughTheReader()
         {
             string output = Run(
-                "ExtAPI.UsesStandaloneResultReaderImplementation = True",
                 "r = ExtAPI.Tools.GetResultsDataFromFile(System.IO.Path.GetFullPath('result.rst'))",
                 "r.CurrentResultSet = 2",
                 "print(list(r.ResultNames), list(r.ListTimeFreq), list(r.GetResult('T').GetNodeValues(12)))",
