@@ -22,7 +22,6 @@ namespace Melmedex.SolverManager.Proxies.MBD
         /// </summary>
         int LoadDriver(SMJointDriver driver)
         {
-            bool useTableData = false;
             // Object is the solver handed to the MBDLoader base.
             IMBDJointCondition jc = Object.CreateJointCondition();
             if (jc == null)
@@ -48,16 +47,15 @@ namespace Melmedex.SolverManager.Proxies.MBD
                     // Only the first variation of a step is used; a step with no variations throws
                     // here.
                     Variation variation = step.Variations[0];
+                    bool useTableData = false;
 
                     if (variation.Function != null)
                     {
                         jc.FuncExp = variation.Function;
+                        jc.CheckTabData = 0;
                     }
                     else
                     {
-                        // Once any step uses table data, useTableData stays true for all later
-                        // steps of this driver, because it is set outside the loop and never
-                        // reset.
                         useTableData = true;
                         jc.CheckTabData = 1;
                     }

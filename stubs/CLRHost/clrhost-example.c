@@ -175,13 +175,15 @@ static void editor(const char *bin, const char *flag, const char *port)
     printf("SetWB hr=0x%08x\n", (unsigned)host->v->SetWB(host, disp));
     printf("Initialize hr=0x%08x\n", (unsigned)host->v->Initialize(host));
     printf("InitializeRemotingConnection hr=0x%08x\n", (unsigned)host->v->InitializeRemotingConnection(host));
-    printf("InitializeRemotingInterfaces hr=0x%08x\n", (unsigned)host->v->InitializeRemotingInterfaces(host));
+    HRESULT hr = host->v->InitializeRemotingInterfaces(host);
+    printf("InitializeRemotingInterfaces hr=0x%08x\n", (unsigned)hr);
     fflush(stdout);
-    for (int exits = 0; mono_field_get_value(wb, mono_class_get_field_from_name(mono_object_get_class(wb), "FileExitCalls"), &exits), !exits;) {
+    /* An editor whose initialization failed (no framework at the port) has no calls to run. */
+    for (int exits = hr < 0; !exits && (mono_field_get_value(wb, mono_class_get_field_from_name(mono_object_get_class(wb), "FileExitCalls"), &exits), !exits);) {
         call(queue, ":ExecuteUIWorkItem()", ui, NULL);
         usleep(10000);
     }
-    printf("framework disconnected\n");
+    printf(hr < 0 ? "editor not initialized\n" : "framework disconnected\n");
     printf("Close hr=0x%08x\n", (unsigned)host->v->Close(host));
     printf("Terminate hr=0x%08x\n", (unsigned)host->v->Terminate(host));
 }

@@ -1,7 +1,8 @@
-// Stands in for the simulation editor's mesh control group, whose assembly mesh is the model file's (read by the
+// Stands in for the simulation editor's mesh control group (the model's tree object "Mesh"), whose assembly mesh is the model file's (read by the
 // assembly-mesh stand-in, created for the class id of the 014 wrapper AssemblyMesh), and for the geometry
 // selection its scripting add-in keeps: the ids the API selects are held and handed back as the current selection,
-// and a named selection (a component of the model's component group) made from it keeps them as its references.
+// a named selection (a component of the model's component group) made from it keeps them as its references, and so does a load
+// whose geometry selection is set.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -20,7 +21,7 @@ namespace HostApplication
         {
             var mesh = new AssemblyMesh();
             mesh.Resume(modelFile);
-            var group = new HeldObject(typeof(IDSMeshControlGroupAuto));
+            var group = tree.AddNode(tree.Model, 0, "Mesh", typeof(IDSMeshControlGroupAuto));
             group["get_AssemblyMesh"] = mesh;
             tree.Model["get_MeshControlGroup"] = group.Object;
 
@@ -44,15 +45,29 @@ namespace HostApplication
                 {
                     var component = tree.AddNode(group, 0, "Selection", typeof(IDSComponentAuto), typeof(IDSAttached));
                     component["get_GeometryDefineBy"] = DSGeometryDefineByType.eGDByEntityList;
-                    var references = selected.Select(id => { var r = new HeldObject(typeof(IAnsReference)); r["get_GeomReferenceId"] = id; return r.Object; }).ToList();
-                    var collection = new HeldObject(typeof(IAnsReferenceColl));
-                    collection["get_Count"] = (uint)references.Count;
-                    collection["get_Item"] = DSNode.Call(c => references[(int)(uint)c[0] - 1]);
-                    component["GetReferences"] = collection.Object;
+                    component["GetReferences"] = References(selected);
                     return component.Object;
                 });
                 return group.Object;
             });
+
+            // A load is scoped by geometry at first; it keeps the ids selected when its geometry selection is set, none before.
+            tree.LoadMade = load =>
+            {
+                load["get_GeometryDefineBy"] = DSGeometryDefineByType.Geometry;
+                load["GetReferences"] = References(new List<int>());
+                load["set_GeometrySelection"] = DSNode.Call(a => load["GetReferences"] = References(selected));
+            };
+        }
+
+        /// <summary>The references (1-based) to the entities of the ids, as they are now.</summary>
+        static object References(List<int> ids)
+        {
+            var references = ids.Select(id => { var r = new HeldObject(typeof(IAnsReference)); r["get_GeomReferenceId"] = id; return r.Object; }).ToList();
+            var collection = new HeldObject(typeof(IAnsReferenceColl));
+            collection["get_Count"] = (uint)references.Count;
+            collection["get_Item"] = DSNode.Call(c => references[(int)(uint)c[0] - 1]);
+            return collection.Object;
         }
     }
 }

@@ -149,14 +149,18 @@ namespace HostApplication
             {
                 string loadName;
                 LoadNames.TryGetValue((int)a[1], out loadName);
-                var load = AddNode(environment, (uint)(int)a[1], loadName ?? "Load", typeof(IDSLoadAuto));
+                var load = AddNode(environment, (uint)(int)a[1], loadName ?? "Load", typeof(IDSLoadAuto), typeof(IDSAttached));
                 load["get_LoadType"] = (uint)(int)a[1];
                 var bc = new AnsBCStandIn();
                 load["getAnsBC"] = DSNode.Call(b => b[0] = bc);
+                LoadMade?.Invoke(load);
                 return load.Object;
             });
             return environment;
         }
+
+        /// <summary>Called with each load the environments add.</summary>
+        public Action<DSNode> LoadMade;
 
         /// <summary>The editor's default names of the loads it inserts, by load type.</summary>
         public static readonly Dictionary<int, string> LoadNames = new Dictionary<int, string> { { 501, "Force" }, { 510, "Fixed Support" }, { 513, "Displacement" } };
@@ -191,7 +195,7 @@ namespace HostApplication
         }
     }
 
-    /// <summary>The simulation editor's scripting add-in: script commands insert an analysis or delete the active object; the API handed over is kept.</summary>
+    /// <summary>The simulation editor's scripting add-in: script commands insert an analysis of the kind they name or delete the active object; the API handed over is kept.</summary>
     public class AAPWBAddinStandIn : HeldObject
     {
         public AAPWBAddinStandIn(DSTree tree) : base(typeof(IAAPWBAddin))
@@ -200,15 +204,33 @@ namespace HostApplication
             this["GetResultReader"] = DSNode.Call(a => System.IO.File.Exists((string)a[0]) ? ResultReader((string)a[0]) : null);
             this["CallJScript"] = this["ExecuteJScriptCommand"] = DSNode.Call(a =>
             {
-                switch ((string)a[0])
+                Tuple<string, int, int> kind;
+                if (Analyses.TryGetValue((string)a[0], out kind))
                 {
-                    case "doInsertNewMechanicalStaticAnalysis": var e = tree.AddEnvironment("Static Structural"); e.Dispatch[55] = 0; /* static */ tree.Activate(e.Id); break;
-                    case "Delete": foreach (int id in tree.Active.ToList()) tree.Delete((uint)id); break;
-                    default: throw new NotSupportedException("Script command not known to the editor: " + a[0]);
+                    var e = tree.AddEnvironment(kind.Item1);
+                    e.Dispatch[55] = kind.Item2; e.Dispatch[54] = kind.Item3;
+                    tree.Activate(e.Id);
                 }
+                else if ((string)a[0] == "Delete") foreach (int id in tree.Active.ToList()) tree.Delete((uint)id);
+                else throw new NotSupportedException("Script command not known to the editor: " + a[0]);
                 return null;
             });
         }
+
+        /// <summary>The analyses the insert commands add: name, analysis type (dispatch id 55) and physics type (54), as 032's enums number them.</summary>
+        static readonly Dictionary<string, Tuple<string, int, int>> Analyses = new Dictionary<string, Tuple<string, int, int>>
+        {
+            { "doInsertNewMechanicalStaticAnalysis", Tuple.Create("Static Structural", 0, 1) },
+            { "doInsertNewMechanicalTransientAnalysis", Tuple.Create("Transient Structural", 2, 1) },
+            { "doInsertNewMechanicalRigidTransientAnalysis", Tuple.Create("Rigid Dynamics", 7, 1) },
+            { "doInsertNewMechanicalHarmonicAnalysis", Tuple.Create("Harmonic Response", 1, 1) },
+            { "doInsertNewMechanicalModalAnalysis", Tuple.Create("Modal", 5, 1) },
+            { "doInsertNewMechanicalExplicitAnalysis", Tuple.Create("Explicit Dynamics", 10, 16) },
+            { "doInsertNewThermalStaticAnalysis", Tuple.Create("Steady-State Thermal", 0, 2) },
+            { "doInsertNewThermalTransientAnalysis", Tuple.Create("Transient Thermal", 2, 2) },
+            { "doInsertNewElectromagneticStaticAnalysis", Tuple.Create("Magnetostatic", 0, 8) },
+            { "doInsertNewElectricCondAnalysis", Tuple.Create("Electric", 0, 4) },
+        };
 
         /// <summary>The result-reader plug-in opened on a result file, as the host's plug-in manager hands it out.</summary>
         static object ResultReader(string fileName)
@@ -235,7 +257,7 @@ namespace HostApplication
     /// <summary>A load variation: time as primary independent, one dependent; the row count is kept as set.</summary>
     public class LoadVariationStandIn : ILoadVariation
     {
-        public readonly LoadVariationVariableStandIn Time = new LoadVariationVariableStandIn(), Value = new LoadVariationVariableStandIn();
+        public readonly LoadVariationVariableStandIn Time = new LoadVariationVariableStandIn { UnitCategory = Melmedex.Common.Interop.WBUnitTypes.WBUnitCategoryType.Time }, Value = new LoadVariationVariableStandIn();
 
         public dynamic PrimaryIndependent { get { return Time; } }
         public dynamic Independents { get { return new OneBasedList(); } }

@@ -1,11 +1,12 @@
 /* Stand-in for the native model-conversion library (Ans.ModelConversion.Unmanaged) that
  * Melviren.ModelConversion.Managed P/Invokes. It reads a small plain-text FE mesh file:
  *   N id x y z | E id mat n1 n2 ... | C name N|E id ... | M mat name | T elem thickness  ('#' comments)
- * groups elements into parts (one part, or one per connected group) and bodies (by material when
- * asked), reports progress through the callback and stops on cancel. It writes the part manager and
- * mesh as the PartManager stand-in's plain .pmdb and mesh files and hands them back as interface
- * pointers made by PartManager.NativeJoin, called through the Mono embedding API. The "HDF5" side file
- * is written as plain text. Errors are kept per thread for ErrorHandler_GetLastErrorMessage. */
+ * groups elements into parts (one part, or one per connected group) and bodies (by material and/or
+ * shell thickness when asked), reports progress through the callback and stops on cancel. It writes
+ * the part manager and mesh as the PartManager stand-in's plain .pmdb and mesh files and hands them
+ * back as interface pointers made by PartManager.NativeJoin, called through the Mono embedding API.
+ * The "HDF5" side file is written as plain text. Errors are kept per thread for
+ * ErrorHandler_GetLastErrorMessage. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <stdarg.h>
@@ -217,7 +218,7 @@ static unsigned cellOf(Converter *c, int part, unsigned topo)
 
 static int find(int *up, int i) { while (up[i] != i) i = up[i] = up[up[i]]; return i; }
 
-static int convert(Converter *c, const char *path, int grouping, int byMaterial, Progress *p)
+static int convert(Converter *c, const char *path, int grouping, int bodyBy, Progress *p)
 {
     if (readMesh(c, path, p)) return 1;
     if (c->keepXY) {
@@ -253,16 +254,16 @@ static int convert(Converter *c, const char *path, int grouping, int byMaterial,
     }
     free(up); free(partOfRoot);
     if (report(p, "Grouping elements into parts", 50)) return 1;
-    /* Bodies: one a part, or one a material of the part; then one face cell a body. */
+    /* Bodies: one a part, or one a material and/or thickness of the part (bodyBy 1 | 2); then one face cell a body. */
     char buf[64], nm[200];
     for (int part = 1; part <= c->nparts; part++) {
-        int mats[256], nb = 0;
+        int first[256], nb = 0;
         for (int i = 0; i < c->ne; i++) {
             Elem *e = &c->elems[i];
             if (e->part != part) continue;
-            int key = byMaterial ? e->mat : 0, b = 0;
-            while (b < nb && mats[b] != key) b++;
-            if (b == nb && nb < 256) mats[nb++] = key;
+            int b = 0;
+            while (b < nb && !((!(bodyBy & 1) || c->elems[first[b]].mat == e->mat) && (!(bodyBy & 2) || c->elems[first[b]].thick == e->thick))) b++;
+            if (b == nb && nb < 256) first[nb++] = i;
             e->body = b + 1;
         }
         for (int b = 1; b <= nb; b++) addCell(c, part, b, 3);
@@ -290,10 +291,10 @@ EXPORT void ModelConverter_CreatePartManagerAndAssociatedAcmoFromMeshFile(Conver
     (void)supportCount; (void)supportPaths; (void)supportNames; (void)unitString;
     char path[4096];
     utf8(meshPath, path, sizeof path);
-    int byMaterial = 0;
-    for (int i = 0; i < attrCount; i++) byMaterial |= !strcmp(attrNames[i], "MATERIAL");
+    int bodyBy = 0;
+    for (int i = 0; i < attrCount; i++) bodyBy |= (strcmp(attrNames[i], "MATERIAL") == 0) | (strcmp(attrNames[i], "SHELLTHICKNESS") == 0) << 1;
     if (report(p, "Starting conversion", 0)) return;
-    convert(c, path, partGrouping, byMaterial, p);
+    convert(c, path, partGrouping, bodyBy, p);
 }
 
 EXPORT void ModelConverter_CreatePartManagerAndAssociatedAcmoFromAcmoFile(Converter *c, const uint16_t *meshPath, int8_t defaults, Progress *p)

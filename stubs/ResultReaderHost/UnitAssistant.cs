@@ -1,7 +1,8 @@
 // Stand-in for the host's unit assistant (COM class WBUnitAssistant of WBUtils, handed out by MiniCom for its
 // class id): unit systems in the order of WBUnitSystemType (item = type + 1), each naming its units by category;
 // the unit categories are those of WBUnitCategoryType under their own names. A unit system's length, mass and
-// temperature units follow its type's name; angles are in degrees for the "_Deg" systems.
+// temperature units follow its type's name; angles are in degrees for the "_Deg" systems. Units are written as the core
+// units name them ("m s^-1").
 namespace ResultReaderHost
 {
     using System;
@@ -77,10 +78,11 @@ namespace ResultReaderHost
                 case WBUnitCategoryType.Volume: return _length + "^3";
                 case WBUnitCategoryType.Mass: return _mass;
                 case WBUnitCategoryType.Force: return _length == "um" ? "uN" : _length == "m" || _length == "mm" ? "N" : "";
-                case WBUnitCategoryType.Density: return _mass + "/" + _length + "^3";
+                case WBUnitCategoryType.Pressure: case WBUnitCategoryType.Stress: return _length == "m" ? "Pa" : _length == "mm" || _length == "um" ? "MPa" : "";
+                case WBUnitCategoryType.Density: return _mass + " " + _length + "^-3";
                 case WBUnitCategoryType.Time: return "s";
-                case WBUnitCategoryType.Velocity: return _length + "/s";
-                case WBUnitCategoryType.Acceleration: return _length + "/s^2";
+                case WBUnitCategoryType.Velocity: return _length + " s^-1";
+                case WBUnitCategoryType.Acceleration: return _length + " s^-2";
                 case WBUnitCategoryType.Temperature: case WBUnitCategoryType.TemperatureDifference: return _temperature;
                 case WBUnitCategoryType.Angle: case WBUnitCategoryType.WB_UNIT_CATEGORY_ANGLE: return _angle;
                 default: return "";

@@ -96,6 +96,23 @@ namespace Melmedex.ACT.Tests
         }
 
         [Fact]
+        public void LoadIsScopedToEntitiesOrANamedSelection()
+        {
+            string output = Run(
+                "from Melmedex.ACT.Interfaces.Common import SelectionTypeEnum",
+                "model = ExtAPI.DataModel.Project.Model",
+                "model.AddStaticStructuralAnalysis()",
+                "force, support = model.Analyses[0].AddForce(), model.Analyses[0].AddFixedSupport()",
+                "sel = ExtAPI.SelectionManager.CreateSelectionInfo(SelectionTypeEnum.GeometryEntities)",
+                "sel.Ids = [122]",
+                "force.Location = sel",
+                "ExtAPI.SelectionManager.NewSelection(sel)",
+                "support.Location = model.AddNamedSelection()",
+                "print(list(force.Location.Ids), support.Location.GetType().Name, list(support.Location.Ids))");
+            Assert.Contains("[122] NamedSelection [122]\n", output);
+        }
+
+        [Fact]
         public void MistakesAnswerWithTheCodesOwnResult()
         {
             string output = Run(

@@ -38,7 +38,24 @@ namespace Melmedex.ACT.Tests
                 "print([o.Name for o in tree.ActiveObjects], tree.GetPathToFirstActiveObject())",
                 "print([c.Name for c in analysis.Children])", "print(force.InternalObject.ID)", ""));
             Assert.Contains("2000 [N]\n['Push'] [True]\n['Push'] ExtAPI.DataModel.Project.Model.Analyses[0].Children[0]\n['Push', 'Fixed Support']\n", output);
-            Assert.Contains("['Push', 'Fixed Support']\n5\n", output);
+            Assert.Contains("['Push', 'Fixed Support']\n6\n", output);
+        }
+
+        [Fact]
+        public void AnalysesOfOtherKindsTakeLoadsInTheirUnitsAndHaveAMesh()
+        {
+            string output = Run(string.Join("\n",
+                "model = ExtAPI.DataModel.Project.Model",
+                "model.AddModalAnalysis()", "model.AddSteadyStateThermalAnalysis()",
+                "print([(a.Name, str(a.AnalysisType), str(a.PhysicsType)) for a in model.Analyses])",
+                "a = model.Analyses[0]",
+                "p, f, v = a.AddPressure(), a.AddForce(), a.AddVelocity()",
+                "p.Magnitude.Output.DiscreteValues = [Quantity('2 [MPa]'), Quantity('3 [MPa]')]",
+                "v.XComponent.Output.DiscreteValues = [Quantity('3 [mm s^-1]')]",
+                "f.Magnitude.Inputs[0].DiscreteValues = [Quantity('0 [s]'), Quantity('500 [ms]')]",
+                "print(f.Magnitude.Inputs[0].DiscreteValues[1], p.Magnitude.Output.DiscreteValues[1], v.XComponent.Output.DiscreteValues[0], model.Mesh.Name)", ""));
+            Assert.Contains("[('Modal', 'Modal', 'Mechanical'), ('Steady-State Thermal', 'Static', 'Thermal')]\n", output);
+            Assert.Contains("0.5 [s] 3000000 [Pa] 0.003 [m s^-1] Mesh\n", output);
         }
 
         [Fact]

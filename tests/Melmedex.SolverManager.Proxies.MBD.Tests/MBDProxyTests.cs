@@ -50,6 +50,22 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
             }
         }
 
+        // A driver's function step after a table step is passed as a function, not as table data.
+        [Fact]
+        public void DriverStepAfterTableStepKeepsItsFunction()
+        {
+            using (var sm = new SolverManagerProcess())
+            {
+                string file = Rep(sm, "TwoLinks.xml");
+                File.WriteAllText(file, File.ReadAllText(file).Replace("<Function>6.28*time</Function>", "")
+                    .Replace("<Independent>0.5 2</Independent>", "<Function>3.14</Function><Independent>0.5 2</Independent>"));
+                sm.Manager.Load("MBD", new SMCAERep(file));
+                string[] conditions = Records(Path.Combine(sm.TempDir, "inputfile.mbd"), "jointcondition");
+                Assert.Contains("CheckTabData=1", conditions[0]);
+                Assert.Contains("FuncExp=\"3.14\" Scale=1 CheckTabData=0", conditions[1]);
+            }
+        }
+
         // J2: the job files in the rep folder carry the RBD solver's label and arguments.
         [Fact]
         public void LoadWritesJobFiles()

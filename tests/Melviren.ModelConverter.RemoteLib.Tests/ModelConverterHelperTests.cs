@@ -109,6 +109,23 @@ namespace Melviren.ModelConverter.RemoteLib.Tests
             Assert.Contains("NODE_COMPONENT NS_FIXED 1 2 3 4", File.ReadAllLines(Path.Combine(dir, "a_ext.h5")));
         }
     
+        // J1: grouped by thickness, shell elements of two thicknesses become two bodies of one part.
+        [Fact]
+        public void Convert_ThicknessGrouping_OneBodyPerThickness()
+        {
+            var option = Option("s.msh", "6");
+            option.MeshBodyGrouping = MeshImportBodyGrouping.Thickness;
+            File.WriteAllLines(option.FilePath, new[] { "N 1 0 0 0", "N 2 1 0 0", "N 3 1 1 0", "N 4 2 0 0", "E 1 1 1 2 3", "E 2 1 2 4 3", "T 1 0.5", "T 2 2" });
+            var files = new MeshFileOptions();
+            files.MeshFileOptionList.Add(option);
+
+            var opt = (PmdbAcmoFileOption)new ModelConverterHelper(null, new HostHandler().Api).Convert(files, Conversion()).AssemblyFileOptions.Single();
+
+            IPmPartMgr pm = new DSPartMgr();
+            pm.LoadFromFile(opt.PmdbFilePath);
+            Assert.Equal(2u, pm.Assemblies[1].get_Parts(1)[1].get_AttributesByType(ePMAttributeType.ePMAttributeType_BodyTransferID).Count);
+        }
+
         // J2: two converted inputs, the second moved 10 mm along X with one more copy 10 mm further,
         // are merged into one model with ids renumbered one after another, and saved.
         [Fact]
@@ -137,6 +154,9 @@ namespace Melviren.ModelConverter.RemoteLib.Tests
             IPmPartMgr pm = new DSPartMgr();
             pm.LoadFromFile(options.OutputPmdbFilePath);
             Assert.Equal(6u, pm.Assemblies[1].get_Parts(1).Count);
+            // Each part's transfer id (a Guid) is counted on in the model: ":0", and ":1" for the copy's parts.
+            var ids = Enumerable.Range(1, 6).Select(i => (string)pm.Assemblies[1].get_Parts(1)[(uint)i].get_AttributesByTopo(ePMAttributeType.ePMAttributeType_PartTransferID, 0)[1].Value);
+            Assert.Equal(":0,:0,:0,:0,:1,:1", string.Join(",", ids.Select(id => id.Substring(36))));
             IAssemblyMesh mesh = new AssemblyMesh();
             mesh.Resume(options.OutputMeshFilePath);
             Assert.Equal(6, mesh.NumParts);

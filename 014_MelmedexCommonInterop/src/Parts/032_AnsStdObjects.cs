@@ -27,7 +27,8 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         AnsBCLVType_ZComponent = 17,
         AnsBCLVType_ZComponentImag = 18,
         AnsBCLVType_ZPhaseAngle = 19,
-        SINGLE = 20,
+        // A pressure's magnitude field; the load adapter matches it as BCLV_MAGNITUDE_AUTO.
+        SINGLE = AnsBCLVType_Magnitude,
         SINGLEIMG = 21,
         XYZCOMP = 22,
         XYZCOMPIMG = 23,

@@ -160,14 +160,14 @@ namespace Melmedex.ACT.Automation.Mechanical
         }
 
         /// <summary>
-        /// Reads one scoping of a tree object: a named selection, remote point, path or surface by the
+        /// Reads one scoping of a tree object: a named selection (component), remote point, path or surface by the
         /// id in args, else the geometry references of reference set args.Subset. The define-by value
         /// is told by its name, since the host spells the same mode differently per object kind.
         /// </summary>
         public ISelectionInfo ConvertToScoping(object internalObject, object defineBy, ScopingArgs args)
         {
             string mode = defineBy == null ? "" : defineBy.ToString().ToLowerInvariant();
-            if (mode.Contains("named"))
+            if (mode.Contains("named") || mode.Contains("component"))
                 return ConvertToTypedWrapperFromId<NamedSelection>(args.ComponentId);
             if (mode.Contains("remote"))
                 return ConvertToTypedWrapperFromId<RemotePoint>(args.RemotePointId);
