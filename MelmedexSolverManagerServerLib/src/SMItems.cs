@@ -57,7 +57,7 @@ namespace Melmedex.SolverManager.ServerLib
         public uint Id { get; set; }
         public int gId { get; set; }
         public string Caption { get; set; }
-        /// <summary>"Rigid" or "Flexible".</summary>
+        /// <summary>"Rigid", "Flexible", or both ("Rigid Flexible": a flexible part that keeps its rigid mass data).</summary>
         public string Stiffness { get; set; }
         public List<SMBody> Bodies { get; set; } = new List<SMBody>();
         public double[] Centroid { get; set; }
@@ -68,8 +68,8 @@ namespace Melmedex.SolverManager.ServerLib
         public double[] PrincipalMomentAxes { get; set; }
 
         public bool HasWires() { return Bodies.Any(b => b.IsWire); }
-        public bool IsFlexible() { return Stiffness == "Flexible"; }
-        public bool IsRigid() { return Stiffness == "Rigid"; }
+        public bool IsFlexible() { return (Stiffness ?? "").Split(' ').Contains("Flexible"); }
+        public bool IsRigid() { return (Stiffness ?? "").Split(' ').Contains("Rigid"); }
     }
 
     public class SMNonLinearForceDisplacementCurve

@@ -121,7 +121,8 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
                 {
                     // The AUTODYN proxy (033) prepares the explicit run of the same rep.
                     sm.Manager.Load("MBD", new SMCAERep(Rep(sm, "Flexible.xml")));
-                    Assert.True(File.Exists(Path.Combine(sm.TempDir, "inputfile.mbd")));
+                    // The flexible plate keeps its rigid mass data and is marked deformable.
+                    Assert.Contains("StiffnessType=Deformable", Records(Path.Combine(sm.TempDir, "inputfile.mbd"), "body").Last());
                     Assert.True(File.Exists(Path.Combine(sm.TempDir, "precision.dat")));
                 }
             }
