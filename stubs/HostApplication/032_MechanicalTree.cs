@@ -1,10 +1,10 @@
 // Stands in for the simulation editor's tree objects as the scripting API (032) reaches them: projects, models,
-// environments and loads (made with the class ids the API passes), their names, parents and children, properties
-// read and written by dispatch id (IReflect, the managed face of IDispatch) and read by name by scripts (a late-bound
-// read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does), the active objects, the tree handler
-// that activates them, the loads' variations (a constant by default; values kept as set, per unit system asked
-// with), and the scripting add-in (IAAPWBAddin) whose script commands insert and delete objects and which opens a
-// result file through the result-reader plug-ins (a missing file: null).
+// environments, loads and conditions (made with the class ids the API passes), comments under any object, their names,
+// parents and children, properties read and written by dispatch id (IReflect, the managed face of IDispatch) and read by
+// name by scripts (a late-bound read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does), the
+// active objects, the tree handler that activates them, the loads' variations (a constant by default; values kept as
+// set, per unit system asked with), and the scripting add-in (IAAPWBAddin) whose script commands insert and delete
+// objects and which opens a result file through the result-reader plug-ins (a missing file: null).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -136,6 +136,7 @@ namespace HostApplication
             var node = new DSNode(++lastId, clsid, parent, name, kind);
             if (parent != null) parent.Children.Items.Add(node.Object);
             lock (Objects) Objects[node.Id] = node.Object;
+            node["AddComment"] = DSNode.Call(a => AddNode(node, 0, "Comment", typeof(IDSCommentAuto)).Object);
             return node;
         }
 
@@ -156,14 +157,15 @@ namespace HostApplication
                 LoadMade?.Invoke(load);
                 return load.Object;
             });
+            environment["AddCondition"] = DSNode.Call(a => AddNode(environment, (uint)(int)a[0], LoadNames[(int)a[0]], typeof(IDSAccelerationAuto)).Object);
             return environment;
         }
 
         /// <summary>Called with each load the environments add.</summary>
         public Action<DSNode> LoadMade;
 
-        /// <summary>The editor's default names of the loads it inserts, by load type.</summary>
-        public static readonly Dictionary<int, string> LoadNames = new Dictionary<int, string> { { 501, "Force" }, { 510, "Fixed Support" }, { 513, "Displacement" } };
+        /// <summary>The editor's default names of the loads and conditions it inserts, by load type.</summary>
+        public static readonly Dictionary<int, string> LoadNames = new Dictionary<int, string> { { 141, "Acceleration" }, { 500, "Pressure" }, { 501, "Force" }, { 510, "Fixed Support" }, { 513, "Displacement" } };
 
         /// <summary>Removes the object and what is under it from the tree.</summary>
         public void Delete(uint id)

@@ -2,7 +2,8 @@
 // elements by shape, bodies, part position, attributes) and the part-mesh collection, held in memory.
 // MiniCom creates AssemblyMeshStandIn and PartMeshCollectionStandIn for the class ids of the 014 wrappers
 // AssemblyMesh and PartMeshCollection. Save/Resume use a plain text mesh file (see PartMgr.cs for the
-// token rules); the shape number of an element is its node count. Queries fill the caller's buffers:
+// token rules); a model file's part-manager records before "MESH 1" tell which edges, faces and body each topology
+// lies on, so a region's nodes include those on its edges and vertices. The shape number of an element is its node count. Queries fill the caller's buffers:
 // each buffer argument points at the caller's pointer to its array (NoAlloc), or receives a new
 // CoTaskMem array otherwise.
 using System;
@@ -42,12 +43,15 @@ namespace PartManager
             Marshal.Copy(bytes, 0, *(IntPtr*)pp, bytes.Length);
         }
 
-        // With RefMask in lAlloc, the nodes of the topology lWhich: on it, or on the elements of that body.
+        // A topology's reference id with those of the cells it lies on (a vertex's edges, faces and body), from a model file's part-manager records.
+        internal readonly Dictionary<uint, HashSet<uint>> around = new Dictionary<uint, HashSet<uint>>();
+
+        // With RefMask in lAlloc, the nodes of the topology lWhich: on it (its edges and vertices included), or on the elements of that body.
         internal const uint RefMask = 0x4000000;
         internal IEnumerable<Node> RegionNodes(uint refId)
         {
             var ids = new HashSet<int>(AllElems.Where(e => e.body == refId).SelectMany(e => e.nodes));
-            return AllNodes.Where(n => n.topo == refId || ids.Contains(n.id));
+            return AllNodes.Where(n => n.topo == refId || ids.Contains(n.id) || around.TryGetValue(n.topo, out var up) && up.Contains(refId));
         }
 
         public void GetNodes(uint lAlloc, uint lWhich, int lFlags, out int plNumNodes, IntPtr pCoords, IntPtr pRefs, IntPtr pIds)
@@ -169,12 +173,19 @@ namespace PartManager
         {
             var lines = File.ReadAllLines(bsFile);
             ResumeLines(lines.Contains("MESH 1") ? lines.SkipWhile(line => line != "MESH 1") : lines);
+            var partMgr = new DSPartMgrStandIn();
+            partMgr.LoadLines(lines.Contains("MESH 1") ? lines.TakeWhile(line => line != "MESH 1") : new string[0]);
+            foreach (var cells in partMgr.assemblies.SelectMany(a => a.parts).Select(x => x.cells))
+            {
+                IEnumerable<Cell> Up(Cell c) => cells.Where(x => x.children.Contains(c.topo)).SelectMany(x => new[] { x }.Concat(Up(x)));
+                foreach (var c in cells) around[c.refId] = new HashSet<uint>(Up(c).Select(x => x.refId));
+            }
         }
 
         // Also called by the Mechanical-database stand-in with the mesh records of its file.
         public void ResumeLines(IEnumerable<string> lines)
         {
-            parts.Clear(); attrs.Clear();
+            parts.Clear(); attrs.Clear(); around.Clear();
             PartMeshStandIn p = null;
             foreach (var line in lines)
             {

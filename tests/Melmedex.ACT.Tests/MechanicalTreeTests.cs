@@ -59,6 +59,14 @@ namespace Melmedex.ACT.Tests
         }
 
         [Fact]
+        public void AddedResultConditionAndCommentComeBackNamed()
+        {
+            string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" +
+                "print(a.Solution.AddTotalDeformation().Name, a.AddAcceleration().Name, a.AddPressure().Name, model.AddComment().Name)\n");
+            Assert.Contains("Total Deformation Acceleration Pressure Comment\n", output);
+        }
+
+        [Fact]
         public void DeletedObjectIsNotFound()
         {
             string output = Run("analysis = ExtAPI.DataModel.Project.Model\nanalysis.AddStaticStructuralAnalysis()\nforce = analysis.Analyses[0].AddForce()\nforce.Delete()\nprint(force.Name)\n");

@@ -277,7 +277,16 @@ namespace Melmedex.ACT.Common.Mesh
 
         public IList<int> ElementIds
         {
-            get { return _elementIds ?? (_elementIds = new List<int>(_mesh.GetElementIdsFromRegionIds(new[] { _refId })[_refId])); }
+            // The elements whose nodes all lie on the region: a body's own, a face's or an edge's.
+            get
+            {
+                if (_elementIds == null)
+                {
+                    var nodeIds = new HashSet<int>(NodeIds);
+                    _elementIds = _mesh.ElementIds.Where(id => _mesh.NodeIdsFromElementIds(new[] { id }).All(nodeIds.Contains)).ToList();
+                }
+                return _elementIds;
+            }
         }
 
         public IList<IElement> Elements
