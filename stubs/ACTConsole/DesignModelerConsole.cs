@@ -1,5 +1,5 @@
 // The geometry editor's side of the example program: builds the editor's objects from the host stand-ins (hidden
-// application, geometry editor applet with its modeler (length unit mm), feature manager and events, the geometry engine), starts
+// application, geometry editor applet with its modeler (length unit mm, selection list; also the GUI modeler), feature manager and events, graphics service, the geometry engine), starts
 // the scripting API as the editor's scripting add-in does, and runs a scripted feature's generate script.
 //   ACTConsole.exe -dm <generate.py> [<console.py>]
 // The first script runs as the feature's generate script, in creation mode; the second, if given, runs after it,
@@ -24,6 +24,9 @@ namespace ACTConsole
             applet.GeomModeller.Engine = new GeometryEngine.AgEngine();
             applet.GeomModeller.LengthUnit = Melmedex.Common.Interop.AGApplet.LengthUnitType.MilliMeter;
             applet.GeomModeller.Features = applet.Features;
+            applet.GeomModeller.SelectionMgr = new SelectionList();
+            applet.GUIModeler = applet.GeomModeller;
+            applet.AgmService = new GraphicsControllerStandIn();
 
             var api = new DMApplicationAPI();
             api.Initialize(wb, applet, Process.GetCurrentProcess().Id);

@@ -1,5 +1,5 @@
 // The simulation editor's side of the example program: a hidden host application whose add-in manager holds the
-// scripting add-in, the editor applet with a tree of one project and one model, the part manager loaded from the
+// scripting add-in, the editor applet with a tree of one project and one model and a viewport, the part manager loaded from the
 // model file (the part-manager stand-in's text .pmdb); starts the scripting API as the add-in does and runs the
 // user's script with ExtAPI bound.
 using System;
@@ -26,7 +26,15 @@ namespace ACTConsole
             if (!DSNode.Common.Contains(typeof(IDSName))) DSNode.Common.Add(typeof(IDSName));
             var editor = new DSApp();
             editor["get_UnitSystemID"] = (int)WBUnitSystemType.MKS;
+            editor["get_Graphics"] = new GraphicsControllerStandIn();
             editor.TreeRoot.AddProject("Model");
+            // The editor's messages pane: a message added to the tree goes into its message database and is printed.
+            editor.TreeRoot["AddMessage"] = DSNode.Call(a =>
+            {
+                editor.TreeRoot.Messages.Add(new DSMessage { String = (string)a[0], Severity = (int)a[1] });
+                Console.WriteLine(new[] { "Error", "Info", "Warning" }[(int)a[1]] + " message: " + a[0]);
+                return null;
+            });
             var addin = new AAPWBAddinStandIn(editor.TreeRoot);
             DataAccess.Attach(editor.TreeRoot, addin, args[0]);
             var wb = new WB { Hidden = true, PartManager = partManager, Session = new WBSession(), OnTerm = new AnsDelegateStandIn() };

@@ -1,6 +1,6 @@
 // Stands in for the geometry editor applet ("AGApplet") of the host application: its script object (opening
-// a geometry file answers whether it exists), modeler with its interop object, feature manager and features,
-// and the blade editor add-in.
+// a geometry file answers whether it exists), modeler with its interop object, feature manager and features
+// (file, blade and IC engine features), and the blade editor add-in.
 using System.Collections.Generic;
 using System.IO;
 using Melmedex.Common.Interop.AGApplet;
@@ -101,6 +101,29 @@ namespace HostApplication
         public object ListviewObject;
 
         public object GetListviewObject() { return ListviewObject; }
+    }
+
+    /// <summary>IC engine manager feature: keeps the engine values set on it and its groups' flags.</summary>
+    public class ICEngineFeature : Feature, IAnsFICManager
+    {
+        public readonly List<ansICGroupType> Groups = new List<ansICGroupType>();
+
+        public int NumICGroups { get { return Groups.Count; } }
+        public IAnsFICManagerGroup GetICGroup(int index) { return new ICGroup { Flag = Groups[index] }; }
+        public double MinLift { get; set; }
+        public double RPM { get; set; }
+        public double PistonPinOffset { get; set; }
+        public double Radius { get; set; }
+        public double ConRodLen { get; set; }
+        public double DecompCrankAngle { get; set; }
+        public ansICDecompositionPositionType ICDecompositionPosition { get; set; }
+    }
+
+    public class ICGroup : IAnsFICManagerGroup
+    {
+        public ansICGroupType Flag;
+
+        public ansICGroupType GetGroupFlag() { return Flag; }
     }
 
     public class BMAddIn : IAnsBMAddIn

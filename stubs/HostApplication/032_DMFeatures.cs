@@ -1,8 +1,11 @@
 // Stands in for the geometry editor's modeler and feature objects as the scripting API (032) reaches them: the
 // modeler hands out its geometry engine and a feature creator; features (extrusions, named selections, scripted
-// features) go into the feature manager with a sequence number and a label, and keep what is set on them.
+// features) go into the feature manager with a sequence number and a label, and keep what is set on them. The
+// modeler is also the editor's GUI modeler (its length unit) and keeps a selection list (picked objects with their points).
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using Melmedex.Common.Interop.AGApplet;
 using Melmedex.Common.Interop.AGObjects;
 using Melmedex.Common.Interop.agmGeomObjects;
 
@@ -19,7 +22,30 @@ namespace HostApplication
         public void getBody(uint p1, ref object p2) { throw new NotSupportedException(); }
         public IAGMGE_Feature getFeatureFromEntity(IAGMGE_Topo p1) { throw new NotSupportedException(); }
         public void DeleteBody(IAnsBody p1) { throw new NotSupportedException(); }
-        object IAGMGE_GeomModeler.getObjectFromSeqNum(int p1) { throw new NotSupportedException(); }
+        object IAGMGE_GeomModeler.getObjectFromSeqNum(int p1) { return getObjectFromSeqNum(p1); }
+    }
+
+    /// <summary>The GUI modeler: its length unit as the editor's unit codes (DMLengthType); features it creates go into the feature manager at once.</summary>
+    public partial class GeomModeller : IAnsGUIModeler
+    {
+        public int getLengthUnit() { return new[] { 3, 0, 4, 2, 1, 5 }[(int)LengthUnit]; }
+        public object CreateExtrusion() { return Features.Add(new ExtrusionFeature()); }
+        public void Commit() { }
+        public object CreateSelectionSet() { return Features.Add(new SelectionSetFeature()); }
+        void IAnsGUIModeler.ResetSelectFilterAndButton() { throw new NotSupportedException(); }
+        void IAnsGUIModeler.PickFilter(int p1, int p2) { throw new NotSupportedException(); }
+        void IAnsGUIModeler.DisableAllButtons() { throw new NotSupportedException(); }
+    }
+
+    /// <summary>The modeler's selection list: each picked object with the point it was picked at.</summary>
+    public class SelectionList : IAGSelect
+    {
+        public readonly List<Tuple<object, double[]>> Items = new List<Tuple<object, double[]>>();
+
+        public int getSelListSize() { return Items.Count; }
+        public void GetSelectListIndex(int p1, ref object p2) { p2 = Items[p1].Item1; }
+        public void GetSelectionRecordCoordIUO(int p1, ref double p2, ref double p3, ref double p4) { p2 = Items[p1].Item2[0]; p3 = Items[p1].Item2[1]; p4 = Items[p1].Item2[2]; }
+        public void ClearSelection() { Items.Clear(); }
     }
 
     public partial class FeatureMgr
@@ -49,10 +75,11 @@ namespace HostApplication
         public IAnsFThirdPartyHost ThirdParty(object p1) { throw new NotSupportedException(); }
     }
 
-    /// <summary>A feature of the model tree with its sequence number, type and label; Kind names it in labels.</summary>
+    /// <summary>A feature of the model tree with its sequence number, type and label; Kind names it in labels. Of the
+    /// feature types only the named selection's is known (0), so other features keep the type uint.MaxValue unless given one.</summary>
     public class ModelFeature : Feature, IAGMGE_Feature, IAGMGE_Object
     {
-        public uint SeqNum, FeatType;
+        public uint SeqNum, FeatType = uint.MaxValue;
         public string Label, Kind = "Feature";
 
         public void getSeqNum(out uint p1) { p1 = SeqNum; }
@@ -74,9 +101,11 @@ namespace HostApplication
     }
 
     /// <summary>A named selection (no members are picked in the stand-in).</summary>
-    public class SelectionSetFeature : ModelFeature, IAnsSelectionSet
+    public class SelectionSetFeature : ModelFeature, IAnsSelectionSet, IAGMGE_FSelectionSet
     {
         public SelectionSetFeature() { Kind = "NamedSel"; FeatType = (uint)Melmedex.Common.Interop.DesignModeler.Features.SelectionSet; }
+
+        public void getSelectionSeqNums(ref int p1, ref IntPtr p2, ref IntPtr p3) { p1 = 0; }
 
         public string Name { get { return Label; } }
         public object NumGeometry { get { return 0; } }

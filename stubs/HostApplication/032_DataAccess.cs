@@ -1,17 +1,22 @@
-// Stands in for the simulation editor's mesh control group (the model's tree object "Mesh"), whose assembly mesh is the model file's (read by the
-// assembly-mesh stand-in, created for the class id of the 014 wrapper AssemblyMesh), and for the geometry
-// selection its scripting add-in keeps: the ids the API selects are held and handed back as the current selection,
-// a named selection (a component of the model's component group) made from it keeps them as its references, and so does a load
-// whose geometry selection is set.
+// Stands in for the simulation editor's model objects made from the model file: its geometry group (bodies of the part manager's
+// parts, read from the same file), coordinate systems (the global one and those added), the connections group with the contact
+// regions, joints and springs added to it, and the mesh control group (the model's tree object "Mesh", with the mesh controls added),
+// whose assembly mesh is the model file's (read by the assembly-mesh stand-in, created for the class id of the 014 wrapper
+// AssemblyMesh); and for the geometry selection its scripting add-in keeps: the ids the API selects are held and handed back as
+// the current selection, a named selection (a component of the model's component group) made from it keeps them as its
+// references, and so does a load or mesh control whose geometry selection is set.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Melmedex.Common.Interop.AnsCoreObjects;
 using Melmedex.Common.Interop.AnsStdObjects;
 using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjectTypes;
+using Melmedex.Common.Interop.DSPartMgr;
+using Melmedex.Common.Interop.MelmedexBRep;
 
 namespace HostApplication
 {
@@ -19,13 +24,51 @@ namespace HostApplication
     {
         public static void Attach(DSTree tree, HeldObject addin, string modelFile)
         {
+            var selected = new List<int>();
+            Action<DSNode> scoped = null;
+            AddGeometry(tree, modelFile);
+            var systems = tree.AddNode(tree.Model, 0, "Coordinate Systems", typeof(IDSCoordinateSystemGroupAuto));
+            tree.Model["get_CoordinateSystemGroup"] = systems.Object;
+            // A coordinate system is at the origin until moved (dispatch ids 90 to 92) and not suppressed (38).
+            Func<string, DSNode> addSystem = name =>
+            {
+                var system = tree.AddNode(systems, 0, name, typeof(IDSCoordinateSystemAuto));
+                system.Dispatch[38] = false;
+                system.Dispatch[90] = system.Dispatch[91] = system.Dispatch[92] = 0.0;
+                return system;
+            };
+            addSystem("Global Coordinate System")["get_IsGlobal"] = true;
+            systems["AddCoordinateSystem"] = DSNode.Call(a => addSystem("Coordinate System").Object);
+            tree.Model["AddContactGroup"] = DSNode.Call(a =>
+            {
+                var connections = tree.AddNode(tree.Model, 0, "Connections", typeof(IDSContactGroupAuto));
+                tree.Model["get_ContactGroup"] = connections.Object;
+                // Contact regions, joints and springs, not suppressed (dispatch ids 31, 11, 30) until set.
+                connections["AddContactRegion"] = DSNode.Call(b => Unsuppressed(tree.AddNode(connections, 0, "Contact Region", typeof(IDSContactRegionAuto), typeof(IDSAttached)), 31));
+                connections["AddJoint"] = DSNode.Call(b => Unsuppressed(tree.AddNode(connections, 0, "Joint", typeof(IDSJointAuto)), 11));
+                connections["AddSpring"] = DSNode.Call(b => Unsuppressed(tree.AddNode(connections, 0, "Spring", typeof(IDSSpringAuto)), 30));
+                return connections.Object;
+            });
+
             var mesh = new AssemblyMesh();
             mesh.Resume(modelFile);
             var group = tree.AddNode(tree.Model, 0, "Mesh", typeof(IDSMeshControlGroupAuto));
             group["get_AssemblyMesh"] = mesh;
             tree.Model["get_MeshControlGroup"] = group.Object;
+            // A mesh control is named after the control type passed; its kind is that type less 9 (DSAutomaticControlType is
+            // DSAutomaticMesh's), face meshing's a swept mesh; it is active (dispatch id 16) and of the default element size (35) until set.
+            group["AddMeshControl"] = DSNode.Call(a =>
+            {
+                var type = (DSMeshControls)a[1];
+                var kind = type == DSMeshControls.DSFaceMeshingControlType ? DSMeshControls.DSSweptMesh : (DSMeshControls)((int)type - 9);
+                var control = tree.AddNode(group, 0, Regex.Replace(type.ToString().Substring(2).Replace("ControlType", ""), "(?<=[a-z])(?=[A-Z])", " "), typeof(IDSMeshControlAuto), typeof(IDSAttached));
+                control["get_ControlType"] = kind;
+                control.Dispatch[16] = true;
+                control.Dispatch[35] = 0.0;
+                scoped(control);
+                return control.Object;
+            });
 
-            var selected = new List<int>();
             addin["ClearSelection"] = DSNode.Call(a => { selected.Clear(); return null; });
             addin["AddGeometrySelection"] = DSNode.Call(a => { selected.AddRange((int[])a[1]); return null; });
             addin["GetSelectedRefId"] = DSNode.Call(a =>
@@ -51,13 +94,67 @@ namespace HostApplication
                 return group.Object;
             });
 
-            // A load is scoped by geometry at first; it keeps the ids selected when its geometry selection is set, none before.
-            tree.LoadMade = load =>
+            // A load or mesh control is scoped by geometry at first; it keeps the ids selected when its geometry selection is set, none before.
+            scoped = node =>
             {
-                load["get_GeometryDefineBy"] = DSGeometryDefineByType.Geometry;
-                load["GetReferences"] = References(new List<int>());
-                load["set_GeometrySelection"] = DSNode.Call(a => load["GetReferences"] = References(selected));
+                node["get_GeometryDefineBy"] = DSGeometryDefineByType.Geometry;
+                node["GetReferences"] = References(new List<int>());
+                node["set_GeometrySelection"] = DSNode.Call(a => node["GetReferences"] = References(selected));
             };
+            tree.LoadMade = scoped;
+        }
+
+        /// <summary>
+        /// The model's geometry group: the bodies of the model file's parts, a part of several bodies as a group of them; a body's
+        /// name is its part's, its volume and surface area (dispatch ids 2052, 2049) its cell's; the group counts the bodies, those
+        /// not suppressed (1021) and their volume (46, 47, 19), a part its bodies' suppression (2317). The model finds a body by
+        /// its reference id and a part's group by the part's id.
+        /// </summary>
+        static void AddGeometry(DSTree tree, string modelFile)
+        {
+            var partManager = new DSPartMgr();
+            partManager.LoadFromFile(modelFile);
+            var geometry = tree.AddNode(tree.Model, 0, "Geometry", typeof(IDSPrototypeGroupAuto));
+            tree.Model["get_PrototypeGroup"] = geometry.Object;
+            var bodies = new Dictionary<uint, DSNode>();
+            var groups = new Dictionary<uint, DSNode>();
+            for (uint i = 1; i <= partManager.Assemblies.Count; i++)
+                for (uint j = 1; j <= partManager.Assemblies[i].get_Parts(0).Count; j++)
+                {
+                    IPmPart part = partManager.Assemblies[i].get_Parts(0)[j];
+                    IABrSurfaceBodyColl cells = part.BRep.Bodies;
+                    var parent = geometry;
+                    if (cells.Count > 1)
+                    {
+                        var inPart = parent = groups[part.Id] = tree.AddNode(geometry, 0, part.Name, typeof(IDSBodyGroupAuto));
+                        inPart["get_Part"] = part;
+                        // A part is suppressed when all its bodies are; suppressing it suppresses them (dispatch id 2317).
+                        inPart.Dispatch[2317] = DSNode.Call(a => a.Length == 0 ? inPart.Children.Items.All(b => (bool)DSNode.Of(b).Dispatch[1021])
+                            : inPart.Children.Items.Select(DSNode.Of).Select(b => b.Dispatch[1021] = a[0]).ToList());
+                    }
+                    for (uint k = 1; k <= cells.Count; k++)
+                    {
+                        var body = tree.AddNode(parent, 0, part.Name, typeof(IDSPrototypeAuto), typeof(IDSPrototype));
+                        uint refId = part.GetReferenceId(cells[k].Id);
+                        body["getRefIdOfBody"] = DSNode.Call(a => a[0] = refId);
+                        body["get_Part"] = part;
+                        body.Dispatch[2052] = cells[k].Volume;
+                        body.Dispatch[2049] = cells[k].SurfaceArea;
+                        body.Dispatch[1021] = false;
+                        bodies[refId] = body;
+                    }
+                }
+            geometry.Dispatch[46] = bodies.Count;
+            geometry.Dispatch[47] = DSNode.Call(a => bodies.Values.Count(b => !(bool)b.Dispatch[1021]));
+            geometry.Dispatch[19] = bodies.Values.Sum(b => (double)b.Dispatch[2052]);
+            tree.Model["convertBodyReferenceToProtoId"] = DSNode.Call(a => a[1] = bodies.ContainsKey((uint)a[0]) ? bodies[(uint)a[0]].Id : 0u);
+            tree.Model["convertPartIdToBodyGroupId"] = DSNode.Call(a => groups.ContainsKey((uint)a[0]) ? groups[(uint)a[0]].Id : 0u);
+        }
+
+        static object Unsuppressed(DSNode node, int suppressedDispId)
+        {
+            node.Dispatch[suppressedDispId] = false;
+            return node.Object;
         }
 
         /// <summary>The references (1-based) to the entities of the ids, as they are now.</summary>

@@ -1,5 +1,5 @@
-// Stands in for the simulation editor's viewport: its graphics controller, the 3D graphics stream with its drawables
-// and camera. Nothing is rendered: the stream keeps what it is told to draw (each drawable's primitives with their
+// Stands in for the simulation editor's viewport (the geometry editor's graphics service too): its graphics controller,
+// the 3D graphics stream with its drawables and camera. Nothing is rendered: the stream keeps what it is told to draw (each drawable's primitives with their
 // coordinates and colour, its transformation and visibility, the 2D texts of the last repaint) and the camera keeps its
 // values; a view change (fit, front, top, ...) looks at the visible drawn geometry. Pixels are the 2D drawing space.
 using System;
@@ -13,13 +13,15 @@ using Melmedex.Common.Interop.WBUtils;
 namespace HostApplication
 {
     /// <summary>The viewport's controller; a redraw repaints, which runs the editor's draw callback.</summary>
-    public class GraphicsControllerStandIn : IDSGraphics
+    public class GraphicsControllerStandIn : IDSGraphics, Melmedex.Common.Interop.AGGfx.IAGGfxService
     {
         public readonly GStreamStandIn Stream = new GStreamStandIn();
         public Action OnDraw;
         public int Redraws;
 
         public void GetGStream3D(out object p1) { p1 = Stream; }
+        public object GetGStream3D() { return Stream; }
+        public void Redraw(uint p1) { Redraw((int)p1); }
 
         public void Redraw(int p1)
         {

@@ -1,4 +1,5 @@
 // Stands in for the host objects' members that the scripting API (032) declares on the shared interfaces.
+using System.Linq;
 using Melmedex.Common.Interop.AGApplet;
 using Melmedex.Common.Interop.AGObjects;
 using Melmedex.Common.Interop.AnsCoreObjects;
@@ -19,7 +20,8 @@ namespace HostApplication
     public partial class WBAppletList
     {
         public object ActiveApplet { get; set; }
-        public dynamic WBApplet { get { return ActiveApplet; } }
+        /// <summary>The applets by name, as the indexed property WBApplet["DSApplet"] reads them.</summary>
+        public dynamic WBApplet { get { return Items; } }
     }
 
     public partial class WBAddinManager
@@ -57,8 +59,11 @@ namespace HostApplication
         public void Regen() { RegenCalls++; }
         public void Select3dEntity(int p1, int p2, int p3, int p4, int p5) { }
         public void GetFeatureFromLabel(object p1) { }
-        public int GetCurrentAngularUnit() { throw new System.NotSupportedException(); }
-        public Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Object getObjectFromSeqNum(int p1) { throw new System.NotSupportedException(); }
+        /// <summary>The editor's angle unit: 0 degrees, else radians.</summary>
+        public int AngularUnit;
+        public int GetCurrentAngularUnit() { return AngularUnit; }
+        /// <summary>The feature of that sequence number (the modeler holds no other numbered objects); null when there is none.</summary>
+        public Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Object getObjectFromSeqNum(int p1) { return Features.Items.OfType<ModelFeature>().FirstOrDefault(f => f.SeqNum == p1); }
         /// <summary>The editor's length unit; the geometry engine keeps its values in it, so the factor to the engine's unit is 1.</summary>
         public LengthUnitType LengthUnit;
         public int GetCurrentLengthUnit() { return (int)LengthUnit; }

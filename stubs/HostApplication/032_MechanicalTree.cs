@@ -1,6 +1,7 @@
 // Stands in for the simulation editor's tree objects as the scripting API (032) reaches them: projects, models,
-// environments, loads and conditions (made with the class ids the API passes), comments under any object, their names,
-// parents and children, properties read and written by dispatch id (IReflect, the managed face of IDispatch) and read by
+// environments, their analysis settings (steps and their end times), loads and conditions (made with the class ids the API
+// passes), comments under any object, their names, parents and children, properties read and written by dispatch id
+// (IReflect, the managed face of IDispatch; a value the host computes is a function of what is set) and read by
 // name by scripts (a late-bound read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does), the
 // active objects, the tree handler that activates them, the loads' variations (a constant by default; values kept as
 // set, per unit system asked with), and the scripting add-in (IAAPWBAddin) whose script commands insert and delete
@@ -58,11 +59,12 @@ namespace HostApplication
                 int dispId = int.Parse(((string)a[0]).Trim('[', ']').Substring("DISPID=".Length));
                 lock (Dispatch)
                 {
-                    if (((BindingFlags)a[1] & BindingFlags.SetProperty) != 0)
-                        return Dispatch[dispId] = ((object[])a[4])[0];
                     object value;
                     Dispatch.TryGetValue(dispId, out value);
-                    return value;
+                    var computed = value as Func<object[], object>;   // a value the host computes: read with no argument, set with the value
+                    if (((BindingFlags)a[1] & BindingFlags.SetProperty) != 0)
+                        return computed != null ? computed((object[])a[4]) : Dispatch[dispId] = ((object[])a[4])[0];
+                    return computed != null ? computed(new object[0]) : value;
                 }
             });
         }
@@ -114,7 +116,7 @@ namespace HostApplication
             var project = AddNode(null, 0, "Project", typeof(IDSProjectAuto), typeof(IDSProject));
             project["get_Models"] = project.Children;
             Projects.Items.Add(project.Object);
-            Model = AddNode(project, (uint)DSCLSID.DSSMODELBRANCH, modelName, typeof(IDSModelAuto));
+            Model = AddNode(project, (uint)DSCLSID.DSSMODELBRANCH, modelName, typeof(IDSModelAuto), typeof(IDSModel));
             Model["get_Environments"] = new DSCollection();
             this["get_FirstActiveModel"] = Model.Object;
             this["get_FirstActiveObjectID"] = DSNode.Call(a => Active.FirstOrDefault());
@@ -146,6 +148,8 @@ namespace HostApplication
             var environment = AddNode(Model, (uint)DSCLSID.DSSIMULATIONBRANCH, name, typeof(IDSEnvironmentAuto), typeof(IDSEnvironment));
             ((DSCollection)Model["get_Environments"]).Items.Add(environment.Object);
             environment["get_AnswerSet"] = DSNode.Call(a => AnswerSet(environment));
+            DSNode settings = null;
+            environment["get_AnalysisSettings"] = DSNode.Call(a => (settings = settings ?? AnalysisSettings(environment)).Object);
             environment["AddLoad"] = DSNode.Call(a =>
             {
                 string loadName;
@@ -159,6 +163,30 @@ namespace HostApplication
             });
             environment["AddCondition"] = DSNode.Call(a => AddNode(environment, (uint)(int)a[0], LoadNames[(int)a[0]], typeof(IDSAccelerationAuto)).Object);
             return environment;
+        }
+
+        /// <summary>
+        /// The analysis settings of an environment, made when first asked for: its steps end at the times set (a step added ends
+        /// 1 s after the one before); the step end time (dispatch id 251) is the current step's (250), the step count is 44.
+        /// </summary>
+        DSNode AnalysisSettings(DSNode environment)
+        {
+            var settings = AddNode(environment, 0, "Analysis Settings", typeof(IDSAnalysisSettings));
+            var ends = new List<double> { 1 };
+            Func<object, int> step = number => Convert.ToInt32(number) - 1;
+            settings.Dispatch[250] = 1u;
+            settings.Dispatch[44] = DSNode.Call(a =>
+            {
+                if (a.Length == 0) return (uint)ends.Count;
+                while (ends.Count < Convert.ToInt32(a[0])) ends.Add(ends.Last() + 1);
+                ends.RemoveRange(Convert.ToInt32(a[0]), ends.Count - Convert.ToInt32(a[0]));
+                return a[0];
+            });
+            settings.Dispatch[251] = DSNode.Call(a => a.Length == 0 ? ends[step(settings.Dispatch[250])] : ends[step(settings.Dispatch[250])] = (double)a[0]);
+            settings["get_NumberOfSteps"] = DSNode.Call(a => (uint)ends.Count);
+            settings["GetStepEndTime"] = DSNode.Call(a => ends[step(a[0])]);
+            settings["SetStepEndTime"] = DSNode.Call(a => ends[step(a[0])] = (double)a[1]);
+            return settings;
         }
 
         /// <summary>Called with each load the environments add.</summary>
@@ -211,6 +239,7 @@ namespace HostApplication
                 {
                     var e = tree.AddEnvironment(kind.Item1);
                     e.Dispatch[55] = kind.Item2; e.Dispatch[54] = kind.Item3;
+                    e["get_SolverTargetName"] = kind.Item3 == 16 ? "AUTODYN" : "MELMEDEX";
                     tree.Activate(e.Id);
                 }
                 else if ((string)a[0] == "Delete") foreach (int id in tree.Active.ToList()) tree.Delete((uint)id);

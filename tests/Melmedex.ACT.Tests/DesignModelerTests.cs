@@ -73,6 +73,15 @@ namespace Melmedex.ACT.Tests
         }
 
         [Fact]
+        public void EditorsUnitsSelectionAndComponentsReachScripts()
+        {
+            string output = ExampleProgram.Run("-dm g.py c.py", "g.py", "", "c.py", "e = ExtAPI.DataModel.FeatureManager.CreateExtrusion()\ne.Depth = Quantity('2.5 [cm]')\n" +
+                "ExtAPI.SelectionManager.ClearSelection()\nprint(e.Depth, ExtAPI.DataModel.CurrentUnitFromQuantityName('Angle'), ExtAPI.SelectionManager.CurrentSelection.Entities.Count, len(ExtAPI.DataModel.Components))\n" +
+                "print(type(ExtAPI.Graphics.Scene.Factory3D.CreateBox(1., 2., 3.)).__name__)\n");
+            Assert.Contains("25 [mm] degree 0 0\nBox3D\n", output);
+        }
+
+        [Fact]
         public void PrimitiveOutsideCreationModeIsRefused()
         {
             string output = Run("", "ExtAPI.DataModel.GeometryBuilder.Primitives.Solid.CreateBox([0., 0., 0.], [1., 1., 1.])");

@@ -47,6 +47,13 @@ namespace Melmedex.ACT.Tests
         }
 
         [Fact]
+        public void ScriptSeesToolbarsAndLogsToTheMessages()
+        {
+            string output = Run("ExtAPI.Application.LogWarning('check mesh')\nprint([(t.Name, [e.Caption for e in t.Entries]) for t in ExtAPI.UserInterface.Toolbars])\n");
+            Assert.Contains("Warning message: check mesh\n[('MyTools', ['Add force', 'Count']), ('Wizards', ['Open Wizard'])]\n", output);
+        }
+
+        [Fact]
         public void ShellWithWrongCoordinateCountIsRefused()
         {
             string output = Run("ExtAPI.Graphics.Scene.Factory3D.CreateShell([0., 0., 0., 1.], [0., 0., 1., 0.], [0, 1, 2])\n");

@@ -6,9 +6,9 @@ namespace Melmedex.ACT.Tests
     /// <summary>Runs the example program (ACTConsole) on a small model and a script, as the README shows (Mono adds its own lines about the interop assembly).</summary>
     public class MechanicalTreeTests
     {
-        static string Run(string script)
+        static string Run(string script, string parts = "PART 1 0 1 1 Part1 CAD\n")
         {
-            return ExampleProgram.Run("model.pmdb s.py", "model.pmdb", "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\nPART 1 0 1 1 Part1 CAD\n", "s.py", script);
+            return ExampleProgram.Run("model.pmdb s.py", "model.pmdb", "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\n" + parts, "s.py", script);
         }
 
         [Fact]
@@ -38,7 +38,7 @@ namespace Melmedex.ACT.Tests
                 "print([o.Name for o in tree.ActiveObjects], tree.GetPathToFirstActiveObject())",
                 "print([c.Name for c in analysis.Children])", "print(force.InternalObject.ID)", ""));
             Assert.Contains("2000 [N]\n['Push'] [True]\n['Push'] ExtAPI.DataModel.Project.Model.Analyses[0].Children[0]\n['Push', 'Fixed Support']\n", output);
-            Assert.Contains("['Push', 'Fixed Support']\n6\n", output);
+            Assert.Contains("['Push', 'Fixed Support']\n9\n", output);
         }
 
         [Fact]
@@ -64,6 +64,29 @@ namespace Melmedex.ACT.Tests
             string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" +
                 "print(a.Solution.AddTotalDeformation().Name, a.AddAcceleration().Name, a.AddPressure().Name, model.AddComment().Name)\n");
             Assert.Contains("Total Deformation Acceleration Pressure Comment\n", output);
+        }
+
+        [Fact]
+        public void ModelHasGeometryCoordinateSystemsAndMeshControls()
+        {
+            string output = Run(string.Join("\n",
+                "model = ExtAPI.DataModel.Project.Model",
+                "g, cs = model.Geometry, model.CoordinateSystems.AddCoordinateSystem()",
+                "g.Children[1].Suppressed, cs.OriginX = True, Quantity('20 [mm]')",
+                "print([(c.Name, [b.Name for b in c.Children]) for c in g.Children], g.Bodies, g.ActiveBodies, g.Volume, g.Children[0].Volume)",
+                "print([c.Name for c in model.CoordinateSystems.Children], cs.OriginX, model.Mesh.AddSizing().Name, model.Children[1].Name)", ""),
+                "PART 1 0 1 1 Block CAD\nTOPO 1 3 101 1 k1\nGEOM 1 2.5 0 0 0 \nPART 2 0 1 2 Plates CAD\nTOPO 2 3 102 1 k2\nTOPO 3 3 103 1 k3\nGEOM 2 0.5 0 0 0 \nGEOM 3 0.25 0 0 0 \n");
+            Assert.Contains("[('Block', []), ('Plates', ['Plates', 'Plates'])] 3 1 3.25 [m^3] 2.5 [m^3]\n"
+                + "['Global Coordinate System', 'Coordinate System'] 0.02 [m] Sizing Coordinate Systems\n", output);
+        }
+
+        [Fact]
+        public void AnalysisSettingsKeepStepEndTimes()
+        {
+            string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\ns = model.Analyses[0].AnalysisSettings\n" +
+                "s.NumberOfSteps, s.CurrentStepNumber = 3, 2\ns.StepEndTime = Quantity('2500 [ms]')\n" +
+                "print(s.Name, s.NumberOfSteps, s.GetStepEndTime(2), s.GetStepEndTime(3), list(model.Analyses[0].StepsEndTime))\n");
+            Assert.Contains("Analysis Settings 3 2.5 [s] 3 [s] [1.0, 2.5, 3.0]\n", output);
         }
 
         [Fact]

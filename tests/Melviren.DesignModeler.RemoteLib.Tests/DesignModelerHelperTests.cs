@@ -128,6 +128,21 @@ namespace Melviren.DesignModeler.Tests
         }
 
         [Fact]
+        public void RefreshICEngineManagerFeature_SetsTheFirstEngine()
+        {
+            using (var host = new DesignModelerHost())
+            {
+                var engine = new ICEngineFeature { Id = "F1", Type = ansTopoType.IC_ENGINE_TYPE, MinLift = 0.2 };
+                var other = new ICEngineFeature { Id = "F2", Type = ansTopoType.IC_ENGINE_TYPE };
+                engine.Groups.Add(ansICGroupType.AnsICSingleIC);
+                host.Editor.Features.Items.AddRange(new Feature[] { new FileFeature { Id = "F0", Type = ansTopoType.IMPORT_TYPE }, engine, other });
+                host.Call(p => p.RefreshICEngineManagerFeature(new Dictionary<string, double> { { "EngineSpeed", 3000 }, { "CRLength", 0.15 }, { "DecompCrankAngle", 12 } }));
+                Assert.Equal(new[] { 0.2, 3000, 0.15, 12, 0 }, new[] { engine.MinLift, engine.RPM, engine.ConRodLen, engine.DecompCrankAngle, other.RPM });
+                AssertCall(host.LastCall, "agListview_OnChange");
+            }
+        }
+
+        [Fact]
         public void J4_FeatureRefreshRepairBladeImportAndTransferData()
         {
             using (var host = new DesignModelerHost())

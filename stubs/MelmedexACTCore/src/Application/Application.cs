@@ -194,7 +194,18 @@ namespace Melmedex.ACT.Core.Application.UI
     public static class ApplicationToolbarExtensions
     {
         /// <summary>The toolbar as scripts see it.</summary>
-        public static Interfaces.Common.IToolbar AsIToolbar(this IApplicationToolbar toolbar) { return toolbar as Interfaces.Common.IToolbar; }
+        public static Interfaces.Common.IToolbar AsIToolbar(this IApplicationToolbar toolbar) { return new ScriptToolbar(toolbar); }
+    }
+
+    /// <summary>A script's view of an application toolbar: its name and entries.</summary>
+    public class ScriptToolbar : Interfaces.Common.IToolbar
+    {
+        readonly IApplicationToolbar _toolbar;
+
+        public ScriptToolbar(IApplicationToolbar toolbar) { _toolbar = toolbar; }
+
+        public string Name { get { return _toolbar.Name; } }
+        public ReadOnlyCollection<IApplicationEntry> Entries { get { return _toolbar.Entries; } }
     }
 
     public interface IApplicationContextMenu : IApplicationMenu
