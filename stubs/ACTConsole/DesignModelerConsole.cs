@@ -3,9 +3,10 @@
 // the scripting API as the editor's scripting add-in does, and runs a scripted feature's generate script.
 //   ACTConsole.exe -dm <generate.py> [<console.py>]
 // The first script runs as the feature's generate script, in creation mode; the second, if given, runs after it,
-// outside creation mode, as in the runtime's console.
+// outside creation mode, as in the runtime's console; the modeler holds the bodies the first one generated.
 using System;
 using System.Diagnostics;
+using System.Linq;
 using HostApplication;
 using Melmedex.ACT.Core;
 using Melmedex.ACT.Core.Messages;
@@ -21,7 +22,8 @@ namespace ACTConsole
             var wb = new WB { Hidden = true };
             wb.Addins.OnContextChange = new AnsDelegateStandIn();
             var applet = new AGApplet { AgmEvents = new AGMEvents { OnUpdateUnitStatus = new AnsDelegateStandIn() } };
-            applet.GeomModeller.Engine = new GeometryEngine.AgEngine();
+            var engine = new GeometryEngine.AgEngine();
+            applet.GeomModeller.Engine = engine;
             applet.GeomModeller.LengthUnit = Melmedex.Common.Interop.AGApplet.LengthUnitType.MilliMeter;
             applet.GeomModeller.Features = applet.Features;
             applet.GeomModeller.SelectionMgr = new SelectionList();
@@ -41,6 +43,8 @@ namespace ACTConsole
                 api.OpenCreationMode((int)feature.SeqNum, feature);
                 try { Program.RunScript(extApi, args[1]); }
                 finally { api.CloseCreationMode(); }
+                // The modeler takes the bodies the feature generated (those the engine holds under the feature's label).
+                applet.GeomModeller.BodyIds.AddRange(engine.Entities.Values.Where(t => t.Kind == 'B' && t.Label == "F" + feature.SeqNum).Select(t => t.Id));
                 if (args.Length > 2)
                     Program.RunScript(extApi, args[2]);
             }

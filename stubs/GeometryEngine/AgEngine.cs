@@ -304,7 +304,8 @@ namespace GeometryEngine
         public void getEdgeEnds(uint p1, uint[] p2) { Entities[p1].Vertices.CopyTo(p2, 0); }
         public void getEdgeLength(uint p1, out double p2) { p2 = Entities[p1].Measure; }
         public void getBoundBox(uint p1, double[] p2) { Entities[p1].Box.CopyTo(p2, 0); }
-        public string returnBSTRLabel(uint p1) { return Entities[Entities[p1].Body].Label; }
+        /// <summary>The label of the entity's body, made unique by the body's id ("F1.3").</summary>
+        public string returnBSTRLabel(uint p1) { var body = Entities[Entities[p1].Body]; return body.Label + "." + body.Id; }
         public void setLabel(uint p1, string p2) { Entities[p1].Label = p2; }
 
         public void getBodyProperties(uint p1, out double p2, double[] p3, double[] p4, out double p5, double p6)

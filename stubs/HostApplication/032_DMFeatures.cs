@@ -19,7 +19,7 @@ namespace HostApplication
 
         public void GetEngine(out object p1) { p1 = Engine; }
         public IAnsFeatureCreation GetFeatureCreator() { return new FeatureCreation(Features); }
-        public void getBody(uint p1, ref object p2) { throw new NotSupportedException(); }
+        public void getBody(uint p1, ref object p2) { p2 = Topo(BodyIds[(int)p1], 'B'); }
         public IAGMGE_Feature getFeatureFromEntity(IAGMGE_Topo p1) { throw new NotSupportedException(); }
         public void DeleteBody(IAnsBody p1) { throw new NotSupportedException(); }
         object IAGMGE_GeomModeler.getObjectFromSeqNum(int p1) { return getObjectFromSeqNum(p1); }
@@ -55,12 +55,15 @@ namespace HostApplication
         /// <summary>Adds the feature with the next sequence number, labelled by its kind and count ("Extrude2") when unlabelled.</summary>
         public T Add<T>(T feature) where T : ModelFeature
         {
-            feature.SeqNum = (uint)++_lastSeqNum;
+            feature.SeqNum = NextSeqNum();
             if (feature.Label == null)
                 feature.Label = feature.Kind + (Items.OfType<ModelFeature>().Count(f => f.Kind == feature.Kind) + 1);
             Items.Add(feature);
             return feature;
         }
+
+        /// <summary>The next sequence number of the model's objects (features and the modeler's topology).</summary>
+        public uint NextSeqNum() { return (uint)++_lastSeqNum; }
     }
 
     /// <summary>Creates features in the feature manager it was given.</summary>

@@ -54,21 +54,21 @@ namespace HostApplication
         public IAGSelect SelectionMgr { get; set; }
         public IAnsParameterMgr ParameterMgr { get; set; }
         public int RegenCalls;
-        public int GetBodyCount() { return 0; }
+        public int GetBodyCount() { return BodyIds.Count; }
         public object GetModelTolerance() { return 0.0; }
         public void Regen() { RegenCalls++; }
-        public void Select3dEntity(int p1, int p2, int p3, int p4, int p5) { }
+        public void Select3dEntity(int p1, int p2, int p3, int p4, int p5) { ((SelectionList)SelectionMgr).Items.Add(System.Tuple.Create((object)getObjectFromSeqNum(p2), new double[] { p3, p4, p5 })); }
         public void GetFeatureFromLabel(object p1) { }
         /// <summary>The editor's angle unit: 0 degrees, else radians.</summary>
         public int AngularUnit;
         public int GetCurrentAngularUnit() { return AngularUnit; }
-        /// <summary>The feature of that sequence number (the modeler holds no other numbered objects); null when there is none.</summary>
-        public Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Object getObjectFromSeqNum(int p1) { return Features.Items.OfType<ModelFeature>().FirstOrDefault(f => f.SeqNum == p1); }
+        /// <summary>The body, face, edge, vertex or feature of that sequence number; null when there is none.</summary>
+        public Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Object getObjectFromSeqNum(int p1) { return (Melmedex.Common.Interop.agmGeomObjects.IAGMGE_Object)_topos.Values.FirstOrDefault(t => t.SeqNumber == p1) ?? Features.Items.OfType<ModelFeature>().FirstOrDefault(f => f.SeqNum == p1); }
         /// <summary>The editor's length unit; the geometry engine keeps its values in it, so the factor to the engine's unit is 1.</summary>
         public LengthUnitType LengthUnit;
         public int GetCurrentLengthUnit() { return (int)LengthUnit; }
         public double GetLengthConversionFactor() { return 1.0; }
-        public object getBodyFromLabel(string p1) { throw new System.NotSupportedException(); }
+        public object getBodyFromLabel(string p1) { return BodyIds.Select(id => Topo(id, 'B')).FirstOrDefault(b => ((ModelBody)b).Label == p1); }
     }
 
     public partial class AGApplet

@@ -93,9 +93,10 @@ namespace Melmedex.ACT.Tests
                 "sel = ExtAPI.SelectionManager.CreateSelectionInfo(SelectionTypeEnum.GeometryEntities)",
                 "sel.Ids = [111, 122]",
                 "ExtAPI.SelectionManager.NewSelection(sel)",
-                "print([e.Type for e in ExtAPI.SelectionManager.CurrentSelection.Entities])",
+                "from Melmedex.ACT.Interfaces.Geometry import GeoCellTypeEnum as T",
+                "print([e.Type for e in ExtAPI.SelectionManager.CurrentSelection.Entities] == [T.Body, T.Face])",
                 "print(list(ExtAPI.DataModel.Project.Model.AddNamedSelection().Location.Ids))");
-            Assert.Contains("GeoCellTypeEnum.Body, Melmedex.ACT.Interfaces.Geometry.GeoCellTypeEnum.Face]\n[111, 122]\n", output);
+            Assert.Contains("True\n[111, 122]\n", output);
         }
 
         [Fact]

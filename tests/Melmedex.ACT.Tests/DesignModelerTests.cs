@@ -82,6 +82,15 @@ namespace Melmedex.ACT.Tests
         }
 
         [Fact]
+        public void GeoDataListsGeneratedBodiesForSelection()
+        {
+            string output = ExampleProgram.Run("-dm g.py c.py", "g.py", "ExtAPI.DataModel.GeometryBuilder.Primitives.Solid.CreateBox([0., 0., 0.], [1., 2., 3.]).Generate()\n",
+                "c.py", "x = ExtAPI.DataModel.GeoData.Bodies[0]\ne = x.Edges[0]\nExtAPI.SelectionManager.NewSelection([e])\n" +
+                "print(x.Volume, len(x.Faces), x.Faces[0].Area, len(e.Faces), x.Vertices[7].Z, ExtAPI.SelectionManager.CurrentSelection.Entities[0].Length)\n");
+            Assert.Contains("6.0 6 6.0 2 3.0 1.0\n", output);
+        }
+
+        [Fact]
         public void PrimitiveOutsideCreationModeIsRefused()
         {
             string output = Run("", "ExtAPI.DataModel.GeometryBuilder.Primitives.Solid.CreateBox([0., 0., 0.], [1., 1., 1.])");
