@@ -13,7 +13,8 @@ namespace Melmedex.ACT.Interfaces.Geometry
         Wire,
         FLUID,
         POINT,
-        SOLID,
+        // 032 compares the bodies' Solid under this spelling too.
+        SOLID = Solid,
     }
 
     public enum GeoCellTypeEnum

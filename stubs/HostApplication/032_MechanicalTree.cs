@@ -161,7 +161,13 @@ namespace HostApplication
                 LoadMade?.Invoke(load);
                 return load.Object;
             });
-            environment["AddCondition"] = DSNode.Call(a => AddNode(environment, (uint)(int)a[0], LoadNames[(int)a[0]], typeof(IDSAccelerationAuto)).Object);
+            environment["AddCondition"] = DSNode.Call(a =>
+            {
+                var condition = AddNode(environment, (uint)(int)a[0], LoadNames[(int)a[0]], typeof(IDSAccelerationAuto));
+                var bc = new AnsBCStandIn();
+                condition["getAnsBC"] = DSNode.Call(b => b[0] = bc);
+                return condition.Object;
+            });
             return environment;
         }
 

@@ -1,6 +1,6 @@
 // Stand-in for the host's unit assistant (COM class WBUnitAssistant of WBUtils, handed out by MiniCom for its
 // class id): unit systems in the order of WBUnitSystemType (item = type + 1), each naming its units by category;
-// the unit categories are those of WBUnitCategoryType under their own names. A unit system's length, mass and
+// the unit categories are those of WBUnitCategoryType under their own names. A unit system's length, mass, force, stress and
 // temperature units follow its type's name; angles are in degrees for the "_Deg" systems. Units are written as the core
 // units name them ("m s^-1").
 namespace ResultReaderHost
@@ -39,23 +39,23 @@ namespace ResultReaderHost
     public class UnitSystem : IWBUnitSystem, IWBUnitCategories
     {
         private static readonly WBUnitCategoryType[] Categories = Enum.GetValues(typeof(WBUnitCategoryType)).Cast<WBUnitCategoryType>().ToArray();
-        private static readonly (string[] names, string length, string mass, string temperature)[] Families =
+        private static readonly (string[] names, string length, string mass, string temperature, string force, string stress)[] Families =
         {
-            (new[] { "UMKS", "MICROMETER" }, "um", "kg", "C"),
-            (new[] { "NMM", "_MM", "MILLIMETER" }, "mm", "t", "C"),
-            (new[] { "CGS", "CENTIMETER", "GRAM" }, "cm", "g", "C"),
-            (new[] { "BFT", "FOOT", "POUNDSFEET" }, "ft", "lbm", "F"),
-            (new[] { "BIN", "INCH", "IPM" }, "in", "lbm", "F"),
-            (new[] { "MKS", "METER", "_SI", "_KG", "METRICM" }, "m", "kg", "C"),
+            (new[] { "UMKS", "MICROMETER" }, "um", "kg", "C", "uN", "MPa"),
+            (new[] { "NMM", "_MM", "MILLIMETER" }, "mm", "t", "C", "N", "MPa"),
+            (new[] { "CGS", "CENTIMETER", "GRAM" }, "cm", "g", "C", "dyne", "dyne cm^-2"),
+            (new[] { "BFT", "FOOT", "POUNDSFEET" }, "ft", "lbm", "F", "lbf", "psf"),
+            (new[] { "BIN", "INCH", "IPM" }, "in", "lbm", "F", "lbf", "psi"),
+            (new[] { "MKS", "METER", "_SI", "_KG", "METRICM" }, "m", "kg", "C", "N", "Pa"),
         };
-        private readonly string _length, _mass, _temperature, _angle;
+        private readonly string _length, _mass, _temperature, _force, _stress, _angle;
 
         public UnitSystem(WBUnitSystemType type)
         {
             Type = type;
             string name = type.ToString().ToUpperInvariant();
             var family = Families.FirstOrDefault(f => f.names.Any(name.Contains));
-            (_length, _mass, _temperature) = (family.length ?? "", family.mass ?? "", family.temperature ?? "");
+            (_length, _mass, _temperature, _force, _stress) = (family.length ?? "", family.mass ?? "", family.temperature ?? "", family.force, family.stress);
             _angle = family.names == null ? "" : name.EndsWith("_DEG") ? "degree" : "rad";
         }
 
@@ -77,8 +77,8 @@ namespace ResultReaderHost
                 case WBUnitCategoryType.Area: case WBUnitCategoryType.WBUC_AREA: case WBUnitCategoryType.LengthSquared: return _length + "^2";
                 case WBUnitCategoryType.Volume: return _length + "^3";
                 case WBUnitCategoryType.Mass: return _mass;
-                case WBUnitCategoryType.Force: return _length == "um" ? "uN" : _length == "m" || _length == "mm" ? "N" : "";
-                case WBUnitCategoryType.Pressure: case WBUnitCategoryType.Stress: return _length == "m" ? "Pa" : _length == "mm" || _length == "um" ? "MPa" : "";
+                case WBUnitCategoryType.Force: return _force;
+                case WBUnitCategoryType.Pressure: case WBUnitCategoryType.Stress: return _stress;
                 case WBUnitCategoryType.Density: return _mass + " " + _length + "^-3";
                 case WBUnitCategoryType.Time: return "s";
                 case WBUnitCategoryType.Velocity: return _length + " s^-1";

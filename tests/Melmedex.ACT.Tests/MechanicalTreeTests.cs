@@ -95,5 +95,21 @@ namespace Melmedex.ACT.Tests
             string output = Run("analysis = ExtAPI.DataModel.Project.Model\nanalysis.AddStaticStructuralAnalysis()\nforce = analysis.Analyses[0].AddForce()\nforce.Delete()\nprint(force.Name)\n");
             Assert.Contains("Exception: Object not found.\n", output);
         }
+
+        // An inch model in the host's inch unit system (BIN): loads come back in pounds force and psi.
+        [Fact]
+        public void InchModelTakesLoadsInItsUnitSystem()
+        {
+            string output = ExampleProgram.Run("model.pmdb s.py", "model.pmdb", "PMDB 1\nASSEMBLY 6 1 0 Assembly CAD\nPART 1 6 1 1 Part1 CAD\n", "s.py", string.Join("\n",
+                "import clr, System", "clr.AddReference('Melmedex.ACT.Interfaces')",
+                "from Melmedex.ACT.Interfaces.Common import MechanicalUnitSystem, MechanicalUnitSystemEnum",
+                "ExtAPI.Application.ActiveUnitSystem = MechanicalUnitSystem(System.Enum.ToObject(MechanicalUnitSystemEnum, 6))",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()",
+                "f, p, g = model.Analyses[0].AddForce(), model.Analyses[0].AddPressure(), model.Analyses[0].AddAcceleration()",
+                "f.Magnitude.Output.DiscreteValues, p.Magnitude.Output.DiscreteValues = [Quantity('5 [lbf]')], [Quantity('2 [MPa]')]",
+                "g.XComponent.Output.DiscreteValues = [Quantity('0.0254 [m s^-2]')]",
+                "q = f.Magnitude.Output.DiscreteValues[0]", "print(q, q.ConvertUnit('N'), p.Magnitude.Output.DiscreteValues[0], g.XComponent.Output.DiscreteValues[0])", ""));
+            Assert.Contains("5 [lbf] 22.2411080763025 [N] 290.07547546041843 [psi] 1 [in s^-2]\n", output);
+        }
     }
 }
