@@ -1,5 +1,6 @@
 // Stands in for the simulation editor's model objects made from the model file: its geometry group (bodies of the part manager's
-// parts, read from the same file), coordinate systems (the global one and those added), the connections group with the contact
+// parts, read from the same file), coordinate systems (the global one and those added, keeping
+// the transformations added to them), the connections group with the contact
 // regions, joints and springs added to it, and the mesh control group (the model's tree object "Mesh", with the mesh controls added),
 // whose assembly mesh is the model file's (read by the assembly-mesh stand-in, created for the class id of the 014 wrapper
 // AssemblyMesh); and for the geometry selection its scripting add-in keeps: the ids the API selects are held and handed back as
@@ -35,6 +36,17 @@ namespace HostApplication
                 var system = tree.AddNode(systems, 0, name, typeof(IDSCoordinateSystemAuto));
                 system.Dispatch[38] = false;
                 system.Dispatch[90] = system.Dispatch[91] = system.Dispatch[92] = 0.0;
+                // Its transformations (type, axis, value) are kept in the order added, numbered from 1.
+                var transforms = new List<object[]>();
+                var helper = new HeldObject(typeof(IDSCSTransformsHelperAuto));
+                helper["get_Count"] = DSNode.Call(a => (uint)transforms.Count);
+                helper["AddTransform"] = DSNode.Call(a => { transforms.Add(new[] { a[0], a[1], null }); return null; });
+                helper["RemoveTransform"] = DSNode.Call(a => { transforms.RemoveAt((int)(uint)a[0] - 1); return null; });
+                helper["set_TransformValue"] = DSNode.Call(a => transforms[(int)(uint)a[0] - 1][2] = a[1]);
+                helper["get_TransformValue"] = DSNode.Call(a => transforms[(int)(uint)a[0] - 1][2]);
+                helper["MoveTransformUp"] = DSNode.Call(a => { transforms.Reverse((int)(uint)a[0] - 2, 2); return null; });
+                helper["MoveTransformDown"] = DSNode.Call(a => { transforms.Reverse((int)(uint)a[0] - 1, 2); return null; });
+                system["get_TransformsHelper"] = helper.Object;
                 return system;
             };
             addSystem("Global Coordinate System")["get_IsGlobal"] = true;

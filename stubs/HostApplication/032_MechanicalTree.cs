@@ -1,7 +1,8 @@
 // Stands in for the simulation editor's tree objects as the scripting API (032) reaches them: projects, models,
 // environments, their analysis settings (steps and their end times), loads and conditions (made with the class ids the API
 // passes), comments under any object, their names, parents and children, properties read and written by dispatch id
-// (IReflect, the managed face of IDispatch; a value the host computes is a function of what is set) and read by
+// (IReflect, the managed face of IDispatch; a value the host computes is a function of what is set; one never set reads as
+// its type's VARIANT default) and read by
 // name by scripts (a late-bound read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does), the
 // active objects, the tree handler that activates them, the loads' variations (a constant by default; values kept as
 // set, per unit system asked with), and the scripting add-in (IAAPWBAddin) whose script commands insert and delete
@@ -60,16 +61,28 @@ namespace HostApplication
                 lock (Dispatch)
                 {
                     object value;
-                    Dispatch.TryGetValue(dispId, out value);
+                    bool held = Dispatch.TryGetValue(dispId, out value);
                     var computed = value as Func<object[], object>;   // a value the host computes: read with no argument, set with the value
                     if (((BindingFlags)a[1] & BindingFlags.SetProperty) != 0)
                         return computed != null ? computed((object[])a[4]) : Dispatch[dispId] = ((object[])a[4])[0];
-                    return computed != null ? computed(new object[0]) : value;
+                    return computed != null ? computed(new object[0]) : held ? value : Unset();
                 }
             });
         }
 
         public static Func<object[], object> Call(Func<object[], object> f) { return f; }
+
+        /// <summary>
+        /// A property never set reads as its VARIANT default (0, false, an enum's zero, an empty string), of the type the
+        /// property being read declares: the getter that reads it by dispatch id (the first one outside the host and mscorlib).
+        /// </summary>
+        static object Unset()
+        {
+            var getter = new System.Diagnostics.StackTrace().GetFrames().Select(f => f.GetMethod() as MethodInfo).FirstOrDefault(m => m != null && m.IsSpecialName
+                && m.Name.StartsWith("get_") && m.DeclaringType.Assembly != typeof(DSNode).Assembly && m.DeclaringType.Assembly != typeof(object).Assembly);
+            Type type = getter == null ? null : getter.ReturnType.IsEnum ? Enum.GetUnderlyingType(getter.ReturnType) : getter.ReturnType;
+            return type == typeof(string) ? "" : type != null && type.IsValueType ? Activator.CreateInstance(type) : null;
+        }
 
         /// <summary>
         /// A script's read of a property by name, as the host's IDispatch answers it: through the interface that declares

@@ -90,6 +90,15 @@ namespace Melmedex.ACT.Tests
         }
 
         [Fact]
+        public void UnsetPropertiesReadAsDefaultsAndRotationIsKept()
+        {
+            string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" +
+                "cs = model.CoordinateSystems.AddCoordinateSystem()\ncs.Matrix = [0., 1., 0., -1., 0., 0., 0., 0., 1.]\n" +
+                "print(a.AnalysisSettings.LargeDeflection, a.AddForce().DefineBy, cs.TransformationCount, cs.GetTransformationValue(3))\n");
+            Assert.Contains("False Components 3 1.5707963267948966\n", output);
+        }
+
+        [Fact]
         public void DeletedObjectIsNotFound()
         {
             string output = Run("analysis = ExtAPI.DataModel.Project.Model\nanalysis.AddStaticStructuralAnalysis()\nforce = analysis.Analyses[0].AddForce()\nforce.Delete()\nprint(force.Name)\n");
