@@ -1,6 +1,6 @@
 // Stands in for the simulation editor's model objects made from the model file: its geometry group (bodies of the part manager's
 // parts, read from the same file), coordinate systems (the global one and those added, keeping
-// the transformations added to them), the connections group with the contact
+// the transformations added to them, the axes their rotations give and their type), the connections group with the contact
 // regions, joints and springs added to it, and the mesh control group (the model's tree object "Mesh", with the mesh controls added),
 // whose assembly mesh is the model file's (read by the assembly-mesh stand-in, created for the class id of the 014 wrapper
 // AssemblyMesh); and for the geometry selection its scripting add-in keeps: the ids the API selects are held and handed back as
@@ -40,13 +40,48 @@ namespace HostApplication
                 var transforms = new List<object[]>();
                 var helper = new HeldObject(typeof(IDSCSTransformsHelperAuto));
                 helper["get_Count"] = DSNode.Call(a => (uint)transforms.Count);
-                helper["AddTransform"] = DSNode.Call(a => { transforms.Add(new[] { a[0], a[1], null }); return null; });
+                helper["AddTransform"] = DSNode.Call(a => { transforms.Add(new[] { a[0], a[1], null, null }); return null; });
                 helper["RemoveTransform"] = DSNode.Call(a => { transforms.RemoveAt((int)(uint)a[0] - 1); return null; });
-                helper["set_TransformValue"] = DSNode.Call(a => transforms[(int)(uint)a[0] - 1][2] = a[1]);
+                // A value is in the angle unit the editor has when it is set; its factor to radians is kept with it.
+                helper["set_TransformValue"] = DSNode.Call(a => { transforms[(int)(uint)a[0] - 1][3] = tree.AnglesInDegrees ? Math.PI / 180 : 1.0; return transforms[(int)(uint)a[0] - 1][2] = a[1]; });
                 helper["get_TransformValue"] = DSNode.Call(a => transforms[(int)(uint)a[0] - 1][2]);
                 helper["MoveTransformUp"] = DSNode.Call(a => { transforms.Reverse((int)(uint)a[0] - 2, 2); return null; });
                 helper["MoveTransformDown"] = DSNode.Call(a => { transforms.Reverse((int)(uint)a[0] - 1, 2); return null; });
                 system["get_TransformsHelper"] = helper.Object;
+                // Its type (dispatch id 16, set as the API names it) is read as the host's type (rectangular until set).
+                system["get_CoordinateSystemType"] = DSNode.Call(a =>
+                {
+                    object set;
+                    DSCoordinateSystemType type;
+                    system.Dispatch.TryGetValue(16, out set);
+                    return Enum.TryParse("DSCST_" + Convert.ToString(set).ToUpperInvariant(), out type) ? type : DSCoordinateSystemType.DSCST_RECTANGULAR;
+                });
+                // Its axes are the global ones turned by the rotations (type 2) in the order added, each about the turned axis it
+                // names (1 to 3 the positive X to Z axes, 4 to 6 the negative ones); its origin is the one set (90 to 92).
+                Func<double[][]> axes = () =>
+                {
+                    var turned = new[] { new[] { 1.0, 0, 0 }, new[] { 0, 1.0, 0 }, new[] { 0, 0, 1.0 } };
+                    foreach (var t in transforms.Where(t => Convert.ToInt32(t[0]) == 2 && t[2] != null))
+                    {
+                        int axis = Convert.ToInt32(t[1]), k = (axis - 1) % 3;
+                        double angle = (axis > 3 ? -1 : 1) * Convert.ToDouble(t[2]) * (double)t[3];
+                        double[] p = turned[(k + 1) % 3], q = turned[(k + 2) % 3];
+                        turned[(k + 1) % 3] = p.Select((v, i) => v * Math.Cos(angle) + q[i] * Math.Sin(angle)).ToArray();
+                        turned[(k + 2) % 3] = q.Select((v, i) => v * Math.Cos(angle) - p[i] * Math.Sin(angle)).ToArray();
+                    }
+                    return turned;
+                };
+                for (int i = 0; i < 3; i++)
+                {
+                    int axis = i, dispId = 90 + i;
+                    system["get_Origin" + "XYZ"[i] + "Location"] = DSNode.Call(a => system.Dispatch[dispId]);
+                    system["set_Origin" + "XYZ"[i] + "Location"] = DSNode.Call(a => system.Dispatch[dispId] = a[0]);
+                    for (int j = 0; j < 3; j++)
+                    {
+                        int component = j;
+                        system["get_" + "XYZ"[i] + "Direction" + "XYZ"[j] + "Value"] = DSNode.Call(a => axes()[axis][component]);
+                    }
+                }
                 return system;
             };
             addSystem("Global Coordinate System")["get_IsGlobal"] = true;
@@ -178,5 +213,11 @@ namespace HostApplication
             collection["get_Item"] = DSNode.Call(c => references[(int)(uint)c[0] - 1]);
             return collection.Object;
         }
+    }
+
+    public partial class DSTree
+    {
+        /// <summary>Whether the editor's angles are in degrees: its unit system is one of the "_Deg" ones.</summary>
+        public bool AnglesInDegrees { get { return ((Melmedex.Common.Interop.WBUnitTypes.WBUnitSystemType)(int)editor["get_UnitSystemID"]).ToString().EndsWith("_Deg"); } }
     }
 }

@@ -93,9 +93,10 @@ namespace Melmedex.ACT.Tests
         public void UnsetPropertiesReadAsDefaultsAndRotationIsKept()
         {
             string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" +
-                "cs = model.CoordinateSystems.AddCoordinateSystem()\ncs.Matrix = [0., 1., 0., -1., 0., 0., 0., 0., 1.]\n" +
+                "cs = model.CoordinateSystems.AddCoordinateSystem()\ncs.Matrix = [0., 0., 1., -1., 0., 0., 0., -1., 0.]\nt = cs.CoordinateSystemType\n" +
+                "cs.CoordinateSystemType = type(t).Cylindrical\nprint([round(v, 9) + 0 for v in cs.Matrix], t, cs.CoordinateSystemType)\n" +
                 "print(a.AnalysisSettings.LargeDeflection, a.AddForce().DefineBy, cs.TransformationCount, cs.GetTransformationValue(3))\n");
-            Assert.Contains("False Components 3 1.5707963267948966\n", output);
+            Assert.Contains("[0.0, 0.0, 1.0, -1.0, 0.0, 0.0, 0.0, -1.0, 0.0] Rectangular Cylindrical\nFalse Components 3 1.5707963267948966\n", output);
         }
 
         [Fact]
