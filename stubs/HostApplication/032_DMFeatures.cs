@@ -28,10 +28,10 @@ namespace HostApplication
     /// <summary>The GUI modeler: its length unit as the editor's unit codes (DMLengthType); features it creates go into the feature manager at once.</summary>
     public partial class GeomModeller : IAnsGUIModeler
     {
-        public int getLengthUnit() { return new[] { 3, 0, 4, 2, 1, 5 }[(int)LengthUnit]; }
-        public object CreateExtrusion() { return Features.Add(new ExtrusionFeature()); }
+        public int getLengthUnit() { return new[] { 1, 3, 4, 6, 7, 9 }[(int)LengthUnit]; }
+        public object CreateExtrusion() { return GetFeatureCreator().Extrude(-1, null); }
         public void Commit() { }
-        public object CreateSelectionSet() { return Features.Add(new SelectionSetFeature()); }
+        public object CreateSelectionSet() { return GetFeatureCreator().SelectionSet(); }
         void IAnsGUIModeler.ResetSelectFilterAndButton() { throw new NotSupportedException(); }
         void IAnsGUIModeler.PickFilter(int p1, int p2) { throw new NotSupportedException(); }
         void IAnsGUIModeler.DisableAllButtons() { throw new NotSupportedException(); }

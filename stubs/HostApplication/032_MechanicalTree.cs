@@ -176,7 +176,9 @@ namespace HostApplication
             });
             environment["AddCondition"] = DSNode.Call(a =>
             {
-                var condition = AddNode(environment, (uint)(int)a[0], LoadNames[(int)a[0]], typeof(IDSAccelerationAuto));
+                string conditionName;
+                LoadNames.TryGetValue((int)a[0], out conditionName);
+                var condition = AddNode(environment, (uint)(int)a[0], conditionName ?? "Condition", typeof(IDSAccelerationAuto));
                 var bc = new AnsBCStandIn();
                 condition["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 return condition.Object;

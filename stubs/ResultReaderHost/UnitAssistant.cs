@@ -55,7 +55,7 @@ namespace ResultReaderHost
             Type = type;
             string name = type.ToString().ToUpperInvariant();
             var family = Families.FirstOrDefault(f => f.names.Any(name.Contains));
-            (_length, _mass, _temperature, _force, _stress) = (family.length ?? "", family.mass ?? "", family.temperature ?? "", family.force, family.stress);
+            (_length, _mass, _temperature, _force, _stress) = (family.length ?? "", family.mass ?? "", family.temperature ?? "", family.force ?? "", family.stress ?? "");
             _angle = family.names == null ? "" : name.EndsWith("_DEG") ? "degree" : "rad";
         }
 

@@ -68,8 +68,7 @@ namespace Melmedex.ACT.Tests
             string output = Run(
                 "r = ExtAPI.Tools.GetResultsDataFromFile(System.IO.Path.GetFullPath('result.rst'))",
                 "r.CurrentResultSet = 2",
-                "print(list(r.ResultNames), list(r.ListTimeFreq), list(r.GetResult('T').GetNodeValues(12)))",
-                "ExtAPI.CleanUpResultReaders()");
+                "print(list(r.ResultNames), list(r.ListTimeFreq), list(r.GetResult('T').GetNodeValues(12)))");
             Assert.Contains("['T'] [0.5, 2.0] [42.0]\n", output);
         }
 

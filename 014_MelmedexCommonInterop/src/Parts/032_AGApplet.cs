@@ -7,12 +7,13 @@ namespace Melmedex.Common.Interop.AGApplet
 
     public enum DMLengthType
     {
-        DM_LENGTH_TYPE_CM = 0,
-        DM_LENGTH_TYPE_FT = 1,
-        DM_LENGTH_TYPE_IN = 2,
-        DM_LENGTH_TYPE_M = 3,
+        // Numbered as 032's DMDataModel reads the GUI modeler's length unit codes.
+        DM_LENGTH_TYPE_CM = 3,
+        DM_LENGTH_TYPE_FT = 7,
+        DM_LENGTH_TYPE_IN = 6,
+        DM_LENGTH_TYPE_M = 1,
         DM_LENGTH_TYPE_MM = 4,
-        DM_LENGTH_TYPE_UM = 5,
+        DM_LENGTH_TYPE_UM = 9,
     }
 
     [ComImport, Guid("78EAFC35-E781-4040-A405-89224EF0F2AE"), InterfaceType(ComInterfaceType.InterfaceIsDual)]

@@ -27,7 +27,8 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         AnsBCLVType_ZComponent = 17,
         AnsBCLVType_ZComponentImag = 18,
         AnsBCLVType_ZPhaseAngle = 19,
-        // A pressure's magnitude field; the load adapter matches it as BCLV_MAGNITUDE_AUTO.
+        // A single-valued field (a pressure's magnitude, PSD loads, radiation; radiation also asks for SINGLE+8); the load
+        // adapter matches it as BCLV_MAGNITUDE_AUTO.
         SINGLE = AnsBCLVType_Magnitude,
         SINGLEIMG = 21,
         XYZCOMP = 22,
