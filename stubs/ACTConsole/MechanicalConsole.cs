@@ -54,7 +54,7 @@ namespace ACTConsole
             try
             {
                 if (args.Length > 2 && args[2] == "-offthread")
-                    OffThreadScript.Run((MechanicalExtensionAPI)api.GetExtensionApi(), args[1]);
+                    OffThreadScript.Run(ExtensionScope.ExtApi(api, args), args[1]);
                 else if (visible != null)
                     visible.Run(api, args[1], args.Skip(4));
                 else

@@ -1,6 +1,6 @@
 // Stands in for the editors' scripting add-in and the runtime's console: builds the editor's objects from the host
 // stand-ins, starts the scripting API (032) as the add-in does, and runs a user's script with ExtAPI bound.
-//   ACTConsole.exe <model file> <script.py> [-offthread | -extension <ext.xml> | -visible <ext.xml> <clicks...>]
+//   ACTConsole.exe <model file> <script.py> [[-offthread] [-extension <ext.xml>] | -visible <ext.xml> <clicks...>]
 //                                                    the simulation editor
 //   ACTConsole.exe -dm <generate.py> [<console.py>]  the geometry editor, the script as a scripted feature's generate script
 using System;

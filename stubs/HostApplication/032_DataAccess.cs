@@ -154,7 +154,7 @@ namespace HostApplication
         /// <summary>
         /// The model's geometry group: the bodies of the model file's parts, a part of several bodies as a group of them; a body's
         /// name is its part's, its volume and surface area (dispatch ids 2052, 2049) its cell's; the group counts the bodies, those
-        /// not suppressed (1021) and their volume (46, 47, 19), a part its bodies' suppression (2317). The model finds a body by
+        /// not suppressed (1021) and their volume (46, 47, 19), a part its bodies' suppression (2317) and volume (2322). The model finds a body by
         /// its reference id and a part's group by the part's id.
         /// </summary>
         static void AddGeometry(DSTree tree, string modelFile)
@@ -178,6 +178,7 @@ namespace HostApplication
                         // A part is suppressed when all its bodies are; suppressing it suppresses them (dispatch id 2317).
                         inPart.Dispatch[2317] = DSNode.Call(a => a.Length == 0 ? inPart.Children.Items.All(b => (bool)DSNode.Of(b).Dispatch[1021])
                             : inPart.Children.Items.Select(DSNode.Of).Select(b => b.Dispatch[1021] = a[0]).ToList());
+                        inPart.Dispatch[2322] = DSNode.Call(a => inPart.Children.Items.Sum(b => (double)DSNode.Of(b).Dispatch[2052]));
                     }
                     for (uint k = 1; k <= cells.Count; k++)
                     {

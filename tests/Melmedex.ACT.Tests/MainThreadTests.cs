@@ -38,5 +38,13 @@ namespace Melmedex.ACT.Tests
                 "print(ExtAPI.DataModel.Tree.FirstActiveObject.GetType().FullName, ExtAPI.DataModel.Tree.GetPathToFirstActiveObject())\n");
             Assert.Contains("MainThread.BoundaryConditions.Force ExtAPI.DataModel.Project.Model.Analyses[0].Children[0]\n", output);
         }
+
+        // As on the script's own thread, an error the host raises on the UI thread reaches the script.
+        [Fact]
+        public void UIThreadErrorReachesTheScript()
+        {
+            string output = RunOffThread("force = model.Analyses[0].AddForce()\nforce.Delete()\ntry:\n    force.Name\nexcept:\n    print('raised')\n");
+            Assert.Contains("raised\n", output);
+        }
     }
 }

@@ -73,7 +73,7 @@ namespace Melmedex.ACT.Core.Application
         public virtual void CBCallDelegate(Action action)
         {
             try { action(); }
-            catch (Exception e) { Messages.Log.WriteError(e); }
+            catch (Exception e) { Messages.Log.WriteError(e); throw; }
         }
 
         public virtual void InitializeLoadedWizard(Extension extension, Wizard wizard) { }
