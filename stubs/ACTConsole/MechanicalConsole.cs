@@ -36,7 +36,7 @@ namespace ACTConsole
                 return null;
             });
             var addin = new AAPWBAddinStandIn(editor.TreeRoot);
-            DataAccess.Attach(editor.TreeRoot, addin, args[0]);
+            DataAccess.Attach(editor.TreeRoot, addin, args[0], partManager);
             var wb = new WB { Hidden = true, PartManager = partManager, Session = new WBSession(), OnTerm = new AnsDelegateStandIn() };
             ((WBSession)wb.Session).Data["SimulationUIHandler"] = new SimulationUIMgr(editor.TreeRoot).Object;
             wb.Addins.Items["AAPWBAddin"] = addin.Object;

@@ -23,11 +23,11 @@ namespace HostApplication
 {
     public static class DataAccess
     {
-        public static void Attach(DSTree tree, HeldObject addin, string modelFile)
+        public static void Attach(DSTree tree, HeldObject addin, string modelFile, DSPartMgr partManager)
         {
             var selected = new List<int>();
             Action<DSNode> scoped = null;
-            AddGeometry(tree, modelFile);
+            AddGeometry(tree, partManager);
             var systems = tree.AddNode(tree.Model, 0, "Coordinate Systems", typeof(IDSCoordinateSystemGroupAuto));
             tree.Model["get_CoordinateSystemGroup"] = systems.Object;
             // A coordinate system is at the origin until moved (dispatch ids 90 to 92) and not suppressed (38).
@@ -157,10 +157,8 @@ namespace HostApplication
         /// not suppressed (1021) and their volume (46, 47, 19), a part its bodies' suppression (2317) and volume (2322). The model finds a body by
         /// its reference id and a part's group by the part's id.
         /// </summary>
-        static void AddGeometry(DSTree tree, string modelFile)
+        static void AddGeometry(DSTree tree, DSPartMgr partManager)
         {
-            var partManager = new DSPartMgr();
-            partManager.LoadFromFile(modelFile);
             var geometry = tree.AddNode(tree.Model, 0, "Geometry", typeof(IDSPrototypeGroupAuto));
             tree.Model["get_PrototypeGroup"] = geometry.Object;
             var bodies = new Dictionary<uint, DSNode>();
