@@ -174,15 +174,18 @@ namespace HostApplication
                 LoadMade?.Invoke(load);
                 return load.Object;
             });
-            environment["AddCondition"] = DSNode.Call(a =>
+            Func<int, Type, object> addCondition = (type, kind) =>
             {
                 string conditionName;
-                LoadNames.TryGetValue((int)a[0], out conditionName);
-                var condition = AddNode(environment, (uint)(int)a[0], conditionName ?? "Condition", typeof(IDSAccelerationAuto));
+                LoadNames.TryGetValue(type, out conditionName);
+                var condition = AddNode(environment, (uint)type, conditionName ?? "Condition", kind);
+                condition["get_Type"] = type;
                 var bc = new AnsBCStandIn();
                 condition["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 return condition.Object;
-            });
+            };
+            environment["AddCondition"] = DSNode.Call(a => addCondition((int)a[0], (int)a[0] == 509 ? typeof(IDSPretensionBoltLoadAuto) : typeof(IDSAccelerationAuto)));   // a bolt pretension has its own interface
+            environment["AddRotation"] = DSNode.Call(a => addCondition((int)a[1], typeof(IDSRotationAuto)));
             return environment;
         }
 
@@ -306,21 +309,26 @@ namespace HostApplication
         }
     }
 
-    /// <summary>A load variation: time as primary independent, one dependent; the row count is kept as set.</summary>
+    /// <summary>A load variation: time as primary independent, the dependents asked for (a load's one, a bolt pretension's four); the row count is kept as set.</summary>
     public class LoadVariationStandIn : ILoadVariation
     {
         public readonly LoadVariationVariableStandIn Time = new LoadVariationVariableStandIn { UnitCategory = Melmedex.Common.Interop.WBUnitTypes.WBUnitCategoryType.Time }, Value = new LoadVariationVariableStandIn();
 
         public dynamic PrimaryIndependent { get { return Time; } }
         public dynamic Independents { get { return new OneBasedList(); } }
-        public dynamic Dependents { get { return new OneBasedList { Value }; } }
+        readonly OneBasedList dependents = new OneBasedList();
+
+        public LoadVariationStandIn() { dependents.Add(Value); }
+
+        public dynamic Dependents { get { return dependents; } }
         public object UnitSystem { get; set; } = 0;
         public object NumData { get; set; } = 1;
     }
 
     public class OneBasedList : List<object>
     {
-        public object this[uint index] { get { return this[(int)index - 1]; } }
+        /// <summary>A column past the last is made when asked for.</summary>
+        public object this[uint index] { get { while (base.Count < index) Add(new LoadVariationVariableStandIn()); return this[(int)index - 1]; } }
         public new uint Count { get { return (uint)base.Count; } }
     }
 
