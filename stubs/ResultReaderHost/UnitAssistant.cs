@@ -1,6 +1,6 @@
 // Stand-in for the host's unit assistant (COM class WBUnitAssistant of WBUtils, handed out by MiniCom for its
 // class id): unit systems in the order of WBUnitSystemType (item = type + 1), each naming its units by category;
-// the unit categories are those of WBUnitCategoryType under their own names. A unit system's length, mass, force, stress and
+// the unit categories are those of WBUnitCategoryType under their own names, words spaced ("Angular Velocity"). A unit system's length, mass, force, stress and
 // temperature units follow its type's name; angles are in degrees for the "_Deg" systems. Units are written as the core
 // units name them ("m s^-1").
 namespace ResultReaderHost
@@ -85,6 +85,7 @@ namespace ResultReaderHost
                 case WBUnitCategoryType.Acceleration: return _length + " s^-2";
                 case WBUnitCategoryType.Temperature: case WBUnitCategoryType.TemperatureDifference: return _temperature;
                 case WBUnitCategoryType.Angle: case WBUnitCategoryType.WB_UNIT_CATEGORY_ANGLE: return _angle;
+                case WBUnitCategoryType.AngularVelocity: return "rad s^-1";
                 default: return "";
             }
         }
@@ -96,7 +97,7 @@ namespace ResultReaderHost
     {
         public UnitCategory(WBUnitCategoryType type) { Type = type; }
 
-        public string NonLocalizedName => Type.ToString();
+        public string NonLocalizedName => System.Text.RegularExpressions.Regex.Replace(Type.ToString(), "(?<=[a-z])(?=[A-Z])", " ");
 
         public WBUnitCategoryType Type { get; }
     }

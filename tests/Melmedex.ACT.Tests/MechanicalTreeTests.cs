@@ -62,9 +62,11 @@ namespace Melmedex.ACT.Tests
         public void AddedResultConditionAndCommentComeBackNamed()
         {
             string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" +
-                "print(a.Solution.AddTotalDeformation().Name, a.AddAcceleration().Name, a.AddPressure().Name, model.AddComment().Name)\nprint(a.AddBoltPretension().Name, a.AddRotationalVelocity().Name)\n");
+                "print(a.Solution.AddTotalDeformation().Name, a.AddAcceleration().Name, a.AddPressure().Name, model.AddComment().Name)\n" +
+                "w = a.AddRotationalVelocity().ZComponent.Output; w.DiscreteValues = [Quantity('5 [rad s^-1]')]; print(w.DiscreteValues[0], end=' ')\n" +
+                "print(a.AddBoltPretension().Name, a.AddRotationalVelocity().Name)\n");
             Assert.Contains("Total Deformation Acceleration Pressure Comment\n", output);
-            Assert.Contains("Comment\nCondition Condition\n", output);
+            Assert.Contains("5 [rad s^-1] Condition Condition\n", output);
         }
 
         [Fact]

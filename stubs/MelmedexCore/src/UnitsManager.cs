@@ -25,6 +25,7 @@ namespace Melmedex.Core.Units
             Add("Length", 0.0254, "in"); Add("Length", 0.3048, "ft");
             Add("Time", 1, "s"); Add("Time", 1e-3, "ms"); Add("Time", 1e-6, "us");
             Add("Angle", 1, "rad"); Add("Angle", 1, "radian"); Add("Angle", Math.PI / 180, "deg"); Add("Angle", Math.PI / 180, "degree"); Add("Angle", Math.PI / 180, "°");
+            Add("AngularVelocity", 1, "rad s^-1");
             foreach (string length in new[] { "m", "cm", "mm", "um", "in", "ft" })
             {
                 double f = units[length].Item2;
