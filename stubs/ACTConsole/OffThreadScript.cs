@@ -1,6 +1,6 @@
 // Stands in for the runtime's console running a script off the editor's UI thread, as it runs a remote caller's: the
 // wrappers are made by the main-thread automation's factory (002), the script runs on a worker thread, and the
-// main thread, the editor's UI thread, serves the host's UI work item queue until the script ends.
+// main thread, the editor's UI thread, serves the host's UI work item queue until the script and 032's GUI thread end.
 using System;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -34,6 +34,10 @@ namespace ACTConsole
             script.Start();
             var queue = new AnsUIWorkItemQueueStandIn();
             while (!script.Join(1))
+                queue.ExecuteUIWorkItem();
+            // 032's GUI thread, started by a posted GUI action, calls the UI thread until it has ended.
+            var gui = (Thread)typeof(MechanicalUserInterface).GetField("_guiThread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(extApi.UserInterface);
+            while (gui != null && !gui.Join(1))
                 queue.ExecuteUIWorkItem();
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();

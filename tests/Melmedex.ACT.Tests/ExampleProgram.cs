@@ -27,7 +27,11 @@ namespace Melmedex.ACT.Tests
                 using (Process p = Process.Start(start))
                 {
                     var output = p.StandardOutput.ReadToEndAsync();
-                    if (!p.WaitForExit(120000)) p.Kill();   // a hung script fails its test instead of the run
+                    if (!p.WaitForExit(120000))   // a hung script fails its test instead of the run
+                    {
+                        p.Kill();
+                        throw new TimeoutException("the example program did not end:\n" + output.Result);
+                    }
                     return output.Result;
                 }
             }

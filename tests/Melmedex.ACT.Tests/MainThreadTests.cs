@@ -46,5 +46,14 @@ namespace Melmedex.ACT.Tests
             string output = RunOffThread("force = model.Analyses[0].AddForce()\nforce.Delete()\ntry:\n    force.Name\nexcept:\n    print('raised')\n");
             Assert.Contains("raised\n", output);
         }
+
+        // The posted actions run on the UI thread, and the program ends once the script has stopped 032's GUI thread.
+        [Fact]
+        public void PostedGUIActionsRunAndTheProgramEnds()
+        {
+            string output = RunOffThread("ExtAPI.UserInterface.PostGUIAction(lambda: print('A', model.Analyses[0].Name))\n" +
+                "ExtAPI.UserInterface.PostGUIAction(lambda: print('B'))\nimport System\nSystem.Threading.Thread.Sleep(1000)\nExtAPI.UserInterface.StopGUI()\n");
+            Assert.Contains("A Static Structural\nB\n", output);
+        }
     }
 }
