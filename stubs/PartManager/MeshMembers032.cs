@@ -1,8 +1,8 @@
 // Members the scripting API's declarations (part 032) add to the mesh interfaces. The queries its mesh data
 // access calls answer from the mesh held here: an element's kind follows from its node count (2 line, 3 triangle,
 // 4 tetrahedron, 5 pyramid, 6 wedge, 8 hexahedron), numbered as _eElementType (a line for GetElementsEZ as the 2-node
-// kind 30 that 032's element loops read, since they skip etLINE2); an element's topology is its body. A mesh built through CreateEmptyPartAndBody
-// gets its nodes and elements through its body (the node count of an element type is the number its name ends in);
+// kind 30 that 032's element loops read, since they skip etLINE2); an element's topology is its body, a node's index its place among the nodes. A mesh built through CreateEmptyPartAndBody
+// (or a part's CreateEmptyBody, the body of the id given) gets its nodes and elements through its body (the node count of an element type is the number its name ends in);
 // RunAlgorithm has nothing to rebuild, since the queries read the held mesh. The rest answer NotSupportedException.
 using System;
 using System.Collections.Generic;
@@ -85,7 +85,7 @@ namespace PartManager
             Fill(0, p6, e.Select(x => x.id).ToArray());
         }
         int IMeshQuery.GetNumNodesEZ() => NumNodesEZ;
-        void IMeshQuery.GetNodeIndex(int p1, ref int p2) => throw new NotSupportedException();
+        void IMeshQuery.GetNodeIndex(int p1, ref int p2) => p2 = AllNodes.ToList().IndexOf(NodeOf(p1));
         void IMeshQuery.GetElementsAttachedToNodeEZ(int p1, out int p2, System.IntPtr p3)
         {
             var ids = AllElems.Where(e => e.nodes.Contains(p1)).Select(e => e.id).ToArray();
@@ -122,6 +122,6 @@ namespace PartManager
     {
         IAssemblyMesh IPartMesh.Assembly { get => throw new NotSupportedException(); }
         INodeEZColl IPartMesh.GetNodes(int p1, int p2, int p3) => throw new NotSupportedException();
-        IBodyMesh IPartMesh.CreateEmptyBody(int p1, int p2) => throw new NotSupportedException();
+        IBodyMesh IPartMesh.CreateEmptyBody(int p1, int p2) => new BodyMeshStandIn(this, p1);
     }
 }

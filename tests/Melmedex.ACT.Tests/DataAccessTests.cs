@@ -57,9 +57,11 @@ namespace Melmedex.ACT.Tests
                 "print(m.NodeCount, m.ElementCount, list(m.NodeIds), (n.X, n.Y), list(n.ConnectedElementIds), e.Type, list(e.NodeIds))",
                 "print(r.NodeCount, list(r.NodeIds), list(r.ElementIds))",
                 "f = m.MeshRegionById(122)",
-                "print('face', f.NodeCount, list(f.NodeIds), list(f.ElementIds), 'edge', list(m.MeshRegionById(123).NodeIds))");
+                "print('face', f.NodeCount, list(f.NodeIds), list(f.ElementIds), 'edge', list(m.MeshRegionById(123).NodeIds))",
+                "print('at nodes', list(m.ElementIdsFromNodeIds([12, 22, 23])))");
             Assert.Contains("6 2 [11, 12, 13, 21, 22, 23] (3.0, 0.0) [2] kTri3 [21, 22, 23]\n3 [21, 22, 23] [2]\n", output);
             Assert.Contains("face 3 [21, 22, 23] [2] edge [21, 22]\n", output);
+            Assert.Contains("at nodes [1, 2]\n", output);
         }
 
         [Fact]

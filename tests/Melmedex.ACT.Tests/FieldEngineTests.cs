@@ -57,6 +57,18 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("[0.0, 2.0, 5.0, 8.0] [1.0, 3.0, 4.5, 5.0] [7.0, 8.0]\n[3.0, 9.0]\n", output);
         }
 
+        // A tetrahedron (element 3, nodes 2 4 3 5) added to the two triangles: the reader's mesh takes a body for each element dimension.
+        [Fact]
+        public void ResultModelAveragesElementNodeValuesOverTwoElementDimensions()
+        {
+            string output = ExampleProgram.Run("model.mechdb s.py", "model.mechdb", Model + "N 5 0 0 1 0\nE 3 101 4 2 4 3 5\n", "r.rst",
+                Results + "t 2 5 0 0 285\ne 3 2 2 4 3 5\nv S 1 3 9 7 9 10\n", "s.py", Prelude + "ExtAPI.UsesStandaloneResultReaderImplementation = True\n" +
+                "h.CreateAndRegisterResultModel(ExtAPI.DataModel.MeshDataByName('Global'), ExtAPI.Tools.GetResultsDataFromFile(System.IO.Path.GetFullPath('r.rst')))\n" +
+                "s = make('Result.Result', 'S', Location=make('Result.Result', 'AllElements'), ResultSet=1)\n" +
+                "print(list(make('Result.Result', 'NodalAveraging', Field=s).GetValue()))\nExtAPI.CleanUpResultReaders()");
+            Assert.Contains("[5.0, 6.0, 6.0, 10.0, 1.0]\n", output);
+        }
+
         [Fact]
         public void NodeTheFileHoldsNoValueForReadsZero()
         {
