@@ -261,7 +261,7 @@ namespace HostApplication
         public void Add(DSMessage message) { Messages.Add(message); AddMessage.Fire(null, message); }
     }
 
-    /// <summary>The state engine: the objects changed by the last update and each cell's state ("cellType:id").</summary>
+    /// <summary>The state engine: the objects changed by the last update, each cell's state ("cellType:id") and each tree object's (suppressed, else fully defined).</summary>
     public partial class DSStateEngine : HeldObject
     {
         public readonly List<uint> Changed = new List<uint>();
@@ -292,6 +292,7 @@ namespace HostApplication
             this["get_MessageDatabase"] = Messages;
             this["get_Projects"] = Projects;
             this["get_StateEngineObject"] = StateEngine.Object;
+            StateEngine["get_ObjectState"] = (Func<object[], object>)(a => { object o; lock (Objects) Objects.TryGetValue((uint)a[0], out o); var node = RemotingServices.GetRealProxy(o) as DSNode; return node != null && node.Suppressed() ? eObjectState.eOSSuppressed : eObjectState.eOSFullyDefined; });
             this["get_OnEnvironmentDeleted"] = new MelvirenDelegateStandIn();
         }
 

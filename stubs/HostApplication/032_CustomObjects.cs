@@ -92,6 +92,7 @@ namespace HostApplication
                 ((AnsDelegateStandIn)editor["get_OnSuppressedStateChanged"]).Fire(null, node.Object);
                 return null;
             });
+            node.Suppressed = () => (bool)node["get_Suppressed"];
             node["get_State"] = DSNode.Call(a => (bool)node["get_Suppressed"] ? eObjectState.Suppressed : eObjectState.Valid);
             return node;
         }

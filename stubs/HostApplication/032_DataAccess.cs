@@ -111,6 +111,7 @@ namespace HostApplication
                 var control = tree.AddNode(group, 0, Regex.Replace(type.ToString().Substring(2).Replace("ControlType", ""), "(?<=[a-z])(?=[A-Z])", " "), typeof(IDSMeshControlAuto), typeof(IDSAttached));
                 control["get_ControlType"] = kind;
                 control.Dispatch[16] = true;
+                control.Suppressed = () => Equals(control.Dispatch[16], false);
                 control.Dispatch[35] = 0.0;
                 scoped(control);
                 return control.Object;
@@ -176,6 +177,7 @@ namespace HostApplication
                         // A part is suppressed when all its bodies are; suppressing it suppresses them (dispatch id 2317).
                         inPart.Dispatch[2317] = DSNode.Call(a => a.Length == 0 ? inPart.Children.Items.All(b => (bool)DSNode.Of(b).Dispatch[1021])
                             : inPart.Children.Items.Select(DSNode.Of).Select(b => b.Dispatch[1021] = a[0]).ToList());
+                        inPart.Suppressed = () => inPart.Children.Items.All(b => DSNode.Of(b).Suppressed());
                         inPart.Dispatch[2322] = DSNode.Call(a => inPart.Children.Items.Sum(b => (double)DSNode.Of(b).Dispatch[2052]));
                     }
                     for (uint k = 1; k <= cells.Count; k++)
@@ -187,6 +189,7 @@ namespace HostApplication
                         body.Dispatch[2052] = cells[k].Volume;
                         body.Dispatch[2049] = cells[k].SurfaceArea;
                         body.Dispatch[1021] = false;
+                        body.Suppressed = () => Equals(body.Dispatch[1021], true);
                         bodies[refId] = body;
                     }
                 }
@@ -200,6 +203,7 @@ namespace HostApplication
         static object Unsuppressed(DSNode node, int suppressedDispId)
         {
             node.Dispatch[suppressedDispId] = false;
+            node.Suppressed = () => Equals(node.Dispatch[suppressedDispId], true);
             return node.Object;
         }
 

@@ -40,11 +40,14 @@ namespace HostApplication
         public readonly DSCollection Children = new DSCollection();
         public readonly Dictionary<int, object> Dispatch = new Dictionary<int, object>();
         public string Name;
+        /// <summary>Whether the object is suppressed, as its kind keeps it (by default dispatch id 48, a load's).</summary>
+        public Func<bool> Suppressed;
 
         public DSNode(uint id, uint clsid, DSNode parent, string name, params Type[] kind) : base(kind.Concat(Common).ToArray())
         {
             Id = id; Clsid = clsid; ParentNode = parent; Name = name;
             Dispatch[48] = false;   // not suppressed
+            Suppressed = () => Equals(Dispatch[48], true);
             this["getId"] = Call(a => a[0] = Id);
             this["getClsid"] = Call(a => a[0] = Clsid);
             this["getParent"] = Call(a => a[0] = parent == null ? 1u : parent.Id);

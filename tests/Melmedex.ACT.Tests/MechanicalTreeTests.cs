@@ -33,11 +33,11 @@ namespace Melmedex.ACT.Tests
                 "force.Name = 'Push'",
                 "support.Suppressed = True",
                 "tree = ExtAPI.DataModel.Tree",
-                "print([o.Name for o in tree.GetObjectsByName('Push')], [o.Suppressed for o in tree.GetObjectsByType(FixedSupport)])",
+                "print([o.Name for o in tree.GetObjectsByName('Push')], [o.Suppressed for o in tree.GetObjectsByType(FixedSupport)], force.State, support.State)",
                 "force.Activate()",
                 "print([o.Name for o in tree.ActiveObjects], tree.GetPathToFirstActiveObject())",
                 "print([c.Name for c in analysis.Children])", "print(force.InternalObject.ID)", ""));
-            Assert.Contains("2000 [N]\n['Push'] [True]\n['Push'] ExtAPI.DataModel.Project.Model.Analyses[0].Children[0]\n['Push', 'Fixed Support']\n", output);
+            Assert.Contains("2000 [N]\n['Push'] [True] FullyDefined Suppressed\n['Push'] ExtAPI.DataModel.Project.Model.Analyses[0].Children[0]\n['Push', 'Fixed Support']\n", output);
             Assert.Contains("['Push', 'Fixed Support']\n9\n", output);
         }
 
@@ -76,10 +76,10 @@ namespace Melmedex.ACT.Tests
                 "model = ExtAPI.DataModel.Project.Model",
                 "g, cs = model.Geometry, model.CoordinateSystems.AddCoordinateSystem()",
                 "g.Children[1].Suppressed, cs.OriginX = True, Quantity('20 [mm]')",
-                "print([(c.Name, [b.Name for b in c.Children]) for c in g.Children], g.Bodies, g.ActiveBodies, g.Volume, g.Children[0].Volume)",
+                "print([(c.Name, [b.Name for b in c.Children]) for c in g.Children], g.Bodies, g.ActiveBodies, g.Volume, g.Children[0].Volume, g.Children[0].State, g.Children[1].State, g.Children[1].Children[0].State)",
                 "print([c.Name for c in model.CoordinateSystems.Children], cs.OriginX, model.Mesh.AddSizing().Name, model.Children[1].Name)", ""),
                 "PART 1 0 1 1 Block CAD\nTOPO 1 3 101 1 k1\nGEOM 1 2.5 0 0 0 \nPART 2 0 1 2 Plates CAD\nTOPO 2 3 102 1 k2\nTOPO 3 3 103 1 k3\nGEOM 2 0.5 0 0 0 \nGEOM 3 0.25 0 0 0 \n");
-            Assert.Contains("[('Block', []), ('Plates', ['Plates', 'Plates'])] 3 1 3.25 [m^3] 2.5 [m^3]\n"
+            Assert.Contains("[('Block', []), ('Plates', ['Plates', 'Plates'])] 3 1 3.25 [m^3] 2.5 [m^3] FullyDefined Suppressed Suppressed\n"
                 + "['Global Coordinate System', 'Coordinate System'] 0.02 [m] Sizing Coordinate Systems\n", output);
         }
 
