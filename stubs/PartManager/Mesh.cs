@@ -3,7 +3,8 @@
 // MiniCom creates AssemblyMeshStandIn and PartMeshCollectionStandIn for the class ids of the 014 wrappers
 // AssemblyMesh and PartMeshCollection. Save/Resume use a plain text mesh file (see PartMgr.cs for the
 // token rules); a model file's part-manager records before "MESH 1" tell which edges, faces and body each topology
-// lies on, so a region's nodes include those on its edges and vertices. The shape number of an element is its node count. Queries fill the caller's buffers:
+// lies on, so a region's nodes include those on its edges and vertices; a node's topology list (GetNodeEZ) holds them after its own,
+// each with the type bits 032's mesh cache tests (0x08 edge, 0x4000 face, 0x20 body) as the second int of its entry. The shape number of an element is its node count. Queries fill the caller's buffers:
 // each buffer argument points at the caller's pointer to its array (NoAlloc), or receives a new
 // CoTaskMem array otherwise.
 using System;
@@ -45,6 +46,8 @@ namespace PartManager
 
         // A topology's reference id with those of the cells it lies on (a vertex's edges, faces and body), from a model file's part-manager records.
         internal readonly Dictionary<uint, HashSet<uint>> around = new Dictionary<uint, HashSet<uint>>();
+        // A topology's type bits by its dimension, from the same records.
+        internal readonly Dictionary<uint, int> types = new Dictionary<uint, int>();
 
         // With RefMask in lAlloc, the nodes of the topology lWhich: on it (its edges and vertices included), or on the elements of that body.
         internal const uint RefMask = 0x4000000;
@@ -178,14 +181,18 @@ namespace PartManager
             foreach (var cells in partMgr.assemblies.SelectMany(a => a.parts).Select(x => x.cells))
             {
                 IEnumerable<Cell> Up(Cell c) => cells.Where(x => x.children.Contains(c.topo)).SelectMany(x => new[] { x }.Concat(Up(x)));
-                foreach (var c in cells) around[c.refId] = new HashSet<uint>(Up(c).Select(x => x.refId));
+                foreach (var c in cells)
+                {
+                    around[c.refId] = new HashSet<uint>(Up(c).Select(x => x.refId));
+                    types[c.refId] = c.dim == 1 ? 0x08 : c.dim == 2 ? 0x4000 : c.dim == 3 ? 0x20 : 0;
+                }
             }
         }
 
         // Also called by the Mechanical-database stand-in with the mesh records of its file.
         public void ResumeLines(IEnumerable<string> lines)
         {
-            parts.Clear(); attrs.Clear(); around.Clear();
+            parts.Clear(); attrs.Clear(); around.Clear(); types.Clear();
             PartMeshStandIn p = null;
             foreach (var line in lines)
             {

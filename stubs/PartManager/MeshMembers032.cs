@@ -73,8 +73,9 @@ namespace PartManager
         {
             var n = NodeOf(p1);
             p2 = new _sNode { x = n.x, y = n.y, z = n.z };
-            p3 = new _sTopologyList { iNumTopos = 1, psTopos = Marshal.AllocCoTaskMem(12) };
-            Marshal.Copy(new[] { (int)n.topo, 0, 0 }, 0, p3.psTopos, 3);
+            var topos = new[] { n.topo }.Concat(around.TryGetValue(n.topo, out var up) ? up : new HashSet<uint>()).SelectMany(t => new[] { (int)t, types.TryGetValue(t, out var k) ? k : 0, 0 }).ToArray();
+            p3 = new _sTopologyList { iNumTopos = topos.Length / 3, psTopos = Marshal.AllocCoTaskMem(4 * topos.Length) };
+            Marshal.Copy(topos, 0, p3.psTopos, topos.Length);
         }
         void IMeshQuery.GetElementsEZ(int p1, ref int p2, ref int p3, System.IntPtr p4, System.IntPtr p5, System.IntPtr p6)
         {

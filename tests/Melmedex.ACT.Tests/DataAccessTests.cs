@@ -64,6 +64,18 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("at nodes [1, 2]\n", output);
         }
 
+        // A third part, a body meshed by three tetrahedra: 3, 4 and 5 have three, two and one of their nodes on its face 302, none, one and two on its edge 303.
+        [Fact]
+        public void FaceAndEdgeRegionsOfASolidHoldTheElementsOnThem()
+        {
+            string model = Model().Replace("MESH 1\n", "PART 3 0 1 1 Part3 CAD\nTOPO 31 3 301 1 b\nTOPO 32 2 302 1 f\nTOPO 33 1 303 1 e\nGEOM 31 1 0 0 0 32,33\nMESH 1\n")
+                + "PART 3 0\nN 31 0 0 0 302\nN 32 1 0 0 302\nN 33 0 1 0 302\nN 34 0 0 1 301\nN 35 1 0 1 303\nN 36 0 1 1 303\n"
+                + "E 3 301 4 31 32 33 34\nE 4 301 4 32 33 34 35\nE 5 301 4 33 34 35 36\n";
+            string output = ExampleProgram.Run("model.mechdb s.py", "model.mechdb", model, "s.py",
+                "m = ExtAPI.DataModel.MeshDataByName('Global')\nprint([list(m.MeshRegionById(r).ElementIds) for r in (302, 303, 301, 123)])\n");
+            Assert.Contains("[[3, 4], [4, 5], [3, 4, 5], [2]]\n", output);
+        }
+
         [Fact]
         public void ResultFileIsReadThroughTheReader()
         {

@@ -277,13 +277,32 @@ namespace Melmedex.ACT.Common.Mesh
 
         public IList<int> ElementIds
         {
-            // The elements whose nodes all lie on the region: a body's own, a face's or an edge's.
+            // The elements on the region by its topology's type, as the cached region takes them (MeshWrapper.BuildGeoMeshCache):
+            // an edge's with one of their nodes on it, a face's with two, a body's with three, any other region's with all.
             get
             {
                 if (_elementIds == null)
                 {
                     var nodeIds = new HashSet<int>(NodeIds);
-                    _elementIds = _mesh.ElementIds.Where(id => _mesh.NodeIdsFromElementIds(new[] { id }).All(nodeIds.Contains)).ToList();
+                    // The type is the second int of this region's entry in the topology list of one of its nodes.
+                    int type = 0;
+                    if (nodeIds.Count > 0)
+                    {
+                        _sNode node;
+                        _sTopologyList topos;
+                        this.Query.GetNodeEZ(nodeIds.First(), out node, out topos);
+                        var arrays = new int[3 * topos.iNumTopos];
+                        if (topos.iNumTopos > 0) Marshal.Copy(topos.psTopos, arrays, 0, arrays.Length);
+                        for (int l = 0; l < topos.iNumTopos; l++)
+                            if (arrays[3 * l] == _refId) type = arrays[3 * l + 1];
+                        this.Query.ReturnFunctionMemory();
+                    }
+                    int least = (type & 0x08) == 0x08 ? 1 : (type & 0x4000) == 0x4000 ? 2 : (type & 0x20) == 0x20 ? 3 : 0;
+                    _elementIds = _mesh.ElementIds.Where(id =>
+                    {
+                        var ids = _mesh.NodeIdsFromElementIds(new[] { id });
+                        return ids.Count(nodeIds.Contains) >= (least > 0 ? least : ids.Count);
+                    }).ToList();
                 }
                 return _elementIds;
             }
