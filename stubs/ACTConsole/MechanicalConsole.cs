@@ -26,6 +26,7 @@ namespace ACTConsole
             if (!DSNode.Common.Contains(typeof(IDSName))) DSNode.Common.Add(typeof(IDSName));
             var editor = new DSApp();
             editor["get_UnitSystemID"] = (int)WBUnitSystemType.MKS;
+            editor["get_UnitSystem"] = DSNode.Call(a => HostUnits.System((WBUnitSystemType)(int)editor["get_UnitSystemID"]));
             editor["get_Graphics"] = new GraphicsControllerStandIn();
             editor.TreeRoot.AddProject("Model");
             // The editor's messages pane: a message added to the tree goes into its message database and is printed.

@@ -18,6 +18,7 @@ using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjectTypes;
 using Melmedex.Common.Interop.DSPartMgr;
 using Melmedex.Common.Interop.MelmedexBRep;
+using Melmedex.Common.Interop.WBUnitTypes;
 
 namespace HostApplication
 {
@@ -155,8 +156,8 @@ namespace HostApplication
         /// <summary>
         /// The model's geometry group: the bodies of the model file's parts, a part of several bodies as a group of them; a body's
         /// name is its part's, its volume and surface area (dispatch ids 2052, 2049) its cell's; the group counts the bodies, those
-        /// not suppressed (1021) and their volume (46, 47, 19), a part its bodies' suppression (2317) and volume (2322). The model finds a body by
-        /// its reference id and a part's group by the part's id.
+        /// not suppressed (1021) and their volume (46, 47, 19), a part its bodies' suppression (2317) and volume (2322); volumes and areas are
+        /// kept in SI and read in the editor's unit system. The model finds a body by its reference id and a part's group by the part's id.
         /// </summary>
         static void AddGeometry(DSTree tree, DSPartMgr partManager)
         {
@@ -164,6 +165,7 @@ namespace HostApplication
             tree.Model["get_PrototypeGroup"] = geometry.Object;
             var bodies = new Dictionary<uint, DSNode>();
             var groups = new Dictionary<uint, DSNode>();
+            var volumes = new Dictionary<DSNode, double>();
             for (uint i = 1; i <= partManager.Assemblies.Count; i++)
                 for (uint j = 1; j <= partManager.Assemblies[i].get_Parts(0).Count; j++)
                 {
@@ -178,7 +180,7 @@ namespace HostApplication
                         inPart.Dispatch[2317] = DSNode.Call(a => a.Length == 0 ? inPart.Children.Items.All(b => (bool)DSNode.Of(b).Dispatch[1021])
                             : inPart.Children.Items.Select(DSNode.Of).Select(b => b.Dispatch[1021] = a[0]).ToList());
                         inPart.Suppressed = () => inPart.Children.Items.All(b => DSNode.Of(b).Suppressed());
-                        inPart.Dispatch[2322] = DSNode.Call(a => inPart.Children.Items.Sum(b => (double)DSNode.Of(b).Dispatch[2052]));
+                        inPart.Dispatch[2322] = tree.InUnitSystem(() => inPart.Children.Items.Sum(b => volumes[DSNode.Of(b)]), WBUnitCategoryType.Volume);
                     }
                     for (uint k = 1; k <= cells.Count; k++)
                     {
@@ -186,8 +188,10 @@ namespace HostApplication
                         uint refId = part.GetReferenceId(cells[k].Id);
                         body["getRefIdOfBody"] = DSNode.Call(a => a[0] = refId);
                         body["get_Part"] = part;
-                        body.Dispatch[2052] = cells[k].Volume;
-                        body.Dispatch[2049] = cells[k].SurfaceArea;
+                        double area = cells[k].SurfaceArea;
+                        volumes[body] = cells[k].Volume;
+                        body.Dispatch[2052] = tree.InUnitSystem(() => volumes[body], WBUnitCategoryType.Volume);
+                        body.Dispatch[2049] = tree.InUnitSystem(() => area, WBUnitCategoryType.Area);
                         body.Dispatch[1021] = false;
                         body.Suppressed = () => Equals(body.Dispatch[1021], true);
                         bodies[refId] = body;
@@ -195,7 +199,7 @@ namespace HostApplication
                 }
             geometry.Dispatch[46] = bodies.Count;
             geometry.Dispatch[47] = DSNode.Call(a => bodies.Values.Count(b => !(bool)b.Dispatch[1021]));
-            geometry.Dispatch[19] = bodies.Values.Sum(b => (double)b.Dispatch[2052]);
+            geometry.Dispatch[19] = tree.InUnitSystem(() => volumes.Values.Sum(), WBUnitCategoryType.Volume);
             tree.Model["convertBodyReferenceToProtoId"] = DSNode.Call(a => a[1] = bodies.ContainsKey((uint)a[0]) ? bodies[(uint)a[0]].Id : 0u);
             tree.Model["convertPartIdToBodyGroupId"] = DSNode.Call(a => groups.ContainsKey((uint)a[0]) ? groups[(uint)a[0]].Id : 0u);
         }
@@ -222,5 +226,11 @@ namespace HostApplication
     {
         /// <summary>Whether the editor's angles are in degrees: its unit system is one of the "_Deg" ones.</summary>
         public bool AnglesInDegrees { get { return ((Melmedex.Common.Interop.WBUnitTypes.WBUnitSystemType)(int)editor["get_UnitSystemID"]).ToString().EndsWith("_Deg"); } }
+
+        /// <summary>A value the host keeps in SI (the MKS system's unit of its category), read in the editor's unit system.</summary>
+        public Func<object[], object> InUnitSystem(Func<double> si, WBUnitCategoryType category)
+        {
+            return a => HostUnits.Convert(si(), category, WBUnitSystemType.MKS, (WBUnitSystemType)(int)editor["get_UnitSystemID"]);
+        }
     }
 }

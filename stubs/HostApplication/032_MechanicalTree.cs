@@ -4,9 +4,10 @@
 // (IReflect, the managed face of IDispatch; a value the host computes is a function of what is set; one never set reads as
 // its type's VARIANT default) and read by
 // name by scripts (a late-bound read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does), the
-// active objects, the tree handler that activates them, the loads' variations (a constant by default; values kept as
-// set, per unit system asked with), and the scripting add-in (IAAPWBAddin) whose script commands insert and delete
-// objects and which opens a result file through the result-reader plug-ins (a missing file: null).
+// active objects, the tree handler that activates them, the loads' variations (a constant by default; values kept in SI,
+// the MKS system's units of the load's category, read and written in the unit system asked with), and the scripting
+// add-in (IAAPWBAddin) whose script commands insert and delete objects and which opens a result file through the
+// result-reader plug-ins (a missing file: null).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,6 +22,8 @@ using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjectTypes;
 using Melmedex.Common.Interop.SimulationUIHandlers;
+using Melmedex.Common.Interop.WBUnitTypes;
+using Melmedex.Common.Interop.WBUtils;
 
 namespace HostApplication
 {
@@ -173,6 +176,7 @@ namespace HostApplication
                 var load = AddNode(environment, (uint)(int)a[1], loadName ?? "Load", typeof(IDSLoadAuto), typeof(IDSAttached));
                 load["get_LoadType"] = (uint)(int)a[1];
                 var bc = new AnsBCStandIn();
+                LoadCategories.TryGetValue((int)a[1], out bc.Category);
                 load["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 LoadMade?.Invoke(load);
                 return load.Object;
@@ -184,6 +188,7 @@ namespace HostApplication
                 var condition = AddNode(environment, (uint)type, conditionName ?? "Condition", kind);
                 condition["get_Type"] = type;
                 var bc = new AnsBCStandIn();
+                LoadCategories.TryGetValue(type, out bc.Category);
                 condition["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 return condition.Object;
             };
@@ -221,6 +226,9 @@ namespace HostApplication
 
         /// <summary>The editor's default names of the loads and conditions it inserts, by load type.</summary>
         public static readonly Dictionary<int, string> LoadNames = new Dictionary<int, string> { { 141, "Acceleration" }, { 500, "Pressure" }, { 501, "Force" }, { 510, "Fixed Support" }, { 513, "Displacement" } };
+
+        /// <summary>The unit category of the values of those loads and conditions, by load type (others' values have none).</summary>
+        public static readonly Dictionary<int, WBUnitCategoryType> LoadCategories = new Dictionary<int, WBUnitCategoryType> { { 141, WBUnitCategoryType.Acceleration }, { 500, WBUnitCategoryType.Pressure }, { 501, WBUnitCategoryType.Force }, { 513, WBUnitCategoryType.Length } };
 
         /// <summary>Removes the object and what is under it from the tree.</summary>
         public void Delete(uint id)
@@ -299,15 +307,16 @@ namespace HostApplication
         }
     }
 
-    /// <summary>A load's boundary condition: one load variation per component, made on first request.</summary>
+    /// <summary>A load's boundary condition: one load variation per component, made on first request, its values of the load's unit category.</summary>
     public class AnsBCStandIn : IAnsBC
     {
         readonly Dictionary<AnsBCLVType, LoadVariationStandIn> variations = new Dictionary<AnsBCLVType, LoadVariationStandIn>();
+        public WBUnitCategoryType Category;
 
         public object get_LoadVariation(AnsBCLVType p1)
         {
             LoadVariationStandIn v;
-            if (!variations.TryGetValue(p1, out v)) variations[p1] = v = new LoadVariationStandIn();
+            if (!variations.TryGetValue(p1, out v)) (variations[p1] = v = new LoadVariationStandIn()).Value.UnitCategory = Category;
             return v;
         }
     }
@@ -335,7 +344,7 @@ namespace HostApplication
         public new uint Count { get { return (uint)base.Count; } }
     }
 
-    /// <summary>A column of a load variation: values by row as set (with the unit system they were set in).</summary>
+    /// <summary>A column of a load variation: values by row, kept in SI (MKS) and read and written in the unit system passed.</summary>
     public class LoadVariationVariableStandIn : ILoadVariationVariable
     {
         public readonly Dictionary<int, double> Values = new Dictionary<int, double>();
@@ -348,9 +357,19 @@ namespace HostApplication
         {
             double v;
             Values.TryGetValue(p1, out v);
-            return v;
+            return HostUnits.Convert(v, UnitCategory, WBUnitSystemType.MKS, p2);
         }
 
-        public void set_Value(int p1, Melmedex.Common.Interop.WBUnitTypes.WBUnitSystemType p2, bool p3, double p4) { Values[p1] = p4; }
+        public void set_Value(int p1, Melmedex.Common.Interop.WBUnitTypes.WBUnitSystemType p2, bool p3, double p4) { Values[p1] = HostUnits.Convert(p4, UnitCategory, p2, WBUnitSystemType.MKS); }
+    }
+
+    /// <summary>The host's unit systems, those of its unit assistant: a value of a unit category converts from one system's unit to another's.</summary>
+    public static class HostUnits
+    {
+        static readonly dynamic systems = new WBUnitAssistant().UnitSystems;
+
+        public static IWBUnitSystem System(WBUnitSystemType type) { return systems.Item[(int)type + 1]; }
+
+        public static double Convert(double value, WBUnitCategoryType category, WBUnitSystemType from, WBUnitSystemType to) { return System(from).ConvertTo(value, category, to); }
     }
 }

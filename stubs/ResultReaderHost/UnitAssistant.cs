@@ -2,7 +2,7 @@
 // class id): unit systems in the order of WBUnitSystemType (item = type + 1), each naming its units by category;
 // the unit categories are those of WBUnitCategoryType under their own names, words spaced ("Angular Velocity"). A unit system's length, mass, force, stress and
 // temperature units follow its type's name; angles are in degrees for the "_Deg" systems. Units are written as the core
-// units name them ("m s^-1").
+// units name them ("m s^-1"), which convert a value from one system's unit to another's.
 namespace ResultReaderHost
 {
     using System;
@@ -90,7 +90,8 @@ namespace ResultReaderHost
             }
         }
 
-        public double ConvertTo(double p1, WBUnitCategoryType p2, WBUnitSystemType p3) => throw new NotSupportedException();
+        /// <summary>A value of the category in this system's unit, in the unit of system p3 (converted by the core units).</summary>
+        public double ConvertTo(double p1, WBUnitCategoryType p2, WBUnitSystemType p3) => Melmedex.Core.Units.UnitsManager.ConvertUnit(p1, getCUEUnitString((int)p2), new UnitSystem(p3).getCUEUnitString((int)p2));
     }
 
     public class UnitCategory : IWBUnitCategory
