@@ -840,13 +840,14 @@ namespace Melmedex.Common.Interop.DSObjectTypes
 
     public enum eObjectState
     {
-        ADOS_Suppressed = 0,
+        // 032 reads a state under several name families (eOS.., s.., ADOS_.., eObjectState_.., plain); names of one state share its eOS value.
+        ADOS_Suppressed = eOSSuppressed,
         ADOS_Unresolved = 1,
-        ADOS_ValidSolved = 2,
+        ADOS_ValidSolved = eOSUpToDate,
         Abort = 3,
-        eObjectState_Done = 4,
+        eObjectState_Done = eOSUpToDate,
         eObjectState_NotReady = 5,
-        eObjectState_Suppressed = 6,
+        eObjectState_Suppressed = eOSSuppressed,
         eOSFailed = 7,
         eOSFullyDefined = 8,
         eOSNeedsRefresh = 9,
@@ -868,16 +869,16 @@ namespace Melmedex.Common.Interop.DSObjectTypes
         PartialSolved = 25,
         Probing = 26,
         Ready = 27,
-        Solved = 28,
+        Solved = eOSUpToDate,
         SolvedNotLoaded = 29,
-        Solving = 30,
-        sSolved = 31,
-        sSuppressed = 32,
+        Solving = eOSSolveInProgress,
+        sSolved = eOSUpToDate,
+        sSuppressed = eOSSuppressed,
         Stale = 33,
-        Suppressed = 34,
-        sValid = 35,
+        Suppressed = eOSSuppressed,
+        sValid = eOSFullyDefined,
         TempErr = 36,
-        Valid = 37,
+        Valid = eOSFullyDefined,
         WaitingForValidation = 38,
     }
 }
