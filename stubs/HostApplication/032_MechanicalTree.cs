@@ -189,6 +189,7 @@ namespace HostApplication
                 condition["get_Type"] = type;
                 var bc = new AnsBCStandIn();
                 LoadCategories.TryGetValue(type, out bc.Category);
+                if (type == 509) bc.Column = 2;   // a bolt pretension's first column is how its preload is defined
                 condition["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 return condition.Object;
             };
@@ -225,10 +226,33 @@ namespace HostApplication
         public Action<DSNode> LoadMade;
 
         /// <summary>The editor's default names of the loads and conditions it inserts, by load type.</summary>
-        public static readonly Dictionary<int, string> LoadNames = new Dictionary<int, string> { { 141, "Acceleration" }, { 500, "Pressure" }, { 501, "Force" }, { 510, "Fixed Support" }, { 513, "Displacement" } };
+        public static readonly Dictionary<int, string> LoadNames = new Dictionary<int, string>
+        {
+            { 141, "Acceleration" }, { 500, "Pressure" }, { 501, "Force" }, { 505, "Bearing Load" }, { 509, "Bolt Pretension" }, { 510, "Fixed Support" }, { 513, "Displacement" },
+            { 518, "Frictionless Support" }, { 519, "Cylindrical Support" }, { 521, "Remote Force" }, { 525, "Compression Only Support" }, { 526, "Simply Supported" },
+            { 529, "Fixed Rotation" }, { 538, "Remote Displacement" }, { 539, "Elastic Support" }, { 540, "Line Pressure" }, { 544, "Fluid Solid Interface" }, { 547, "Velocity" },
+            { 550, "Heat Flux" }, { 551, "Temperature" }, { 554, "Convection" }, { 555, "Perfectly Insulated" }, { 556, "Heat Flow" }, { 562, "Internal Heat Generation" },
+            { 565, "Radiation" }, { 568, "Thermal Condition" }, { 570, "Voltage" }, { 573, "Magnetic Flux Parallel" }, { 577, "Current" }, { 578, "Hydrostatic Pressure" },
+            { 597, "Rotating Force" }, { 611, "Mass Flow Rate" }, { 613, "Pipe Pressure" }, { 614, "Pipe Temperature" }, { 639, "Acoustic Pressure" },
+            { 640, "Acoustic Impedance Boundary" }, { 641, "Acoustic Absorption Surface" }, { 642, "Acoustic Radiation Boundary" }, { 643, "Acoustic Absorption Element" },
+            { 644, "Acoustic Free Surface" }, { 646, "Acoustic Impedance Sheet" }, { 647, "Acoustic Static Pressure" }, { 649, "Acoustic Port" }, { 650, "Moment" },
+            { 653, "Acoustic Thermo-Viscous BLI Boundary" }, { 654, "Acoustic Rigid Wall" }, { 655, "Acoustic Mass Source" }, { 656, "Acoustic Surface Velocity" },
+            { 657, "Acoustic Far Field Radiation Surface" }, { 659, "Acoustic Transfer Admittance Matrix" }, { 660, "Acoustic Diffuse Sound Field" },
+            { 661, "Rotational Velocity" }, { 662, "Rotational Acceleration" }, { 663, "Acoustic Incident Wave Source" }, { 664, "Acoustic Port In Duct" }, { 666, "Acoustic Symmetry Plane" }
+        };
 
-        /// <summary>The unit category of the values of those loads and conditions, by load type (others' values have none).</summary>
-        public static readonly Dictionary<int, WBUnitCategoryType> LoadCategories = new Dictionary<int, WBUnitCategoryType> { { 141, WBUnitCategoryType.Acceleration }, { 500, WBUnitCategoryType.Pressure }, { 501, WBUnitCategoryType.Force }, { 513, WBUnitCategoryType.Length } };
+        /// <summary>The unit category of the load variations' values of those loads and conditions (their main value's), by load type (others' have none).</summary>
+        public static readonly Dictionary<int, WBUnitCategoryType> LoadCategories = new Dictionary<int, WBUnitCategoryType>
+        {
+            { 141, WBUnitCategoryType.Acceleration }, { 500, WBUnitCategoryType.Pressure }, { 501, WBUnitCategoryType.Force }, { 505, WBUnitCategoryType.Force },
+            { 509, WBUnitCategoryType.Force }, { 513, WBUnitCategoryType.Length }, { 521, WBUnitCategoryType.Force }, { 538, WBUnitCategoryType.Length },
+            { 540, WBUnitCategoryType.ForceIntensity }, { 547, WBUnitCategoryType.Velocity }, { 550, WBUnitCategoryType.HeatFlux }, { 551, WBUnitCategoryType.Temperature },
+            { 554, WBUnitCategoryType.FilmCoefficient }, { 555, WBUnitCategoryType.Power }, { 556, WBUnitCategoryType.Power }, { 562, WBUnitCategoryType.HeatGeneration },
+            { 565, WBUnitCategoryType.Temperature }, { 568, WBUnitCategoryType.Temperature }, { 570, WBUnitCategoryType.Voltage }, { 577, WBUnitCategoryType.Current },
+            { 578, WBUnitCategoryType.Acceleration }, { 611, WBUnitCategoryType.MassFlow }, { 613, WBUnitCategoryType.Pressure }, { 614, WBUnitCategoryType.Temperature },
+            { 640, WBUnitCategoryType.MaterialImpedance }, { 650, WBUnitCategoryType.Moment }, { 656, WBUnitCategoryType.Velocity },
+            { 661, WBUnitCategoryType.AngularVelocity }, { 662, WBUnitCategoryType.AngularAcceleration }
+        };
 
         /// <summary>Removes the object and what is under it from the tree.</summary>
         public void Delete(uint id)
@@ -307,16 +331,17 @@ namespace HostApplication
         }
     }
 
-    /// <summary>A load's boundary condition: one load variation per component, made on first request, its values of the load's unit category.</summary>
+    /// <summary>A load's boundary condition: one load variation per component, made on first request, the values of its load's column of the load's unit category.</summary>
     public class AnsBCStandIn : IAnsBC
     {
         readonly Dictionary<AnsBCLVType, LoadVariationStandIn> variations = new Dictionary<AnsBCLVType, LoadVariationStandIn>();
         public WBUnitCategoryType Category;
+        public uint Column = 1;
 
         public object get_LoadVariation(AnsBCLVType p1)
         {
             LoadVariationStandIn v;
-            if (!variations.TryGetValue(p1, out v)) (variations[p1] = v = new LoadVariationStandIn()).Value.UnitCategory = Category;
+            if (!variations.TryGetValue(p1, out v)) (variations[p1] = v = new LoadVariationStandIn()).Dependents[Column].UnitCategory = Category;
             return v;
         }
     }

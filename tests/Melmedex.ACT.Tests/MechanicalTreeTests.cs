@@ -64,9 +64,9 @@ namespace Melmedex.ACT.Tests
             string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" +
                 "print(a.Solution.AddTotalDeformation().Name, a.AddAcceleration().Name, a.AddPressure().Name, model.AddComment().Name)\n" +
                 "w = a.AddRotationalVelocity().ZComponent.Output; w.DiscreteValues = [Quantity('5 [rad s^-1]')]; print(w.DiscreteValues[0], end=' ')\n" +
-                "print(a.AddBoltPretension().Name, a.AddRotationalVelocity().Name)\n");
+                "print(a.AddBoltPretension().Name, a.AddRotationalVelocity().Name, a.AddMoment().Name, [o.Name for o in ExtAPI.DataModel.Tree.GetObjectsByName('Moment')])\n");
             Assert.Contains("Total Deformation Acceleration Pressure Comment\n", output);
-            Assert.Contains("5 [rad s^-1] Condition Condition\n", output);
+            Assert.Contains("5 [rad s^-1] Bolt Pretension Rotational Velocity Moment ['Moment']\n", output);
         }
 
         [Fact]
@@ -125,7 +125,7 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("5 [lbf] 22.2411080763025 [N] 290.07547546041843 [psi] 1 [in s^-2]\n", output);
         }
 
-        // Values set in the metric system read in the inch system (BIN) once it is made active: loads, body and geometry volumes, areas.
+        // Values set in the metric system read in the inch system (BIN) once it is made active: loads (thermal condition, bolt pretension too), body and geometry volumes, areas.
         [Fact]
         public void ValuesReadInTheUnitSystemMadeActiveAfterThem()
         {
@@ -135,12 +135,14 @@ namespace Melmedex.ACT.Tests
                 "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()",
                 "f, p, g = model.Analyses[0].AddForce(), model.Analyses[0].AddPressure(), model.Geometry",
                 "f.Magnitude.Output.DiscreteValues, p.Magnitude.Output.DiscreteValues = [Quantity('4448.2216152605 [N]')], [Quantity('1 [MPa]')]",
+                "t, b = model.Analyses[0].AddThermalCondition(), model.Analyses[0].AddBoltPretension()",
+                "t.Magnitude.Output.DiscreteValues, b.Preload.Output.DiscreteValues = [Quantity('50 [C]')], [Quantity('4448.22 [N]')]",
                 "ExtAPI.Application.ActiveUnitSystem = MechanicalUnitSystem(System.Enum.ToObject(MechanicalUnitSystemEnum, 6))",
-                "qs = [f.Magnitude.Output.DiscreteValues[0], p.Magnitude.Output.DiscreteValues[0], g.Volume] + [q for b in g.Children for q in (b.Volume, b.SurfaceArea)]",
+                "qs = [x.Output.DiscreteValues[0] for x in (f.Magnitude, p.Magnitude, t.Magnitude, b.Preload)] + [g.Volume] + [q for b in g.Children for q in (b.Volume, b.SurfaceArea)]",
                 "print(', '.join('%.2f [%s]' % (q.Value, q.Unit) for q in qs))", ""),
                 "PART 1 0 1 1 Block CAD\nTOPO 1 3 101 1 k1\nTOPO 2 2 102 1 k2\nGEOM 1 1 0 0 0 2\nGEOM 2 6 0 0 0 \n"
                 + "PART 2 0 1 2 Plate CAD\nTOPO 3 3 103 1 k3\nTOPO 4 2 104 1 k4\nGEOM 3 2 0 0 0 4\nGEOM 4 3 0 0 0 \n");
-            Assert.Contains("1000.00 [lbf], 145.04 [psi], 183071.23 [in^3], 61023.74 [in^3], 9300.02 [in^2], 122047.49 [in^3], 4650.01 [in^2]\n", output);
+            Assert.Contains("1000.00 [lbf], 145.04 [psi], 122.00 [F], 1000.00 [lbf], 183071.23 [in^3], 61023.74 [in^3], 9300.02 [in^2], 122047.49 [in^3], 4650.01 [in^2]\n", output);
         }
     }
 }
