@@ -176,7 +176,7 @@ namespace HostApplication
                 var load = AddNode(environment, (uint)(int)a[1], loadName ?? "Load", typeof(IDSLoadAuto), typeof(IDSAttached));
                 load["get_LoadType"] = (uint)(int)a[1];
                 var bc = new AnsBCStandIn();
-                LoadCategories.TryGetValue((int)a[1], out bc.Category);
+                LoadCategories.TryGetValue(bc.Type = (int)a[1], out bc.Category);
                 load["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 LoadMade?.Invoke(load);
                 return load.Object;
@@ -188,8 +188,7 @@ namespace HostApplication
                 var condition = AddNode(environment, (uint)type, conditionName ?? "Condition", kind);
                 condition["get_Type"] = type;
                 var bc = new AnsBCStandIn();
-                LoadCategories.TryGetValue(type, out bc.Category);
-                if (type == 509) bc.Column = 2;   // a bolt pretension's first column is how its preload is defined
+                LoadCategories.TryGetValue(bc.Type = type, out bc.Category);
                 condition["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 return condition.Object;
             };
@@ -252,6 +251,14 @@ namespace HostApplication
             { 578, WBUnitCategoryType.Acceleration }, { 611, WBUnitCategoryType.MassFlow }, { 613, WBUnitCategoryType.Pressure }, { 614, WBUnitCategoryType.Temperature },
             { 640, WBUnitCategoryType.MaterialImpedance }, { 650, WBUnitCategoryType.Moment }, { 656, WBUnitCategoryType.Velocity },
             { 661, WBUnitCategoryType.AngularVelocity }, { 662, WBUnitCategoryType.AngularAcceleration }
+        };
+
+        /// <summary>The unit category of those loads' values that differ from their load's, by load type, load variation and column (a phase angle's is Angle).</summary>
+        public static readonly Dictionary<Tuple<int, AnsBCLVType, uint>, WBUnitCategoryType> ValueCategories = new Dictionary<Tuple<int, AnsBCLVType, uint>, WBUnitCategoryType>
+        {
+            { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 1u), WBUnitCategoryType.None }, { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 2u), WBUnitCategoryType.Force },   // how a bolt's preload is defined, its preload
+            { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 3u), WBUnitCategoryType.Length }, { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 4u), WBUnitCategoryType.Length },
+            { Tuple.Create(554, AnsBCLVType.BLV_Value, 1u), WBUnitCategoryType.Temperature }, { Tuple.Create(565, AnsBCLVType.SINGLE + 8, 1u), WBUnitCategoryType.None },
         };
 
         /// <summary>Removes the object and what is under it from the tree.</summary>
@@ -331,17 +338,24 @@ namespace HostApplication
         }
     }
 
-    /// <summary>A load's boundary condition: one load variation per component, made on first request, the values of its load's column of the load's unit category.</summary>
+    /// <summary>A load's boundary condition: one load variation per component, made on first request, its values of the load's unit category (or the one listed for its type, variation and column; a phase angle's Angle).</summary>
     public class AnsBCStandIn : IAnsBC
     {
         readonly Dictionary<AnsBCLVType, LoadVariationStandIn> variations = new Dictionary<AnsBCLVType, LoadVariationStandIn>();
         public WBUnitCategoryType Category;
-        public uint Column = 1;
+        public int Type;
 
         public object get_LoadVariation(AnsBCLVType p1)
         {
             LoadVariationStandIn v;
-            if (!variations.TryGetValue(p1, out v)) (variations[p1] = v = new LoadVariationStandIn()).Dependents[Column].UnitCategory = Category;
+            if (!variations.TryGetValue(p1, out v))
+            {
+                v = variations[p1] = new LoadVariationStandIn();
+                bool angle = Enum.GetNames(typeof(AnsBCLVType)).Any(n => n.ToUpperInvariant().Contains("ANGLE") && Equals(Enum.Parse(typeof(AnsBCLVType), n), p1));
+                v.Value.UnitCategory = angle ? WBUnitCategoryType.Angle : Category;
+                foreach (var value in DSTree.ValueCategories.Where(c => c.Key.Item1 == Type && c.Key.Item2 == p1))
+                    v.Dependents[value.Key.Item3].UnitCategory = value.Value;
+            }
             return v;
         }
     }
