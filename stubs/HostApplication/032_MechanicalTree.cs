@@ -3,7 +3,9 @@
 // passes), comments under any object, their names, parents and children, properties read and written by dispatch id
 // (IReflect, the managed face of IDispatch; a value the host computes is a function of what is set; one never set reads as
 // its type's VARIANT default) and read by
-// name by scripts (a late-bound read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does), the
+// name by scripts (a late-bound read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does) and by the
+// property browser (IAnsProvideProperties: the properties of its interfaces it holds a getter or setter for, each shown and
+// editable, read and written through those interfaces), the
 // active objects, the tree handler that activates them, the loads' variations (a constant by default; values kept in SI,
 // the MKS system's units of the load's category, read and written in the unit system asked with), and the scripting
 // add-in (IAAPWBAddin) whose script commands insert and delete objects and which opens a result file through the
@@ -22,6 +24,7 @@ using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjectTypes;
 using Melmedex.Common.Interop.SimulationUIHandlers;
+using Melmedex.Common.Interop.WBPropertyBrowsing;
 using Melmedex.Common.Interop.WBUnitTypes;
 using Melmedex.Common.Interop.WBUtils;
 
@@ -36,7 +39,8 @@ namespace HostApplication
     public class DSNode : HeldObject
     {
         /// <summary>Interfaces every tree object has besides its kind's (the editor adds those the API declares itself, e.g. its name interface).</summary>
-        public static readonly List<Type> Common = new List<Type> { typeof(IDSHierarchyObject), typeof(IReflect), typeof(IDynamicMetaObjectProvider) };
+        public static readonly List<Type> Common = new List<Type> { typeof(IDSHierarchyObject), typeof(IReflect), typeof(IDynamicMetaObjectProvider),
+            typeof(IAnsProvideProperties), typeof(IWBPropertyBrowsing), typeof(IWBPropertyBrowsing2) };
 
         public readonly uint Id, Clsid;
         public readonly DSNode ParentNode;
@@ -61,6 +65,8 @@ namespace HostApplication
             this["get_Children"] = Children;
             this["get_Parent"] = parent == null ? null : parent.Object;
             this["GetMetaObject"] = Call(a => new DispatchReads((Expression)a[0], this));
+            this["GetProperties"] = Call(a => Properties());
+            this["get_AllowDisplay"] = this["get_AllowEdit"] = this["AllowDisplay"] = Call(a => a[1] = true);
             this["InvokeMember"] = Call(a =>
             {
                 int dispId = int.Parse(((string)a[0]).Trim('[', ']').Substring("DISPID=".Length));
@@ -74,6 +80,27 @@ namespace HostApplication
                     return computed != null ? computed(new object[0]) : held ? value : Unset();
                 }
             });
+        }
+
+        /// <summary>The properties (1-based) of its interfaces it holds a getter or setter for, by their dispatch ids, as they are now.</summary>
+        object Properties()
+        {
+            List<PropertyInfo> held;
+            lock (Results) held = interfaces.SelectMany(i => i.GetProperties()).Where(p => p.GetIndexParameters().Length == 0
+                && (Results.ContainsKey("get_" + p.Name) || Results.ContainsKey("set_" + p.Name))).GroupBy(p => p.Name).Select(g => g.First()).ToList();
+            var properties = held.Select(p =>
+            {
+                var property = new HeldObject(typeof(IAnsProperty));
+                property["get_Name"] = p.Name;
+                property["get_ID"] = p.GetCustomAttribute<System.Runtime.InteropServices.DispIdAttribute>()?.Value ?? 0;
+                property["get_Value"] = Call(a => p.GetValue(Object));
+                property["set_Value"] = Call(a => { p.SetValue(Object, a[0]); return null; });
+                return property.Object;
+            }).ToList();
+            var collection = new HeldObject(typeof(IAnsPropertyColl));
+            collection["get_Count"] = (uint)properties.Count;
+            collection["get_Item"] = Call(a => properties[(int)(uint)a[0] - 1]);
+            return collection.Object;
         }
 
         public static Func<object[], object> Call(Func<object[], object> f) { return f; }

@@ -121,12 +121,16 @@ namespace Melmedex.ACT.Tests
                 "model.AddStaticStructuralAnalysis()",
                 "force, support = model.Analyses[0].AddForce(), model.Analyses[0].AddFixedSupport()",
                 "sel = ExtAPI.SelectionManager.CreateSelectionInfo(SelectionTypeEnum.GeometryEntities)",
-                "sel.Ids = [122]",
+                "sel.Ids = [112, 122]",
                 "force.Location = sel",
                 "ExtAPI.SelectionManager.NewSelection(sel)",
                 "support.Location = model.AddNamedSelection()",
-                "print(list(force.Location.Ids), support.Location.GetType().Name, list(support.Location.Ids))");
-            Assert.Contains("[122] NamedSelection [122]\n", output);
+                "print(list(force.Location.Ids), support.Location.GetType().Name, list(support.Location.Ids))",
+                "a = model.Analyses[0]",
+                "a.PropertyValue('Name', 'Static 2')",
+                "print(list(a.PropertyNames)[-1], a.PropertyValue('Name'), list(a.DataObjectByName('Force').PropertyValue('GeometrySelection').Ids))");
+            Assert.Contains("[112, 122] NamedSelection [112, 122]\n", output);
+            Assert.Contains("State Static 2 [112, 122]\n", output);
         }
 
         [Fact]
