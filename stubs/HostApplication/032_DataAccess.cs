@@ -1,7 +1,7 @@
 // Stands in for the simulation editor's model objects made from the model file: its geometry group (bodies of the part manager's
 // parts, read from the same file), coordinate systems (the global one and those added, keeping
 // the transformations added to them, the axes their rotations give and their type), the connections group with the contact
-// regions, joints and springs added to it, and the mesh control group (the model's tree object "Mesh", with the mesh controls added),
+// regions, joints and springs (with their boundary condition) added to it, and the mesh control group (the model's tree object "Mesh", with the mesh controls added),
 // whose assembly mesh is the model file's (read by the assembly-mesh stand-in, created for the class id of the 014 wrapper
 // AssemblyMesh); and for the geometry selection its scripting add-in keeps: the ids the API selects are held and handed back as
 // the current selection, a named selection (a component of the model's component group) made from it keeps them as its
@@ -94,7 +94,13 @@ namespace HostApplication
                 // Contact regions, joints and springs, not suppressed (dispatch ids 31, 11, 30) until set.
                 connections["AddContactRegion"] = DSNode.Call(b => Unsuppressed(tree.AddNode(connections, 0, "Contact Region", typeof(IDSContactRegionAuto), typeof(IDSAttached)), 31));
                 connections["AddJoint"] = DSNode.Call(b => Unsuppressed(tree.AddNode(connections, 0, "Joint", typeof(IDSJointAuto)), 11));
-                connections["AddSpring"] = DSNode.Call(b => Unsuppressed(tree.AddNode(connections, 0, "Spring", typeof(IDSSpringAuto)), 30));
+                connections["AddSpring"] = DSNode.Call(b =>
+                {
+                    var spring = tree.AddNode(connections, 0, "Spring", typeof(IDSSpringAuto));
+                    var bc = new AnsBCStandIn();   // its force-deflection table
+                    spring["getAnsBC"] = DSNode.Call(c => c[0] = bc);
+                    return Unsuppressed(spring, 30);
+                });
                 return connections.Object;
             });
 

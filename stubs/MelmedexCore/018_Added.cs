@@ -1,5 +1,6 @@
 // Stand-in for the platform framework's units manager (added for 018): the quantity a unit measures, and conversion into a unit system.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Melmedex.Core.Units
 {
@@ -7,7 +8,8 @@ namespace Melmedex.Core.Units
     {
         public static IEnumerable<string> GetQuantityNamesForUnit(string unit)
         {
-            return new[] { units[unit].Item1 };
+            string dimension = Parse(unit).Item1;
+            return quantities.Where(q => Parse(GetQuantityUnitForUnitSystem("SI", q)).Item1 == dimension).DefaultIfEmpty("Dimensionless");
         }
 
         public static double ConvertToUnitSystem(double value, string fromUnit, string unitSystem, string quantityName)

@@ -1,7 +1,9 @@
 // Stand-in for the host's unit assistant (COM class WBUnitAssistant of WBUtils, handed out by MiniCom for its
 // class id): unit systems in the order of WBUnitSystemType (item = type + 1), each naming its units by category;
-// the unit categories are those of WBUnitCategoryType under their own names, words spaced ("Angular Velocity"). A unit system's length, mass, force, stress and
-// temperature units follow its type's name; angles are in degrees for the "_Deg" systems. Units are written as the core
+// the unit categories are those of WBUnitCategoryType under their own names, words spaced ("Angular Velocity"), a few under
+// the names 032 asks for ("Moment of Inertia of Mass"). A unit system's length, mass, force, stress and
+// temperature units follow its type's name; angles are in degrees for the "_Deg" systems; time is in seconds. Other categories' units
+// are made of those (a moment is the force times the length). Units are written as the core
 // units name them ("m s^-1"), which convert a value from one system's unit to another's.
 namespace ResultReaderHost
 {
@@ -86,6 +88,38 @@ namespace ResultReaderHost
                 case WBUnitCategoryType.Temperature: case WBUnitCategoryType.TemperatureDifference: return _temperature;
                 case WBUnitCategoryType.Angle: case WBUnitCategoryType.WB_UNIT_CATEGORY_ANGLE: return _angle;
                 case WBUnitCategoryType.AngularVelocity: return "rad s^-1";
+                case WBUnitCategoryType.AngularAcceleration: return _angle + " s^-2";
+                case WBUnitCategoryType.Frequency: return "Hz";
+                case WBUnitCategoryType.Strain: return _length + " " + _length + "^-1";
+                case WBUnitCategoryType.Moment: case WBUnitCategoryType.Energy: return _force + " " + _length;
+                case WBUnitCategoryType.Stiffness: case WBUnitCategoryType.ForceIntensity: case WBUnitCategoryType.FractureEnergy: return _force + " " + _length + "^-1";
+                case WBUnitCategoryType.SpecificWeight: return _force + " " + _length + "^-3";
+                case WBUnitCategoryType.TranslationalDamping: return _force + " s " + _length + "^-1";
+                case WBUnitCategoryType.RotationalStiffness: return _force + " " + _length + " " + _angle + "^-1";
+                case WBUnitCategoryType.RotationalDamping: return _force + " " + _length + " s " + _angle + "^-1";
+                case WBUnitCategoryType.Power: case WBUnitCategoryType.HeatRate: return _force + " " + _length + " s^-1";
+                case WBUnitCategoryType.PowerSpectralDensity: return _force + " " + _length + " s^-1 Hz^-1";
+                case WBUnitCategoryType.HeatFlux: return _force + " " + _length + "^-1 s^-1";
+                case WBUnitCategoryType.FilmCoefficient: return _force + " " + _length + "^-1 s^-1 " + _temperature + "^-1";
+                case WBUnitCategoryType.ConductionCoefficient: return _force + " s^-1 " + _temperature + "^-1";
+                case WBUnitCategoryType.ThermalCapacitance: return _force + " " + _length + " " + _temperature + "^-1";
+                case WBUnitCategoryType.SpecificHeat: return _force + " " + _length + " " + _mass + "^-1 " + _temperature + "^-1";
+                case WBUnitCategoryType.ThermalExpansivity: return _temperature + "^-1";
+                case WBUnitCategoryType.MassMomentOfInertia: return _mass + " " + _length + "^2";
+                case WBUnitCategoryType.MomentOfInertia: return _length + "^4";
+                case WBUnitCategoryType.MassPerArea: return _mass + " " + _length + "^-2";
+                case WBUnitCategoryType.MassFlow: return _mass + " s^-1";
+                case WBUnitCategoryType.MaterialImpedance: return _stress + " s " + _length + "^-1";
+                case WBUnitCategoryType.AcousticAdmittance: return _length + "^4 s " + _mass + "^-1";
+                case WBUnitCategoryType.PSDDisplacement: return _length + "^2 Hz^-1";
+                case WBUnitCategoryType.PSDVelocity: return _length + "^2 s^-2 Hz^-1";
+                case WBUnitCategoryType.PSDAcceleration: return _length + "^2 s^-4 Hz^-1";
+                case WBUnitCategoryType.PSDAccelerationGravity: return "G^2 Hz^-1";
+                case WBUnitCategoryType.Current: return "A";
+                case WBUnitCategoryType.Voltage: return "V";
+                case WBUnitCategoryType.MagneticFlux: return "V s";
+                case WBUnitCategoryType.MagneticFluxDensity: return "V s " + _length + "^-2";
+                case WBUnitCategoryType.MagneticFieldIntensity: return "A " + _length + "^-1";
                 default: return "";
             }
         }
@@ -98,7 +132,14 @@ namespace ResultReaderHost
     {
         public UnitCategory(WBUnitCategoryType type) { Type = type; }
 
-        public string NonLocalizedName => System.Text.RegularExpressions.Regex.Replace(Type.ToString(), "(?<=[a-z])(?=[A-Z])", " ");
+        private static readonly System.Collections.Generic.Dictionary<WBUnitCategoryType, string> Names = new System.Collections.Generic.Dictionary<WBUnitCategoryType, string>
+        {
+            { WBUnitCategoryType.MassMomentOfInertia, "Moment of Inertia of Mass" }, { WBUnitCategoryType.MomentOfInertia, "Moment of Inertia of Area" },
+            { WBUnitCategoryType.MassPerArea, "Mass per Area" }, { WBUnitCategoryType.PSDAccelerationGravity, "PSD Acceleration G" },
+            { WBUnitCategoryType.ThermalExpansivity, "Thermal Expansion" }, { WBUnitCategoryType.ConductionCoefficient, "Conductivity" },
+        };
+
+        public string NonLocalizedName => Names.TryGetValue(Type, out string name) ? name : System.Text.RegularExpressions.Regex.Replace(Type.ToString(), "(?<=[a-z])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " ");
 
         public WBUnitCategoryType Type { get; }
     }

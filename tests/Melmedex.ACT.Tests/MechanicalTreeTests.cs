@@ -109,7 +109,8 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("Exception: Object not found.\n", output);
         }
 
-        // An inch model in the host's inch unit system (BIN): loads come back in pounds force and psi.
+        // An inch model in the host's inch unit system (BIN): loads come back in pounds force and psi, a moment and a spring's stiffness
+        // in its units made of them, a frequency in Hz; a moment given in N is refused.
         [Fact]
         public void InchModelTakesLoadsInItsUnitSystem()
         {
@@ -121,8 +122,14 @@ namespace Melmedex.ACT.Tests
                 "f, p, g = model.Analyses[0].AddForce(), model.Analyses[0].AddPressure(), model.Analyses[0].AddAcceleration()",
                 "f.Magnitude.Output.DiscreteValues, p.Magnitude.Output.DiscreteValues = [Quantity('5 [lbf]')], [Quantity('2 [MPa]')]",
                 "g.XComponent.Output.DiscreteValues = [Quantity('0.0254 [m s^-2]')]",
-                "q = f.Magnitude.Output.DiscreteValues[0]", "print(q, q.ConvertUnit('N'), p.Magnitude.Output.DiscreteValues[0], g.XComponent.Output.DiscreteValues[0])", ""));
-            Assert.Contains("5 [lbf] 22.2411080763025 [N] 290.07547546041843 [psi] 1 [in s^-2]\n", output);
+                "q = f.Magnitude.Output.DiscreteValues[0]", "print(q, q.ConvertUnit('N'), p.Magnitude.Output.DiscreteValues[0], g.XComponent.Output.DiscreteValues[0])",
+                "m = model.Analyses[0].AddMoment().Magnitude.Output", "m.DiscreteValues = [Quantity('10 [N m]')]",
+                "try: m.DiscreteValues = [Quantity('10 [N]')]", "except Exception as e: print(e)",
+                "model.AddConnections()", "s = model.Connections.AddSpring()", "s.LongitudinalStiffness = Quantity('1000 [N m^-1]')",
+                "model.AddHarmonicResponseAnalysis()", "h = model.Analyses[1].AnalysisSettings", "h.RangeMaximum = Quantity('100 [Hz]')",
+                "print(m.DiscreteValues[0], s.LongitudinalStiffness, h.RangeMaximum)", ""));
+            Assert.Contains("5 [lbf] 22.2411080763025 [N] 290.07547546041843 [psi] 1 [in s^-2]\nCannot convert N to lbf in.\n"
+                + "88.50745791327185 [lbf in] 5.7101471547326463 [lbf in^-1] 100 [Hz]\n", output);
         }
 
         // Values set in the metric system read in the inch system (BIN) once it is made active: loads (thermal condition, bolt pretension too), body and geometry volumes, areas.

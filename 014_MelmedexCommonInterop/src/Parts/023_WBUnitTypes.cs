@@ -111,5 +111,10 @@ namespace Melmedex.Common.Interop.WBUnitTypes
         AngularStiffness,
         LinearDamping,
         AngularDamping,
+        // categories 032 names that the above lack
+        PowerSpectralDensity,
+        ThermalCapacitance,
+        MassPerArea,
+        AcousticAdmittance,
     }
 }

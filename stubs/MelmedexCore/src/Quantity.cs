@@ -40,6 +40,16 @@ namespace Melmedex.Core.Units
 
         public static bool operator >(Quantity a, Quantity b) { return a.CompareTo(b) > 0; }
 
+        /// <summary>Equal values, compared in a's unit (as CompareTo; quantities of different dimensions throw).</summary>
+        public static bool operator ==(Quantity a, Quantity b) { return ReferenceEquals(a, b) || !ReferenceEquals(a, null) && !ReferenceEquals(b, null) && a.CompareTo(b) == 0; }
+
+        public static bool operator !=(Quantity a, Quantity b) { return !(a == b); }
+
+        public override bool Equals(object obj) { return this == obj as Quantity; }
+
+        /// <summary>Of the value in the base units of its dimension, so that equal quantities in other units hash alike.</summary>
+        public override int GetHashCode() { return UnitsManager.ConvertUnit(Value, Unit, UnitsManager.Parse(Unit).Item1).GetHashCode(); }
+
         /// <summary>Form "value [unit]", or "value" without a unit; read back by Parse.</summary>
         public override string ToString()
         {
