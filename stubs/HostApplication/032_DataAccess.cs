@@ -1,7 +1,7 @@
 // Stands in for the simulation editor's model objects made from the model file: its geometry group (bodies of the part manager's
 // parts, read from the same file), coordinate systems (the global one and those added, keeping
 // the transformations added to them, the axes their rotations give and their type), the connections group with the contact
-// regions, joints and springs (with their boundary condition) added to it, and the mesh control group (the model's tree object "Mesh", with the mesh controls added),
+// regions, joints and springs (with their boundary condition; a spring's stiffness kept in SI) added to it, and the mesh control group (the model's tree object "Mesh", with the mesh controls added),
 // whose assembly mesh is the model file's (read by the assembly-mesh stand-in, created for the class id of the 014 wrapper
 // AssemblyMesh); and for the geometry selection its scripting add-in keeps: the ids the API selects are held and handed back as
 // the current selection, a named selection (a component of the model's component group) made from it keeps them as its
@@ -99,6 +99,7 @@ namespace HostApplication
                     var spring = tree.AddNode(connections, 0, "Spring", typeof(IDSSpringAuto));
                     var bc = new AnsBCStandIn();   // its force-deflection table
                     spring["getAnsBC"] = DSNode.Call(c => c[0] = bc);
+                    spring.Dispatch[(int)DSSpringProperty.LongitudinalStiffness] = tree.KeptInUnitSystem(WBUnitCategoryType.Stiffness);
                     return Unsuppressed(spring, 30);
                 });
                 return connections.Object;
@@ -232,6 +233,14 @@ namespace HostApplication
     {
         /// <summary>Whether the editor's angles are in degrees: its unit system is one of the "_Deg" ones.</summary>
         public bool AnglesInDegrees { get { return ((Melmedex.Common.Interop.WBUnitTypes.WBUnitSystemType)(int)editor["get_UnitSystemID"]).ToString().EndsWith("_Deg"); } }
+
+        /// <summary>A value set that the host keeps in SI, read and written in the editor's unit system.</summary>
+        public Func<object[], object> KeptInUnitSystem(WBUnitCategoryType category)
+        {
+            double si = 0;
+            Func<object[], object> read = InUnitSystem(() => si, category);
+            return a => a.Length == 0 ? read(a) : si = HostUnits.Convert(Convert.ToDouble(a[0]), category, (WBUnitSystemType)(int)editor["get_UnitSystemID"], WBUnitSystemType.MKS);
+        }
 
         /// <summary>A value the host keeps in SI (the MKS system's unit of its category), read in the editor's unit system.</summary>
         public Func<object[], object> InUnitSystem(Func<double> si, WBUnitCategoryType category)

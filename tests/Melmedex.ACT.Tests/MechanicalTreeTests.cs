@@ -132,7 +132,8 @@ namespace Melmedex.ACT.Tests
                 + "88.50745791327185 [lbf in] 5.7101471547326463 [lbf in^-1] 100 [Hz]\n", output);
         }
 
-        // Values set in the metric system read in the inch system (BIN) once it is made active: loads (thermal condition, bolt pretension too), body and geometry volumes, areas.
+        // Values set in the metric system read in the inch system (BIN) once it is made active: loads (thermal condition, bolt pretension, moment,
+        // convection's ambient temperature too; an emissivity keeps its number), a spring's stiffness, body and geometry volumes, areas.
         [Fact]
         public void ValuesReadInTheUnitSystemMadeActiveAfterThem()
         {
@@ -144,12 +145,17 @@ namespace Melmedex.ACT.Tests
                 "f.Magnitude.Output.DiscreteValues, p.Magnitude.Output.DiscreteValues = [Quantity('4448.2216152605 [N]')], [Quantity('1 [MPa]')]",
                 "t, b = model.Analyses[0].AddThermalCondition(), model.Analyses[0].AddBoltPretension()",
                 "t.Magnitude.Output.DiscreteValues, b.Preload.Output.DiscreteValues = [Quantity('50 [C]')], [Quantity('4448.22 [N]')]",
+                "m, c, r = model.Analyses[0].AddMoment(), model.Analyses[0].AddConvection(), model.Analyses[0].AddRadiation()",
+                "m.Magnitude.Output.DiscreteValues, c.AmbientTemperature.Output.DiscreteValues, r.Emissivity.Output.DiscreteValues = [Quantity('10 [N m]')], [Quantity('50 [C]')], [Quantity('0.9 []')]",
+                "model.AddConnections()", "s = model.Connections.AddSpring()", "s.LongitudinalStiffness = Quantity('1000 [N m^-1]')",
                 "ExtAPI.Application.ActiveUnitSystem = MechanicalUnitSystem(System.Enum.ToObject(MechanicalUnitSystemEnum, 6))",
                 "qs = [x.Output.DiscreteValues[0] for x in (f.Magnitude, p.Magnitude, t.Magnitude, b.Preload)] + [g.Volume] + [q for b in g.Children for q in (b.Volume, b.SurfaceArea)]",
+                "qs += [x.Output.DiscreteValues[0] for x in (m.Magnitude, c.AmbientTemperature, r.Emissivity)] + [s.LongitudinalStiffness]",
                 "print(', '.join('%.2f [%s]' % (q.Value, q.Unit) for q in qs))", ""),
                 "PART 1 0 1 1 Block CAD\nTOPO 1 3 101 1 k1\nTOPO 2 2 102 1 k2\nGEOM 1 1 0 0 0 2\nGEOM 2 6 0 0 0 \n"
                 + "PART 2 0 1 2 Plate CAD\nTOPO 3 3 103 1 k3\nTOPO 4 2 104 1 k4\nGEOM 3 2 0 0 0 4\nGEOM 4 3 0 0 0 \n");
-            Assert.Contains("1000.00 [lbf], 145.04 [psi], 122.00 [F], 1000.00 [lbf], 183071.23 [in^3], 61023.74 [in^3], 9300.02 [in^2], 122047.49 [in^3], 4650.01 [in^2]\n", output);
+            Assert.Contains("1000.00 [lbf], 145.04 [psi], 122.00 [F], 1000.00 [lbf], 183071.23 [in^3], 61023.74 [in^3], 9300.02 [in^2], 122047.49 [in^3], 4650.01 [in^2], "
+                + "88.51 [lbf in], 122.00 [F], 0.90 [], 5.71 [lbf in^-1]\n", output);
         }
     }
 }
