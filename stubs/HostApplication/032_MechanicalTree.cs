@@ -1,6 +1,7 @@
 // Stands in for the simulation editor's tree objects as the scripting API (032) reaches them: projects, models,
 // environments, their analysis settings (steps and their end times), loads and conditions (made with the class ids the API
-// passes), comments under any object, their names, parents and children, properties read and written by dispatch id
+// passes; nodal, PSD and response spectrum loads too), nodal orientations, couplings, joint loads and source conductors,
+// comments under any object, their names, parents and children, properties read and written by dispatch id
 // (IReflect, the managed face of IDispatch; a value the host computes is a function of what is set; one never set reads as
 // its type's VARIANT default) and read by
 // name by scripts (a late-bound read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does) and by the
@@ -196,24 +197,29 @@ namespace HostApplication
             environment["get_AnswerSet"] = DSNode.Call(a => AnswerSet(environment));
             DSNode settings = null;
             environment["get_AnalysisSettings"] = DSNode.Call(a => (settings = settings ?? AnalysisSettings(environment)).Object);
-            environment["AddLoad"] = DSNode.Call(a =>
+            Func<int, bool, object> addLoad = (type, fe) =>   // fe: the nodal (FE) variant
             {
                 string loadName;
-                LoadNames.TryGetValue((int)a[1], out loadName);
-                var load = AddNode(environment, (uint)(int)a[1], loadName ?? "Load", typeof(IDSLoadAuto), typeof(IDSAttached));
-                load["get_LoadType"] = (uint)(int)a[1];
+                LoadNames.TryGetValue(fe ? -type : type, out loadName);
+                var load = AddNode(environment, (uint)type, loadName ?? "Load", typeof(IDSLoadAuto), typeof(IDSAttached));
+                load["get_LoadType"] = (uint)type;
+                if (fe) load["get_FEFlagValue"] = 1;
                 var bc = new AnsBCStandIn();
-                LoadCategories.TryGetValue(bc.Type = (int)a[1], out bc.Category);
+                LoadCategories.TryGetValue(bc.Type = type, out bc.Category);
                 load["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 LoadMade?.Invoke(load);
                 return load.Object;
-            });
+            };
+            environment["AddLoad"] = DSNode.Call(a => addLoad((int)a[1], false));
+            environment["AddFELoad"] = DSNode.Call(a => addLoad((int)a[1], true));
             Func<int, Type, object> addCondition = (type, kind) =>
             {
                 string conditionName;
                 LoadNames.TryGetValue(type, out conditionName);
-                var condition = AddNode(environment, (uint)type, conditionName ?? "Condition", kind);
+                var condition = AddNode(environment, (uint)type, conditionName ?? "Condition", kind, typeof(IDSBCInformation));
                 condition["get_Type"] = type;
+                int bcType;
+                if (BCTypes.TryGetValue(type, out bcType)) condition["get_AnsBCType"] = bcType;
                 var bc = new AnsBCStandIn();
                 LoadCategories.TryGetValue(bc.Type = type, out bc.Category);
                 condition["getAnsBC"] = DSNode.Call(b => b[0] = bc);
@@ -221,6 +227,12 @@ namespace HostApplication
             };
             environment["AddCondition"] = DSNode.Call(a => addCondition((int)a[0], (int)a[0] == 509 ? typeof(IDSPretensionBoltLoadAuto) : typeof(IDSAccelerationAuto)));   // a bolt pretension has its own interface
             environment["AddRotation"] = DSNode.Call(a => addCondition((int)a[1], typeof(IDSRotationAuto)));
+            environment["AddPSDLoad"] = DSNode.Call(a => addCondition((int)a[0], typeof(IDSPSDLoadAuto)));
+            environment["AddRSLoad"] = DSNode.Call(a => addCondition((int)a[0], typeof(IDSRSLoadAuto)));
+            environment["AddNodalRotation"] = DSNode.Call(a => AddNode(environment, 0, "Nodal Orientation", typeof(IDSNodalRotationAuto)).Object);
+            environment["AddCouplingCondition"] = DSNode.Call(a => AddNode(environment, 0, "Coupling", typeof(IDSCouplingConditionAuto)).Object);
+            environment["AddJointCondition"] = DSNode.Call(a => AddNode(environment, 0, "Joint Load", typeof(IDSJointConditionAuto)).Object);
+            environment["AddConductor"] = DSNode.Call(a => AddNode(environment, 0, "Source Conductor", typeof(IDSLoadGroupAuto)).Object);
             return environment;
         }
 
@@ -251,9 +263,12 @@ namespace HostApplication
         /// <summary>Called with each load the environments add.</summary>
         public Action<DSNode> LoadMade;
 
-        /// <summary>The editor's default names of the loads and conditions it inserts, by load type.</summary>
+        /// <summary>The editor's default names of the loads and conditions it inserts, by load type (negated: its nodal variant).</summary>
         public static readonly Dictionary<int, string> LoadNames = new Dictionary<int, string>
         {
+            { -500, "Nodal Pressure" }, { -501, "Nodal Force" }, { -513, "Nodal Displacement" }, { -529, "Nodal Rotation" }, { -570, "EM Transducer" },
+            { 432, "PSD Acceleration" }, { 433, "PSD G Acceleration" }, { 434, "PSD Velocity" }, { 435, "PSD Displacement" },
+            { 440, "RS Acceleration" }, { 442, "RS Velocity" }, { 443, "RS Displacement" },
             { 141, "Acceleration" }, { 500, "Pressure" }, { 501, "Force" }, { 505, "Bearing Load" }, { 509, "Bolt Pretension" }, { 510, "Fixed Support" }, { 513, "Displacement" },
             { 518, "Frictionless Support" }, { 519, "Cylindrical Support" }, { 521, "Remote Force" }, { 525, "Compression Only Support" }, { 526, "Simply Supported" },
             { 529, "Fixed Rotation" }, { 538, "Remote Displacement" }, { 539, "Elastic Support" }, { 540, "Line Pressure" }, { 544, "Fluid Solid Interface" }, { 547, "Velocity" },
@@ -277,8 +292,13 @@ namespace HostApplication
             { 565, WBUnitCategoryType.Temperature }, { 568, WBUnitCategoryType.Temperature }, { 570, WBUnitCategoryType.Voltage }, { 577, WBUnitCategoryType.Current },
             { 578, WBUnitCategoryType.Acceleration }, { 611, WBUnitCategoryType.MassFlow }, { 613, WBUnitCategoryType.Pressure }, { 614, WBUnitCategoryType.Temperature },
             { 640, WBUnitCategoryType.MaterialImpedance }, { 650, WBUnitCategoryType.Moment }, { 656, WBUnitCategoryType.Velocity },
-            { 661, WBUnitCategoryType.AngularVelocity }, { 662, WBUnitCategoryType.AngularAcceleration }
+            { 661, WBUnitCategoryType.AngularVelocity }, { 662, WBUnitCategoryType.AngularAcceleration }, { 432, WBUnitCategoryType.PSDAcceleration },
+            { 433, WBUnitCategoryType.PSDAccelerationGravity }, { 434, WBUnitCategoryType.PSDVelocity }, { 435, WBUnitCategoryType.PSDDisplacement },
+            { 440, WBUnitCategoryType.Acceleration }, { 442, WBUnitCategoryType.Velocity }, { 443, WBUnitCategoryType.Length }
         };
+
+        /// <summary>The boundary condition type (AnsBCType) of the PSD and response spectrum loads, by load type.</summary>
+        public static readonly Dictionary<int, int> BCTypes = new Dictionary<int, int> { { 432, 46 }, { 433, 47 }, { 435, 48 }, { 434, 49 }, { 440, 56 }, { 443, 58 }, { 442, 59 } };
 
         /// <summary>The unit category of those loads' values that differ from their load's, by load type, load variation and column (a phase angle's is Angle).</summary>
         public static readonly Dictionary<Tuple<int, AnsBCLVType, uint>, WBUnitCategoryType> ValueCategories = new Dictionary<Tuple<int, AnsBCLVType, uint>, WBUnitCategoryType>
