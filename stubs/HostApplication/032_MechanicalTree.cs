@@ -212,11 +212,11 @@ namespace HostApplication
             };
             environment["AddLoad"] = DSNode.Call(a => addLoad((int)a[1], false));
             environment["AddFELoad"] = DSNode.Call(a => addLoad((int)a[1], true));
-            Func<int, Type, object> addCondition = (type, kind) =>
+            Func<int, Type, Type, object> addCondition = (type, kind, load) =>
             {
                 string conditionName;
                 LoadNames.TryGetValue(type, out conditionName);
-                var condition = AddNode(environment, (uint)type, conditionName ?? "Condition", kind, typeof(IDSBCInformation));
+                var condition = AddNode(environment, (uint)type, conditionName ?? "Condition", kind, load ?? typeof(IDSBCInformation));
                 condition["get_Type"] = type;
                 int bcType;
                 if (BCTypes.TryGetValue(type, out bcType)) condition["get_AnsBCType"] = bcType;
@@ -225,10 +225,10 @@ namespace HostApplication
                 condition["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 return condition.Object;
             };
-            environment["AddCondition"] = DSNode.Call(a => addCondition((int)a[0], (int)a[0] == 509 ? typeof(IDSPretensionBoltLoadAuto) : typeof(IDSAccelerationAuto)));   // a bolt pretension has its own interface
-            environment["AddRotation"] = DSNode.Call(a => addCondition((int)a[1], typeof(IDSRotationAuto)));
-            environment["AddPSDLoad"] = DSNode.Call(a => addCondition((int)a[0], typeof(IDSPSDLoadAuto)));
-            environment["AddRSLoad"] = DSNode.Call(a => addCondition((int)a[0], typeof(IDSRSLoadAuto)));
+            environment["AddCondition"] = DSNode.Call(a => addCondition((int)a[0], (int)a[0] == 509 ? typeof(IDSPretensionBoltLoadAuto) : typeof(IDSAccelerationAuto), null));   // a bolt pretension has its own interface
+            environment["AddRotation"] = DSNode.Call(a => addCondition((int)a[1], typeof(IDSRotationAuto), null));
+            environment["AddPSDLoad"] = DSNode.Call(a => addCondition((int)a[0], typeof(IDSPSDLoadAuto), typeof(IDSLoadAuto)));   // a PSD load is a load too
+            environment["AddRSLoad"] = DSNode.Call(a => addCondition((int)a[0], typeof(IDSRSLoadAuto), null));
             environment["AddNodalRotation"] = DSNode.Call(a => AddNode(environment, 0, "Nodal Orientation", typeof(IDSNodalRotationAuto)).Object);
             environment["AddCouplingCondition"] = DSNode.Call(a => AddNode(environment, 0, "Coupling", typeof(IDSCouplingConditionAuto)).Object);
             environment["AddJointCondition"] = DSNode.Call(a => AddNode(environment, 0, "Joint Load", typeof(IDSJointConditionAuto)).Object);

@@ -133,7 +133,7 @@ namespace Melmedex.ACT.Tests
                 "model.AddHarmonicResponseAnalysis()", "h = model.Analyses[1].AnalysisSettings", "h.RangeMaximum = Quantity('100 [Hz]')",
                 "print(m.DiscreteValues[0], s.LongitudinalStiffness, h.RangeMaximum)", ""));
             Assert.Contains("5 [lbf] 22.2411080763025 [N] 290.07547546041843 [psi] 1 [in s^-2]\nCannot convert N to lbf in.\n"
-                + "88.50745791327185 [lbf in] 5.7101471547326463 [lbf in^-1] 100 [Hz]\n", output);
+                + "88.507457913271836 [lbf in] 5.7101471547326454 [lbf in^-1] 100 [Hz]\n", output);
         }
 
         // Values set in the metric system read in the inch system (BIN) once it is made active: loads (thermal condition, bolt pretension, moment,

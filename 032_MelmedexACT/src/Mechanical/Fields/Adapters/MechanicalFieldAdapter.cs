@@ -525,7 +525,6 @@ namespace Melmedex.ACT.Mechanical.Fields.Adapters
             RegisterNewAdapter(new DSJointLoadAdapter.Definition());
             RegisterNewAdapter(new DSBoltPretensionAdapter.Definition());
             RegisterNewAdapter(new DSRSLoadAdapter.Definition());
-            RegisterNewAdapter(new DSPSDLoadAdapter.Definition());
             RegisterNewAdapter(new DSSpringAdapter.Definition());
         }
 
