@@ -67,10 +67,11 @@ namespace Melmedex.ACT.Tests
             string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\na = model.Analyses[0]\n" +
                 "print(a.Solution.AddTotalDeformation().Name, a.AddAcceleration().Name, a.AddPressure().Name, model.AddComment().Name)\n" +
                 "w = a.AddRotationalVelocity().ZComponent.Output; w.DiscreteValues = [Quantity('5 [rad s^-1]')]; print(w.DiscreteValues[0], end=' ')\n" +
-                "print(a.AddBoltPretension().Name, a.AddRotationalVelocity().Name, a.AddMoment().Name, [o.Name for o in ExtAPI.DataModel.Tree.GetObjectsByName('Moment')])\n" +
+                "b = a.AddBoltPretension(); b.SetDefineBy(1, b.GetDefineBy(1).Lock); print(b.GetDefineBy(1), end=' ')\n" +
+                "print(b.Name, a.AddRotationalVelocity().Name, a.AddMoment().Name, [o.Name for o in ExtAPI.DataModel.Tree.GetObjectsByName('Moment')])\n" +
                 "p = a.AddPSDAcceleration()\nprint(a.AddNodalForce().Name, p.Name, p.LoadData.Output.DiscreteValues[0].Value)\n");
             Assert.Contains("Total Deformation Acceleration Pressure Comment\n", output);
-            Assert.Contains("5 [rad s^-1] Bolt Pretension Rotational Velocity Moment ['Moment']\nNodal Force PSD Acceleration 0.0\n", output);
+            Assert.Contains("5 [rad s^-1] Lock Bolt Pretension Rotational Velocity Moment ['Moment']\nNodal Force PSD Acceleration 0.0\n", output);
         }
 
         [Fact]

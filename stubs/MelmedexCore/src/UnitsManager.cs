@@ -26,7 +26,7 @@ namespace Melmedex.Core.Units
         {
             foreach (string unit in new[] { "m", "kg", "s", "K", "A", "rad" }) units[unit] = Tuple.Create(unit, 1.0, 0.0);
             Add("m", 1e-2, "cm"); Add("m", 1e-3, "mm"); Add("m", 1e-6, "um"); Add("m", 0.0254, "in"); Add("m", 0.3048, "ft");
-            Add("s", 1e-3, "ms"); Add("s", 1e-6, "us"); Add("s^-1", 1, "Hz");
+            Add("s", 1, "sec"); Add("s", 1e-3, "ms"); Add("s", 1e-6, "us"); Add("s^-1", 1, "Hz");
             Add("rad", 1, "radian"); Add("rad", Math.PI / 180, "deg"); Add("rad", Math.PI / 180, "degree"); Add("rad", Math.PI / 180, "°");
             Add("kg", 1e-3, "g"); Add("kg", 1e3, "t"); Add("kg", 0.45359237, "lbm");
             Add("kg m s^-2", 1, "N"); Add("N", 1e-6, "uN"); Add("N", 1e3, "kN"); Add("N", 4.4482216152605, "lbf"); Add("N", 1e-5, "dyne");
