@@ -1,7 +1,7 @@
 // Stands in for the simulation editor's tree objects as the scripting API (032) reaches them: projects, models,
 // environments, their analysis settings (steps and their end times), loads and conditions (made with the class ids the API
-// passes; nodal, PSD and response spectrum loads too), nodal orientations, couplings, joint loads and source conductors,
-// comments under any object, their names, parents and children, properties read and written by dispatch id
+// passes; nodal, PSD and response spectrum loads too), nodal orientations, couplings, joint loads, source conductors, command snippets and physics regions,
+// comments and figures under any object, their names, parents and children, properties read and written by dispatch id
 // (IReflect, the managed face of IDispatch; a value the host computes is a function of what is set; one never set reads as
 // its type's VARIANT default) and read by
 // name by scripts (a late-bound read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does) and by the
@@ -186,6 +186,7 @@ namespace HostApplication
             if (parent != null) parent.Children.Items.Add(node.Object);
             lock (Objects) Objects[node.Id] = node.Object;
             node["AddComment"] = DSNode.Call(a => AddNode(node, 0, "Comment", typeof(IDSCommentAuto)).Object);
+            node["AddFigure"] = DSNode.Call(a => AddNode(node, 0, "Figure", typeof(IDSFigureAuto)).Object);
             return node;
         }
 
@@ -232,6 +233,14 @@ namespace HostApplication
             environment["AddNodalRotation"] = DSNode.Call(a => AddNode(environment, 0, "Nodal Orientation", typeof(IDSNodalRotationAuto)).Object);
             environment["AddCouplingCondition"] = DSNode.Call(a => AddNode(environment, 0, "Coupling", typeof(IDSCouplingConditionAuto)).Object);
             environment["AddJointCondition"] = DSNode.Call(a => AddNode(environment, 0, "Joint Load", typeof(IDSJointConditionAuto)).Object);
+            environment["AddCommandEditor"] = DSNode.Call(a =>
+            {
+                var editor = AddNode(environment, 0, "Commands", typeof(IDSCommandEditorAuto));
+                editor["get_Input"] = "";
+                editor["set_Text"] = DSNode.Call(b => editor["get_Input"] = b[0]);   // the text written is its input
+                return editor.Object;
+            });
+            environment["AddPhysicsRegion"] = DSNode.Call(a => AddNode(environment, 0, "Physics Region", typeof(IDSPhysicsRegionAuto)).Object);
             environment["AddConductor"] = DSNode.Call(a => AddNode(environment, 0, "Source Conductor", typeof(IDSLoadGroupAuto)).Object);
             return environment;
         }

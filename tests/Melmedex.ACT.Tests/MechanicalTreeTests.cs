@@ -69,9 +69,10 @@ namespace Melmedex.ACT.Tests
                 "w = a.AddRotationalVelocity().ZComponent.Output; w.DiscreteValues = [Quantity('5 [rad s^-1]')]; print(w.DiscreteValues[0], end=' ')\n" +
                 "b = a.AddBoltPretension(); b.SetDefineBy(1, b.GetDefineBy(1).Lock); print(b.GetDefineBy(1), end=' ')\n" +
                 "print(b.Name, a.AddRotationalVelocity().Name, a.AddMoment().Name, [o.Name for o in ExtAPI.DataModel.Tree.GetObjectsByName('Moment')])\n" +
-                "p = a.AddPSDAcceleration()\nprint(a.AddNodalForce().Name, p.Name, p.LoadData.Output.DiscreteValues[0].Value)\n");
+                "p = a.AddPSDAcceleration()\nprint(a.AddNodalForce().Name, p.Name, p.LoadData.Output.DiscreteValues[0].Value)\n" +
+                "c = a.AddCommandSnippet(); c.Input = '/prep7'; print(c.Name, c.Input, a.AddFigure().Name, a.AddPhysicsRegion().Name)\n");
             Assert.Contains("Total Deformation Acceleration Pressure Comment\n", output);
-            Assert.Contains("5 [rad s^-1] Lock Bolt Pretension Rotational Velocity Moment ['Moment']\nNodal Force PSD Acceleration 0.0\n", output);
+            Assert.Contains("5 [rad s^-1] Lock Bolt Pretension Rotational Velocity Moment ['Moment']\nNodal Force PSD Acceleration 0.0\nCommands /prep7 Figure Physics Region\n", output);
         }
 
         [Fact]
