@@ -205,8 +205,7 @@ namespace HostApplication
                 var load = AddNode(environment, (uint)type, loadName ?? "Load", typeof(IDSLoadAuto), typeof(IDSAttached));
                 load["get_LoadType"] = (uint)type;
                 if (fe) load["get_FEFlagValue"] = 1;
-                var bc = new AnsBCStandIn();
-                LoadCategories.TryGetValue(bc.Type = type, out bc.Category);
+                var bc = new AnsBCStandIn(type);
                 load["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 LoadMade?.Invoke(load);
                 return load.Object;
@@ -221,8 +220,7 @@ namespace HostApplication
                 condition["get_Type"] = type;
                 int bcType;
                 if (BCTypes.TryGetValue(type, out bcType)) condition["get_AnsBCType"] = bcType;
-                var bc = new AnsBCStandIn();
-                LoadCategories.TryGetValue(bc.Type = type, out bc.Category);
+                var bc = new AnsBCStandIn(type);
                 condition["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 return condition.Object;
             };
@@ -295,7 +293,7 @@ namespace HostApplication
         public static readonly Dictionary<int, WBUnitCategoryType> LoadCategories = new Dictionary<int, WBUnitCategoryType>
         {
             { 141, WBUnitCategoryType.Acceleration }, { 500, WBUnitCategoryType.Pressure }, { 501, WBUnitCategoryType.Force }, { 505, WBUnitCategoryType.Force },
-            { 509, WBUnitCategoryType.Force }, { 513, WBUnitCategoryType.Length }, { 521, WBUnitCategoryType.Force }, { 538, WBUnitCategoryType.Length },
+            { 513, WBUnitCategoryType.Length }, { 521, WBUnitCategoryType.Force }, { 538, WBUnitCategoryType.Length },
             { 540, WBUnitCategoryType.ForceIntensity }, { 547, WBUnitCategoryType.Velocity }, { 550, WBUnitCategoryType.HeatFlux }, { 551, WBUnitCategoryType.Temperature },
             { 554, WBUnitCategoryType.FilmCoefficient }, { 555, WBUnitCategoryType.Power }, { 556, WBUnitCategoryType.Power }, { 562, WBUnitCategoryType.HeatGeneration },
             { 565, WBUnitCategoryType.Temperature }, { 568, WBUnitCategoryType.Temperature }, { 570, WBUnitCategoryType.Voltage }, { 577, WBUnitCategoryType.Current },
@@ -312,7 +310,7 @@ namespace HostApplication
         /// <summary>The unit category of those loads' values that differ from their load's, by load type, load variation and column (a phase angle's is Angle).</summary>
         public static readonly Dictionary<Tuple<int, AnsBCLVType, uint>, WBUnitCategoryType> ValueCategories = new Dictionary<Tuple<int, AnsBCLVType, uint>, WBUnitCategoryType>
         {
-            { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 1u), WBUnitCategoryType.None }, { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 2u), WBUnitCategoryType.Force },   // how a bolt's preload is defined, its preload
+            { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 2u), WBUnitCategoryType.Force },   // a bolt's preload (its first column: how it is defined)
             { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 3u), WBUnitCategoryType.Length }, { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 4u), WBUnitCategoryType.Length },
             { Tuple.Create(554, AnsBCLVType.BLV_Value, 1u), WBUnitCategoryType.Temperature }, { Tuple.Create(565, AnsBCLVType.SINGLE + 8, 1u), WBUnitCategoryType.None },
         };
@@ -398,8 +396,11 @@ namespace HostApplication
     public class AnsBCStandIn : IAnsBC
     {
         readonly Dictionary<AnsBCLVType, LoadVariationStandIn> variations = new Dictionary<AnsBCLVType, LoadVariationStandIn>();
-        public WBUnitCategoryType Category;
-        public int Type;
+        readonly WBUnitCategoryType Category;
+        readonly int Type;
+
+        /// <summary>The boundary condition of a load of the type (its category listed in LoadCategories; 0: of none).</summary>
+        public AnsBCStandIn(int type = 0) { Type = type; DSTree.LoadCategories.TryGetValue(type, out Category); }
 
         public object get_LoadVariation(AnsBCLVType p1)
         {

@@ -38,7 +38,6 @@ namespace Melmedex.ACT.Tests
                 "print([o.Name for o in tree.ActiveObjects], tree.GetPathToFirstActiveObject())",
                 "print([c.Name for c in analysis.Children])", "print(force.InternalObject.ID)",
                 "print('states', analysis.PropertyValue('State'), analysis.DataObjectByName('Push').PropertyValue('State'), analysis.DataObjectByName('Fixed Support').PropertyValue('State'))", ""));
-
             Assert.Contains("2000 [N]\n['Push'] [True] FullyDefined Suppressed\n['Push'] ExtAPI.DataModel.Project.Model.Analyses[0].Children[0]\n['Push', 'Fixed Support']\n", output);
             Assert.Contains("['Push', 'Fixed Support']\n9\n", output);
             Assert.Contains("states valid valid suppressed\n", output);
