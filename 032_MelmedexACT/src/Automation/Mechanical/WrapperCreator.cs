@@ -389,6 +389,9 @@ namespace Melmedex.ACT.Automation.Mechanical
                 case DSProbeResultType.VELOCITYPROBE:
                     isMatch = className == "VelocityProbe";
                     break;
+                case DSProbeResultType.UACC_PROBE:   // the type AddAccelerationProbe adds
+                    isMatch = className == "AccelerationProbe";
+                    break;
                 case DSProbeResultType.ROTATIONPROBE:
                     isMatch = className == "RotationProbe";
                     break;
@@ -420,7 +423,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                     isMatch = className == "GeneralizedPlaneStrainProbe";
                     break;
                 case DSProbeResultType.VOLTAGEPROBE:
-                    isMatch = className == "VoltageProbe";
+                    isMatch = className == "ElectricVoltageProbe";
                     break;
                 case DSProbeResultType.ELECFIELDPROBE:
                     isMatch = className == "ElectricFieldProbe";
