@@ -6,7 +6,6 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using System.Text.RegularExpressions;
 using Melmedex.Common.Interop.AAPWBAddin;
 using Melmedex.Common.Interop.AnsCoreObjects;
 using Melmedex.Common.Interop.DSAMKSAL;
@@ -61,19 +60,14 @@ namespace HostApplication
             this["AddGeneralLoad"] = DSNode.Call(a => AddCustomObject(DSNode.Of(Objects[(uint)(int)a[1]]), "General Load", 23, 7, new CustomLoadStandIn(), typeof(IDSGeneralLoadAuto), typeof(IDSGeneralLoad)).Object);
         }
 
-        /// <summary>The solution of an environment, made when first asked for; a result it adds is named after its result type.</summary>
+        /// <summary>The solution of an environment, made when first asked for; what it adds is made as 032_Solution.cs says.</summary>
         public object AnswerSet(DSNode environment)
         {
             var solution = environment.Children.Items.Select(DSNode.Of).FirstOrDefault(n => n.Name == "Solution");
             if (solution != null) return solution.Object;
             solution = AddNode(environment, 0, "Solution", typeof(IDSAnswerSetAuto), typeof(IDSAnswerSet));
             solution["AddCustomResultForACT"] = DSNode.Call(a => AddCustomObject(solution, "User Defined Result", (uint)kDispId.kIndex_Generic_Suppressed, (uint)kDispId.kIndex_Generic_State, new CustomResultStandIn(), typeof(IDSCustomResultAuto)).Object);
-            solution["AddResult"] = DSNode.Call(a =>
-            {
-                var result = AddNode(solution, 0, Regex.Replace(((DSResultType)(int)a[1]).ToString(), "^DS|(?<=[a-z])(?=[A-Z])", m => m.Length == 0 ? " " : ""), typeof(IDSResultAuto));
-                result["get_ResultType"] = a[1];
-                return result.Object;
-            });
+            ServeSolution(solution);
             return solution.Object;
         }
 

@@ -162,5 +162,19 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("1000.00 [lbf], 145.04 [psi], 122.00 [F], 1000.00 [lbf], 183071.23 [in^3], 61023.74 [in^3], 9300.02 [in^2], 122047.49 [in^3], 4650.01 [in^2], "
                 + "88.51 [lbf in], 122.00 [F], 0.90 [], 5.71 [lbf in^-1]\n", output);
         }
+
+        // A solution's probes (by the types 032 adds them with), tools, charts and a result's convergence come back under their parents.
+        [Fact]
+        public void SolutionAddsProbesToolsChartsAndConvergences()
+        {
+            string output = Run(string.Join("\n",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()", "s = model.Analyses[0].Solution",
+                "ps, t, r, f = [s.AddDeformationProbe(), s.AddAccelerationProbe(), s.AddVoltageProbe()], s.AddStressTool(), s.AddTotalDeformation(), s.AddDeformationPhaseResponse()",
+                "t.AddSafetyFactor()", "c = r.AddConvergence()",
+                "print([x.Name for x in s.Children], [x.Name for x in r.Children], ['Safety Factor' in x.Name for x in t.Children])",
+                "print([type(x).__name__ for x in ps + [f, c]])", ""));
+            Assert.Contains("['Deformation Probe', 'Acceleration Probe', 'Voltage Probe', 'Stress Tool', 'Total Deformation', 'Phase Response'] ['Convergence'] [True]\n"
+                + "['DeformationProbe', 'AccelerationProbe', 'ElectricVoltageProbe', 'DeformationPhaseResponse', 'Convergence']\n", output);
+        }
     }
 }

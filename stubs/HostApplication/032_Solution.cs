@@ -1,0 +1,114 @@
+// Stands in for what the simulation editor's solution adds as the scripting API (032) asks: results of the result type
+// passed, named after it, each taking convergences; probes of the probe type passed, named by it; charts of a result's
+// frequency or phase response; tools (stress, fatigue, contact, beam, bolt, fracture) whose results are made as the
+// solution's (a contact tool's by its data type, and its initial information; a fatigue tool's matrices, sensitivity and
+// hysteresis as charts); user defined results and command snippets.
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using Melmedex.Common.Interop.DSObjectsAuto;
+using Melmedex.Common.Interop.DSObjectTypes;
+
+namespace HostApplication
+{
+    public partial class DSTree
+    {
+        /// <summary>Lets the solution add results, probes, charts, tools, user defined results and command snippets.</summary>
+        void ServeSolution(DSNode solution)
+        {
+            solution["AddResult"] = DSNode.Call(a => AddResult(solution, (int)a[1]).Object);
+            solution["AddResultChart"] = DSNode.Call(a => AddChart(solution, (int)a[2] == 0 ? "Frequency Response" : "Phase Response", (int)a[1], (int)a[2]).Object);
+            solution["AddResultProbe"] = DSNode.Call(a =>
+            {
+                var probe = AddNode(solution, 0, ProbeNames[(DSProbeResultType)a[1]], typeof(IDSProbeResultAuto));
+                probe["get_ProbeResultType"] = a[1];
+                return probe.Object;
+            });
+            foreach (var kind in Tools)
+                solution[kind.Key] = DSNode.Call(a =>
+                {
+                    var tool = AddNode(solution, 0, kind.Value.Item1, kind.Value.Item2);
+                    tool["AddResult"] = DSNode.Call(b =>
+                    {
+                        int type = Convert.ToInt32(b[b.Length - 1]);   // the result type is the last argument
+                        return (kind.Value.Item2 == typeof(IDSFatigueToolAuto) && ChartTypes.ContainsKey(type) ? AddChart(tool, ResultName((int)ChartTypes[type]), type, 0) : AddResult(tool, type)).Object;
+                    });
+                    if (kind.Value.Item2 == typeof(IDSContactToolAuto))
+                    {
+                        tool["AddResult"] = DSNode.Call(b => AddResult(tool, (int)ContactResults[(uint)b[1]].Item1, ContactResults[(uint)b[1]].Item2).Object);   // by its data type
+                        tool["AddResultTable"] = DSNode.Call(b => AddNode(tool, 0, "Initial Information", typeof(IDSContactDataTableAuto)).Object);
+                    }
+                    return tool.Object;
+                });
+            solution["AddCustomResult"] = DSNode.Call(a => AddNode(solution, 0, "User Defined Result", typeof(IDSCustomResultAuto)).Object);
+            solution["AddCommandEditor"] = DSNode.Call(a =>
+            {
+                var editor = AddNode(solution, 0, "Commands", typeof(IDSCommandEditorAuto));
+                editor["get_Input"] = "";
+                editor["set_Text"] = DSNode.Call(b => editor["get_Input"] = b[0]);   // the text written is its input
+                return editor.Object;
+            });
+        }
+
+        /// <summary>A result of the type (DSResultType) under the object, named after its type unless named; it adds convergences.</summary>
+        DSNode AddResult(DSNode parent, int type, string name = null)
+        {
+            var result = AddNode(parent, 0, name ?? ResultName(type), typeof(IDSResultAuto));
+            result["get_ResultType"] = type;
+            result["AddConvergence"] = DSNode.Call(a => AddNode(result, 0, "Convergence", typeof(IDSConvergenceAuto)).Object);
+            return result;
+        }
+
+        static string ResultName(int type) { return Regex.Replace(((DSResultType)type).ToString(), "^DS|(?<=[a-z])(?=[A-Z])", m => m.Length == 0 ? " " : ""); }
+
+        /// <summary>A chart of the result type under the object: its chart type is the one listed for the result type (ChartTypes), its response type 0 (frequency) or 1 (phase).</summary>
+        DSNode AddChart(DSNode parent, string name, int type, int response)
+        {
+            DSResultType chartType;
+            var chart = AddNode(parent, 0, name, typeof(IDSResultChartAuto));
+            chart["get_ResultChartType"] = ChartTypes.TryGetValue(type, out chartType) ? (int)chartType : type;
+            chart["get_ResponseType"] = response;
+            return chart;
+        }
+
+        /// <summary>The chart type of a chart of a result type: the response of a stress, elastic strain, deformation, acceleration, velocity; a fatigue tool's charts.</summary>
+        public static readonly Dictionary<int, DSResultType> ChartTypes = new Dictionary<int, DSResultType>
+        {
+            { 7, DSResultType.StressFrequencyResponse }, { 19, DSResultType.ElasticStrainFrequencyResponse }, { 26, DSResultType.DeformationXFrequencyResponse },
+            { 80, DSResultType.AccelerationXFrequencyResponse }, { 125, DSResultType.VelocityXFrequencyResponse },
+            { 64, DSResultType.RainflowMatrix }, { 65, DSResultType.FatigueDamageMatrix }, { 66, DSResultType.FatigueSensitivity }, { 115, DSResultType.FatigueHysteresis }
+        };
+
+        /// <summary>The tools a solution adds, by the adding method: their names and interfaces.</summary>
+        static readonly Dictionary<string, Tuple<string, Type>> Tools = new Dictionary<string, Tuple<string, Type>>
+        {
+            { "AddStressSafetyTool", Tuple.Create("Stress Tool", typeof(IDSStressSafetyToolAuto)) }, { "AddFatigueTool", Tuple.Create("Fatigue Tool", typeof(IDSFatigueToolAuto)) },
+            { "AddContactTool", Tuple.Create("Contact Tool", typeof(IDSContactToolAuto)) }, { "AddBeamTool", Tuple.Create("Beam Tool", typeof(IDSBeamToolAuto)) },
+            { "AddBoltTool", Tuple.Create("Bolt Tool", typeof(IDSBoltToolAuto)) }, { "AddFractureTool", Tuple.Create("Fracture Tool", typeof(IDSFractureToolAuto)) }
+        };
+
+        /// <summary>The result types and names of a contact tool's results, by its data type (0: status, 1: penetration, 2: gap, 3: pressure, 4: frictional stress, 5: sliding distance, 6: fluid pressure).</summary>
+        static readonly Tuple<DSResultType, string>[] ContactResults =
+        {
+            Tuple.Create(DSResultType.DSContactStatus, "Status"), Tuple.Create(DSResultType.DSStatusContactPenetration, "Penetration"),
+            Tuple.Create(DSResultType.DSStatusContactGap, "Gap"), Tuple.Create(DSResultType.DSElasticPressure, "Pressure"),
+            Tuple.Create(DSResultType.DSStatusContactFrictionalPressure, "Frictional Stress"), Tuple.Create(DSResultType.DSStatusContactSlidingDistance, "Sliding Distance"),
+            Tuple.Create(DSResultType.DSStatusContactPressure, "Fluid Pressure")
+        };
+
+        /// <summary>The editor's names of the probes, by the probe type they are added with.</summary>
+        static readonly Dictionary<DSProbeResultType, string> ProbeNames = new Dictionary<DSProbeResultType, string>
+        {
+            { DSProbeResultType.UACC_PROBE, "Acceleration Probe" }, { DSProbeResultType.AACC_PROBE, "Angular Acceleration Probe" }, { DSProbeResultType.AVEL_PROBE, "Angular Velocity Probe" },
+            { DSProbeResultType.BEAM_PROBE, "Beam Probe" }, { DSProbeResultType.ELCJ_PROBE, "Bearing Probe" }, { DSProbeResultType.BPRET_PROBE, "Bolt Pretension Probe" },
+            { DSProbeResultType.CUR_PROBE, "Current Density Probe" }, { DSProbeResultType.DEFORM_PROBE, "Deformation Probe" }, { DSProbeResultType.ELFIELD_PROBE, "Electric Field Probe" },
+            { DSProbeResultType.ELPOT_PROBE, "Voltage Probe" }, { DSProbeResultType.EMAGREACTION_PROBE, "Emag Reaction Probe" }, { DSProbeResultType.ENSPG_PROBE, "Energy Probe" },
+            { DSProbeResultType.MAGFX_PROBE, "Flux Density Probe" }, { DSProbeResultType.FORCE_PROBE, "Force Reaction" }, { DSProbeResultType.GPSF_PROBE, "Generalized Plane Strain Probe" },
+            { DSProbeResultType.HEAT_PROBE, "Heat Flux Probe" }, { DSProbeResultType.JNT_PROBE, "Joint Probe" }, { DSProbeResultType.MAGFL_PROBE, "Magnetic Flux Probe" },
+            { DSProbeResultType.MOMENT_PROBE, "Moment Reaction" }, { DSProbeResultType.POSITION_PROBE, "Position" }, { DSProbeResultType.RAD_PROBE, "Radiation Probe" },
+            { DSProbeResultType.REACT_PROBE, "Reaction Probe" }, { DSProbeResultType.PSD_PROBE, "Response PSD" }, { DSProbeResultType.ROTATE_PROBE, "Rotation Probe" },
+            { DSProbeResultType.SPRING_PROBE, "Spring Probe" }, { DSProbeResultType.STRN_PROBE, "Strain Probe" }, { DSProbeResultType.STRS_PROBE, "Stress Probe" },
+            { DSProbeResultType.TEMPRG_PROBE, "Temperature Probe" }, { DSProbeResultType.VEL_PROBE, "Velocity Probe" }
+        };
+    }
+}
