@@ -162,5 +162,25 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("1000.00 [lbf], 145.04 [psi], 122.00 [F], 1000.00 [lbf], 183071.23 [in^3], 61023.74 [in^3], 9300.02 [in^2], 122047.49 [in^3], 4650.01 [in^2], "
                 + "88.51 [lbf in], 122.00 [F], 0.90 [], 5.71 [lbf in^-1]\n", output);
         }
+
+        // Components 032 names by number (a moment's magnitude, a displacement's X) take a value for each of two steps, read in
+        // the inch system too; a harmonic pressure's components and imaginary parts each keep their own value.
+        [Fact]
+        public void LoadComponentsTakeValuesOverStepsAndKeepTheirOwn()
+        {
+            string output = Run(string.Join("\n",
+                "import clr, System", "clr.AddReference('Melmedex.ACT.Interfaces')",
+                "from Melmedex.ACT.Interfaces.Common import MechanicalUnitSystem, MechanicalUnitSystemEnum",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()", "model.AddHarmonicResponseAnalysis()",
+                "a, p = model.Analyses[0], model.Analyses[1].AddPressure()", "a.AnalysisSettings.NumberOfSteps = 2",
+                "m, d = a.AddMoment().Magnitude.Output, a.AddDisplacement().XComponent.Output",
+                "m.DiscreteValues, d.DiscreteValues = [Quantity('2 [N m]'), Quantity('7 [N m]')], [Quantity('0 [m]'), Quantity('0.001 [m]')]",
+                "ps = (p.YComponent, p.XComponentImag, p.ZComponent, p.YComponentImag)",
+                "for x, v in zip(ps, (5, 9, 4, 6)): x.Output.DiscreteValues = [Quantity('%d [Pa]' % v)]",
+                "print([str(x.Output.DiscreteValues[0]) for x in ps])",
+                "ExtAPI.Application.ActiveUnitSystem = MechanicalUnitSystem(System.Enum.ToObject(MechanicalUnitSystemEnum, 6))",
+                "print(', '.join('%.3f [%s]' % (q.Value, q.Unit) for q in list(m.DiscreteValues) + list(d.DiscreteValues)))", ""));
+            Assert.Contains("['5 [Pa]', '9 [Pa]', '4 [Pa]', '6 [Pa]']\n17.701 [lbf in], 61.955 [lbf in], 0.000 [in], 0.039 [in]\n", output);
+        }
     }
 }
