@@ -1,13 +1,15 @@
 // Stands in for the simulation editor's tree objects as the scripting API (032) reaches them: projects, models,
 // environments, their analysis settings (steps and their end times), loads and conditions (made with the class ids the API
-// passes; nodal, PSD and response spectrum loads too), nodal orientations, couplings, joint loads, source conductors, command snippets and physics regions,
-// comments and figures under any object, their names, parents and children, properties read and written by dispatch id
+// passes; nodal, PSD and response spectrum loads too), nodal orientations, couplings, joint loads, source conductors and physics regions,
+// command snippets (their text is their input), comments and figures under any object, what each kind inserts (032_ModelObjects.cs),
+// their names, parents and children, properties read and written by dispatch id
 // (IReflect, the managed face of IDispatch; a value the host computes is a function of what is set; one never set reads as
 // its type's VARIANT default) and read by
 // name by scripts (a late-bound read, IDynamicMetaObjectProvider, answers the property's value as IDispatch does) and by the
 // property browser (IAnsProvideProperties: the properties of its interfaces it holds a getter or setter for, each shown and
 // editable, read and written through those interfaces), the
-// active objects, the tree handler that activates them, the loads' variations (a constant by default; values kept in SI,
+// active objects, the tree handler that activates them, the geometry handler (032_ModelObjects.cs), the loads' variations (a
+// constant by default; values kept in SI,
 // the MKS system's units of the load's category, read and written in the unit system asked with), and the scripting
 // add-in (IAAPWBAddin) whose script commands insert and delete objects and which opens a result file through the
 // result-reader plug-ins (a missing file: null).
@@ -187,6 +189,14 @@ namespace HostApplication
             lock (Objects) Objects[node.Id] = node.Object;
             node["AddComment"] = DSNode.Call(a => AddNode(node, 0, "Comment", typeof(IDSCommentAuto)).Object);
             node["AddFigure"] = DSNode.Call(a => AddNode(node, 0, "Figure", typeof(IDSFigureAuto)).Object);
+            node["AddCommandEditor"] = DSNode.Call(a =>
+            {
+                var editor = AddNode(node, 0, "Commands", typeof(IDSCommandEditorAuto));
+                editor["get_Input"] = "";
+                editor["set_Text"] = DSNode.Call(b => editor["get_Input"] = b[0]);   // the text written is its input
+                return editor.Object;
+            });
+            AddInserts(node, kind);
             return node;
         }
 
@@ -231,13 +241,6 @@ namespace HostApplication
             environment["AddNodalRotation"] = DSNode.Call(a => AddNode(environment, 0, "Nodal Orientation", typeof(IDSNodalRotationAuto)).Object);
             environment["AddCouplingCondition"] = DSNode.Call(a => AddNode(environment, 0, "Coupling", typeof(IDSCouplingConditionAuto)).Object);
             environment["AddJointCondition"] = DSNode.Call(a => AddNode(environment, 0, "Joint Load", typeof(IDSJointConditionAuto)).Object);
-            environment["AddCommandEditor"] = DSNode.Call(a =>
-            {
-                var editor = AddNode(environment, 0, "Commands", typeof(IDSCommandEditorAuto));
-                editor["get_Input"] = "";
-                editor["set_Text"] = DSNode.Call(b => editor["get_Input"] = b[0]);   // the text written is its input
-                return editor.Object;
-            });
             environment["AddPhysicsRegion"] = DSNode.Call(a => AddNode(environment, 0, "Physics Region", typeof(IDSPhysicsRegionAuto)).Object);
             environment["AddConductor"] = DSNode.Call(a => AddNode(environment, 0, "Source Conductor", typeof(IDSLoadGroupAuto)).Object);
             return environment;
@@ -342,6 +345,7 @@ namespace HostApplication
         {
             this["get_TreeHandler"] = TreeHandler.Object;
             TreeHandler["ChangeActiveObject"] = DSNode.Call(a => { tree.Activate((uint)a[0]); return null; });
+            this["get_GeometryHandler"] = tree.GeometryHandler();
         }
     }
 

@@ -144,5 +144,29 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("None None\n", output);
             Assert.Contains("Error: Unable to find the specified file.\nNone\nException: Method not implemented.\n", output);
         }
+
+        // The model's remote point, the connections', geometry's and mesh's objects and what those add in turn (Fracture.AddCrack is obsolete: no object is its Crack).
+        [Fact]
+        public void ModelAndItsFoldersAddTheirObjects()
+        {
+            string output = Run(
+                "model = ExtAPI.DataModel.Project.Model",
+                "rp = model.AddRemotePoint()",
+                "model.AddConnections()",
+                "c, g = model.Connections, model.Geometry",
+                "print([type(o).__name__ for o in (c.AddBearing(), c.AddBeam(), c.AddConnectionGroup(), g.AddPointMass())], [o.Name for o in c.Children],",
+                "    list(g.Children)[-1].Name, [p.ObjectId for p in model.RemotePoints.Children] == [rp.ObjectId])",
+                "def adds(o, depth):",
+                "    for m in set(m.Name for m in o.GetType().GetMethods() if m.Name.startswith('Add') and m.Name != 'AddCrack' and m.GetParameters().Length == 0 and m.ReturnType.Name != 'Void'):",
+                "        try: r = getattr(o, m)()",
+                "        except Exception as e: r = e",
+                "        if r is None or isinstance(r, Exception): print(m, r)",
+                "        elif depth == 0: adds(r, 1)",
+                "for o in (model, c, g, model.Mesh, model.CoordinateSystems): adds(o, 0)",
+                "model.Mesh.AddNodeMerge()",
+                "print([(o.Name, [n.Name for n in o.Children]) for o in model.MeshEdit.Children][-1])");
+            Assert.Contains("['Bearing', 'Beam', 'ConnectionGroup', 'PointMass'] ['Bearing', 'Beam', 'Connection Group'] Point Mass True\n"
+                + "('Node Merge Group', ['Node Merge'])\n", output);
+        }
     }
 }

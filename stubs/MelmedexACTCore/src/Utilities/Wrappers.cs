@@ -1,7 +1,9 @@
-// Stand-in for the scripting runtime's wrapper registry: script-side wrappers of host objects, kept per host id.
+// Stand-in for the scripting runtime's wrapper registry: script-side wrappers of host objects, kept per host id (made with
+// the wrapper class's constructor, public or not).
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 
 namespace Melmedex.ACT.Core.Utilities
 {
@@ -43,7 +45,7 @@ namespace Melmedex.ACT.Core.Utilities
                 W w = _wrappers.TryGetValue(id, out r) ? r.Target as W : null;
                 if (w == null)
                 {
-                    w = Factory != null ? Factory.Create<W>(args[0]) : (W)Activator.CreateInstance(typeof(W), args);
+                    w = Factory != null ? Factory.Create<W>(args[0]) : (W)Activator.CreateInstance(typeof(W), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, args, null);
                     _wrappers[id] = new WeakReference(w);
                 }
                 return w;
