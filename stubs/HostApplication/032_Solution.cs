@@ -1,8 +1,8 @@
 // Stands in for what the simulation editor's solution adds as the scripting API (032) asks: results of the result type
-// passed, named after it, each taking convergences; probes of the probe type passed, named by it; charts of a result's
-// frequency or phase response; tools (stress, fatigue, contact, beam, bolt, fracture) whose results are made as the
-// solution's (a contact tool's by its data type, and its initial information; a fatigue tool's matrices, sensitivity and
-// hysteresis as charts); user defined results and command snippets.
+// passed, named after it (each taking convergences, 032_ModelObjects.cs); probes of the probe type passed, named by it; charts
+// of a result's frequency or phase response; tools (stress, fatigue, contact, beam, bolt, fracture) whose results are made as
+// the solution's (a contact tool's as 032_ModelObjects.cs says; a fatigue tool's matrices, sensitivity and hysteresis as
+// charts); user defined results.
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -13,7 +13,7 @@ namespace HostApplication
 {
     public partial class DSTree
     {
-        /// <summary>Lets the solution add results, probes, charts, tools, user defined results and command snippets.</summary>
+        /// <summary>Lets the solution add results, probes, charts, tools and user defined results.</summary>
         void ServeSolution(DSNode solution)
         {
             solution["AddResult"] = DSNode.Call(a => AddResult(solution, (int)a[1]).Object);
@@ -28,34 +28,22 @@ namespace HostApplication
                 solution[kind.Key] = DSNode.Call(a =>
                 {
                     var tool = AddNode(solution, 0, kind.Value.Item1, kind.Value.Item2);
-                    tool["AddResult"] = DSNode.Call(b =>
-                    {
-                        int type = Convert.ToInt32(b[b.Length - 1]);   // the result type is the last argument
-                        return (kind.Value.Item2 == typeof(IDSFatigueToolAuto) && ChartTypes.ContainsKey(type) ? AddChart(tool, ResultName((int)ChartTypes[type]), type, 0) : AddResult(tool, type)).Object;
-                    });
-                    if (kind.Value.Item2 == typeof(IDSContactToolAuto))
-                    {
-                        tool["AddResult"] = DSNode.Call(b => AddResult(tool, (int)ContactResults[(uint)b[1]].Item1, ContactResults[(uint)b[1]].Item2).Object);   // by its data type
-                        tool["AddResultTable"] = DSNode.Call(b => AddNode(tool, 0, "Initial Information", typeof(IDSContactDataTableAuto)).Object);
-                    }
+                    if (kind.Value.Item2 != typeof(IDSContactToolAuto))   // a contact tool's results are made as 032_ModelObjects.cs says
+                        tool["AddResult"] = DSNode.Call(b =>
+                        {
+                            int type = Convert.ToInt32(b[b.Length - 1]);   // the result type is the last argument
+                            return (kind.Value.Item2 == typeof(IDSFatigueToolAuto) && ChartTypes.ContainsKey(type) ? AddChart(tool, ResultName((int)ChartTypes[type]), type, 0) : AddResult(tool, type)).Object;
+                        });
                     return tool.Object;
                 });
             solution["AddCustomResult"] = DSNode.Call(a => AddNode(solution, 0, "User Defined Result", typeof(IDSCustomResultAuto)).Object);
-            solution["AddCommandEditor"] = DSNode.Call(a =>
-            {
-                var editor = AddNode(solution, 0, "Commands", typeof(IDSCommandEditorAuto));
-                editor["get_Input"] = "";
-                editor["set_Text"] = DSNode.Call(b => editor["get_Input"] = b[0]);   // the text written is its input
-                return editor.Object;
-            });
         }
 
-        /// <summary>A result of the type (DSResultType) under the object, named after its type unless named; it adds convergences.</summary>
-        DSNode AddResult(DSNode parent, int type, string name = null)
+        /// <summary>A result of the type (DSResultType) under the object, named after its type.</summary>
+        DSNode AddResult(DSNode parent, int type)
         {
-            var result = AddNode(parent, 0, name ?? ResultName(type), typeof(IDSResultAuto));
+            var result = AddNode(parent, 0, ResultName(type), typeof(IDSResultAuto));
             result["get_ResultType"] = type;
-            result["AddConvergence"] = DSNode.Call(a => AddNode(result, 0, "Convergence", typeof(IDSConvergenceAuto)).Object);
             return result;
         }
 
@@ -85,15 +73,6 @@ namespace HostApplication
             { "AddStressSafetyTool", Tuple.Create("Stress Tool", typeof(IDSStressSafetyToolAuto)) }, { "AddFatigueTool", Tuple.Create("Fatigue Tool", typeof(IDSFatigueToolAuto)) },
             { "AddContactTool", Tuple.Create("Contact Tool", typeof(IDSContactToolAuto)) }, { "AddBeamTool", Tuple.Create("Beam Tool", typeof(IDSBeamToolAuto)) },
             { "AddBoltTool", Tuple.Create("Bolt Tool", typeof(IDSBoltToolAuto)) }, { "AddFractureTool", Tuple.Create("Fracture Tool", typeof(IDSFractureToolAuto)) }
-        };
-
-        /// <summary>The result types and names of a contact tool's results, by its data type (0: status, 1: penetration, 2: gap, 3: pressure, 4: frictional stress, 5: sliding distance, 6: fluid pressure).</summary>
-        static readonly Tuple<DSResultType, string>[] ContactResults =
-        {
-            Tuple.Create(DSResultType.DSContactStatus, "Status"), Tuple.Create(DSResultType.DSStatusContactPenetration, "Penetration"),
-            Tuple.Create(DSResultType.DSStatusContactGap, "Gap"), Tuple.Create(DSResultType.DSElasticPressure, "Pressure"),
-            Tuple.Create(DSResultType.DSStatusContactFrictionalPressure, "Frictional Stress"), Tuple.Create(DSResultType.DSStatusContactSlidingDistance, "Sliding Distance"),
-            Tuple.Create(DSResultType.DSStatusContactPressure, "Fluid Pressure")
         };
 
         /// <summary>The editor's names of the probes, by the probe type they are added with.</summary>
