@@ -61,7 +61,7 @@ namespace HostApplication
             this["AddGeneralLoad"] = DSNode.Call(a => AddCustomObject(DSNode.Of(Objects[(uint)(int)a[1]]), "General Load", 23, 7, new CustomLoadStandIn(), typeof(IDSGeneralLoadAuto), typeof(IDSGeneralLoad)).Object);
         }
 
-        /// <summary>The solution of an environment, made when first asked for; a result it adds is named after its result type.</summary>
+        /// <summary>The solution of an environment, made when first asked for; a result it adds is named after its result type (the DS name where a chart kind shares its number).</summary>
         public object AnswerSet(DSNode environment)
         {
             var solution = environment.Children.Items.Select(DSNode.Of).FirstOrDefault(n => n.Name == "Solution");
@@ -70,7 +70,8 @@ namespace HostApplication
             solution["AddCustomResultForACT"] = DSNode.Call(a => AddCustomObject(solution, "User Defined Result", (uint)kDispId.kIndex_Generic_Suppressed, (uint)kDispId.kIndex_Generic_State, new CustomResultStandIn(), typeof(IDSCustomResultAuto)).Object);
             solution["AddResult"] = DSNode.Call(a =>
             {
-                var result = AddNode(solution, 0, Regex.Replace(((DSResultType)(int)a[1]).ToString(), "^DS|(?<=[a-z])(?=[A-Z])", m => m.Length == 0 ? " " : ""), typeof(IDSResultAuto));
+                var kind = Enum.GetNames(typeof(DSResultType)).FirstOrDefault(n => n.StartsWith("DS") && (int)Enum.Parse(typeof(DSResultType), n) == (int)a[1]) ?? ((DSResultType)(int)a[1]).ToString();
+                var result = AddNode(solution, 0, Regex.Replace(kind, "^DS|(?<=[a-z])(?=[A-Z])", m => m.Length == 0 ? " " : ""), typeof(IDSResultAuto));
                 result["get_ResultType"] = a[1];
                 return result.Object;
             });

@@ -162,5 +162,18 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("1000.00 [lbf], 145.04 [psi], 122.00 [F], 1000.00 [lbf], 183071.23 [in^3], 61023.74 [in^3], 9300.02 [in^2], 122047.49 [in^3], 4650.01 [in^2], "
                 + "88.51 [lbf in], 122.00 [F], 0.90 [], 5.71 [lbf in^-1]\n", output);
         }
+
+        // Result Adds whose number the interop's result kinds gave another kind (or none) come back as their own type, among the solution's children.
+        [Fact]
+        public void ResultsComeBackAsTheirOwnKindUnderTheSolution()
+        {
+            string output = Run(string.Join("\n",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()", "s = model.Analyses[0].Solution",
+                "rs = [getattr(s, 'Add' + n)() for n in ('DirectionalDeformation', 'NormalStress', 'LinearizedNormalStress', 'ShearStress', 'LinearizedShearStress', "
+                + "'EquivalentCreepStrain', 'ElementalTriads', 'AcousticPressureResult', 'AcousticFarFieldSPL')]",
+                "print([type(r).__name__ for r in rs], set(r.ObjectId for r in rs) <= set(c.ObjectId for c in s.Children))", ""));
+            Assert.Contains("['DirectionalDeformation', 'NormalStress', 'LinearizedNormalStress', 'ShearStress', 'LinearizedShearStress', "
+                + "'EquivalentCreepStrain', 'ElementalTriads', 'AcousticPressureResult', 'AcousticFarFieldResult'] True\n", output);
+        }
     }
 }
