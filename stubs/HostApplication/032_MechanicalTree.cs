@@ -316,6 +316,8 @@ namespace HostApplication
             { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 2u), WBUnitCategoryType.Force },   // a bolt's preload (its first column: how it is defined)
             { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 3u), WBUnitCategoryType.Length }, { Tuple.Create(509, AnsBCLVType.ANS_BC_PRETENSION, 4u), WBUnitCategoryType.Length },
             { Tuple.Create(554, AnsBCLVType.BLV_Value, 1u), WBUnitCategoryType.Temperature }, { Tuple.Create(565, AnsBCLVType.SINGLE + 8, 1u), WBUnitCategoryType.None },
+            { Tuple.Create(538, AnsBCLVType.enumBCTypeRX, 1u), WBUnitCategoryType.Angle }, { Tuple.Create(538, AnsBCLVType.enumBCTypeRY, 1u), WBUnitCategoryType.Angle },
+            { Tuple.Create(538, AnsBCLVType.enumBCTypeRZ, 1u), WBUnitCategoryType.Angle },   // a remote displacement's rotations
         };
 
         /// <summary>Removes the object and what is under it from the tree.</summary>
@@ -402,6 +404,8 @@ namespace HostApplication
         readonly Dictionary<AnsBCLVType, LoadVariationStandIn> variations = new Dictionary<AnsBCLVType, LoadVariationStandIn>();
         readonly WBUnitCategoryType Category;
         readonly int Type;
+        /// <summary>The unit category of some load variations' values, by load variation (a bearing's stiffnesses and dampings).</summary>
+        public readonly Dictionary<AnsBCLVType, WBUnitCategoryType> Categories = new Dictionary<AnsBCLVType, WBUnitCategoryType>();
 
         /// <summary>The boundary condition of a load of the type (its category listed in LoadCategories; 0: of none).</summary>
         public AnsBCStandIn(int type = 0) { Type = type; DSTree.LoadCategories.TryGetValue(type, out Category); }
@@ -413,7 +417,8 @@ namespace HostApplication
             {
                 v = variations[p1] = new LoadVariationStandIn();
                 bool angle = Enum.GetNames(typeof(AnsBCLVType)).Any(n => n.ToUpperInvariant().Contains("ANGLE") && Equals(Enum.Parse(typeof(AnsBCLVType), n), p1));
-                v.Value.UnitCategory = angle ? WBUnitCategoryType.Angle : Category;
+                WBUnitCategoryType category;
+                v.Value.UnitCategory = angle ? WBUnitCategoryType.Angle : Categories.TryGetValue(p1, out category) ? category : Category;
                 foreach (var value in DSTree.ValueCategories.Where(c => c.Key.Item1 == Type && c.Key.Item2 == p1))
                     v.Dependents[value.Key.Item3].UnitCategory = value.Value;
             }

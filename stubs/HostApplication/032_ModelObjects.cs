@@ -3,17 +3,19 @@
 // contact debondings, interface delaminations), mesh edit (node merge groups and their node merges, node moves), mesh
 // numbering (numbering controls), symmetry (regions of the kind asked for, as a 3D model has them), virtual topology, solution
 // combination and remote points (the folder made when the model is first asked for it); the connections' beams, bearings
-// (with a boundary condition, as a spring's), body interactions, connection groups, contact tools (their results, with
+// (with a boundary condition whose stiffnesses and dampings are of their unit categories), body interactions, connection groups, contact tools (their results, with
 // convergences, and initial information) and end releases; the geometry's thicknesses, layered sections, point masses,
 // distributed masses and element orientations; the mesh's gap tools; and the UI manager's geometry handler, which adds a node
 // merge group to the model's mesh edit (made when there is none), or a node merge to the active group (else to a new one).
 // Each is inserted under the object that adds it and named as the editor names it; the model reads a folder back.
 using System;
 using System.Linq;
+using Melmedex.Common.Interop.AnsStdObjects;
 using Melmedex.Common.Interop.DSObjects;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjectTypes;
 using Melmedex.Common.Interop.SimulationUIHandlers;
+using Melmedex.Common.Interop.WBUnitTypes;
 
 namespace HostApplication
 {
@@ -71,7 +73,13 @@ namespace HostApplication
                 DSSymmetryType.DSSymmetryType_Cyclic, "Cyclic Region", DSSymmetryType.C3DMesh, DSSymmetryType.DSSymmetryType_Periodic, "Periodic Region", DSSymmetryType.P3DXY,
                 DSSymmetryType.DSSymmetryType_PreMeshedCyclic, "Pre-Meshed Cyclic Region", DSSymmetryType.PreCyclic, DSSymmetryType.DSSymmetryType_Symmetry, "Symmetry Region", DSSymmetryType.X3D)),
             In<IDSContactGroupAuto, IDSBeamConnectionAuto>("AddBeamConnection", "Beam"),
-            In<IDSContactGroupAuto, IDSBearingAuto>("AddBearing", "Bearing", (n, a) => { var bc = new AnsBCStandIn(); n["getAnsBC"] = DSNode.Call(b => b[0] = bc); }),
+            In<IDSContactGroupAuto, IDSBearingAuto>("AddBearing", "Bearing", (n, a) =>
+            {
+                var bc = new AnsBCStandIn();
+                for (int i = 37; i <= 44; i++)   // K11, K22, K12, K21, then C11, C22, C12, C21
+                    bc.Categories[(AnsBCLVType)i] = i < 41 ? WBUnitCategoryType.Stiffness : WBUnitCategoryType.TranslationalDamping;
+                n["getAnsBC"] = DSNode.Call(b => b[0] = bc);
+            }),
             In<IDSContactGroupAuto, IDSBodyInteractionAuto>("AddBodyInteraction", "Body Interaction"),
             In<IDSContactGroupAuto, IDSConnectionGroupAuto>("AddConnectionGroup", "Connection Group"),
             In<IDSContactGroupAuto, IDSContactToolAuto>("AddContactTool", "Contact Tool"),

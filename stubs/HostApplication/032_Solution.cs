@@ -5,6 +5,7 @@
 // charts); user defined results.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Melmedex.Common.Interop.DSObjectsAuto;
 using Melmedex.Common.Interop.DSObjectTypes;
@@ -32,7 +33,7 @@ namespace HostApplication
                         tool["AddResult"] = DSNode.Call(b =>
                         {
                             int type = Convert.ToInt32(b[b.Length - 1]);   // the result type is the last argument
-                            return (kind.Value.Item2 == typeof(IDSFatigueToolAuto) && ChartTypes.ContainsKey(type) ? AddChart(tool, ResultName((int)ChartTypes[type]), type, 0) : AddResult(tool, type)).Object;
+                            return (kind.Value.Item2 == typeof(IDSFatigueToolAuto) && ChartTypes.ContainsKey(type) ? AddChart(tool, ResultName(ChartTypes[type].ToString()), type, 0) : AddResult(tool, type)).Object;
                         });
                     return tool.Object;
                 });
@@ -47,7 +48,10 @@ namespace HostApplication
             return result;
         }
 
-        static string ResultName(int type) { return Regex.Replace(((DSResultType)type).ToString(), "^DS|(?<=[a-z])(?=[A-Z])", m => m.Length == 0 ? " " : ""); }
+        /// <summary>The name of a result type: its DS member's where a chart kind shares its number.</summary>
+        static string ResultName(int type) { return ResultName(Enum.GetNames(typeof(DSResultType)).FirstOrDefault(n => n.StartsWith("DS") && (int)Enum.Parse(typeof(DSResultType), n) == type) ?? ((DSResultType)type).ToString()); }
+
+        static string ResultName(string kind) { return Regex.Replace(kind, "^DS|(?<=[a-z])(?=[A-Z])", m => m.Length == 0 ? " " : ""); }
 
         /// <summary>A chart of the result type under the object: its chart type is the one listed for the result type (ChartTypes), its response type 0 (frequency) or 1 (phase).</summary>
         DSNode AddChart(DSNode parent, string name, int type, int response)

@@ -164,9 +164,9 @@ namespace Melmedex.ACT.Tests
                 "        elif depth == 0: adds(r, 1)",
                 "for o in (model, c, g, model.Mesh, model.CoordinateSystems): adds(o, 0)",
                 "model.Mesh.AddNodeMerge()",
-                "print([(o.Name, [n.Name for n in o.Children]) for o in model.MeshEdit.Children][-1])");
+                "print([(o.Name, [n.Name for n in o.Children]) for o in model.MeshEdit.Children][-1], type(model.MeshEdit.AddNodeMergeGroup().AddNodeMerge()).__name__)");
             Assert.Contains("['Bearing', 'Beam', 'ConnectionGroup', 'PointMass'] ['Bearing', 'Beam', 'Connection Group'] Point Mass True\n"
-                + "('Node Merge Group', ['Node Merge'])\n", output);
+                + "('Node Merge Group', ['Node Merge']) NodeMerge\n", output);
         }
     }
 }

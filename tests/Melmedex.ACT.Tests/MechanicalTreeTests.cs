@@ -177,7 +177,7 @@ namespace Melmedex.ACT.Tests
                 + "['DeformationProbe', 'AccelerationProbe', 'ElectricVoltageProbe', 'DeformationPhaseResponse', 'Convergence']\n", output);
         }
 
-        // Components 032 names by number (a moment's magnitude, a displacement's X) take a value for each of two steps, read in
+        // Components 032 names by number (a moment's magnitude, a displacement's X, a bearing's K11) take a value for each of two steps, read in
         // the inch system too; a harmonic pressure's components and imaginary parts each keep their own value.
         [Fact]
         public void LoadComponentsTakeValuesOverStepsAndKeepTheirOwn()
@@ -189,12 +189,26 @@ namespace Melmedex.ACT.Tests
                 "a, p = model.Analyses[0], model.Analyses[1].AddPressure()", "a.AnalysisSettings.NumberOfSteps = 2",
                 "m, d = a.AddMoment().Magnitude.Output, a.AddDisplacement().XComponent.Output",
                 "m.DiscreteValues, d.DiscreteValues = [Quantity('2 [N m]'), Quantity('7 [N m]')], [Quantity('0 [m]'), Quantity('0.001 [m]')]",
+                "model.AddConnections()", "k = model.Connections.AddBearing().StiffnessK11.Output", "k.DiscreteValues = [Quantity('1000 [N m^-1]'), Quantity('2000 [N m^-1]')]",
                 "ps = (p.YComponent, p.XComponentImag, p.ZComponent, p.YComponentImag)",
                 "for x, v in zip(ps, (5, 9, 4, 6)): x.Output.DiscreteValues = [Quantity('%d [Pa]' % v)]",
                 "print([str(x.Output.DiscreteValues[0]) for x in ps])",
                 "ExtAPI.Application.ActiveUnitSystem = MechanicalUnitSystem(System.Enum.ToObject(MechanicalUnitSystemEnum, 6))",
-                "print(', '.join('%.3f [%s]' % (q.Value, q.Unit) for q in list(m.DiscreteValues) + list(d.DiscreteValues)))", ""));
-            Assert.Contains("['5 [Pa]', '9 [Pa]', '4 [Pa]', '6 [Pa]']\n17.701 [lbf in], 61.955 [lbf in], 0.000 [in], 0.039 [in]\n", output);
+                "print(', '.join('%.3f [%s]' % (q.Value, q.Unit) for q in list(m.DiscreteValues) + list(d.DiscreteValues) + list(k.DiscreteValues)))", ""));
+            Assert.Contains("['5 [Pa]', '9 [Pa]', '4 [Pa]', '6 [Pa]']\n17.701 [lbf in], 61.955 [lbf in], 0.000 [in], 0.039 [in], 5.710 [lbf in^-1], 11.420 [lbf in^-1]\n", output);
+        }
+
+        // Result Adds whose number the interop's result kinds gave another kind (or none) come back as their own type, among the solution's children.
+        [Fact]
+        public void ResultsComeBackAsTheirOwnKindUnderTheSolution()
+        {
+            string output = Run(string.Join("\n",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()", "s = model.Analyses[0].Solution",
+                "rs = [getattr(s, 'Add' + n)() for n in ('DirectionalDeformation', 'NormalStress', 'LinearizedNormalStress', 'ShearStress', 'LinearizedShearStress', "
+                + "'EquivalentCreepStrain', 'ElementalTriads', 'AcousticPressureResult', 'AcousticFarFieldSPL')]",
+                "print([type(r).__name__ for r in rs], set(r.ObjectId for r in rs) <= set(c.ObjectId for c in s.Children))", ""));
+            Assert.Contains("['DirectionalDeformation', 'NormalStress', 'LinearizedNormalStress', 'ShearStress', 'LinearizedShearStress', "
+                + "'EquivalentCreepStrain', 'ElementalTriads', 'AcousticPressureResult', 'AcousticFarFieldResult'] True\n", output);
         }
     }
 }
