@@ -404,8 +404,6 @@ namespace HostApplication
         readonly Dictionary<AnsBCLVType, LoadVariationStandIn> variations = new Dictionary<AnsBCLVType, LoadVariationStandIn>();
         readonly WBUnitCategoryType Category;
         readonly int Type;
-        /// <summary>The unit category of some load variations' values, by load variation (a bearing's stiffnesses and dampings).</summary>
-        public readonly Dictionary<AnsBCLVType, WBUnitCategoryType> Categories = new Dictionary<AnsBCLVType, WBUnitCategoryType>();
 
         /// <summary>The boundary condition of a load of the type (its category listed in LoadCategories; 0: of none).</summary>
         public AnsBCStandIn(int type = 0) { Type = type; DSTree.LoadCategories.TryGetValue(type, out Category); }
@@ -417,8 +415,7 @@ namespace HostApplication
             {
                 v = variations[p1] = new LoadVariationStandIn();
                 bool angle = Enum.GetNames(typeof(AnsBCLVType)).Any(n => n.ToUpperInvariant().Contains("ANGLE") && Equals(Enum.Parse(typeof(AnsBCLVType), n), p1));
-                WBUnitCategoryType category;
-                v.Value.UnitCategory = angle ? WBUnitCategoryType.Angle : Categories.TryGetValue(p1, out category) ? category : Category;
+                v.Value.UnitCategory = angle ? WBUnitCategoryType.Angle : Category;
                 foreach (var value in DSTree.ValueCategories.Where(c => c.Key.Item1 == Type && c.Key.Item2 == p1))
                     v.Dependents[value.Key.Item3].UnitCategory = value.Value;
             }

@@ -77,7 +77,7 @@ namespace HostApplication
             {
                 var bc = new AnsBCStandIn();
                 for (int i = 37; i <= 44; i++)   // K11, K22, K12, K21, then C11, C22, C12, C21
-                    bc.Categories[(AnsBCLVType)i] = i < 41 ? WBUnitCategoryType.Stiffness : WBUnitCategoryType.TranslationalDamping;
+                    ((LoadVariationStandIn)bc.get_LoadVariation((AnsBCLVType)i)).Value.UnitCategory = i < 41 ? WBUnitCategoryType.Stiffness : WBUnitCategoryType.TranslationalDamping;
                 n["getAnsBC"] = DSNode.Call(b => b[0] = bc);
             }),
             In<IDSContactGroupAuto, IDSBodyInteractionAuto>("AddBodyInteraction", "Body Interaction"),

@@ -33,7 +33,7 @@ namespace HostApplication
                         tool["AddResult"] = DSNode.Call(b =>
                         {
                             int type = Convert.ToInt32(b[b.Length - 1]);   // the result type is the last argument
-                            return (kind.Value.Item2 == typeof(IDSFatigueToolAuto) && ChartTypes.ContainsKey(type) ? AddChart(tool, ResultName(ChartTypes[type].ToString()), type, 0) : AddResult(tool, type)).Object;
+                            return (kind.Value.Item2 == typeof(IDSFatigueToolAuto) && FatigueCharts.ContainsKey(type) ? AddChart(tool, ResultName(FatigueCharts[type].ToString()), type, 0) : AddResult(tool, type)).Object;
                         });
                     return tool.Object;
                 });
@@ -53,21 +53,18 @@ namespace HostApplication
 
         static string ResultName(string kind) { return Regex.Replace(kind, "^DS|(?<=[a-z])(?=[A-Z])", m => m.Length == 0 ? " " : ""); }
 
-        /// <summary>A chart of the result type under the object: its chart type is the one listed for the result type (ChartTypes), its response type 0 (frequency) or 1 (phase).</summary>
+        /// <summary>A chart of the result type (its chart type: a chart kind shares its result's number) under the object, its response type 0 (frequency) or 1 (phase).</summary>
         DSNode AddChart(DSNode parent, string name, int type, int response)
         {
-            DSResultType chartType;
             var chart = AddNode(parent, 0, name, typeof(IDSResultChartAuto));
-            chart["get_ResultChartType"] = ChartTypes.TryGetValue(type, out chartType) ? (int)chartType : type;
+            chart["get_ResultChartType"] = type;
             chart["get_ResponseType"] = response;
             return chart;
         }
 
-        /// <summary>The chart type of a chart of a result type: the response of a stress, elastic strain, deformation, acceleration, velocity; a fatigue tool's charts.</summary>
-        public static readonly Dictionary<int, DSResultType> ChartTypes = new Dictionary<int, DSResultType>
+        /// <summary>The charts a fatigue tool adds, by their type: its matrices, sensitivity and hysteresis.</summary>
+        static readonly Dictionary<int, DSResultType> FatigueCharts = new Dictionary<int, DSResultType>
         {
-            { 7, DSResultType.StressFrequencyResponse }, { 19, DSResultType.ElasticStrainFrequencyResponse }, { 26, DSResultType.DeformationXFrequencyResponse },
-            { 80, DSResultType.AccelerationXFrequencyResponse }, { 125, DSResultType.VelocityXFrequencyResponse },
             { 64, DSResultType.RainflowMatrix }, { 65, DSResultType.FatigueDamageMatrix }, { 66, DSResultType.FatigueSensitivity }, { 115, DSResultType.FatigueHysteresis }
         };
 
