@@ -85,7 +85,14 @@ namespace Melviren.FEModeler.RemoteLib
 			// The finalizer may run without Initialize having been called, or after initialization
 			// failed partway. In that case the handler and delegate fields can still be null when
 			// disconnection runs.
-			DisconnectDelegates();
+			try
+			{
+				DisconnectDelegates();
+			}
+			catch (System.Exception)
+			{
+				// Nothing can be reported from the finalizer thread.
+			}
 		}
 
 		/// <summary>
@@ -1039,8 +1046,10 @@ namespace Melviren.FEModeler.RemoteLib
 			sender = null; // setting to null to address exception in normal remoting mode where result Invoke(...) and BeginInvoke(...) do not have same behavior
 			try
 			{
+				foreach (System.EventHandler<T> handler in callback.GetInvocationList())
+				{
 				// execute the callback on a separate thread...
-				System.IAsyncResult calllBackResult = callback.BeginInvoke(sender, args, null, null);
+				System.IAsyncResult calllBackResult = handler.BeginInvoke(sender, args, null, null);
 
 				// wait for the  callback to finish, handling queued work items...
 				while (!calllBackResult.AsyncWaitHandle.WaitOne(10, false))
@@ -1054,7 +1063,8 @@ namespace Melviren.FEModeler.RemoteLib
 
 
 				// relase the callback work item.
-				callback.EndInvoke(calllBackResult);
+				handler.EndInvoke(calllBackResult);
+				}
 			}
 			catch (System.Exception ex)
 			{
