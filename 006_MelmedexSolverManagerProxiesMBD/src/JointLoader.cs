@@ -78,6 +78,8 @@ namespace Melmedex.SolverManager.Proxies.MBD
                                     p.SetNoBushingDisplacementValues(k, i, no);
                                     p.SetBushingDisplacementValues(k, i, no, pdisps);
                                     p.SetBushingForceValues(k, i, no, pforces);
+                                    System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pdisps);
+                                    System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pforces);
                                 }
                             }
                             ctr++;
