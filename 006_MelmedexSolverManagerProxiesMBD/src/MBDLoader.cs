@@ -118,17 +118,19 @@ namespace Melmedex.SolverManager.Proxies.MBD
                             // Each count is passed in infoSize so the solver knows how many values
                             // the caller expects.
                             int countInt = diags.get_NumberOfInt(i);
-                            var intPtr = default(IntPtr); // IntPtr for unmanaged memory usage
+                            var intPtr = Marshal.AllocHGlobal(countInt * sizeof(int)); // IntPtr for unmanaged memory usage
                             int infoSize = countInt;
                             diags.get_IntInfo(i, intPtr, ref infoSize);
                             int countDouble = diags.get_NumberOfDouble(i);
-                            var doublePtr = default(IntPtr); // IntPtr for unmanaged memory usage
+                            var doublePtr = Marshal.AllocHGlobal(countDouble * sizeof(double)); // IntPtr for unmanaged memory usage
                             infoSize = countDouble;
                             diags.get_DoubleInfo(i, doublePtr, ref infoSize);
                             int[] intA = new int[countInt];
                             Marshal.Copy(intPtr, intA, 0, countInt);
-                            int[] doubleA = new int[countDouble];
+                            Marshal.FreeHGlobal(intPtr);
+                            double[] doubleA = new double[countDouble];
                             Marshal.Copy(doublePtr, doubleA, 0, countDouble);
+                            Marshal.FreeHGlobal(doublePtr);
                             int countEnt = diags.get_NumberOfEntities(i);
                             string[] entNames = new string[countEnt];
                             for (int ent = 0; ent < countEnt; ent++)
@@ -138,10 +140,10 @@ namespace Melmedex.SolverManager.Proxies.MBD
                             int entIndex = 0;
                             int intIndex = 0;
                             int doubleIndex = 0;
-                            string[] rbdArgsString = new string[0];
+                            string[] rbdArgsString = new string[3];
                             // Argument positions follow a fixed order: 0 entity name, 1 integer or
                             // direction, 2 double; each position advances its own source index.
-                            for (int k = 0; k < 0; ++k)
+                            for (int k = 0; k < rbdArgsString.Length; ++k)
                             {
                                 switch (k)
                                 {
@@ -165,7 +167,7 @@ namespace Melmedex.SolverManager.Proxies.MBD
                                         }
                                         break;
                                     case 2:
-                                        int doubleVal = doubleA[doubleIndex++];
+                                        double doubleVal = doubleA[doubleIndex++];
                                         rbdArgsString[k] = doubleVal.ToString(CultureInfo.InvariantCulture);
                                         break;
                                     default:
