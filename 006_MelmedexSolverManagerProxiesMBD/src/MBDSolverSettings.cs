@@ -1396,7 +1396,7 @@ namespace Melmedex.SolverManager.Proxies.MBD
         {
             set
             {
-                SetPropertyAndFireEvent(ref forceResidualTolerance, value, () => forceResidualTolerance);
+                SetPropertyAndFireEvent(ref forceResidualTolerance, value, () => ForceResidualTolerance);
             }
             get
             {
@@ -1412,7 +1412,7 @@ namespace Melmedex.SolverManager.Proxies.MBD
         {
             set
             {
-                SetPropertyAndFireEvent(ref forceResidualToleranceValue, value, () => forceResidualToleranceValue);
+                SetPropertyAndFireEvent(ref forceResidualToleranceValue, value, () => ForceResidualToleranceValue);
             }
             get
             {
@@ -1425,7 +1425,7 @@ namespace Melmedex.SolverManager.Proxies.MBD
         {
             set
             {
-                SetPropertyAndFireEvent(ref constraintEquationResidualTolerance, value, () => constraintEquationResidualTolerance);
+                SetPropertyAndFireEvent(ref constraintEquationResidualTolerance, value, () => ConstraintEquationResidualTolerance);
             }
             get
             {
@@ -1441,7 +1441,7 @@ namespace Melmedex.SolverManager.Proxies.MBD
         {
             set
             {
-                SetPropertyAndFireEvent(ref constraintEquationResidualToleranceValue, value, () => constraintEquationResidualToleranceValue);
+                SetPropertyAndFireEvent(ref constraintEquationResidualToleranceValue, value, () => ConstraintEquationResidualToleranceValue);
             }
             get
             {
