@@ -67,16 +67,16 @@ namespace Melmedex.SolverManager.Proxies.MBD
                     // carry-over On for step 2, only steps 1 and 3 write InitialTimeStep.
                     if (i == 1 || settings.CarryOverTimeSteps[i-1] == CarryOverTimeStepType.Off)
                     {
-                        // These time-step values use current-culture formatting, unlike the end
-                        // times, so the decimal separator follows the machine's locale.
-                        xmlWriter.WriteElementString("InitialTimeStep", settings.InitialTimeSteps[i-1].ToString());
+                        // These time-step values use invariant-culture formatting, like the end
+                        // times, so the decimal separator does not follow the machine's locale.
+                        xmlWriter.WriteElementString("InitialTimeStep", settings.InitialTimeSteps[i-1].ToString(CultureInfo.InvariantCulture));
                     }
-                    xmlWriter.WriteElementString("MinimumTimeStep", settings.MinimumTimeSteps[i-1].ToString());
-                    xmlWriter.WriteElementString("MaximumTimeStep", settings.MaximumTimeSteps[i-1].ToString());
+                    xmlWriter.WriteElementString("MinimumTimeStep", settings.MinimumTimeSteps[i-1].ToString(CultureInfo.InvariantCulture));
+                    xmlWriter.WriteElementString("MaximumTimeStep", settings.MaximumTimeSteps[i-1].ToString(CultureInfo.InvariantCulture));
                 }
                 else
                 {
-                    xmlWriter.WriteElementString("TimeStep", settings.TimeSteps[i-1].ToString());
+                    xmlWriter.WriteElementString("TimeStep", settings.TimeSteps[i-1].ToString(CultureInfo.InvariantCulture));
                 }
                 xmlWriter.WriteEndElement(); // Step
             }
