@@ -184,8 +184,12 @@ namespace Melviren.Common.Utilities
         private static readonly string workbenchPlatformBinDirectory;
         private static string GetWorkbenchPlatformBinDirectory ()
         {
-            // If the aisol\bin folder was missing, workbenchBinDirectory is null and Path.Combine
-            // throws here.
+            // If the aisol\bin folder was missing, workbenchBinDirectory is null and so is this
+            // folder.
+            if (workbenchBinDirectory == null)
+            {
+                return null;
+            }
             string path = Path.Combine (workbenchBinDirectory, WorkbenchPlatform);
 
             if (!Directory.Exists (path))
