@@ -1451,10 +1451,10 @@ namespace Melviren.DesignModeler.RemoteLib
                                 bmImport.Refresh = true;
                             }
                             
-                            // Also runs when "Filename" is absent, because fileName is then null.
+                            // Runs only when "Filename" is given but empty.
                             // This clears the internal path and toggles Refresh from true to
                             // false, the reverse order of the branch above.
-                            if (string.IsNullOrEmpty(fileName))
+                            if (modifications.ContainsKey("Filename") && string.IsNullOrEmpty(fileName))
                             {
                                 bmImport.UseInternalPath(false);
                                 bmImport.SetInternalPath(fileName);
@@ -1658,10 +1658,9 @@ namespace Melviren.DesignModeler.RemoteLib
                                     {
                                         returnData["Status"] = "FAIL";
                                         returnArr.Add(returnData);
-                                        // `break` leaves the whole feature loop, not just this
-                                        // feature, so once one TurboGrid string fails, all later
-                                        // features are left out of the result.
-                                        break;
+                                        // `continue` skips only this feature, so later features
+                                        // are still gathered.
+                                        continue;
                                     }
 
                                     string hubString = null;
@@ -1675,7 +1674,7 @@ namespace Melviren.DesignModeler.RemoteLib
                                     {
                                         returnData["Status"] = "FAIL";
                                         returnArr.Add(returnData);
-                                        break;
+                                        continue;
                                     }
 
                                     string shrudString = null;
@@ -1689,7 +1688,7 @@ namespace Melviren.DesignModeler.RemoteLib
                                     {
                                         returnData["Status"] = "FAIL";
                                         returnArr.Add(returnData);
-                                        break;
+                                        continue;
                                     }
 
 
@@ -1704,7 +1703,7 @@ namespace Melviren.DesignModeler.RemoteLib
                                     {
                                         returnData["Status"] = "FAIL";
                                         returnArr.Add(returnData);
-                                        break;
+                                        continue;
                                     }
                                     
                                     returnArr.Add(returnData);
@@ -1882,8 +1881,8 @@ namespace Melviren.DesignModeler.RemoteLib
         {
             string relative = string.Empty;
             // The match is a prefix test on the raw string that is case-sensitive and does not
-            // normalise separators. When there is no prefix, relative stays empty, and since every
-            // string ends with "", the first feature of this type matches.
+            // normalise separators. When there is no prefix, relative stays empty, and only an
+            // exact match of the full path counts.
             if (!string.IsNullOrEmpty(projectFolder) && source.StartsWith(projectFolder))
             {
                 relative = source.Substring(projectFolder.Length);
@@ -1908,7 +1907,7 @@ namespace Melviren.DesignModeler.RemoteLib
                         // Returns the first match in feature order; a null SourceName makes
                         // EndsWith throw.
                         if (impFeature.SourceName == source ||
-                            impFeature.SourceName.EndsWith(relative))
+                            (relative.Length > 0 && impFeature.SourceName.EndsWith(relative)))
                         {
                             return impFeature;
                         }
@@ -1948,7 +1947,7 @@ namespace Melviren.DesignModeler.RemoteLib
                     {
                         IAnsAttach impFeature = (IAnsAttach)obj;
                         if (impFeature.SourceName == source ||
-                            impFeature.SourceName.EndsWith(relative))
+                            (relative.Length > 0 && impFeature.SourceName.EndsWith(relative)))
                         {
                             return impFeature;
                         }
