@@ -139,7 +139,7 @@ namespace Melmedex.Solvers.RBD
             FAERRORCODE outcomeCode;
             FAERRORCODE partiallomputed;
             // Outcome and partial status are read from diagnostics only after a successful solve.
-            // On failure both stay FENoError, and the report is written in either case.
+            // On failure both are set to FEOutcome_Aborted, and the report is written in either case.
             if (hr == E_MS_Status.StatusSuccess)
             {
                 outcomeCode = this.ProcessSolverOutcome();
@@ -150,8 +150,8 @@ namespace Melmedex.Solvers.RBD
             }
             else
             {
-                outcomeCode = FAERRORCODE.FENoError;
-                partiallomputed = FAERRORCODE.FENoError;
+                outcomeCode = FAERRORCODE.FEOutcome_Aborted;
+                partiallomputed = FAERRORCODE.FEOutcome_Aborted;
             }
             // Write the CAERepOut.dat
             CAERepOutputHelper repOut = new CAERepOutputHelper(_system);
