@@ -58,7 +58,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         // Query if this mesh object is persistent
         [DispId(9)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void IsRegionMeshPersistent([In()] ref bool isMeshPersistent);
+        void IsRegionMeshPersistent([In(), Out()] ref bool isMeshPersistent);
         
         // Reserve memory for number of nodes. It is optional, but recommended.
         // Attempt to add different number of nodes later will result in failure
