@@ -161,7 +161,7 @@ public interface IRegionMeshConfig
     /// variable and read it after the call.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall), DispId(82)]
-    void IsRegionConfigPersistent([In] ref bool isMeshPersistent);
+    void IsRegionConfigPersistent([In, Out] ref bool isMeshPersistent);
 
     [MethodImpl(MethodImplOptions.InternalCall), DispId(83)]
     void StartIgnoreSuppression();
