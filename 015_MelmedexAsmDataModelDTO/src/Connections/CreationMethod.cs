@@ -117,20 +117,28 @@ namespace Melmedex.Asm.DataModel.DTO.Connections
     }
 
     /// <summary>
-    /// Members have no EnumMember attribute. With DataContract on the enum they are left out of the
-    /// contract, and serializing any of these values fails.
+    /// Members have EnumMember attributes without a Value, so each is serialized as its member name.
     /// </summary>
     [DataContract(Namespace="")]
     public enum AuxilaryObjectType
     {
+        [EnumMember]
         PenetrationTolerance,
+        [EnumMember]
         Stiffness,
+        [EnumMember]
         Friction,
+        [EnumMember]
         BondedSettings,
+        [EnumMember]
         InterfaceGapAdjustment,
+        [EnumMember]
         EdgeEdgeSettings,
+        [EnumMember]
         ElasticSlip,
+        [EnumMember]
         Pinball,
+        [EnumMember]
         HeatGeneration
     }
 
