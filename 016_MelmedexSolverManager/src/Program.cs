@@ -78,9 +78,9 @@ namespace Melmedex.SolverManager
                 {
                     ProcessStartInfo startInfo = new ProcessStartInfo();
                     startInfo.FileName = "chmod";
-                    // The path is quoted so spaces survive; 666 lets any user read and write the
-                    // file.
-                    startInfo.Arguments = string.Format("666 \"{0}\"", portFilePath);
+                    // The path is quoted so spaces survive; 644 lets any user read the file but
+                    // only the owner write it.
+                    startInfo.Arguments = string.Format("644 \"{0}\"", portFilePath);
                     // The chmod process is not waited on, so the permission change may finish
                     // after this method returns.
                     process = Process.Start(startInfo);
