@@ -237,12 +237,18 @@ namespace Melviren.AQWA.RemoteLib
                         //When we execute the cached API, we should avoid all the locks.  If
                         //a call fails, we don't want it to re-enter our synchronization primitives           
                         //to check if its Busy (which it is since we're doing this).
-                        while (_cachedAPIMethods.Count != 0)
+                        try
                         {
-                            AQWAWB2APICallback bufferedAPIMethod = _cachedAPIMethods.Dequeue();
-                            bufferedAPIMethod();
+                            while (_cachedAPIMethods.Count != 0)
+                            {
+                                AQWAWB2APICallback bufferedAPIMethod = _cachedAPIMethods.Dequeue();
+                                bufferedAPIMethod();
+                            }
                         }
-                        _currentOperation = null;
+                        finally
+                        {
+                            _currentOperation = null;
+                        }
                     }
                 }
             }
@@ -307,12 +313,18 @@ namespace Melviren.AQWA.RemoteLib
                         //When we execute the cached API, we should avoid all the locks.  If
                         //a call fails, we don't want it to re-enter our synchronization primitives           
                         //to check if its Busy (which it is since we're doing this).
-                        while (_cachedAPIMethods.Count != 0)
+                        try
                         {
-                            AQWAWB2APICallback bufferedAPIMethod = _cachedAPIMethods.Dequeue();
-                            bufferedAPIMethod();
+                            while (_cachedAPIMethods.Count != 0)
+                            {
+                                AQWAWB2APICallback bufferedAPIMethod = _cachedAPIMethods.Dequeue();
+                                bufferedAPIMethod();
+                            }
                         }
-                        _currentOperation = null;
+                        finally
+                        {
+                            _currentOperation = null;
+                        }
                     }
                 }
             }
@@ -1272,13 +1284,13 @@ namespace Melviren.AQWA.RemoteLib
                     preferencesGroup.Add(preferenceEntry);
                 }
 
-                _args.Clear();
-                _args.Add(Melviren.AQWA.RemoteItf.Commands.General.Execute);
-                _args.Add(preferencesGroup);
+                IAnsVARIANTColl requestArgs = new AnsVARIANTColl();
+                requestArgs.Add(Melviren.AQWA.RemoteItf.Commands.General.Execute);
+                requestArgs.Add(preferencesGroup);
                 // The update is only queued here. It runs later on the UI thread through
-                // GeneralCallback when ExecuteUIWorkItem is pumped, and the shared _args is passed
+                // GeneralCallback when ExecuteUIWorkItem is pumped, and requestArgs is passed
                 // as its arguments.
-                m_UIQueue.QueueUIWorkItem(m_GeneralDelegate, _args, true);
+                m_UIQueue.QueueUIWorkItem(m_GeneralDelegate, requestArgs, true);
             }
             catch (System.Exception err)
             {
