@@ -183,7 +183,7 @@ namespace Melviren.Simulation.AddinHandler
                 {
                     // In this mode, with the Mechanical window still hidden, there is no
                     // user-visible session to save, so the application quits instead of warning.
-                    if (this._dsAppObject.NinjaMechanicalIsHidden)
+                    if (this._dsAppObject != null && this._dsAppObject.NinjaMechanicalIsHidden)
                     {
                         wb.FileExit();
                         return;
@@ -271,7 +271,7 @@ namespace Melviren.Simulation.AddinHandler
 
         /// <summary>
         /// Stops the serializer thread before closing the handlers. Callbacks still queued are
-        /// abandoned, and so is anyone waiting on a completion marker.
+        /// abandoned; anyone waiting on a completion marker stops waiting once the thread ends.
         /// </summary>
         public void Close()
         {
@@ -382,7 +382,11 @@ namespace Melviren.Simulation.AddinHandler
                 // order, its signal means every earlier entry has finished.
                 ExecuteAsynchronousSerializedCallback(AllCallbacksCompletedMarker, null, allCallbackCompletedMarkerEventArgs);
 
-                allCallbackCompletedMarkerEventArgs.CallbackCompleted.WaitOne();
+                while (!allCallbackCompletedMarkerEventArgs.CallbackCompleted.WaitOne(10, false))
+                {
+                    if (parentProcessHasExited || _serializerThread == null || !_serializerThread.IsAlive)
+                        break;
+                }
             }
         }
 
