@@ -420,6 +420,24 @@ namespace Melviren.Simulation.AddinHandler
                 removeEvent = (dsAppObject.AlbionSimAddinCaller as Melmedex.Common.Interop.DSWBApplet.IDSAlbionSimAddinCaller).OnActivateEDAWorkspace;
                 (removeEvent as Melmedex.Common.Interop.MelvirenCoreObjects.INoMarshalMelvirenDelegate).RemoveCFncPtr(onActivateEDAWorkspacePtr);
 
+                removeEvent = (dsAppObject.AlbionSimAddinCaller as Melmedex.Common.Interop.DSWBApplet.IDSAlbionSimAddinCaller).OnCaptionChanged;
+                (removeEvent as Melmedex.Common.Interop.MelvirenCoreObjects.INoMarshalMelvirenDelegate).RemoveCFncPtr(onCaptionChangedPtr);
+
+                removeEvent = (dsAppObject.AlbionSimAddinCaller as Melmedex.Common.Interop.DSWBApplet.IDSAlbionSimAddinCaller).OnEnvironmentDuplicated;
+                (removeEvent as Melmedex.Common.Interop.MelvirenCoreObjects.INoMarshalMelvirenDelegate).RemoveCFncPtr(onEnvironmentDuplicatedPtr);
+
+                removeEvent = (dsAppObject.Tree as Melmedex.Common.Interop.DSObjects.IDSTreeRoot).OnEnvironmentDeleted;
+                (removeEvent as Melmedex.Common.Interop.MelvirenCoreObjects.INoMarshalMelvirenDelegate).RemoveCFncPtr(onEnvironmentDeletedPtr);
+
+                removeEvent = (dsAppObject.AlbionSimAddinCaller as Melmedex.Common.Interop.DSWBApplet.IDSAlbionSimAddinCaller).OnEnvironmentNewAnalysis;
+                (removeEvent as Melmedex.Common.Interop.MelvirenCoreObjects.INoMarshalMelvirenDelegate).RemoveCFncPtr(onEnvironmentNewAnalysisPtr);
+
+                removeEvent = dsAppObject.OnProcessingStateFinished;
+                (removeEvent as Melmedex.Common.Interop.MelvirenCoreObjects.INoMarshalMelvirenDelegate).RemoveCFncPtr(onProcessingStateFinished);
+
+                removeEvent = (dsAppObject.AlbionSimAddinCaller as Melmedex.Common.Interop.DSWBApplet.IDSAlbionSimAddinCaller).OnExternalLoadGroupDeleted;
+                (removeEvent as Melmedex.Common.Interop.MelvirenCoreObjects.INoMarshalMelvirenDelegate).RemoveCFncPtr(onExternalLoadGroupDeletedPtr);
+
                 removeEvent = dsAppObject.OnAddCADMaterials;
                 (removeEvent as Melmedex.Common.Interop.MelvirenCoreObjects.INoMarshalMelvirenDelegate).RemoveCFncPtr(onAddCADMaterialsPtr);
 
@@ -769,7 +787,7 @@ namespace Melviren.Simulation.AddinHandler
             public static void AllowParentSetForegroundWindow()
             {
                 Process parentProcess = GetParentProcess();
-                AllowSetForegroundWindow(parentProcess.MainWindowHandle);
+                AllowSetForegroundWindow((IntPtr)parentProcess.Id);
             }
         }
     }
