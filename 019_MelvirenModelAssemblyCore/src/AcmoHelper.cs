@@ -248,9 +248,9 @@ namespace Melviren.ModelAssembly.Core
 
                 if (TryGetMeshAttributeValue(m, DensityAttributeId, out dVal))
                 {
-                    // Density is multiplied by dScale cubed. Example: 7850 with dScale=0.1 gives
+                    // Density is divided by dScale cubed. Example: 7850 with dScale=10 gives
                     // 7.85.
-                    dVal = dVal * dScale * dScale * dScale; //~m/L^3 => l^−3
+                    dVal = dVal / (dScale * dScale * dScale); //~m/L^3 => l^−3
                     mc.UpdateAttribute(DensityAttributeId, DatabaseItemsEntityType, dVal);
                 }
             }
