@@ -110,8 +110,8 @@ namespace Melviren.ModelAssembly.Core
             uint id = uint.Parse(rootElement.Attribute("id").Value, CultureInfo.InvariantCulture);
             string nameAttrib = rootElement.Attribute("name").Value;
             string type = rootElement.Attribute("type").Value;
-            // XElement.Value is the concatenated text of the root's descendants, not their markup.
-            string innerXmlContent = rootElement.Value;
+            // The inner markup of the root: its child nodes serialized and concatenated.
+            string innerXmlContent = string.Concat(rootElement.Nodes());
 
             // The attribute name, the xml name attribute and the xml id must all agree, e.g.
             // "CrossSection:123" with name="CrossSection:123" and id="123".
@@ -147,11 +147,12 @@ namespace Melviren.ModelAssembly.Core
         /// <summary>
         /// Rebuilds the attribute xml in the same layout that CreateFromAttribute reads. The name
         /// is derived from CrossSectionId, so it always matches the id. string.Format uses the
-        /// current culture for the doubles.
+        /// invariant culture for the doubles.
         /// </summary>
         public string ToXmlString()
         {
             return string.Format(
+                CultureInfo.InvariantCulture,
                 "<AGP_CS_ATTR CGx=\"{0}\" CGy=\"{1}\" Iyy=\"{2}\" Iyz=\"{3}\" Izz=\"{4}\" area=\"{5}\" id=\"{6}\" name=\"{7}\" type=\"{8}\">{9}</AGP_CS_ATTR>", 
                 CGx,
                 CGy,
