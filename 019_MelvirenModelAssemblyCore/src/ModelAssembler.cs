@@ -1149,7 +1149,7 @@ namespace Melviren.ModelAssembly.Core
             // existing entry is overwritten.
             if (attrColl.Count == 0)
             {
-                IPmAttribute pmAttribute = pmPart.CreateAndAddAttribute((ePMAttributeType)0, attrName, 0u);
+                IPmAttribute pmAttribute = pmPart.CreateAndAddAttribute(attributeType, attrName, 0u);
                 pmAttribute.Value = attrValue;
             }
             else
