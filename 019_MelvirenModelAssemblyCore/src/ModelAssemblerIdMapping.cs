@@ -132,9 +132,9 @@ namespace Melviren.ModelAssembly.Core
 
         public void GetRefIdMapAsArray(out int pNumIds, out IntPtr pOldIds, out IntPtr pNewIds)
         {
-            // The pinned arrays are built once and reused; later changes to RefIds are not
-            // reflected until the handles are freed by a clear or dispose.
-            if (!(_refIdsAsArray.Key.IsAllocated && _refIdsAsArray.Value.IsAllocated))
+            // The pinned arrays are reused while their length matches RefIds; otherwise they are
+            // rebuilt from the current entries.
+            if (!(_refIdsAsArray.Key.IsAllocated && _refIdsAsArray.Value.IsAllocated) || ((Array)_refIdsAsArray.Key.Target).Length != RefIds.Count)
             {
                 FreeArrays(ref _refIdsAsArray);
 
@@ -147,8 +147,7 @@ namespace Melviren.ModelAssembly.Core
                 _refIdsAsArray = new KeyValuePair<GCHandle, GCHandle>(GCHandle.Alloc(oldRefIds, GCHandleType.Pinned), GCHandle.Alloc(newRefIds, GCHandleType.Pinned));
             }
 
-            // The count comes from the live dictionary, which can differ from the cached array
-            // length if entries were added after pinning.
+            // The count comes from the live dictionary, which matches the cached array length.
             pNumIds = RefIds.Count;
             pOldIds = _refIdsAsArray.Key.AddrOfPinnedObject();
             pNewIds = _refIdsAsArray.Value.AddrOfPinnedObject();
@@ -247,9 +246,9 @@ namespace Melviren.ModelAssembly.Core
 
         private static void DictionaryToArrays<TKey, TVal>(IDictionary<TKey, TVal> dict, ref KeyValuePair<GCHandle, GCHandle> kvp, out int count, out IntPtr pKeys, out IntPtr pValues)
         {
-            // Rebuilds only when either handle is missing; a half-allocated pair is freed first so
-            // no handle leaks.
-            if (!(kvp.Key.IsAllocated && kvp.Value.IsAllocated))
+            // Rebuilds when either handle is missing or the array length no longer matches the
+            // dictionary; the old pair is freed first so no handle leaks.
+            if (!(kvp.Key.IsAllocated && kvp.Value.IsAllocated) || ((Array)kvp.Key.Target).Length != dict.Count)
             {
                 FreeArrays(ref kvp);
 
