@@ -77,8 +77,13 @@ namespace Melviren.ModelConverter.RemoteLib.ModelConverter.Model_Assembly
 
         public IModelAssemblyFileOption SlaveModelAssemblyFileOption
         {
-            // A new wrapper is made on every read, so two reads never return the same instance.
-            get { return new BaseModelAssemblyFileWrapper(_baseModelAssemblyFile.SlaveModelAssemblyFileOption); }
+            // A new wrapper is made on every read that finds a slave, so two reads never return the
+            // same instance; with no slave the read returns null.
+            get
+            {
+                var slave = _baseModelAssemblyFile.SlaveModelAssemblyFileOption;
+                return slave == null ? null : new BaseModelAssemblyFileWrapper(slave);
+            }
         }
 
         public string Source
