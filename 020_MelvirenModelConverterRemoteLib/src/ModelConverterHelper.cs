@@ -530,9 +530,10 @@ namespace Melviren.ModelConverter.RemoteLib
                     progressProvider.Progress.Report(new ModelAssemblerProgressArgs(90, "Applying unit and/or rigid transformation", 90, string.Empty));
 
                     ModelAssembler.TransformSingleModel(listOfAssemblierInput[0], unitType, out partMgr, out assemblyMesh, out unitSystemReturned);
-                    // This path updates the option at list index 0 directly.
-                    modelAssemblyFileOptions.AssemblyFileOptions[0].AddModelAssemblyIdMappings(null);
-                    modelAssemblyFileOptions.AssemblyFileOptions[0].UnitSystem = unitSystemReturned;
+                    // This path updates the first non-generic option directly.
+                    var singleFileOption = modelAssemblyFileOptions.AssemblyFileOptions.First(o => !(o is GenericModelAssemblyFileOption));
+                    singleFileOption.AddModelAssemblyIdMappings(null);
+                    singleFileOption.UnitSystem = unitSystemReturned;
                 }
                 catch (Exception ex)
                 {
