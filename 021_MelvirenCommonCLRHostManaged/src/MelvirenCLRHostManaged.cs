@@ -84,7 +84,7 @@ namespace Melviren.Common.CLRHostManaged
         public Object GetRemoteObject(String type, String uri, String exe)
         {
             BinaryServerFormatterSinkProvider server = new BinaryServerFormatterSinkProvider();
-            server.TypeFilterLevel = System.Runtime.Serialization.Formatters.TypeFilterLevel.Full;
+            server.TypeFilterLevel = System.Runtime.Serialization.Formatters.TypeFilterLevel.Low;
 #pragma warning disable SYSLIB0011, SYSLIB0051 // Type or member is obsolete
             BinaryClientFormatterSinkProvider client = new BinaryClientFormatterSinkProvider();
 #pragma warning restore SYSLIB0011, SYSLIB0051 // Type or member is obsolete
