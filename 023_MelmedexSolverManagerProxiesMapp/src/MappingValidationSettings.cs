@@ -992,7 +992,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
                 if (displayMinimumAbsolute == null) return false;
                 double val = displayMinimumAbsolute.Value;
                 if ((val != double.MaxValue) && ((displayMinimumAbsolute < minimumAbsolute) ||
-                    (displayMinimumAbsolute > maximumAbsolute)) && (IsUndefined(val)))
+                    (displayMinimumAbsolute > maximumAbsolute)) && (IsDefined(val)))
                     return false;
             }
             else if (propertyName == "DisplayMaximumAbsolute")
@@ -1000,7 +1000,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
                 if (displayMaximumAbsolute == null) return false;
                 double val = displayMaximumAbsolute.Value;
                 if ((val != double.MinValue) && ((displayMaximumAbsolute > maximumAbsolute) ||
-                    (displayMaximumAbsolute < minimumAbsolute)) && (IsUndefined(val)))
+                    (displayMaximumAbsolute < minimumAbsolute)) && (IsDefined(val)))
                     return false;
             }
             else if (propertyName == "DisplayMinimumSourceValue")
@@ -1345,20 +1345,20 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
 			xmlWriter.WriteStartElement("MappingValidationBaseSettings");
             xmlWriter.WriteElementString("MapValidationType", this.mapValidationType.ToString());
             xmlWriter.WriteElementString("Id", this.id.ToString());
-                        xmlWriter.WriteElementString("PercentError", this.percentError.ToString());
+                        xmlWriter.WriteElementString("PercentError", this.percentError.ToString(System.Globalization.CultureInfo.InvariantCulture.NumberFormat));
             xmlWriter.WriteElementString("AbsoluteUnitQuantity", this.variableUnitQuantity);
             xmlWriter.WriteElementString("Display", this.display.ToString());
-            xmlWriter.WriteElementString("Scale", this.scale.ToString());
+            xmlWriter.WriteElementString("Scale", this.scale.ToString(System.Globalization.CultureInfo.InvariantCulture.NumberFormat));
             xmlWriter.WriteElementString("DisplayInParent", this.displayInParent.ToString());
             xmlWriter.WriteElementString("LegendDivisions", this.legendDivisions.ToString());
             // The "R" format keeps the doubles exact, including the MaxValue and MinValue
             // undefined markers, so they read back as undefined.
-            xmlWriter.WriteElementString("Minimum", this.minimum.ToString("R"));
-            xmlWriter.WriteElementString("Maximum", this.maximum.ToString("R"));
+            xmlWriter.WriteElementString("Minimum", this.minimum.ToString("R", System.Globalization.CultureInfo.InvariantCulture.NumberFormat));
+            xmlWriter.WriteElementString("Maximum", this.maximum.ToString("R", System.Globalization.CultureInfo.InvariantCulture.NumberFormat));
             xmlWriter.WriteElementString("NumberOfItems", this.numberOfItems.ToString());
             xmlWriter.WriteElementString("DisplayType", this.outputType.ToString());
-            xmlWriter.WriteElementString("DisplayMinimumRelative", this.displayMinimumRelative.ToString("R"));
-            xmlWriter.WriteElementString("DisplayMaximumRelative", this.displayMaximumRelative.ToString("R"));
+            xmlWriter.WriteElementString("DisplayMinimumRelative", this.displayMinimumRelative.ToString("R", System.Globalization.CultureInfo.InvariantCulture.NumberFormat));
+            xmlWriter.WriteElementString("DisplayMaximumRelative", this.displayMaximumRelative.ToString("R", System.Globalization.CultureInfo.InvariantCulture.NumberFormat));
             // Quantities are written through Quantity.ToString so that Quantity.Parse in Resume
             // can read them back.
             xmlWriter.WriteElementString("DisplayMinimumAbsolute", this.displayMinimumAbsolute.ToString());
