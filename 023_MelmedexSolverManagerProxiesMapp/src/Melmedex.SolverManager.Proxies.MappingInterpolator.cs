@@ -640,9 +640,8 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
                 xmlWriter.WriteElementString("KrigingCorrFunc", _krigCorrFunc.ToString());
                 xmlWriter.WriteElementString("KrigingPolynom", _krigPolynom.ToString());
                 // The element name is spelled this way on purpose, and Resume reads the same
-                // spelling. It is written with the current culture, while Resume parses it with
-                // the invariant culture.
-                xmlWriter.WriteElementString("AdpativeToleranceLimit", _adaptiveTolerancePercent.ToString());
+                // spelling. It is written and parsed with the invariant culture.
+                xmlWriter.WriteElementString("AdpativeToleranceLimit", _adaptiveTolerancePercent.ToString(CultureInfo.InvariantCulture));
                 xmlWriter.WriteElementString("OriginX", originX.ToString());
                 xmlWriter.WriteElementString("OriginY", originY.ToString());
                 xmlWriter.WriteElementString("OriginZ", originZ.ToString());
@@ -2249,8 +2248,12 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
                         return string.Empty;
                     }
                 }
-                // This assumes a coordinate system group has been supplied whenever the id is
-                // nonzero. An id with no match shows an empty string.
+                // Without a coordinate system group, or when the id has no match, an empty string
+                // is shown.
+                if (_csysGroup == null)
+                {
+                    return string.Empty;
+                }
                 IDSCollectionAuto col = _csysGroup.CoordinateSystems as IDSCollectionAuto;
                 foreach (IDSCoordinateSystemAuto csys in col)
                 {
@@ -2975,6 +2978,10 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
                     // Id 0 is valid only for Projection, where it means "normal to plane". An id
                     // that is missing or suppressed is invalid.
                     return propertyName == "Projection";
+                }
+                if (_csysGroup == null)
+                {
+                    return false;
                 }
                 foreach (IDSCoordinateSystemAuto csys in _csysGroup.CoordinateSystems as IDSCollectionAuto)
                 {
