@@ -143,7 +143,7 @@ namespace Melmedex.ACT.WB1.ResultReader
 			properties["bindTo"] = System.Net.IPAddress.Loopback.ToString();
 			IServerChannelSinkProvider serverSinkProvider = new BinaryServerFormatterSinkProvider
 			{
-				TypeFilterLevel = TypeFilterLevel.Full
+				TypeFilterLevel = TypeFilterLevel.Low
 			};
 			IClientChannelSinkProvider clientSinkProvider = new BinaryClientFormatterSinkProvider();
 			IChannel channel = new TcpChannel(properties, clientSinkProvider, serverSinkProvider);
