@@ -160,9 +160,12 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
                 // The native side fills a caller-owned 3x3 buffer, so the array must be allocated
                 // at this size before the call.
                 double[,] resp = new double[3, 3];
-                // The status from this call is never checked, so a failure returns the zeroed 3x3
-                // array.
+                // A failure status from this call is raised as an Exception.
                 Basis_GetMatrix(ptr, resp, out status);
+                if (status != CS_Exception.CS_NO_EXCEPTION)
+                {
+                    throw new Exception(status.ToString());
+                }
                 return resp;
             }
             set
