@@ -335,8 +335,8 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			if (index >= 0 && index < _size)
 			{
 				var status = new CS_Exception();
-				// Passes true, the same flag RemoveAt passes.
-				CS_Environment.Environment_RemoveLoadAt(_environment.ptr, index, true, out status);
+				// Passes false, the same flag Remove passes.
+				CS_Environment.Environment_RemoveLoadAt(_environment.ptr, index, false, out status);
 				if (status != CS_Exception.CS_OK)
 				{
 					throw new Exception(status.ToString());
