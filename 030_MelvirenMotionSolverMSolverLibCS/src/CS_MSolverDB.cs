@@ -58,7 +58,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 				throw new Exception(status.ToString());
 			}
 
-			// HandleRef keeps this wrapper reachable while the handle is in a native call.
+			// GC.KeepAlive after each native call keeps this wrapper reachable while the handle is in use.
 			_MSolverDB = new System.Runtime.InteropServices.HandleRef(this, db);
 		}
 
@@ -74,7 +74,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			// An exception thrown from a finalizer ends the process.
 			if (status != CS_Exception.CS_OK)
 			{
-				throw new Exception(status.ToString());
+				System.Diagnostics.Trace.WriteLine(status.ToString());
 			}
 
 			_MSolverDB = new System.Runtime.InteropServices.HandleRef(this, IntPtr.Zero);
@@ -89,6 +89,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status = new CS_Exception();
 			MSolver_SetFileName(_MSolverDB.Handle, FileName, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -104,6 +105,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status = new CS_Exception();
 			MSolver_SetDirectoryName(_MSolverDB.Handle, DirectoryName, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -119,6 +121,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status = new CS_Exception();
 			var result = MSolverDB_ReadDB(_MSolverDB.Handle, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -139,6 +142,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status = new CS_Exception();
 			var result = MSolverDB_ReadDB(_MSolverDB.Handle, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -156,6 +160,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status = new CS_Exception();
 			var result = MSolverDB_WriteDB(_MSolverDB.Handle, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -176,6 +181,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status = new CS_Exception();
 			var result = MSolverDB_WriteDB(_MSolverDB.Handle, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -193,6 +199,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status = new CS_Exception();
 			var result = MSolverDB_DeleteDB(_MSolverDB.Handle, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -213,6 +220,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status = new CS_Exception();
 			var result = MSolverDB_DeleteDB(_MSolverDB.Handle, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -226,6 +234,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			var status = new CS_Exception();
 			// Native side takes an int flag: 1 overwrites, 0 does not.
 			MSolverDB_SetOverwriteFile(_MSolverDB.Handle, bOverwriteFlag ? 1 : 0, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -241,6 +250,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			var status = new CS_Exception();
 			var result = MSolverDB_CloseDatabase(_MSolverDB.Handle, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -256,6 +266,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 		{
 			var status = new CS_Exception();
 			var result = MSolverDB_OpenDataBase(_MSolverDB.Handle, bFileNew ? 1 : 0, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -273,6 +284,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			var status = new CS_Exception();
 			var result = MSolverDB_OpenDataBase(_MSolverDB.Handle, bFileNew ? 1 : 0, out status);
+			GC.KeepAlive(this);
 			if (status != CS_Exception.CS_OK)
 			{
 				throw new Exception(status.ToString());
@@ -286,6 +298,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			var status = new CS_Exception();
 			// A second Dispose passes a zero handle to the native delete.
 			MSolverDB_delete(_MSolverDB.Handle, out status);
+			GC.KeepAlive(this);
 
 			if (status != CS_Exception.CS_OK)
 			{
