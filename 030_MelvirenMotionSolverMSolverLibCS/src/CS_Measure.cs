@@ -178,7 +178,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             /// <summary>
             /// E_PartialNorm, E_ImplicitIntegrationConvergence, E_CMSDsub,
             /// E_HybridIntegrationControl and E_EventInternalData have no case in Factory, so for
-            /// them it returns the placeholder created with IntPtr.Zero.
+            /// them it returns the placeholder base wrapper created on the given pointer.
             /// </summary>
             E_CMSDsub,
             E_HybridIntegrationControl ,
@@ -620,12 +620,11 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
         /// <returns>A new derived measurement class instance.</returns>
         internal static CS_Measure Factory(IntPtr ptr)
         {
-            // Placeholder result; types without a case below return this wrapper with a zero
-            // handle rather than null.
-            CS_Measure result = new CS_Measure(IntPtr.Zero);
+            // Placeholder result; types without a case below return this base wrapper on the
+            // given pointer rather than null.
+            CS_Measure result = new CS_Measure(ptr);
             CS_Exception status;
-            // The type is read from the pointer passed in, not from result, whose handle is still
-            // zero.
+            // The type is read from the pointer passed in.
             CS_Measure.E_MeasureType type = Measure_GetMeasureType(ptr, out status);
             if (status != CS_Exception.E_NoError)
             {
