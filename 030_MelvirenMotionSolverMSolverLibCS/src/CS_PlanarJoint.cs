@@ -83,12 +83,12 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     }
 
     /// <summary>
-    /// Adds a stop meant to have only an upper limit, passing 1e17 as the minimum.
+    /// Adds a stop meant to have only an upper limit, passing -1e17 as the minimum.
     /// </summary>
     public void AddStopMax(double maxValue, int DOF, double RestitutionFactor)
     {
       CS_Exception status;
-      double minValue = 0.1e18;
+      double minValue = -0.1e18;
       PlanarJoint_AddStop(this.ptr, minValue, maxValue, DOF, RestitutionFactor, out status);
       if (status != 0)
       {
