@@ -43,11 +43,11 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion {
 		private static extern void Table_SetVerbosity(IntPtr table, int verbosity, out CS_Exception status);
 
 		/// <summary>
-		/// Script has no case, so a script table comes back as the base wrapper with a zero pointer
-		/// rather than a wrapper around its handle; any other unlisted value does the same.
+		/// Script has no case, so a script table comes back as the base wrapper around its
+		/// handle; any other unlisted value does the same.
 		/// </summary>
 		protected internal static CS_Table Factory(IntPtr ptr) {
-			CS_Table result = new CS_Table(IntPtr.Zero);
+			CS_Table result = new CS_Table(ptr);
 			CS_Exception status;
 			CS_Table.E_TableType t = CS_Table.Table_GetTableType(ptr, out status);
 			if (status != CS_Exception.Success) {
