@@ -96,12 +96,12 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
             set { Converter.SetPropertyValue(this, 44, Converter.ConvertFromDouble(value)); }
         }
 
-        [QuantityConverter(43, "Frequency")]
+        [QuantityConverter(43, "Acceleration")]
         [Melmedex.Utilities.Sdk.Published]
         public virtual Quantity MissingMassEffectZPA
         {
-            get { return Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, 43), "Frequency"); }
-            set { Converter.SetPropertyValue(this, 43, Converter.ConvertFromQuantity(value, "Frequency")); }
+            get { return Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, 43), "Acceleration"); }
+            set { Converter.SetPropertyValue(this, 43, Converter.ConvertFromQuantity(value, "Acceleration")); }
         }
 
         [QuantityConverter(47, "Frequency")]
