@@ -230,7 +230,8 @@ namespace Melmedex.ACT.Automation.Mechanical
             get
             {
                     // A null or non-boolean value reads as false, so the mesh is hidden.
-                    return Converter.GetPropertyValue(this, 25).Equals(true);
+                    object showMeshValue = Converter.GetPropertyValue(this, 25);
+                    return showMeshValue != null && showMeshValue.Equals(true);
             }
             set
             {
