@@ -274,20 +274,20 @@ namespace Melmedex.ACT.Automation.Mechanical.ImportedLoads {
         }
         
         /// <summary>
-        /// Unlike the other walks, this one uses a stack. The order is depth-first, and the child
-        /// order is reversed compared with the breadth-first walks, so match lists come back in a
-        /// different order. Folders are still expanded only when recurses is true.
+        /// Like the other walks, this one is breadth-first: direct children come first, then their
+        /// children in order, so match lists come back in tree order. Folders are still expanded
+        /// only when recurses is true.
         /// </summary>
         private void WalkDataModelObjects(bool recurses, IDataModelObjectVisitor visitor) {
-            System.Collections.Generic.Stack<Melmedex.ACT.Automation.Mechanical.DataModelObject> childStack = new System.Collections.Generic.Stack<Melmedex.ACT.Automation.Mechanical.DataModelObject>(this.Children);
+            System.Collections.Generic.Queue<Melmedex.ACT.Automation.Mechanical.DataModelObject> childStack = new System.Collections.Generic.Queue<Melmedex.ACT.Automation.Mechanical.DataModelObject>(this.Children);
             while (childStack.Any()) {
-                Melmedex.ACT.Automation.Mechanical.DataModelObject child = childStack.Pop();
+                Melmedex.ACT.Automation.Mechanical.DataModelObject child = childStack.Dequeue();
                 child.Accept(visitor);
                 if (recurses) {
                     IFolderDataModelObject folder = (child as IFolderDataModelObject);
                     if ((folder != null)) {
                         foreach (DataModelObject childChild in folder.Children) {
-                            childStack.Push(childChild);
+                            childStack.Enqueue(childChild);
                         }
                     }
                 }
