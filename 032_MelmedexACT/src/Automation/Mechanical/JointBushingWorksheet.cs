@@ -459,6 +459,8 @@ namespace Melmedex.ACT.Automation.Mechanical
 
       this._owner.set_BushingStiffnessPerUnitZ( index, newVal );
 
+      value = this._owner.get_BushingStiffnessPerUnitZ( index );
+
       
       MechanicalAPI.Instance.Addin.CallJScript( "RefreshWorksheetPage" );
       
