@@ -36,9 +36,9 @@ namespace Melmedex.ACT.Automation.Mechanical
     [Published]
     public virtual int AddThicknessLayer( string materialname, double thickness, double angle )
     {
-      // The returned value is the layer count after adding, so a section with 3 layers returns 4.
+      // The returned value is the new last index, one less than the layer count after adding, so a section with 3 layers returns 3.
       _owner.ThicknessAddLayer( materialname, thickness, angle );
-      var index = _owner.ThicknessNumberLayers;
+      var index = _owner.ThicknessNumberLayers - 1;
       // Refreshes the worksheet page so the UI shows the change; every edit below does the same.
       MechanicalAPI.Instance.Addin.CallJScript( "RefreshWorksheetPage" );
 
