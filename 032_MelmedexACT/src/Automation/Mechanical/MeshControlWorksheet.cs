@@ -23,11 +23,10 @@ namespace Melmedex.ACT.Automation.Mechanical
         [PublishedAttribute()]
         public override Int32 AddRow()
         {
-            // The new entry's index is taken as the count read after adding, which is the new
-            // row's index only if the owner reports it that way; the returned value is not reduced
-            // by one here.
+            // The new entry's index is one less than the count read after adding, since row
+            // indices are zero-based.
             _owner.AddNamedSelectionList();
-            int newRowIndex = _owner.NumNamedSelectionEntries;
+            int newRowIndex = _owner.NumNamedSelectionEntries - 1;
             Melmedex.ACT.Mechanical.MechanicalAPI.Instance.Addin.CallJScript("RefreshWorksheetPage");
             return newRowIndex;
         }
@@ -36,10 +35,8 @@ namespace Melmedex.ACT.Automation.Mechanical
         {
             if (index < RowCount && index >= 0)
             {
-                // Right after deleting the one row, the whole named-selection list is cleared, so
-                // every remaining row is removed as well.
+                // Only the row at the given index is deleted; the remaining rows are kept.
                 _owner.DeleteNamedSelectionList(index);
-                _owner.ClearNamedSelectionList();
                 Melmedex.ACT.Mechanical.MechanicalAPI.Instance.Addin.CallJScript("RefreshWorksheetPage");
             }
         }
