@@ -260,13 +260,13 @@ namespace Melmedex.ACT.Automation.Mechanical.MeshControls
         /// <summary>
         /// Gets the boolean that specifies whether or not the mesh control is active.
         /// </summary>
-        [BooleanConverter(MeshControlPropertyIndex.Suppressed, "1", "0")]
+        [BooleanConverter(MeshControlPropertyIndex.Suppressed, "0", "1")]
         [global::Melmedex.Utilities.Sdk.Published()]
         public virtual bool Active
         {
             // The stored value is compared to the boxed int 1, so a value stored under another
-            // numeric type or as the string "1" compares unequal and reads false.
-            get { return (Converter.GetPropertyValue(this, MeshControlPropertyIndex.Suppressed)).Equals(1); }
+            // numeric type or as the string "1" compares unequal and reads true.
+            get { return !(Converter.GetPropertyValue(this, MeshControlPropertyIndex.Suppressed)).Equals(1); }
         }
         
         /// <summary>
