@@ -78,10 +78,10 @@ namespace Melmedex.ACT.Automation.Mechanical.MeshControls // Sub Class of DataMo
 		[Published]
 		public virtual void GenerateMesh()
 		{
-			// The parent is cast to Mesh, so the call throws InvalidCastException if this control
+			// The parent is converted to a Mesh wrapper, so the call fails if this control
 			// sits under any other kind of parent. Meshing always runs for the whole parent mesh,
 			// not just this control.
-			Mesh meshCtrl = ((Mesh)InternalObject.Parent);
+			Mesh meshCtrl = Converter.ConvertToTypedWrapper<Mesh>(InternalObject.Parent);
 			meshCtrl.GenerateMesh();
 		}
 
