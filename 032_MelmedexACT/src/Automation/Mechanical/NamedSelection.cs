@@ -247,7 +247,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 			        // NumCriteriaEntries drops to zero, so each delete call must remove an entry.
 			        while (InternalObject.NumCriteriaEntries > 0)
 			        {
-			            InternalObject.DeleteCriteriaData(i);
+			            InternalObject.DeleteCriteriaData(0);
 			            i++;
 			        }
 
