@@ -111,8 +111,8 @@ namespace Melmedex.ACT.Automation.Mechanical
         public virtual System.Collections.Generic.IList<int> Ids
         {
             // GetMeshRegion can return null when no node is referenced or no independent mesh
-            // exists, so this getter then throws.
-            get { return GetMeshRegion().NodeIds; }
+            // exists, so this getter then returns an empty list.
+            get { IMeshRegion region = GetMeshRegion(); return region != null ? region.NodeIds : new System.Collections.Generic.List<int>(); }
             // Ids and SelectionType are fixed by this wrapper; assignments are ignored on purpose
             // to satisfy the interface.
             set { }
