@@ -185,12 +185,12 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
 		/// 'Maximum ZAxis HeatFlux' is defined in Mechanical.
 		/// </summary>
 		[property: Melmedex.Utilities.Sdk.Published()]
-		[property: QuantityConverter((Int32)Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectMember.MaximumZAxisHeatFlux, "HeatFlux")]
+		[property: QuantityConverter((Int32)Melmedex.ACT.Automation.Mechanical.Enums.DataModelObjectMember.MaximumZAxisHeatFlux, "Heat Flux")]
 		public virtual Quantity MaximumZAxisHeatFlux
 		{
 			// The quantity name passed here is the same string as in the attribute above. Getter
 			// and attribute must always change together.
-			get { return this.Converter.ConvertToQuantity((Double)this.Converter.GetPropertyValue(this, (Int32)Enums.DataModelObjectMember.MaximumZAxisHeatFlux), "HeatFlux"); }
+			get { return this.Converter.ConvertToQuantity((Double)this.Converter.GetPropertyValue(this, (Int32)Enums.DataModelObjectMember.MaximumZAxisHeatFlux), "Heat Flux"); }
 		}
 
 		/// <summary>
