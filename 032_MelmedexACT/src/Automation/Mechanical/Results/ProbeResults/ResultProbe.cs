@@ -314,9 +314,9 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
 		public virtual DataModelObject BoundaryConditionSelection
 		{
 			get { return GetGenericWrapperFromId<DataModelObject>(LocationDefinitionMethod.BoundaryCondition, 181); }
-			// T is DataModelObject, which has no branch in SetGenericWrapperToId, so this setter
-			// leaves LocationMethod unchanged.
-			set { SetGenericWrapperToId<DataModelObject>(value, 181); }
+			// T is GenericBoundaryCondition, so this setter also switches LocationMethod to
+			// BoundaryCondition.
+			set { SetGenericWrapperToId<GenericBoundaryCondition>(value, 181); }
 		}
 
 
@@ -325,7 +325,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
 		public virtual ContactRegion ContactRegionSelection
 		{
 			get { return GetGenericWrapperFromId<ContactRegion>(LocationDefinitionMethod.ContactRegion, 181); }
-			set { SetGenericWrapperToId<ContactRegion>(value, 417); }
+			set { SetGenericWrapperToId<ContactRegion>(value, 181); }
 		}
 
 
@@ -350,7 +350,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
 		[WrapperFromIdConverter(181, typeof(RemotePoint))]
 		public virtual MeshConnection MeshConnectionSelection
 		{
-			get { return GetGenericWrapperFromId<MeshConnection>(LocationDefinitionMethod.RemotePoint, 181); }
+			get { return GetGenericWrapperFromId<MeshConnection>(LocationDefinitionMethod.MeshConnection, 181); }
 			set { SetGenericWrapperToId<MeshConnection>(value, 181); }
 		}
 
@@ -358,7 +358,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
 		[WrapperFromIdConverter(181, typeof(RemotePoint))]
 		public virtual Surface SurfaceSelection
 		{
-			get { return GetGenericWrapperFromId<Surface>(LocationDefinitionMethod.RemotePoint, 181); }
+			get { return GetGenericWrapperFromId<Surface>(LocationDefinitionMethod.Surface, 181); }
 			set { SetGenericWrapperToId<Surface>(value, 181); }
 		}
 
