@@ -219,7 +219,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
         /// StrainProbeProps member it reads, MinimumMaximumPrincipalStrain. Scripts use the
         /// property name, not the enum name.
         /// </summary>
-        [QuantityConverter(98, "Strian")]
+        [QuantityConverter(98, "Strain")]
         [Published]
         public virtual Quantity MinimumStrainMaximumPrincipal
         {
@@ -228,7 +228,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
                 // Reads MinimumMaximumPrincipalStrain under a differently ordered public name.
                 // Renaming either side independently changes the scripting surface or the value
                 // read.
-                return (Quantity)Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, (int)StrainProbeProps.MinimumMaximumPrincipalStrain), "Strian");
+                return (Quantity)Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, (int)StrainProbeProps.MinimumMaximumPrincipalStrain), "Strain");
             }
         }
 
