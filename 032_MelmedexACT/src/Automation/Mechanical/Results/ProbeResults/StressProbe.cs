@@ -172,13 +172,13 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
         /// The attribute and the getter use the same quantity string here, so the metadata matches
         /// what the getter returns. Change both if the quantity kind changes.
         /// </summary>
-        [QuantityConverter(65, "Pressure")]
+        [QuantityConverter(65, "Stress")]
         [Published]
         public virtual Quantity MaximumNormalZAxisStress
         {
             get
             {
-                return (Quantity)Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, (int)StressProbeProps.MaximumNormalZAxisStress), "Pressure");
+                return (Quantity)Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, (int)StressProbeProps.MaximumNormalZAxisStress), "Stress");
             }
         }
 
@@ -306,13 +306,13 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
         /// The quantity string is shared by the attribute and the getter. Keep the pair identical
         /// when editing.
         /// </summary>
-        [QuantityConverter(66, "Pressure")]
+        [QuantityConverter(66, "Stress")]
         [Published]
         public virtual Quantity MinimumNormalZAxisStress
         {
             get
             {
-                return (Quantity)Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, (int)StressProbeProps.MinimumNormalZAxisStress), "Pressure");
+                return (Quantity)Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, (int)StressProbeProps.MinimumNormalZAxisStress), "Stress");
             }
         }
 
@@ -389,13 +389,13 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
         /// <summary>
         /// The attribute and the getter agree on the quantity string; any change must update both.
         /// </summary>
-        [QuantityConverter(22, "Pressure")]
+        [QuantityConverter(22, "Stress")]
         [Published]
         public virtual Quantity NormalZAxisStress
         {
             get
             {
-                return (Quantity)Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, (int)StressProbeProps.NormalZAxisStress), "Pressure");
+                return (Quantity)Converter.ConvertToQuantity((double)Converter.GetPropertyValue(this, (int)StressProbeProps.NormalZAxisStress), "Stress");
             }
         }
 
