@@ -110,7 +110,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results
         }
 
         [Published]
-        [UIntConverter(69)]
+        [UIntConverter(37)]
         public virtual uint Mode
         {
             get { return Converter.ConvertToUInt(Converter.GetPropertyValue(this, 37)); }
