@@ -30,17 +30,17 @@ namespace Melmedex.ACT.Common
         public void NavigateToPage(string page, string args)
         {
             // Args are parsed as name=value pairs joined by '&' and exposed to the page as one
-            // "Params" data object. Values are not URL-decoded, and a pair without '=' makes
-            // paramSplited[1] throw.
+            // "Params" data object. Values are not URL-decoded, and a pair without '=' gets an
+            // empty value.
             UriBuilder b = new UriBuilder(page);
             if (!string.IsNullOrWhiteSpace(args))
             {
                 DataObject argData = new DataObject("Params");
-                string[] argsSplited = args.Split('&');
+                string[] argsSplited = args.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string arg in argsSplited)
                 {
                     string[] paramSplited = arg.Split('=');
-                    Property p = new Property(paramSplited[0], paramSplited[1]);
+                    Property p = new Property(paramSplited[0], paramSplited.Length > 1 ? paramSplited[1] : string.Empty);
                     argData.Properties.Add(p);
                 }
 
