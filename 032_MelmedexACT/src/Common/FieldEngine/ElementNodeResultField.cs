@@ -211,7 +211,7 @@ namespace Melmedex.ACT.Common.FieldEngine
             // Location uses the element-node entity type, matching the pair layout of ids.
             _location = new ArraySelectionSet<long>(Model, Melmedex.ACT.FieldEngine.Core.FieldEngine.GetOrCreate().GetSelectableEntityTypeByType<Melmedex.ACT.FieldEngine.SelectableEntities.MeshElementNodeSEType>(), ids.ToArray());
 
-            var vec = Vector<double>.Build.DenseOfEnumerable(values);
+            var vec = global::MathNet.Numerics.LinearAlgebra.Vector<double>.Build.DenseOfEnumerable(values);
 
             return vec;
         }
