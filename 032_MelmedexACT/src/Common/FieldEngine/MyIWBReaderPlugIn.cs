@@ -76,7 +76,7 @@ namespace Melmedex.ACT.Common.FieldEngine
 		/// pNodes must be allocated by the caller with room for at least pNumNodes entries.
 		/// </summary>
 		[DispId(13)]
-		void getElementByID([In] int elemID, [Out] out int pEtypeNum, [Out] out int pRtypeNum, [Out] out int pMtypeNum, [Out] out int pNumNodes, [Out] int[] pNodes);
+		void getElementByID([In] int elemID, [Out] out int pEtypeNum, [Out] out int pRtypeNum, [Out] out int pMtypeNum, [Out] out int pNumNodes, [Out][MarshalAs(UnmanagedType.LPArray)] int[] pNodes);
 
 		[DispId(14)]
 		int get_resultSetInfo([In] WbResultSetInfoType type);
