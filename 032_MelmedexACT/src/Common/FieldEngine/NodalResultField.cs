@@ -49,7 +49,7 @@ namespace Melmedex.ACT.Common.FieldEngine
                 foreach (var item in enumerable)
                 {
                     var resulttmp = _result.GetNodeValues(Convert.ToInt32(item));
-                    resultValues.SetSubVector(entityOffset, resultComponents, Vector<double>.Build.Dense(resulttmp));
+                    resultValues.SetSubVector(entityOffset, resultComponents, Vector<double>.Build.Dense(resulttmp).Map(v => v == double.MaxValue ? 0 : v));
 
                     entityOffset += resultComponents;
                 }
@@ -67,7 +67,7 @@ namespace Melmedex.ACT.Common.FieldEngine
                     {
                         double val = (double)value;
                         // In the grouped layout, a value of double.MaxValue is written as 0. The
-                        // cell-based branch copies values unchanged.
+                        // cell-based branch does the same.
                         if (val == double.MaxValue)
                             resultValues[entityCount * valueOffset + entityOffset] = 0;
                         else
