@@ -81,9 +81,9 @@ namespace Melmedex.ACT.Common.Geometry
             // so direction vectors stay unshifted.
             if (useTranslation)
             {
-                x = x1 - transform.get_At(0, 3);
-                y = y1 - transform.get_At(1, 3);
-                z = z1 - transform.get_At(2, 3);
+                x = x1 - (transform.get_At(0, 0) * transform.get_At(0, 3) + transform.get_At(1, 0) * transform.get_At(1, 3) + transform.get_At(2, 0) * transform.get_At(2, 3));
+                y = y1 - (transform.get_At(0, 1) * transform.get_At(0, 3) + transform.get_At(1, 1) * transform.get_At(1, 3) + transform.get_At(2, 1) * transform.get_At(2, 3));
+                z = z1 - (transform.get_At(0, 2) * transform.get_At(0, 3) + transform.get_At(1, 2) * transform.get_At(1, 3) + transform.get_At(2, 2) * transform.get_At(2, 3));
             }
             else
             {
