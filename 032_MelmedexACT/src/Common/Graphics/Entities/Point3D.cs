@@ -14,6 +14,7 @@ namespace Melmedex.ACT.Common.Graphics.Entities
     {
         private readonly ObservableCollection<IWorldPoint> _points;
         private double _size = 1.0;
+        private readonly List<IWorldPoint> _subscribed = new List<IWorldPoint>();
 
         public Point3D(double size)
         {
@@ -35,6 +36,7 @@ namespace Melmedex.ACT.Common.Graphics.Entities
             {
                 _points.Add(point);
                 point.Changed += PointChanged;
+                _subscribed.Add(point);
             }
 
             _points.CollectionChanged += PointsListChanged;
@@ -57,6 +59,7 @@ namespace Melmedex.ACT.Common.Graphics.Entities
                 foreach (IPoint point in eventArgs.NewItems)
                 {
                     point.Changed += PointChanged;
+                    _subscribed.Add((IWorldPoint)point);
                 }
             }
 
@@ -65,12 +68,28 @@ namespace Melmedex.ACT.Common.Graphics.Entities
                 foreach (IPoint point in eventArgs.OldItems)
                 {
                     point.Changed -= PointChanged;
+                    _subscribed.Remove((IWorldPoint)point);
                 }
             }
 
-            // A Reset event carries neither list, so clearing the collection neither notifies nor
-            // unsubscribes the removed points.
-            if (eventArgs.NewItems != null || eventArgs.OldItems != null)
+            // A Reset event carries neither list, so the tracked points are unsubscribed and the
+            // points still in the collection are subscribed again.
+            if (eventArgs.Action == NotifyCollectionChangedAction.Reset)
+            {
+                foreach (IWorldPoint point in _subscribed)
+                {
+                    point.Changed -= PointChanged;
+                }
+                _subscribed.Clear();
+                foreach (IWorldPoint point in _points)
+                {
+                    point.Changed += PointChanged;
+                    _subscribed.Add(point);
+                }
+            }
+
+            if (eventArgs.NewItems != null || eventArgs.OldItems != null
+                || eventArgs.Action == NotifyCollectionChangedAction.Reset)
                 NotifyChange();
         }
 
