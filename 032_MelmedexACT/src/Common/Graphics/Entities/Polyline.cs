@@ -14,6 +14,7 @@ namespace Melmedex.ACT.Common.Graphics.Entities
     internal abstract class Polyline<T> : GraphicsEntity, IPolyline<T> where T : IPoint
     {
         private readonly ObservableCollection<T> _points;
+        private readonly List<T> _subscribedPoints = new List<T>();
         private bool _closed;
 
         protected Polyline()
@@ -38,6 +39,7 @@ namespace Melmedex.ACT.Common.Graphics.Entities
             {
                 _points.Add(point);
                 point.Changed += PointChanged;
+                _subscribedPoints.Add(point);
             }
 
             //Listen on list change for changed point registration
@@ -53,22 +55,39 @@ namespace Melmedex.ACT.Common.Graphics.Entities
             //Register to changes of newly added points
             if (eventArgs.NewItems != null)
             {
-                foreach (IPoint point in eventArgs.NewItems)
+                foreach (T point in eventArgs.NewItems)
                 {
                     point.Changed += PointChanged;
+                    _subscribedPoints.Add(point);
                 }
             }
             //Remove registration of removed points
             if (eventArgs.OldItems != null)
             {
-                foreach (IPoint point in eventArgs.OldItems)
+                foreach (T point in eventArgs.OldItems)
                 {
                     point.Changed -= PointChanged;
+                    _subscribedPoints.Remove(point);
+                }
+            }
+            //A reset carries no items, so re-register against the current list
+            if (eventArgs.Action == NotifyCollectionChangedAction.Reset)
+            {
+                foreach (var point in _subscribedPoints)
+                {
+                    point.Changed -= PointChanged;
+                }
+                _subscribedPoints.Clear();
+                foreach (var point in _points)
+                {
+                    point.Changed += PointChanged;
+                    _subscribedPoints.Add(point);
                 }
             }
 
             //Notify change if list change occured
-            if (eventArgs.NewItems != null || eventArgs.OldItems != null)
+            if (eventArgs.NewItems != null || eventArgs.OldItems != null ||
+                eventArgs.Action == NotifyCollectionChangedAction.Reset)
             {
                 NotifyChange();
             }
