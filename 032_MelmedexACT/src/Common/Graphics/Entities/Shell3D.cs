@@ -22,8 +22,8 @@ namespace Melmedex.ACT.Common.Graphics.Entities
         public bool HasColors { get; private set; }
         public int TriangleCount
         {
-            // Derived from the vertex array, not the connectivity. Example: 18 doubles give 3.
-            get { return Initialized ? _vertices.Length / 6 : 0; }
+            // Derived from the converted connectivity, four entries per triangle. Example: 12 entries give 3.
+            get { return Initialized ? _connectivity.Length / 4 : 0; }
         }
 
         /// <summary>
