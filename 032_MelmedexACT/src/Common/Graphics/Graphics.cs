@@ -70,9 +70,8 @@ namespace Melmedex.ACT.Common.Graphics
 
         internal void CleanUp()
         {
-            // Dispose calls RemoveContext on this list, so a ForEach over it can end with an
-            // exception once the list changes.
-            _contexts.ForEach(context => context.Dispose());
+            // Dispose calls RemoveContext on this list, so a copy of it is iterated.
+            _contexts.ToList().ForEach(context => context.Dispose());
             _contexts.Clear();
             // Forces finalizers to run, so the COM objects held by disposed contexts are freed
             // now.
@@ -91,12 +90,12 @@ namespace Melmedex.ACT.Common.Graphics
             get { return _canRedraw; }
             set
             {
-                // A pending redraw runs before the new value is stored, so it is decided under the
-                // old CanRedraw.
+                // A pending redraw runs after the new value is stored, so it is decided under the
+                // new CanRedraw.
+                _canRedraw = value;
+
                 if (_needRedraw)
                     Redraw();
-
-                _canRedraw = value;
             }
         }
 
