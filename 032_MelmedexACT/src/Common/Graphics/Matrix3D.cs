@@ -80,6 +80,7 @@ namespace Melmedex.ACT.Common.Graphics
 		public void PreDotMatrix(Matrix3D matrix)
 		{
 			double[,] cpy = (double[,])_matrix.Clone();
+			if (matrix._matrix == _matrix) matrix = new Matrix3D(cpy);
 
 			for (int i = 0; i < 4; i++)
 			{
@@ -100,6 +101,7 @@ namespace Melmedex.ACT.Common.Graphics
 		public void PostDotMatrix(Matrix3D matrix)
 		{
 			double[,] cpy = (double[,])_matrix.Clone();
+			if (matrix._matrix == _matrix) matrix = new Matrix3D(cpy);
 
 			for (int i = 0; i < 4; i++)
 			{
