@@ -141,6 +141,8 @@ namespace Melmedex.ACT.Common.Mesh
             // pFaces is one pointer-sized slot. It receives a pointer to an array of per-face
             // pointers, each pointing to verticesPerFace ints.
             IntPtr pFaces = Marshal.AllocCoTaskMem(IntPtr.Size);
+            try
+            {
 
             const uint uFLAG_EXTERIOR_OR_SHELL = 0x04000000;
             
@@ -169,6 +171,11 @@ namespace Melmedex.ACT.Common.Mesh
             {
                 return null;
             }
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(pFaces);
+            }
         }
 
         public int[] GetTri6ExteriorFaces()
@@ -176,6 +183,8 @@ namespace Melmedex.ACT.Common.Mesh
             int numFaces = 0;
             int verticesPerFace = 0;
             IntPtr pFaces = Marshal.AllocCoTaskMem(IntPtr.Size);
+            try
+            {
 
             const uint uFLAG_EXTERIOR_OR_SHELL = 0x04000000;
             
@@ -201,6 +210,11 @@ namespace Melmedex.ACT.Common.Mesh
             {
                 return null;
             }
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(pFaces);
+            }
         }
 
         public int[] GetQuad4ExteriorFaces()
@@ -208,6 +222,8 @@ namespace Melmedex.ACT.Common.Mesh
             int numFaces = 0;
             int verticesPerFace = 0;
             IntPtr pFaces = Marshal.AllocCoTaskMem(IntPtr.Size);
+            try
+            {
 
             const uint uFLAG_EXTERIOR_OR_SHELL = 0x04000000;
 
@@ -233,6 +249,11 @@ namespace Melmedex.ACT.Common.Mesh
             {
                 return null;
             }
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(pFaces);
+            }
         }
 
         public int[] GetQuad8ExteriorFaces()
@@ -240,6 +261,8 @@ namespace Melmedex.ACT.Common.Mesh
             int numFaces = 0;
             int verticesPerFace = 0;
             IntPtr pFaces = Marshal.AllocCoTaskMem(IntPtr.Size);
+            try
+            {
 
             const uint uFLAG_EXTERIOR_OR_SHELL = 0x04000000;
 
@@ -264,6 +287,11 @@ namespace Melmedex.ACT.Common.Mesh
             else
             {
                 return null;
+            }
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(pFaces);
             }
         }
 
