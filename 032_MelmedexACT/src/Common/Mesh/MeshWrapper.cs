@@ -272,13 +272,14 @@ namespace Melmedex.ACT.Common.Mesh
                 refid = topoIds[refid];
               refIdsList.Add(refid);
               refIdsList.Add(n.get_TopologyType(j));
+              refIdsList.Add(0);
             }
 
             //// Update with new id coming from dictionary
             _sTopologyList topos = default(_sTopologyList);
-            // The buffer is sized at 4 bytes per int for refIdsList, but only two ints (id, type)
-            // are added per topology while iNumTopos divides by three, the SizeDSRefData triple
-            // width.
+            // The buffer is sized at 4 bytes per int for refIdsList, which holds one (id, type, 0)
+            // triple per topology, the layout the node queries give back, so iNumTopos divides by
+            // three, the SizeDSRefData triple width.
             topos.psTopos = Marshal.AllocCoTaskMem(4*refIdsList.Count);
             Marshal.Copy(refIdsList.ToArray(), 0, topos.psTopos, refIdsList.Count);
             topos.iNumTopos = refIdsList.Count/3;
@@ -288,7 +289,7 @@ namespace Melmedex.ACT.Common.Mesh
 
           for (int bodyIndex = 0; bodyIndex < pm.NumBodies; bodyIndex++)
           {
-            var body = am.GetBody(bodyIndex, 1);
+            var body = pm.GetBody(bodyIndex, 1);
             if (topoIds.ContainsKey(body.Id))
               body.Id = topoIds[body.Id];
             IMeshConstruct bodyConstruct = (IMeshConstruct)body;
@@ -836,9 +837,9 @@ namespace Melmedex.ACT.Common.Mesh
       }
       else if (et == _eElementType.Point || et == _eElementType.Point2 || et == _eElementType.Beam2 || et == _eElementType.Beam3)
       {
-        // This branch reads nodes[1], so every type here, point types included, must supply at
-        // least two node ids.
-        edges.Add(new[] { nodes[0], nodes[1] });
+        // This branch reads nodes[1]; a single-node element has no edge.
+        if (nodes.Length > 1)
+          edges.Add(new[] { nodes[0], nodes[1] });
       }
       return edges;
     }
