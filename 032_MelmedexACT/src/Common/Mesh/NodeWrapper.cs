@@ -207,6 +207,10 @@ namespace Melmedex.ACT.Common.Mesh
 		public IGeoBody GetBody()
 		{
 			IList<int> bodyIds = BodyIds;
+			if (bodyIds.Count == 0)
+			{
+				return null;
+			}
 			//there can be more than one body but in most cases there is one body
 			int bodyId = bodyIds[bodyIds.Count - 1];
 
