@@ -275,12 +275,11 @@ namespace Melmedex.ACT.Common.Post.Legacy
                 double[] values = new double[elementIds.Count()*componentCount];
                 foreach (int elementId in elementIds)
                 {
-                    // A null result for an element with no data is not checked here and fails on
-                    // indexing.
+                    // An element with no data gives null and is filled with the missing marker.
                     tempValues = GetElementValues(elementId);                                            
                     for (int i = 0; i < componentCount; ++i)
                     {
-                        values[n] = tempValues[i];
+                        values[n] = tempValues != null ? tempValues[i] : double.MaxValue;
                         ++n;
                     }                   
                 }
@@ -524,7 +523,7 @@ namespace Melmedex.ACT.Common.Post.Legacy
                     tempValues = GetElementValues(elementId);
                     for (int i = 0; i < componentCount; ++i)
                     {
-                        values[n] = tempValues[i];
+                        values[n] = tempValues != null ? tempValues[i] : double.MaxValue;
                         ++n;
                     }
                 }
