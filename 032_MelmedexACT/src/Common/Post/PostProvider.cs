@@ -329,7 +329,7 @@ namespace Melmedex.ACT.Common.Post
             else if (type == WBResultSetInfoType.DefaultResultSet)
                 return 1;
             else if (type == WBResultSetInfoType.ResultSetCount)
-                return 1;
+                return ResultSetCount;
             else if (type == WBResultSetInfoType.HasImaginaryResults)
             {
                 if (!_hasImaginary)
