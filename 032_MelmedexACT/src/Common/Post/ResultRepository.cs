@@ -34,7 +34,7 @@ namespace Melmedex.ACT.Common.Post
 
             BinaryServerFormatterSinkProvider serverProvider = new BinaryServerFormatterSinkProvider();
             serverProvider.TypeFilterLevel =
-                System.Runtime.Serialization.Formatters.TypeFilterLevel.Full;
+                System.Runtime.Serialization.Formatters.TypeFilterLevel.Low;
             BinaryClientFormatterSinkProvider clientProvider =
                 new BinaryClientFormatterSinkProvider();
 
