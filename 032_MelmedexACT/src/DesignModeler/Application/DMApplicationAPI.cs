@@ -469,8 +469,8 @@ namespace Melmedex.ACT.DesignModeler.Application
         }
 
         /// <summary>
-        /// In GUI mode the action is handed to the queue directly and is not added to
-        /// _actionsQueue, so CallAction finds no entry for it and does not run it.
+        /// In GUI mode the action is queued on the UI thread without waiting, and CallAction
+        /// takes it out of the dictionaries by its delegate key.
         /// </summary>
         public override void UICallDelegateAsync(Action action)
         {
@@ -485,7 +485,10 @@ namespace Melmedex.ACT.DesignModeler.Application
             attach.Attach(CallAction);
 
 
-            _uiWorker.QueueUIWorkItem(ansDelegate, action, false);
+            _actionsQueue.TryAdd(ansDelegate, action);
+            _attachQueue.TryAdd(ansDelegate, attach);
+
+            _uiWorker.QueueUIWorkItem(ansDelegate, ansDelegate, false);
         }
 
         /// <summary>
@@ -699,9 +702,9 @@ namespace Melmedex.ACT.DesignModeler.Application
 
                     _launcher.UpdateAndShow();
 
-                    // This relies on the wizard button existing. It does exist whenever
-                    // definitions are present and the UI is shown.
-                    _btnWizards.Checked = true;
+                    // The button is absent while loading runs before it has been created.
+                    if (_btnWizards != null)
+                        _btnWizards.Checked = true;
                 }
             }
         }
