@@ -55,12 +55,13 @@ namespace Melmedex.ACT.DesignModeler.Application
             set
             {
                 // The name is pushed to the feature first, and only when ValidateName returns 0 or
-                // 2 is the host's resulting name copied back to the entity caption.
+                // 2 and an entity is bound is the host's resulting name copied back to the entity
+                // caption.
                 Feature.Name = value;
 
                 var host = (IAnsFThirdPartyHost)Feature.Host;
                 int valid = host.ValidateName(value);
-                if (valid == 0 || valid == 2)
+                if ((valid == 0 || valid == 2) && Bound)
                 {
                     ((SimEntity)Entity).Caption = host.Name;
                 }
