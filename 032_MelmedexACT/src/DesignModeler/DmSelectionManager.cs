@@ -75,6 +75,7 @@ namespace Melmedex.ACT.DesignModeler
             if (_selectionChangedAttach == null)   // attach to the global event only once
             {
                 _selectionChangedAttach = new DSEventAttacher(_ag.AgmEvents.OnSelectionChange);
+                _selectionChangedAttach.Attach(new AnsDelegateFunc(DMOnSelectionChanged));
             }
             SelectionChanged += fct;
         }
