@@ -133,7 +133,7 @@ namespace Melmedex.ACT.DesignModeler.Geometry
                 if (surfaceType == ansSurfaceType.ansConeSurface)
                     return GeoSurfaceTypeEnum.Conical;
                 else if (surfaceType == ansSurfaceType.ansU_CylSurface)
-                    return GeoSurfaceTypeEnum.Conical;
+                    return GeoSurfaceTypeEnum.Cylindrical;
                 else if (surfaceType == ansSurfaceType.ansSphereSurface)
                     return GeoSurfaceTypeEnum.Spherical;
                 else if (surfaceType == ansSurfaceType.ansCyclideSurface)
