@@ -216,7 +216,7 @@ namespace Melmedex.ACT.DesignModeler.Geometry
             var y = y2 * APIConfig.LengthFactor;
             var z2 = point[2];
             var z = z2 * APIConfig.LengthFactor;
-            APIConfig.AgEngine.projectPointOnEntity(point, (uint)Id, result, uvresult);
+            APIConfig.AgEngine.projectPointOnEntity(new double[] { x, y, z }, (uint)Id, result, uvresult);
             return uvresult[0];
         }
 
