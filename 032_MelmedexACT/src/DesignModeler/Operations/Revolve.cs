@@ -23,10 +23,10 @@ namespace Melmedex.ACT.DesignModeler.Operations
 
         internal Revolve(GeometryBuilder builder, IEnumerable<double> origin, IEnumerable<double> axis) : base(builder)
         {
-            // Origin set here is not scaled, but the Origin setter multiplies by LengthFactor. The
-            // same point therefore gives different values depending on the path.
+            // Origin set here is scaled by LengthFactor, as in the Origin setter, so the same
+            // point gives the same value on either path.
             _axis = axis.ToArray();
-            _origin = origin.ToArray();
+            _origin = origin.Select(o => o * APIConfig.LengthFactor).ToArray();
         }
 
         public IEnumerable<IPSGeoBody> ApplyTo(IPSGeoEntity profile)
