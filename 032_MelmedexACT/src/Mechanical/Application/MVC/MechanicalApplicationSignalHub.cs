@@ -46,8 +46,12 @@ namespace Melmedex.ACT.Mechanical.Application.MVC
 
         public void Detach()
         {
-            // Abort stops only the consumer thread; the handlers added in BeginListening remain
-            // attached to the source.
+            // The handlers added in BeginListening are removed before the consumer thread is stopped.
+            _source.OnUnitsChanged -= OnUnitsChanged;
+            _source.OnActiveObjectChanged -= OnActiveObjectChanged;
+            _source.OnObjectCreated -= OnObjectCreated;
+            _source.OnObjectDeleted -= OnObjectDeleted;
+            _source.OnObjectChanged -= OnObjectChanged;
             _messageThread.Abort();
         }
 
