@@ -441,9 +441,9 @@ namespace Melmedex.ACT.Mechanical.Application
       // Attach an event handler that will call the passed action when raised
       DSEventAttacher delegateListener = new DSEventAttacher(ansDelegate);
       delegateListener.Attach(CallAction);
-      // Unlike the blocking path, the attacher is not stored in _attachQueue; only the action is
-      // tracked.
+      // As in the blocking path, the attacher is kept in _attachQueue until CallAction runs.
       _actionsQueue.TryAdd(ansDelegate, action);
+      _attachQueue.TryAdd(ansDelegate, delegateListener);
 
       // Queue the item, which will raise the Ans Delegate
       //Action queued in the Main UI thread. Don't block the torque servant thread.
@@ -724,9 +724,11 @@ namespace Melmedex.ACT.Mechanical.Application
 
         HaveToStop = true;
         _launcher.UpdateAndShow();
-        // _btnWizards is set only when UpdateWizardButton found a visible wizard; without one this
-        // line throws NullReferenceException.
-        _btnWizards.Checked = true;
+        // _btnWizards is set only when UpdateWizardButton found a visible wizard.
+        if (_btnWizards != null)
+        {
+          _btnWizards.Checked = true;
+        }
       }
     }
 
