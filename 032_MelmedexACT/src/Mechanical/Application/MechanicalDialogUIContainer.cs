@@ -145,12 +145,12 @@ namespace Melmedex.ACT.Mechanical.Application
             if (!string.IsNullOrWhiteSpace(args))
             {
                 DataObject data = new DataObject("Params");
-                foreach (string s in args.Split('&'))
+                foreach (string s in args.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    // Each "&" segment must contain "="; a segment such as "flag" has no second
-                    // part and throws. With "a=1&b=2" two properties named a and b are added.
-                    var nameValue = s.Split( '=' );
-                    Property property = new Property(nameValue[0], nameValue[1]);
+                    // A segment such as "flag" has no second part and gets an empty value.
+                    // With "a=1&b=2" two properties named a and b are added.
+                    var nameValue = s.Split( new[] { '=' }, 2 );
+                    Property property = new Property(nameValue[0], nameValue.Length > 1 ? nameValue[1] : string.Empty);
                     data.Properties.Add(property);
                 }
                 _control.DataObjects.Add(data);
