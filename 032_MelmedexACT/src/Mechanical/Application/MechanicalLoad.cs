@@ -336,7 +336,7 @@ namespace Melmedex.ACT.Mechanical.Application
 			// Unhook from the applet-wide event, then unlink the host load and the custom load
 			// from this wrapper.
 			this._processingStateFinished.Dettach(new AnsDelegateFunc(this.OnProcessingStateFinished));
-			this._dsLoad.ExternalObject = new Melmedex.Common.Interop.AAPWBAddin.AAPCustomResult();
+			this._dsLoad.ExternalObject = new Melmedex.Common.Interop.AAPWBAddin.AAPCustomLoad();
 			this._actLoad.AAPLoad = null;
 		}
 
