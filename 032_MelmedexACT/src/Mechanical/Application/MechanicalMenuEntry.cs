@@ -85,7 +85,7 @@ namespace Melmedex.ACT.Mechanical.Application
 			// Clicked is raised first. A dropdown then opens its child menu at the fixed point
 			// 10,10.
 			this.Click();
-			if (this.EntryType == Melmedex.ACT.Interfaces.UserInterface.EntryTypeEnum.Dropdown)
+			if (this.EntryType == Melmedex.ACT.Interfaces.UserInterface.EntryTypeEnum.Dropdown && this._childMenu != null)
 			{
 				this._childMenu.Popup(10, 10);
 			}
@@ -101,7 +101,7 @@ namespace Melmedex.ACT.Mechanical.Application
 				return;
 			}
 
-			if (this.EntryType == Melmedex.ACT.Interfaces.UserInterface.EntryTypeEnum.Dropdown)
+			if (this.EntryType == Melmedex.ACT.Interfaces.UserInterface.EntryTypeEnum.Dropdown && this._childMenu != null)
 			{
 				// The child menu opens at the reported point, and only then is DropDowned raised
 				// with it.
