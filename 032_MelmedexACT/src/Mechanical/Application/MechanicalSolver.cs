@@ -85,8 +85,8 @@ namespace Melmedex.ACT.Mechanical.Application
 
         public override string Caption
         {
-            get { return Environment.Name; }
-            set { Environment.Name = value; }
+            get { return Environment != null ? Environment.Name : ""; }
+            set { if (Environment != null) Environment.Name = value; }
         }
 
         public override string State
