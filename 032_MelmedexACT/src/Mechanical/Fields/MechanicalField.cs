@@ -158,9 +158,9 @@ namespace Melmedex.ACT.Mechanical.Fields
             get
             {
                 String theEnumName = Enum.GetName(typeof(AnsBCLVType), this.ComponentType);
-                // Drops the first four characters of the enum name, so BCLV_COMPONENTX_AUTO
+                // Drops the first five characters of the enum name, so BCLV_COMPONENTX_AUTO
                 // becomes COMPONENTX_AUTO.
-                return theEnumName.Substring(4);
+                return theEnumName.Substring(5);
             }
         }
 
