@@ -481,15 +481,16 @@ namespace Melmedex.ACT.Mechanical
 			IDSBranchAuto branch = (IDSBranchAuto) branchObj;
 			int errorNum = -1;
 
-			// Every callback runs, but only the last one decides the result, so an earlier error
-			// code is overwritten.
+			// Every callback runs, and the first error code reported decides the result.
 			foreach (Extension extension in this._applicationApi.ApplicationContext.Extensions)
 			{
 				if (extension.Interface.IsAnalysisValidCallback != null)
 				{
 					MechanicalExtensionAPI ext = (MechanicalExtensionAPI)extension.ExtensionAPI;
 					Analysis analysis = ext.Converter.ConvertToTypedWrapper<Analysis>((IDSEnvironmentAuto)branch.Environment);
-					errorNum = extension.Interface.IsAnalysisValidCallback(analysis, firstCheck);
+					int result = extension.Interface.IsAnalysisValidCallback(analysis, firstCheck);
+					if (errorNum == -1)
+						errorNum = result;
 				}
 			}
 
