@@ -77,16 +77,16 @@ namespace Melmedex.ACT.Mechanical.Tools
         }
 
         /// <summary>
-        /// Linear interpolation that uses a separate parameter per axis, st[0], st[1] and st[2], so
-        /// st must hold three values.
+        /// Linear interpolation that uses the single edge parameter st[0] for every axis, as
+        /// filled by Project.
         /// </summary>
         public void Position(double[] st, double[] dPnt)
         {
             if (!_isEdge)
                 throw new COMException();
             dPnt[0] = (1.0 - st[0])*_pt1[0] + st[0]*_pt2[0];
-            dPnt[1] = (1.0 - st[1])*_pt1[1] + st[1]*_pt2[1];
-            dPnt[2] = (1.0 - st[2])*_pt1[2] + st[2]*_pt2[2];
+            dPnt[1] = (1.0 - st[0])*_pt1[1] + st[0]*_pt2[1];
+            dPnt[2] = (1.0 - st[0])*_pt1[2] + st[0]*_pt2[2];
         }
 
         public void Project(double[] dPnt, double[] st, double[] dSurfPnt)
