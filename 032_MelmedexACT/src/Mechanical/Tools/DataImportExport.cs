@@ -1409,7 +1409,7 @@ namespace Melmedex.ACT.Mechanical.Tools
             treeRoot.serializeObject(id, pStm);
 
             // Test stream size
-            IntPtr valueDouble = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(int)));
+            IntPtr valueDouble = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(long)));
             // Seeking to the end (origin 2) reports the stream size. The stream is then rewound
             // (origin 0) and read in full into the buffer.
             pStm.Seek(0, 2, valueDouble);
