@@ -304,6 +304,7 @@ namespace Melmedex.ACT.Mechanical.Tools
 			    }
 			    catch
 			    {
+			        e1.Add(int.MinValue);
 			    }
 			}
 
@@ -576,7 +577,8 @@ namespace Melmedex.ACT.Mechanical.Tools
 			    try
 			    {
                     assemblyMesh.GetElementId(k, 1, 0, 0, -1, ref id1);
-                    elementIds.Add(e1[k], (int)id1);
+                    if (e1[k] != int.MinValue)
+                        elementIds.Add(e1[k], (int)id1);
 			    }
 			    catch
 			    {
