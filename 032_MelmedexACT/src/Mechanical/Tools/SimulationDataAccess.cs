@@ -624,7 +624,7 @@ namespace Melmedex.ACT.Mechanical.Tools
 
 			var tree = _tree as IDSTreeRoot;
 			tree.serializeObject(id, stream);
-			var ptr = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(System.Runtime.InteropServices.Marshal.SizeOf(typeof(int)));
+			var ptr = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(System.Runtime.InteropServices.Marshal.SizeOf(typeof(long)));
 			// Seeking zero bytes from the end (origin 2) writes the stream length into ptr. Only
 			// the low 32 bits are read back as the buffer size.
 			stream.Seek(0, 2,  ptr );
