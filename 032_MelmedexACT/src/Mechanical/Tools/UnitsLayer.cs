@@ -197,10 +197,10 @@ namespace Melmedex.ACT.Mechanical.Tools
                     return "Temperature Difference";
                 case WBUnitCategoryType.MaterialImpedance:
                     return "Material Impedance";
-                // RSAcceleration and RSAccelerationGravity both map to "RS Acceleration Gravity",
-                // so callers cannot tell the two categories apart by the returned name.
+                // RSAcceleration and RSAccelerationGravity map to separate names, so callers
+                // can tell the two categories apart by the returned name.
                 case WBUnitCategoryType.RSAcceleration:
-                    return "RS Acceleration Gravity";
+                    return "RS Acceleration";
                 case WBUnitCategoryType.RSAccelerationGravity:
                     return "RS Acceleration Gravity";
                 case WBUnitCategoryType.WarpingFactor:
