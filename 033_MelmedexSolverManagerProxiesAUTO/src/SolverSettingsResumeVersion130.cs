@@ -527,10 +527,10 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
                     settings.EulerPropertyZres = int.Parse(eulerZResolution.InnerText, System.Globalization.CultureInfo.InvariantCulture);
 
                 // EulerPropertyDisplayBox
-                XmlNode eulPropertyDisplayBox = xmlNode.SelectSingleNode("EulerPropertyDisplayBox");
+                XmlNode eulPropertyDisplayBox = eulerDomProperties.SelectSingleNode("EulerPropertyDisplayBox");
                 if (eulPropertyDisplayBox != null)
                 {
-                    string s = eulerDomProperties.Attributes["Value"].Value;
+                    string s = eulPropertyDisplayBox.Attributes["Value"].Value;
                     settings.EulerPropertyDisplayBox = bool.Parse(s);
                 }
             }
