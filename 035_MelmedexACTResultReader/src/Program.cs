@@ -77,10 +77,10 @@ namespace Melmedex.ACT.ResultReader
                             if (installLocation != null)
                             {
                                 // Native libraries loaded by the interop layer are found through
-                                // PATH, so both folders are appended for this process only; the
-                                // separator is ";" even on Unix.
+                                // PATH, so both folders are appended for this process only, using
+                                // the platform's path separator.
                                 string path = Environment.GetEnvironmentVariable("PATH");
-                                path += ";" + sFrameworkBinFolder + ";" + sAISOLBinFolder;
+                                path += Path.PathSeparator + sFrameworkBinFolder + Path.PathSeparator + sAISOLBinFolder;
                                 Environment.SetEnvironmentVariable("PATH", path, EnvironmentVariableTarget.Process);
                             }
                         }
