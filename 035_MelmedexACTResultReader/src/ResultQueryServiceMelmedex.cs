@@ -121,12 +121,12 @@ namespace Melmedex.ACT.ResultReader
                 _resultReader = null;
             }
 
-            // After Close the wrapper dictionary is null, so GetResult and resId lookups fail
-            // until a new service instance is made.
+            // After Close the wrapper dictionary is empty, so resId lookups fail
+            // until GetResult registers results again.
             if (_resultWrappers != null)
             {
                 _resultWrappers.Clear();
-                _resultWrappers = null;
+                _resultWrappers = new Dictionary<int, ResultWrapper>();
             }
 
             // Forces finalization so the reader's native resources are freed before the next file
