@@ -108,6 +108,17 @@ namespace Melmedex.Solvers.RBD.Tests
         }
 
         [Fact]
+        public void FailedSolveIsNotReportedAsNoError()
+        {
+            Write("inputfile.mbd", Read("inputfile.mbd") + "python raise Exception('bad command')\n");
+
+            Run(ProxyArgs);
+
+            Assert.Contains("Python command failed", Read("solve.out"));
+            Assert.Equal("FEOutcome_Aborted", Property(Report(), "ReturnCode"));
+        }
+
+        [Fact]
         public void J4_MissingInputFileOptionGivesMinusTwo()
         {
             Assert.Equal(254, Run("/outputfile:file.mbd"));
