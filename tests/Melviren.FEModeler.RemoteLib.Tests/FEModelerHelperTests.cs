@@ -122,5 +122,19 @@ namespace Melviren.FEModeler.Tests
                 Assert.Equal(0, host.ParaMesh.MessageCount);
             }
         }
+
+        // Every framework handler added to an event is called.
+        [Fact]
+        public void EventReachesEveryClientHandler()
+        {
+            using (var host = new FEModelerHost())
+            {
+                host.Start("twoHandlers");
+                host.WaitFor("ready");
+                host.ParaMesh.ParameterDeleted.Fire(null, new ParameterEventArgs { ParameterName = "thickness" });
+                var lines = host.WaitFor();
+                Assert.Equal(new[] { "parameterDeleted thickness", "parameterDeleted thickness", "done" }, lines.Where(l => !l.StartsWith("stderr") && l != "ready"));
+            }
+        }
     }
 }

@@ -61,6 +61,14 @@ namespace Melviren.FEModeler.Tests
                     Console.WriteLine("ready");
                     if (!sink.All.Wait(TimeSpan.FromSeconds(30))) return 1;
                     break;
+                case "twoHandlers":
+                    var first = new EventSink { Helper = helper };
+                    var second = new EventSink { Helper = helper };
+                    helper.OnParameterDeleted += first.ParameterDeleted;
+                    helper.OnParameterDeleted += second.ParameterDeleted;
+                    Console.WriteLine("ready");
+                    if (!SpinWait.SpinUntil(() => first.All.CurrentCount < 7 && second.All.CurrentCount < 7, TimeSpan.FromSeconds(30))) return 1;
+                    break;
             }
             helper.Exit(args[1] == "session");
             Console.WriteLine("done");
