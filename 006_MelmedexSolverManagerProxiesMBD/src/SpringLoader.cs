@@ -74,11 +74,13 @@ namespace Melmedex.SolverManager.Proxies.MBD
                         ptrForces = Marshal.AllocCoTaskMem(size);
                         Marshal.Copy(sd.Forces, 0, ptrForces, valueCount);
 
-                        // Unmanaged task memory holds the table values for the calls that follow.
-                        // Nothing here frees it.
+                        // Unmanaged task memory holds the table values for the calls that follow,
+                        // and is freed once the solver has copied them.
                         spring.NoDisplacementValues = valueCount;
                         spring.SetDisplacementValues(valueCount, ptrDisplacements);
                         spring.SetForceValues(valueCount, ptrForces);
+                        Marshal.FreeCoTaskMem(ptrDisplacements);
+                        Marshal.FreeCoTaskMem(ptrForces);
                     }
                 }
 
