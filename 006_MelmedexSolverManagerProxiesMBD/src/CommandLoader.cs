@@ -141,6 +141,7 @@ namespace Melmedex.SolverManager.Proxies.MBD
                     ptr = Marshal.AllocCoTaskMem(byteCount);
                     Marshal.Copy(smcommand.Parameters, 0, ptr, nOutputParameters);
                     rbdCommand.SetParameters(nOutputParameters, ptr);
+                    Marshal.FreeCoTaskMem(ptr);
                 }
                 
                 Object.AddCommand(rbdCommand);
