@@ -67,7 +67,7 @@ namespace Melmedex.Common.Interop.HydraMesh
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void IsRegionMeshPersistent([global::System.Runtime.InteropServices.InAttribute()] ref bool isMeshPersistent);
+        public virtual extern void IsRegionMeshPersistent([global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.OutAttribute()] ref bool isMeshPersistent);
         
         /// <summary>
         /// InitNodes

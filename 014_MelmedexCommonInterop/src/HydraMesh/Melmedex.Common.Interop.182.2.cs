@@ -307,7 +307,7 @@ namespace Melmedex.Common.Interop.HydraMesh {
 		/// <summary> Method IsRegionConfigPersistent</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(82)]
-		public virtual extern void IsRegionConfigPersistent([System.Runtime.InteropServices.In] ref bool isMeshPersistent);
+		public virtual extern void IsRegionConfigPersistent([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool isMeshPersistent);
 		
 		/// <summary> Method StartIgnoreSuppression</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
