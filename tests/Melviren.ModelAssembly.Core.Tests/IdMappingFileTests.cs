@@ -1,4 +1,5 @@
 using System.IO;
+using System.Runtime.InteropServices;
 using Melmedex.Common.Interop.idlDSLibrary;
 using Melviren.ModelAssembly.Core;
 using Xunit;
@@ -32,6 +33,26 @@ namespace Melviren.ModelAssembly.Core.Tests
                 Assert.Empty(back.IndependantElementIds);
             }
             finally { File.Delete(path); }
+        }
+
+        // The id arrays handed to native code follow mappings added after an earlier request.
+        [Fact]
+        public void IdArrays_FollowMappingsAddedAfterAnEarlierRequest()
+        {
+            using (var map = new ModelAssemblerIdMapping())
+            {
+                map.PartIds.Add(1, 11);
+                map.GetPartIdMapAsArray(out int n, out var oldIds, out var newIds);
+                map.PartIds.Add(2, 12);
+                map.GetPartIdMapAsArray(out n, out oldIds, out newIds);
+
+                Assert.Equal(2, n);
+                var olds = new int[n]; var news = new int[n];
+                Marshal.Copy(oldIds, olds, 0, n);
+                Marshal.Copy(newIds, news, 0, n);
+                Assert.Equal(new[] { 1, 2 }, olds);
+                Assert.Equal(new[] { 11, 12 }, news);
+            }
         }
     }
 }
