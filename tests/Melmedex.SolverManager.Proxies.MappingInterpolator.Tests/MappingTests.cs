@@ -193,6 +193,32 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
             Assert.Equal(new[] { "Source Value", "Undefined Points" }, direct);
         }
 
+        // Validation settings saved under a comma-decimal culture are read back with their values.
+        [Fact]
+        public void ValidationSettingsSavedUnderCommaCultureResumeUnchanged()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                var v = new MappingValidationSettings { PercentError = 0.01, Scale = 2.5 };
+                var text = new StringWriter();
+                using (var writer = new XmlTextWriter(text))
+                {
+                    writer.WriteStartElement("Settings");
+                    v.Save(writer);
+                    writer.WriteEndElement();
+                }
+                var doc = new XmlDocument();
+                doc.LoadXml(text.ToString());
+                var r = new MappingValidationSettings();
+                r.Resume(doc.DocumentElement);
+                Assert.Equal(0.01, r.PercentError);
+                Assert.Equal(2.5, r.Scale);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
         // J4: values convert between the user's unit system and MKS through the host's unit service.
         [Fact]
         public void UnitConvertHelperConvertsThroughUnitService()
