@@ -546,10 +546,8 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
                 {
                     settings.EulerPropertyZres = Int32.Parse(nextXmlNode.InnerText, CultureInfo.InvariantCulture);
                 }
-                // This lookup searches the EulerControls node, not EulerDomainProperties. The
-                // display-box flag is a sibling of the properties element, yet it is read only
-                // when that element is present.
-                nextXmlNode = xmlNode.SelectSingleNode("EulerPropertyDisplayBox");
+                // The display-box flag is written inside EulerDomainProperties.
+                nextXmlNode = childXmlNode.SelectSingleNode("EulerPropertyDisplayBox");
                 if (nextXmlNode != null)
                 {
                     string value = nextXmlNode.Attributes["Value"].Value;
