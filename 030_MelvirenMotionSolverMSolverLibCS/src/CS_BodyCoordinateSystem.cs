@@ -246,9 +246,11 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             CS_Exception status;
             // The native call fills the three components one by one, in x, y, z order.
             double[] value = new double[3];
-            // status is not checked here, so a native failure still returns the array without
-            // throwing.
             BodyCoordinateSystem_GetVelocity(ptr, out value[0], out value[1], out value[2], out status);
+            if (status != CS_Exception.CS_OK)
+            {
+                throw new Exception(status.ToString());
+            }
             return value;
         }
 
@@ -259,8 +261,11 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 		{
 			CS_Exception status;
 			double[] value = new double[3];
-			// As with GetVelocity, status is ignored and a failure gives back the array unchanged.
 			BodyCoordinateSystem_GetGlobalCoordinates(ptr, out value[0], out value[1], out value[2], out status);
+			if (status != CS_Exception.CS_OK)
+			{
+				throw new Exception(status.ToString());
+			}
 			return value;
 		}
 
