@@ -154,5 +154,28 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
             Assert.Equal(CharZoneDimensionType.NearFace, v130.CharZoneDimension);
             Assert.Equal(AutomaticMassScalingType.Yes, v130.AutomaticMassScaling);
         }
+
+        // The Euler domain's display-box flag, which Save writes inside EulerDomainProperties, is read back by the 18.2 and 13.0 readers.
+        [Fact]
+        public void EulerPropertyDisplayBoxIsResumed()
+        {
+            var s = new AUTODYNSolverSettings();
+            s.EulerPropertyDisplayBox = false;
+            var text = new StringWriter();
+            using (var writer = new XmlTextWriter(text))
+            {
+                writer.WriteStartElement("Settings");
+                s.Save(writer);
+                writer.WriteEndElement();
+            }
+            var r = new AUTODYNSolverSettings();
+            r.Resume(Node(text.ToString()));
+            Assert.False(r.EulerPropertyDisplayBox);
+
+            var v130 = new AUTODYNSolverSettings();
+            v130.Resume(Node("<Settings><Version>13.0.0.0</Version><EulerControls><EulerDomainProperties>"
+                + "<EulerPropertyDisplayBox Value=\"False\"/></EulerDomainProperties></EulerControls></Settings>"));
+            Assert.False(v130.EulerPropertyDisplayBox);
+        }
     }
 }
