@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Melmedex.ACT.Common.Post;
+using Melmedex.ACT.Wcf.ClientServer;
 using Melmedex.ACT.Wcf.ClientServer.Core.Network;
 using Xunit;
 
@@ -46,6 +47,20 @@ namespace Melmedex.ACT.ResultReader.Tests
             _client.CurrentResultSet = 2;
             Assert.Equal(1.0, _client.CurrentTimeFreq);
             Assert.Equal(new[] { 0.0, 0.0, 0.0, 1, 2, 3 }, _client.GetResult("U").GetNodeValues(new[] { 1, 2 }));
+        }
+
+        [Fact]
+        public void Service_ServesResultsAgainAfterClose()
+        {
+            var client = new WcfClient<IResultQueryService>();
+            client.ConnectToService(_client.BaseAddress(), "ResultQueryServiceMelmedex");
+            client.Service.Open(_file);
+            client.Service.GetResult("U", -1);
+            client.Service.Close();
+            client.Service.Open(_file);
+            int id = client.Service.GetResult("U", -1);
+            client.Service.SetCurrentResultSet(2);
+            Assert.Equal(new[] { 1.0, 2, 3 }, client.Service.GetNodalResults(id, new[] { 2 }));
         }
 
         [Fact]
