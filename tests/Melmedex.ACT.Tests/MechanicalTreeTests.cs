@@ -107,6 +107,15 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("[0.0, 0.0, 1.0, -1.0, 0.0, 0.0, 0.0, -1.0, 0.0] Rectangular Cylindrical\nFalse Components 3 1.5707963267948966\n", output);
         }
 
+        // A response spectrum's zero period acceleration is an acceleration, kept and read back in the model's units.
+        [Fact]
+        public void ZeroPeriodAccelerationIsAnAcceleration()
+        {
+            string output = Run("model = ExtAPI.DataModel.Project.Model\nmodel.AddStaticStructuralAnalysis()\nr = model.Analyses[0].AddRSAcceleration()\n" +
+                "r.MissingMassEffectZPA = Quantity('9810 [mm s^-2]')\nprint(r.MissingMassEffectZPA)\n");
+            Assert.Contains("9.81 [m s^-2]\n", output);
+        }
+
         [Fact]
         public void DeletedObjectIsNotFound()
         {
