@@ -186,6 +186,34 @@ namespace Melmedex.ACT.Tests
                 + "['DeformationProbe', 'AccelerationProbe', 'ElectricVoltageProbe', 'DeformationPhaseResponse', 'Convergence']\n", output);
         }
 
+        // A strain and a heat flux probe's values come back in their quantities' units, not unitless.
+        [Fact]
+        public void ProbeValuesCarryTheirQuantitiesUnits()
+        {
+            string output = Run(string.Join("\n",
+                "from Melmedex.ACT.Automation.Mechanical.Enums import DataModelObjectMember",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()", "s = model.Analyses[0].Solution",
+                "st, hf = s.AddStrainProbe(), s.AddHeatFluxProbe()",
+                "st.Converter.SetPropertyValue(st, 98, 0.5)",
+                "hf.Converter.SetPropertyValue(hf, int(DataModelObjectMember.MaximumZAxisHeatFlux), 2.0)",
+                "print(st.MinimumStrainMaximumPrincipal, hf.MaximumZAxisHeatFlux)", ""));
+            Assert.Contains("0.5 [m m^-1] 2 [N m^-1 s^-1]\n", output);
+        }
+
+        // A probe located on a contact region or a surface reads back the object it was set to.
+        [Fact]
+        public void ProbeLocationsReadBackWhatIsSet()
+        {
+            string output = Run(string.Join("\n",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()", "s = model.Analyses[0].Solution",
+                "model.AddConnections()", "cr = model.Connections.AddConnectionGroup().AddContactRegion()",
+                "srf = model.AddConstructionGeometry().AddSurface()",
+                "p, q = s.AddDeformationProbe(), s.AddDeformationProbe()",
+                "p.ContactRegionSelection, q.SurfaceSelection = cr, srf",
+                "print(p.LocationMethod, p.ContactRegionSelection.Name, q.LocationMethod, q.SurfaceSelection.Name)", ""));
+            Assert.Contains("ContactRegion Contact Region Surface Surface\n", output);
+        }
+
         // Components 032 names by number (a moment's magnitude, a displacement's X, a bearing's K11) take a value for each of two steps, read in
         // the inch system too; a harmonic pressure's components and imaginary parts each keep their own value.
         [Fact]
