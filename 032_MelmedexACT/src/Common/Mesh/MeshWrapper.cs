@@ -1043,6 +1043,7 @@ namespace Melmedex.ACT.Common.Mesh
 
       Marshal.FreeCoTaskMem(topoList);
       Marshal.FreeCoTaskMem(nodes);
+      Marshal.FreeCoTaskMem(elementsPtr);
 
       sw2.Stop();
       sw.Stop();
