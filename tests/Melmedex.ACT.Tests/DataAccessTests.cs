@@ -98,6 +98,18 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("[1.0, 2.0, 3.0, 4.0, 5.0, 6.0]\n", output);
         }
 
+        // An element-node result the file holds for element 1 only: a read of elements 1 and 2 gives element 2 the missing marker.
+        [Fact]
+        public void ElementTheFileHoldsNoValueForReadsTheMissingMarker()
+        {
+            string output = ExampleProgram.Run("model.mechdb s.py", "model.mechdb", Model(), "r.rst", "u 0\ns 1\nn 11 0 0 0\nn 12 1 0 0\nn 13 0 1 0\n" +
+                "t 1 3 0 0 181\ne 1 1 11 12 13\ne 2 1 11 13 12\nr S ELEM SCALAR 4 S\nv S 1 1 7 8 9\n", "s.py", "import clr, System\n" +
+                "clr.AddReference('Melmedex.ACT.Interfaces')\nfrom Melmedex.ACT.Interfaces.Post import IResult\n" +
+                "r = ExtAPI.Tools.GetResultsDataFromFile(System.IO.Path.GetFullPath('r.rst'))\n" +
+                "print(list(IResult.GetElementValues(r.GetResult('S'), System.Collections.Generic.List[System.Int32]([1, 2]), False)))\n");
+            Assert.Contains("[7.0, 1.7976931348623157e+308]\n", output);
+        }
+
         [Fact]
         public void SelectedEntitiesMakeANamedSelection()
         {
