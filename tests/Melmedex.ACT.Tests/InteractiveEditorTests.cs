@@ -53,6 +53,16 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("Warning message: check mesh\n[('MyTools', ['Add force', 'Count']), ('Wizards', ['Open Wizard'])]\n", output);
         }
 
+        // The editor's clean-up at its end disposes every context drawn, each of which takes itself off the graphics' list.
+        [Fact]
+        public void CleanUpDisposesEveryDrawContext()
+        {
+            string output = Run("from System.Reflection import BindingFlags\ng = ExtAPI.Graphics\ng.Scene.Factory3D.CreateBox(1., 2., 3.)\n" +
+                "g.Scene.Factory3D.CreateBox(1., 1., 1.)\nprint(len(g.DrawContexts))\n" +
+                "g.GetType().GetMethod('CleanUp', BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, None)\nprint(len(g.DrawContexts))\n");
+            Assert.Contains("2\n0\n", output);
+        }
+
         [Fact]
         public void ShellWithWrongCoordinateCountIsRefused()
         {
