@@ -65,6 +65,13 @@ namespace Melmedex.ACT.Tests
         }
 
         [Fact]
+        public void RevolveGivesBackTheOriginItWasMadeWith()
+        {
+            string output = Run("r = b.Operations.CreateRevolveOperation([1., 2., 3.], [0., 0., 1.])\nprint(list(r.Origin))");
+            Assert.Contains("[1.0, 2.0, 3.0]\nexit 0", output);
+        }
+
+        [Fact]
         public void FeatureManagerCreatesExtrusionAndNamedSelection()
         {
             string output = Run("", "fm = ExtAPI.DataModel.FeatureManager\nfm.CreateExtrusion()\nfm.CreateNamedSelection()\n" +
