@@ -39,7 +39,7 @@ namespace Melmedex.ACT.Common
                 string[] argsSplited = args.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string arg in argsSplited)
                 {
-                    string[] paramSplited = arg.Split('=');
+                    string[] paramSplited = arg.Split(new[] { '=' }, 2);
                     Property p = new Property(paramSplited[0], paramSplited.Length > 1 ? paramSplited[1] : string.Empty);
                     argData.Properties.Add(p);
                 }
