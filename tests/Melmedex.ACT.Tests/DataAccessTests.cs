@@ -180,5 +180,21 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("['Bearing', 'Beam', 'ConnectionGroup', 'PointMass'] ['Bearing', 'Beam', 'Connection Group'] Point Mass True\n"
                 + "('Node Merge Group', ['Node Merge']) NodeMerge\n", output);
         }
+
+        // A straight edge's evaluator: the one parameter Project gives back places the point on the segment.
+        [Fact]
+        public void EdgeEvaluatorPositionsAPointOnTheSegment()
+        {
+            string output = Run(
+                "clr.AddReference('Melmedex.ACT')",
+                "from Melmedex.ACT.Mechanical.Tools import BRepEvaluator",
+                "from System import Array",
+                "ev = BRepEvaluator(Array[float]([0.0, 0.0, 0.0]), Array[float]([2.0, 4.0, 6.0]))",
+                "st, p = Array[float]([0.0, 0.0]), Array[float]([0.0, 0.0, 0.0])",
+                "ev.Project(Array[float]([1.0, 2.0, 3.0]), st, Array[float]([0.0, 0.0, 0.0]))",
+                "ev.Position(st, p)",
+                "print('position', st[0], list(p))");
+            Assert.Contains("position 0.5 [1.0, 2.0, 3.0]\n", output);
+        }
     }
 }
