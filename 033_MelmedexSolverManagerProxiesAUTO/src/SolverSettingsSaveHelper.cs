@@ -968,8 +968,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
 
 
-            // The three closes at the end of this method pair, in order, with
-            // EulerPropertyDisplayBox, EulerDomainProperties and EulerControls.
+            // Closes EulerControls.
             xmlWriter.WriteEndElement(); // End for the whole Euler block
         }
 
