@@ -1217,13 +1217,16 @@ namespace Melviren.AQWA.RemoteLib
             {
                 // The handler runs on a thread-pool thread while this thread keeps running queued
                 // UI work every 10 ms. This lets the handler wait on UI work without blocking it.
-                IAsyncResult asyncResult = callback.BeginInvoke(sender, args, null, null);
+                foreach (EventHandler<T> handler in callback.GetInvocationList())
+                {
+                IAsyncResult asyncResult = handler.BeginInvoke(sender, args, null, null);
                 while (!asyncResult.AsyncWaitHandle.WaitOne(10, false))
                 {
                     m_UIQueue.ExecuteUIWorkItem();
                 }
                 // EndInvoke rethrows any exception the handler raised.
-                callback.EndInvoke(asyncResult);
+                handler.EndInvoke(asyncResult);
+                }
             }
             catch (System.Exception err)
             {
