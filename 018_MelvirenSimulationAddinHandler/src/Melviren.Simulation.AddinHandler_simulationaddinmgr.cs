@@ -310,7 +310,9 @@ namespace Melviren.Simulation.AddinHandler
             // The callback runs on a pool thread while this thread keeps draining the UI work-item
             // queue, so a callback that re-enters the UI can make progress instead of deadlocking.
             // Each pass waits 10 ms and then runs one item.
-            IAsyncResult result = callback.BeginInvoke(sender, args, null, null);
+            foreach (WB2EventCallback handler in callback.GetInvocationList())
+            {
+            IAsyncResult result = handler.BeginInvoke(sender, args, null, null);
 
             // While the WB2 asynchronous delegate has not completed, go process
             // the WB2 QueueUIWorkItem queue via execution of 1 work item 
@@ -321,7 +323,7 @@ namespace Melviren.Simulation.AddinHandler
             {
                 // EndInvoke rethrows the callback's exception. Only the two busy exceptions are
                 // turned into messages; any other exception reaches the caller.
-                callback.EndInvoke(result);
+                handler.EndInvoke(result);
             }
             catch(FrameworkBusyException)
             {
@@ -330,6 +332,7 @@ namespace Melviren.Simulation.AddinHandler
             catch (ApplicationBusyException)
             {
                 this.AddMessageToMessageDatabase("ID_OTHERAPPBUSY");
+            }
             }
         }
 
@@ -347,7 +350,8 @@ namespace Melviren.Simulation.AddinHandler
             // The callback is passed as the state object so the cleanup method can call EndInvoke
             // on it. Exceptions other than the two busy types are rethrown from the cleanup on a
             // pool thread.
-            callback.BeginInvoke(sender, args, new AsyncCallback(ExecuteAsynchronousCallbackCleanup), callback);
+            foreach (WB2EventCallback handler in callback.GetInvocationList())
+                handler.BeginInvoke(sender, args, new AsyncCallback(ExecuteAsynchronousCallbackCleanup), handler);
         }
 
         /// <summary>
