@@ -62,25 +62,24 @@ namespace Melviren.ModelAssembly.Core
             // Row-major 4x4 result. Each product row i, column j is sum over k of second[i,k] *
             // first[k,j], written in order 0..15.
             var array = new double[16];
-            var num = 0;
-            var num2 = 0;
+            var entryIndex = 0;
 
-            for (int i = num; i < 4; i++)
+            for (int i = 0; i < 4; i++)
             {
                 for (int j = 0; j < 4; j++)
                 {
-                    double num3 = 0.0;
+                    double sum = 0.0;
                     for (int k = 0; k < 4; k++)
                     {
                         // With this row-vector ordering (v * second * first), second acts before
                         // first. Swapping the operands changes the result for any non-commuting
                         // pair, such as a rotation and a translation.
-                        num3 += second.m_entry[i * 4 + k] *
+                        sum += second.m_entry[i * 4 + k] *
                                 first.m_entry[k * 4 + j];
                     }
 
-                    array[num2] = num3;
-                    num2++;
+                    array[entryIndex] = sum;
+                    entryIndex++;
                 }
             }
 
