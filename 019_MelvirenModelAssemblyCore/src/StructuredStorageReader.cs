@@ -198,10 +198,10 @@ namespace Melviren.ModelAssembly.Core
         private static T[] ReadDataSet<T>(IStgDatasetCpp dataSet)
         {
             var dataType = dataSet.GetDatatype();
-            Type type1;
+            Type storedType;
             try
             {
-                type1 = GetTypeFromDataType(dataType);
+                storedType = GetTypeFromDataType(dataType);
             }
             finally
             {
@@ -209,7 +209,7 @@ namespace Melviren.ModelAssembly.Core
             }
 
             // The stored element type must match T exactly. Only int and uint are recognised.
-            if (type1 != typeof(T))
+            if (storedType != typeof(T))
                 throw new ArrayTypeMismatchException();
 
             var ranks = dataSet.GetDimensions();
