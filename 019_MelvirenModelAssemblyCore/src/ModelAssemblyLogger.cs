@@ -544,8 +544,8 @@ namespace Melviren.ModelAssembly.Core
                         for (int i = 0; i < node.NumTopos; i++)
                         {
                             var topoId = node.get_TopologyId(zvIn: i);
-                            var toptoType = node.get_TopologyType(zvIn: i);
-                            indentedTextWriter.WriteLine(" ({0},{1}={2})", topoId, toptoType, (DSRefType)toptoType);
+                            var topoType = node.get_TopologyType(zvIn: i);
+                            indentedTextWriter.WriteLine(" ({0},{1}={2})", topoId, topoType, (DSRefType)topoType);
                         }
                         indentedTextWriter.WriteLine();
                     }
