@@ -131,7 +131,7 @@ namespace Melviren.ModelConverter.RemoteLib
             {
                 //The import has been sent by ACP and we need to allow superpose elements, and not try to consolidate all elements into one part
                 var isFromAcp = meshFileOption.Source == "ACP";
-                var isMaterialExtractionNeededp = false;
+                var isMaterialExtractionNeeded = false;
 
                 var processingInstructions = new List<string>();
 
@@ -141,13 +141,13 @@ namespace Melviren.ModelConverter.RemoteLib
                         // With no body grouping, material properties are extracted unless the file
                         // comes from ACP. The Thickness case below extracts them whenever it
                         // applies.
-                        isMaterialExtractionNeededp = !isFromAcp;
+                        isMaterialExtractionNeeded = !isFromAcp;
                         break;
                     case MeshImportBodyGrouping.Material:
                         processingInstructions.Add("MATERIAL");
                         break;
                     case MeshImportBodyGrouping.Thickness:
-                        isMaterialExtractionNeededp = true;
+                        isMaterialExtractionNeeded = true;
                         processingInstructions.Add("SHELLTHICKNESS");
                         break;
                     case MeshImportBodyGrouping.MaterialThickness:
@@ -250,7 +250,7 @@ namespace Melviren.ModelConverter.RemoteLib
                     var newNeutralFileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fileName), System.IO.Path.GetFileNameWithoutExtension(fileName) + "_ext.h5");
                     // The _ext.h5 side file is written next to the input file only when something
                     // is requested for it.
-                    if (meshFileOption.ProcessNodalComponents || meshFileOption.ProcessElementComponents || meshFileOption.ProcessFaceComponents || meshFileOption.ProcessModelData || meshFileOption.ProcessThicknessData || isMaterialExtractionNeededp)
+                    if (meshFileOption.ProcessNodalComponents || meshFileOption.ProcessElementComponents || meshFileOption.ProcessFaceComponents || meshFileOption.ProcessModelData || meshFileOption.ProcessThicknessData || isMaterialExtractionNeeded)
                     {
                         MechanicalHdf5FileEntityType mechanicalHdf5FileEntityType = 0;
 
@@ -279,7 +279,7 @@ namespace Melviren.ModelConverter.RemoteLib
                             mechanicalHdf5FileEntityType |= MechanicalHdf5FileEntityType.ElementThicknesses;
                         }
 
-                        if (isMaterialExtractionNeededp)
+                        if (isMaterialExtractionNeeded)
                         {
                             mechanicalHdf5FileEntityType |= MechanicalHdf5FileEntityType.MaterialProperties;
                         }
