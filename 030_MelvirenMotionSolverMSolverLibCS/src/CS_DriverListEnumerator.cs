@@ -22,10 +22,10 @@ public class CS_DriverListEnumerator : IEnumerator<CS_Driver>, IEnumerator, IDis
 		_size = -1;
 		// The count is read once here; drivers added or removed later are not seen by this
 		// enumerator.
-		_size = CS_Environment.Environment_GetNumberOfDrivers(environment.ptr, out var value);
-		if (value != 0)
+		_size = CS_Environment.Environment_GetNumberOfDrivers(environment.ptr, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 	}
 
@@ -35,10 +35,10 @@ public class CS_DriverListEnumerator : IEnumerator<CS_Driver>, IEnumerator, IDis
 		{
 			// Reading before MoveNext passes index -1 to native code; each read builds a new
 			// wrapper.
-			IntPtr drivPtr = CS_Environment.Environment_GetDriver(_environment.ptr, _index, out var value);
-			if (value != 0)
+			IntPtr drivPtr = CS_Environment.Environment_GetDriver(_environment.ptr, _index, out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			// The `as` cast yields null if the actuator made is not a driver.
 			return CS_Actuator.Factory(drivPtr) as CS_Driver;
@@ -49,10 +49,10 @@ public class CS_DriverListEnumerator : IEnumerator<CS_Driver>, IEnumerator, IDis
 	{
 		get
 		{
-			IntPtr drivPtr = CS_Environment.Environment_GetDriver(_environment.ptr, _index, out var value);
-			if (value != 0)
+			IntPtr drivPtr = CS_Environment.Environment_GetDriver(_environment.ptr, _index, out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return CS_Actuator.Factory(drivPtr) as CS_Driver;
 		}

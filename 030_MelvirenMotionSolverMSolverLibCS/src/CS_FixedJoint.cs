@@ -23,10 +23,10 @@ public class CS_FixedJoint : CS_Joint
 		: base(IntPtr.Zero)
 	{
 		int Mask = 0;
-		ptr = FixedJoint_new(From.ptr, Mask, To.ptr, Mask, out var value);
-		if (value != 0)
+		ptr = FixedJoint_new(From.ptr, Mask, To.ptr, Mask, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		// Creation is logged only when called from Python.
 		if (IPRun.IsCalledFromPython)
@@ -38,10 +38,10 @@ public class CS_FixedJoint : CS_Joint
 	public CS_FixedJoint(CS_BodyCoordinateSystem From, int Mask1, CS_BodyCoordinateSystem To, int Mask2)
 		: base(IntPtr.Zero)
 	{
-		ptr = FixedJoint_new(From.ptr, Mask1, To.ptr, Mask2, out var value);
-		if (value != 0)
+		ptr = FixedJoint_new(From.ptr, Mask1, To.ptr, Mask2, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		if (IPRun.IsCalledFromPython)
 		{

@@ -24,10 +24,10 @@ public class CS_RevoluteJoint : CS_Joint
 	{
 		// The native call runs before the console message, so nothing is printed when the friction
 		// variable is rejected.
-		RevoluteJoint_SetFrictionVariable(ptr, variable.ptr, out var value);
-		if (value != 0)
+		RevoluteJoint_SetFrictionVariable(ptr, variable.ptr, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		Console.WriteLine("    Adding Friction in Revolute Joint " + base.Name);
 		Console.WriteLine();
@@ -37,10 +37,10 @@ public class CS_RevoluteJoint : CS_Joint
 	{
 		// The tolerance is passed through unchecked; any range rule is enforced only on the native
 		// side.
-		RevoluteJoint_SetFrictionTolerance(ptr, tolerance, out var value);
-		if (value != 0)
+		RevoluteJoint_SetFrictionTolerance(ptr, tolerance, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		Console.WriteLine("    Setting The Friction Tolerance In Revolute Joint " + base.Name);
 		Console.WriteLine();
@@ -56,10 +56,10 @@ public class CS_RevoluteJoint : CS_Joint
 		: base(IntPtr.Zero)
 	{
 		int Mask = 0;
-		ptr = RevoluteJoint_new(From.ptr, Mask, To.ptr, Mask, out var value);
-		if (value != 0)
+		ptr = RevoluteJoint_new(From.ptr, Mask, To.ptr, Mask, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		// Creation is logged only when the call comes from a Python script; setters always log.
 		if (IPRun.IsCalledFromPython)
@@ -71,10 +71,10 @@ public class CS_RevoluteJoint : CS_Joint
 	public CS_RevoluteJoint(CS_BodyCoordinateSystem From, int Mask1, CS_BodyCoordinateSystem To, int Mask2)
 		: base(IntPtr.Zero)
 	{
-		ptr = RevoluteJoint_new(From.ptr, Mask1, To.ptr, Mask2, out var value);
-		if (value != 0)
+		ptr = RevoluteJoint_new(From.ptr, Mask1, To.ptr, Mask2, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		if (IPRun.IsCalledFromPython)
 		{
@@ -90,10 +90,10 @@ public class CS_RevoluteJoint : CS_Joint
 	/// </summary>
 	public void SetTorsionalStiffnessAndDamping(double dStiffness, double dDamping, double dPreLoadAngle)
 	{
-		RevoluteJoint_SetTorsionalStiffnessAndDamping(ptr, dStiffness, dDamping, dPreLoadAngle, out var value);
-		if (value != 0)
+		RevoluteJoint_SetTorsionalStiffnessAndDamping(ptr, dStiffness, dDamping, dPreLoadAngle, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		Console.WriteLine($"    Set torsional stiffness and damping for Revolute Joint " + base.Name);
 		Console.WriteLine();

@@ -19,10 +19,10 @@ public class CS_SlotJoint : CS_Joint
 	public void AddStop(double AngleMax, double RestitutionFactor)
 	{
 		// The message below is printed only after the native call succeeds.
-		SlotJoint_AddStop(ptr, AngleMax, RestitutionFactor, out var value);
-		if (value != 0)
+		SlotJoint_AddStop(ptr, AngleMax, RestitutionFactor, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		Console.WriteLine("    Adding Spherical Stop on Joint " + base.Name);
 	}
@@ -36,10 +36,10 @@ public class CS_SlotJoint : CS_Joint
 	public CS_SlotJoint(CS_BodyCoordinateSystem From, CS_BodyCoordinateSystem To)
 		: base(IntPtr.Zero)
 	{
-		ptr = SlotJoint_new(From.ptr, To.ptr, out var value);
-		if (value != 0)
+		ptr = SlotJoint_new(From.ptr, To.ptr, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		if (IPRun.IsCalledFromPython)
 		{

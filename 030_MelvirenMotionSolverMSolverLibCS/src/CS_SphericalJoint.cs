@@ -25,10 +25,10 @@ public class CS_SphericalJoint : CS_Joint
 		// then throws.
 		Console.WriteLine("    Adding Spherical Stop on Joint " + base.Name);
 		Console.WriteLine();
-		SphericalJoint_AddStop(ptr, AngleMax, RestitutionFactor, out var value);
-		if (value != 0)
+		SphericalJoint_AddStop(ptr, AngleMax, RestitutionFactor, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 	}
 
@@ -41,10 +41,10 @@ public class CS_SphericalJoint : CS_Joint
 	/// </summary>
 	public void AddRadialGap(double InnerRadius, double OuterRadius, double Height, double RestitutionFactor)
 	{
-		SphericalJoint_AddRadialGap(ptr, InnerRadius, OuterRadius, Height, RestitutionFactor, out var value);
-		if (value != 0)
+		SphericalJoint_AddRadialGap(ptr, InnerRadius, OuterRadius, Height, RestitutionFactor, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		Console.WriteLine("    Adding Radial Gap on Joint " + base.Name);
 		Console.WriteLine();
@@ -56,10 +56,10 @@ public class CS_SphericalJoint : CS_Joint
 	public CS_SphericalJoint(CS_BodyCoordinateSystem From, CS_BodyCoordinateSystem To)
 		: base(IntPtr.Zero)
 	{
-		ptr = SphericalJoint_new(From.ptr, To.ptr, out var value);
-		if (value != 0)
+		ptr = SphericalJoint_new(From.ptr, To.ptr, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		if (IPRun.IsCalledFromPython)
 		{

@@ -22,12 +22,12 @@ public class CS_StopStatusMeasure : CS_Measure
 		{
 			// A new wrapper is built through the joint factory on every read, so repeated reads
 			// need not return the same object.
-			IntPtr intPtr = CL_StopStatusMeasure_GetJoint(ptr, out var value);
-			if (value != 0)
+			IntPtr jointPtr = CL_StopStatusMeasure_GetJoint(ptr, out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
-			return CS_Joint.Factory(intPtr);
+			return CS_Joint.Factory(jointPtr);
 		}
 	}
 }

@@ -22,10 +22,10 @@ public class CS_TranslationalJoint : CS_Joint
 	public CS_TranslationalJoint(CS_BodyCoordinateSystem From, CS_BodyCoordinateSystem To)
 		: base(IntPtr.Zero)
 	{
-		ptr = TranslationalJoint_new(From.ptr, To.ptr, out var value);
-		if (value != 0)
+		ptr = TranslationalJoint_new(From.ptr, To.ptr, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		if (IPRun.IsCalledFromPython)
 		{
@@ -41,10 +41,10 @@ public class CS_TranslationalJoint : CS_Joint
 	/// </summary>
 	public void SetFrictionVariable(CS_Variable variable)
 	{
-		TranslationalJoint_SetFrictionVariable(ptr, variable.ptr, out var value);
-		if (value != 0)
+		TranslationalJoint_SetFrictionVariable(ptr, variable.ptr, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		Console.WriteLine("    Adding Friction in Translational Joint " + base.Name);
 		Console.WriteLine();
@@ -58,10 +58,10 @@ public class CS_TranslationalJoint : CS_Joint
 	/// </summary>
 	public void SetFrictionTolerance(double tolerance)
 	{
-		TranslationalJoint_SetFrictionTolerance(ptr, tolerance, out var value);
-		if (value != 0)
+		TranslationalJoint_SetFrictionTolerance(ptr, tolerance, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 		Console.WriteLine("    Setting The Friction Tolerance In Translational Joint " + base.Name);
 		Console.WriteLine();

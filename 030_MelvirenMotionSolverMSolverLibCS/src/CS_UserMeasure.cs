@@ -19,10 +19,10 @@ public class CS_UserMeasure : CS_Measure
 	public CS_UserMeasure()
 		: base(IntPtr.Zero)
 	{
-		ptr = UserMeasure_new(out var value);
-		if (value != 0)
+		ptr = UserMeasure_new(out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 	}
 
@@ -45,10 +45,10 @@ public class CS_UserMeasure : CS_Measure
 		{
 			// A failed set throws, so the native length is left to the native side to keep or
 			// change.
-			Measure_SetLength(ptr, value, out var value2);
-			if (value2 != 0)
+			Measure_SetLength(ptr, value, out var status);
+			if (status != 0)
 			{
-				throw new Exception(value2.ToString());
+				throw new Exception(status.ToString());
 			}
 		}
 	}
@@ -63,10 +63,10 @@ public class CS_UserMeasure : CS_Measure
 		{
 			// Same pattern as the length: the setter forwards to native code and throws on a
 			// non-zero status.
-			Measure_SetCalculationMethod(ptr, value, out var value2);
-			if (value2 != 0)
+			Measure_SetCalculationMethod(ptr, value, out var status);
+			if (status != 0)
 			{
-				throw new Exception(value2.ToString());
+				throw new Exception(status.ToString());
 			}
 		}
 	}

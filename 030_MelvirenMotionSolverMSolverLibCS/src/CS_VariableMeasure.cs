@@ -20,10 +20,10 @@ public class CS_VariableMeasure : CS_Measure
 		: base(IntPtr.Zero)
 	{
 		ptr = IntPtr.Zero;
-		ptr = VariableMeasure_new(out var value);
-		if (value != 0)
+		ptr = VariableMeasure_new(out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 	}
 
@@ -37,12 +37,12 @@ public class CS_VariableMeasure : CS_Measure
 	{
 		get
 		{
-			IntPtr intPtr = VariableMeasure_GetVariable(ptr, out var value);
-			if (value != 0)
+			IntPtr variablePtr = VariableMeasure_GetVariable(ptr, out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
-			return CS_Variable.Factory(intPtr);
+			return CS_Variable.Factory(variablePtr);
 		}
 		set
 		{
@@ -52,10 +52,10 @@ public class CS_VariableMeasure : CS_Measure
 			{
 				throw new Exception("CS_Variable allocation failed or this object is already referenced by another object");
 			}
-			VariableMeasure_SetVariable(ptr, value.ptr, out var value2);
-			if (value2 != 0)
+			VariableMeasure_SetVariable(ptr, value.ptr, out var status);
+			if (status != 0)
 			{
-				throw new Exception(value2.ToString());
+				throw new Exception(status.ToString());
 			}
 			// The variable is marked in use only after the native call succeeds, so a failed set
 			// leaves it reusable.

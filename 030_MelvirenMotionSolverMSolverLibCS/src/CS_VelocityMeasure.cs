@@ -20,10 +20,10 @@ public class CS_VelocityMeasure : CS_Measure
 	public CS_VelocityMeasure(CS_BodyCoordinateSystem bodyCoordinateSystem)
 		: base(IntPtr.Zero)
 	{
-		ptr = VelocityMeasure_new(bodyCoordinateSystem.ptr, out var value);
-		if (value != 0)
+		ptr = VelocityMeasure_new(bodyCoordinateSystem.ptr, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 	}
 
@@ -35,10 +35,10 @@ public class CS_VelocityMeasure : CS_Measure
 	/// </summary>
 	public void SetProbe(CS_BodyCoordinateSystem bodyCoordinateSystem)
 	{
-		VelocityMeasure_SetProbe(ptr, bodyCoordinateSystem.ptr, out var value);
-		if (value != 0)
+		VelocityMeasure_SetProbe(ptr, bodyCoordinateSystem.ptr, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 	}
 
@@ -50,10 +50,10 @@ public class CS_VelocityMeasure : CS_Measure
 	/// </summary>
 	public void SetComputeOrientation()
 	{
-		VelocityMeasure_SetComputeOrientation(ptr, out var value);
-		if (value != 0)
+		VelocityMeasure_SetComputeOrientation(ptr, out var status);
+		if (status != 0)
 		{
-			throw new Exception(value.ToString());
+			throw new Exception(status.ToString());
 		}
 	}
 }

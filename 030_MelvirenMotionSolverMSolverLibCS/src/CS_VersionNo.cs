@@ -19,10 +19,10 @@ public class CS_VersionNo
 	{
 		get
 		{
-			string result = VersionNo_GetFileVer(out var value);
-			if (value != 0)
+			string result = VersionNo_GetFileVer(out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return result;
 		}
@@ -36,10 +36,10 @@ public class CS_VersionNo
 	{
 		get
 		{
-			string result = VersionNo_GetCopyright(out var value);
-			if (value != 0)
+			string result = VersionNo_GetCopyright(out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return result;
 		}
@@ -53,10 +53,10 @@ public class CS_VersionNo
 	{
 		get
 		{
-			string result = VersionNo_GetVer(out var value);
-			if (value != 0)
+			string result = VersionNo_GetVer(out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return result;
 		}
@@ -70,10 +70,10 @@ public class CS_VersionNo
 	{
 		get
 		{
-			string result = VersionNo_GetProdVer(out var value);
-			if (value != 0)
+			string result = VersionNo_GetProdVer(out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return result;
 		}
@@ -87,10 +87,10 @@ public class CS_VersionNo
 	{
 		get
 		{
-			string result = VersionNo_GetProdName(out var value);
-			if (value != 0)
+			string result = VersionNo_GetProdName(out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return result;
 		}
@@ -104,10 +104,10 @@ public class CS_VersionNo
 	{
 		get
 		{
-			string result = VersionNo_GetRegKey(out var value);
-			if (value != 0)
+			string result = VersionNo_GetRegKey(out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return result;
 		}
@@ -121,10 +121,10 @@ public class CS_VersionNo
 	{
 		get
 		{
-			string result = VersionNo_GetVVer(out var value);
-			if (value != 0)
+			string result = VersionNo_GetVVer(out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return result;
 		}
@@ -138,10 +138,10 @@ public class CS_VersionNo
 	{
 		get
 		{
-			string result = VersionNo_GetProdType(out var value);
-			if (value != 0)
+			string result = VersionNo_GetProdType(out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return result;
 		}
@@ -160,10 +160,10 @@ public class CS_VersionNo
 	{
 		get
 		{
-			int result = VersionNo_GetBuildDate(out var value);
-			if (value != 0)
+			int result = VersionNo_GetBuildDate(out var status);
+			if (status != 0)
 			{
-				throw new Exception(value.ToString());
+				throw new Exception(status.ToString());
 			}
 			return result;
 		}
