@@ -23,7 +23,7 @@ public class CS_DriverListEnumerator : IEnumerator<CS_Driver>, IEnumerator, IDis
 		// The count is read once here; drivers added or removed later are not seen by this
 		// enumerator.
 		_size = CS_Environment.Environment_GetNumberOfDrivers(environment.ptr, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -36,7 +36,7 @@ public class CS_DriverListEnumerator : IEnumerator<CS_Driver>, IEnumerator, IDis
 			// Reading before MoveNext passes index -1 to native code; each read builds a new
 			// wrapper.
 			IntPtr drivPtr = CS_Environment.Environment_GetDriver(_environment.ptr, _index, out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -50,7 +50,7 @@ public class CS_DriverListEnumerator : IEnumerator<CS_Driver>, IEnumerator, IDis
 		get
 		{
 			IntPtr drivPtr = CS_Environment.Environment_GetDriver(_environment.ptr, _index, out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}

@@ -29,7 +29,7 @@ values, out CS_Exception status);
       this.ptr = CS_FieldTable.FieldTable_new(nodes.GetLength(0), nodes,
 elements.GetLength(0), elements, values, out status);
       // A nonzero status means the native call failed and the pointer is not used.
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }

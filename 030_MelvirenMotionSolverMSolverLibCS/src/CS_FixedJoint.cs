@@ -24,7 +24,7 @@ public class CS_FixedJoint : CS_Joint
 	{
 		int Mask = 0;
 		ptr = FixedJoint_new(From.ptr, Mask, To.ptr, Mask, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -39,7 +39,7 @@ public class CS_FixedJoint : CS_Joint
 		: base(IntPtr.Zero)
 	{
 		ptr = FixedJoint_new(From.ptr, Mask1, To.ptr, Mask2, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}

@@ -21,7 +21,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       CS_Exception status;
       // The stop is passed as a maximum angle only, with no minimum.
       CS_FreeJoint.FreeJoint_AddStop(this.ptr, AngleMax, RestitutionFactor, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }

@@ -33,7 +33,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       CS_Exception status;
       // Each Free flag is passed to the solver as an int, one per translation and rotation axis.
       this.ptr = CS_GeneralJoint.GeneralJoint_new(From.ptr, To.ptr, FreeX, FreeY, FreeZ, FreeRX, FreeRY, FreeRZ, out status);
-      if(status != 0)
+      if(status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -49,7 +49,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       CS_Exception status;
       // The stop is passed as a maximum angle only, with no minimum.
       CS_GeneralJoint.GeneralJoint_AddStop(this.ptr, AngleMax, RestitutionFactor, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -63,7 +63,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       // The gap is given by inner and outer radius plus height, with a restitution factor for
       // impacts.
       CS_GeneralJoint.GeneralJoint_AddRadialGap(this.ptr, InnerRadius, OuterRadius, Height, RestitutionFactor, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -76,7 +76,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       CS_Exception status;
       // The note printed below reports this friction as acting in the radial gap.
       CS_GeneralJoint.GeneralJoint_AddFriction(this.ptr, mu, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }

@@ -23,7 +23,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
         CS_Exception status;
         // The native handle is checked before being wrapped.
         IntPtr j = CS_JointAccelerationMeasure.CL_JointAccelerationMeasure_GetJoint(this.ptr, out status);
-        if (status != 0)
+        if (status != CS_Exception.E_NoException)
         {
           throw new Exception(status.ToString());
         }

@@ -22,7 +22,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       {
         CS_Exception status;
         IntPtr j = CS_JointForceMeasure.CL_JointForceMeasure_GetJoint(this.ptr, out status);
-        if (status != 0)
+        if (status != CS_Exception.E_NoException)
         {
           throw new Exception(status.ToString());
         }

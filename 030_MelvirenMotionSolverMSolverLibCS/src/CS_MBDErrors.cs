@@ -39,7 +39,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
         CS_MBDErrors.MBDErrors_GetMBDErrors(errId, ids, ids.Capacity, out messageConstruction, out directions, out status);
 
-        if (status != 0)
+        if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }

@@ -90,7 +90,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
         // A failure on any index stops the enumeration with an exception, after the earlier
         // diagnostics have been yielded.
         System.IntPtr c_diagnostics = CS_MSolverDiagnostics.MSolverDiagnostics_GetTheIthDiagnostic(this.ptr, i, out CS_Exception status);
-        if (status != 0)
+        if (status != CS_Exception.E_NoException)
         {
           throw new Exception(status.ToString());
         }
@@ -108,7 +108,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     {
       CS_Exception status;
       int retVal = CS_MSolverDiagnostics.MSolverDiagnostics_GetNumberOfDiagnostics(this.ptr, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }

@@ -23,7 +23,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       // The native constructor reports failure through status rather than a null pointer check
       // here.
       this.ptr = CS_MagneticMomentBodyLoad.MagneticMomentBodyLoad_new(I, x0, z0, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }

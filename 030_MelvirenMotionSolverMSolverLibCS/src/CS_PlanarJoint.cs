@@ -26,7 +26,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     {
       CS_Exception status;
       CS_PlanarJoint.PlanarJoint_AddRadialGap(this.ptr, InnerRadius, OuterRadius, Height, RestitutionFactor, out status);
-      if(status != 0)
+      if(status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -39,7 +39,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     {
       CS_Exception status;
       this.ptr = CS_PlanarJoint.PlanarJoint_new(From.ptr, To.ptr, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -57,7 +57,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     {
       CS_Exception status;
       PlanarJoint_AddStop(this.ptr, minValue, maxValue, DOF, RestitutionFactor, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -74,7 +74,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       CS_Exception status;
       double maxValue = 0.1e18;
       PlanarJoint_AddStop(this.ptr, minValue, maxValue, DOF, RestitutionFactor, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -90,7 +90,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       CS_Exception status;
       double minValue = -0.1e18;
       PlanarJoint_AddStop(this.ptr, minValue, maxValue, DOF, RestitutionFactor, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }

@@ -29,7 +29,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       {
         CS_Exception status;
         CS_PointOnCurveJoint.PointOnCurveJoint_SetTable(this.ptr, value.ptr, out status);
-        if (status != 0)
+        if (status != CS_Exception.E_NoException)
         {
           throw new Exception(status.ToString());
         }
@@ -44,7 +44,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
       values = new double[4, 3];
 			CS_Exception status;
 		  CS_PointOnCurveJoint.Joint_EvaluateCurve(this.ptr, s, values, out status);
-		  if (status != 0)
+		  if (status != CS_Exception.E_NoException)
 		  {
 				throw new Exception(status.ToString());
 			}

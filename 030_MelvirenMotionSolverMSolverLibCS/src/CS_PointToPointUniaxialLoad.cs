@@ -58,7 +58,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             // The solver takes both coordinate system handles; a non-zero status throws before the
             // wrapper can be used.
             ptr = PointToPointUniaxialLoad_new(CS1.ptr, CS2.ptr, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
         }
 
         public E_MS_Status ToggleCompressionOnly()
@@ -68,7 +68,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             System.Console.WriteLine("    Spring will be active in Compression only");
             CS_Exception status;
             E_MS_Status ret = PointToPointUniaxialLoad_ToggleCompressionOnly(ptr, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
             return ret;
         }
 
@@ -78,7 +78,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             System.Console.WriteLine("    Spring will be active in Tension only");
             CS_Exception status;
             E_MS_Status ret = PointToPointUniaxialLoad_ToggleTensionOnly(ptr, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
             return ret;
         }
 
@@ -89,7 +89,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
         {
             CS_Exception status;
             E_MS_Status ret = PointToPointUniaxialLoad_SetNonLinearStiffness(ptr, TableId, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
             return ret;
         }
 
@@ -101,7 +101,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             System.Console.WriteLine("SetLinearSpringProperties is deprecated, use SetTable(table) instead.");
             CS_Exception status;
             E_MS_Status ret = PointToPointUniaxialLoad_SetLinearSpringProperties(ptr, system.ptr, stiffness, zeroLength, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
             return ret;
         }
 
@@ -109,7 +109,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
         {
             CS_Exception status;
             E_MS_Status ret = PointToPointUniaxialLoad_SetLinearDamperProperties(ptr, system.ptr, dampingCoefficient, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
             return ret;
         }
 
@@ -121,7 +121,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             CS_Exception status;
             // this.ptr is required here because the local variable hides the field.
             IntPtr ptr = PointToPointUniaxialLoad_GetDamper(this.ptr, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
             CS_PointToPointUniaxialLoad ret = new CS_PointToPointUniaxialLoad(ptr);
             return ret;
         }
@@ -134,7 +134,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
         {
             CS_Exception status;
             E_MS_Status ret = PointToPointUniaxialLoad_GetEnds(ptr, out X1, out Y1, out Z1, out X2, out Y2, out Z2, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
             return ret;
         }
 
@@ -146,10 +146,10 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             CS_Exception status;
             IntPtr ptrf, ptrt;
             E_MS_Status ret = PointToPointUniaxialLoad_GetFrom(ptr, out ptrf, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
             // ret holds only the status of the second call.
             ret = PointToPointUniaxialLoad_GetTo(ptr, out ptrt, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
 
             // Both wrappers are built over handles returned by the solver.
             From = new CS_BodyCoordinateSystem(ptrf);
@@ -162,7 +162,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
         {
             CS_Exception status;
             E_MS_Status ret = PointToPointUniaxialLoad_GetOrientation(ptr, out A1, out A2, out A3, out status);
-            if (status != 0) throw new System.Exception(status.ToString());
+            if (status != CS_Exception.E_NoException) throw new System.Exception(status.ToString());
             return ret;
         }
 

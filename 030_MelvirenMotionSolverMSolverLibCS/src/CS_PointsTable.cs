@@ -26,7 +26,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             // The row count comes from the first dimension; a zero-row array still reaches the
             // solver.
             this.ptr = PointsTable_new(values.GetLength(0), values, out status);
-            if (status != 0)
+            if (status != CS_Exception.E_NoException)
                 throw new System.Exception(status.ToString());
         }
     }

@@ -35,7 +35,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			CS_Exception status;
 
 			this.ptr = PolynomialTable_new(out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 		}
 
@@ -49,7 +49,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			double[] constantValues = { constant };
 
 			E_MS_Status rStatus = PolynomialTable_Initialize(this.ptr, 1, 1, constantValues, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			return rStatus;
 		}
@@ -63,7 +63,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			CS_Exception status;
 
 			E_MS_Status rStatus = PolynomialTable_Initialize(this.ptr, sizeIn, sizeOut, constantValues, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			return rStatus;
 		}
@@ -79,7 +79,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			int[] orders = { order };
 
 			E_MS_Status rStatus = PolynomialTable_AddTerm(this.ptr, coefficients, orders, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			return rStatus;
 		}
@@ -92,7 +92,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			CS_Exception status;
 
 			E_MS_Status rStatus = PolynomialTable_AddTerm(this.ptr, coefficients, orders, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			return rStatus;
 		}

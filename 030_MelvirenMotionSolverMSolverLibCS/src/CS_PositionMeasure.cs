@@ -31,7 +31,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     {
       CS_Exception status;
       this.ptr = CS_PositionMeasure.PositionMeasure_new(bodyCoordinateSystem.ptr, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -44,7 +44,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     {
       CS_Exception status;
       CS_PositionMeasure.PositionMeasure_SetProbe(this.ptr, bodyCoordinateSystem.ptr, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -58,7 +58,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     {
       CS_Exception status;
       CS_PositionMeasure.PositionMeasure_SetComputeOrientation(this.ptr, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }

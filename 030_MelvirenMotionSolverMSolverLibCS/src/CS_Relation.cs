@@ -35,7 +35,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
         {
             CS_Exception status;
             this.ptr = Relation_new(out status);
-            if (status != 0)
+            if (status != CS_Exception.E_NoException)
                 throw new System.Exception(status.ToString());
         }
 
@@ -52,7 +52,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             {
                 CS_Exception status;
                 E_MotionType retVal = Relation_GetRelationMotionType(this.ptr, out status);
-                if (status != 0)
+                if (status != CS_Exception.E_NoException)
                     throw new System.Exception(status.ToString());
 
                 return retVal;
@@ -61,7 +61,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             {
                 CS_Exception status;
                 Relation_SetRelationMotionType(this.ptr, value, out status);
-                if (status != 0)
+                if (status != CS_Exception.E_NoException)
                     throw new System.Exception(status.ToString());
             }
         }
@@ -83,7 +83,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
             // Ownership passes to the relation, so the handle is cleared even if the call fails; a
             // later AddTerm with the same variable returns E_MS_Fail.
             variable.ptr = System.IntPtr.Zero;
-            if (status != 0)
+            if (status != CS_Exception.E_NoException)
                 throw new System.Exception(status.ToString());
 
             return retVal;

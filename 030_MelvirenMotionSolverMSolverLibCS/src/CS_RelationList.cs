@@ -22,7 +22,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status;
 			_size = CS_Environment.Environment_GetNumberOfRelations(environment.ptr, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 		}
 
@@ -34,7 +34,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 				// Every read asks the solver again and returns a new wrapper around the same
 				// handle.
 				IntPtr clm = CS_Environment.Environment_GetRelation(_environment.ptr, _index, out status);
-				if (status != 0)
+				if (status != CS_Exception.E_NoException)
 					throw new System.Exception(status.ToString());
 				return new CS_Relation(clm);
 			}
@@ -46,7 +46,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			{
 				CS_Exception status;
 				IntPtr clm = CS_Environment.Environment_GetRelation(_environment.ptr, _index, out status);
-				if (status != 0)
+				if (status != CS_Exception.E_NoException)
 					throw new System.Exception(status.ToString());
 				return new CS_Relation(clm);
 			}
@@ -92,7 +92,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			// Changes made to the environment by other code after this point leave Count out of
 			// date.
 			_size = CS_Environment.Environment_GetNumberOfRelations(environment.ptr, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 		}
 
@@ -112,7 +112,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 		{
 			CS_Exception status;
 			CS_Environment.Environment_AddRelation(_environment.ptr, relation.ptr, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			// Add always appends, so the cached count goes up by one.
 			_size++;
@@ -124,7 +124,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 		{
 			CS_Exception status;
 			CS_Environment.Environment_ClearRelations(_environment.ptr, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			_size = 0;
 		}
@@ -135,7 +135,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status;
 			index = CS_Environment.Environment_FindRelation(_environment.ptr, relation.ptr, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			// The solver returns -1 when the relation is not found.
 			return (index > -1);
@@ -164,7 +164,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			{
 				CS_Exception status;
 				IntPtr clm = CS_Environment.Environment_GetRelation(_environment.ptr, i, out status);
-				if (status != 0)
+				if (status != CS_Exception.E_NoException)
 					throw new System.Exception(status.ToString());
 
 				array[index + i] = new CS_Relation(clm);
@@ -177,7 +177,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status;
 			index = CS_Environment.Environment_FindRelation(_environment.ptr, relation.ptr, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			if (index == -1)
 			{
@@ -186,7 +186,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			// Passes false, so the relation leaves the list but is not deleted; RemoveAt passes
 			// true.
 			CS_Environment.Environment_RemoveRelationAt(_environment.ptr, index, false, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			_size--;
 
@@ -209,7 +209,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 			CS_Exception status;
 			index = CS_Environment.Environment_FindRelation(_environment.ptr, relation.ptr, out status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 				throw new System.Exception(status.ToString());
 			return index;
 		}
@@ -222,7 +222,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 
 				CS_Exception status;
 				CS_Environment.Environment_InsertRelation(_environment.ptr, index, relation.ptr, out status);
-				if (status != 0)
+				if (status != CS_Exception.E_NoException)
 					throw new System.Exception(status.ToString());
 				_size++;
 			}
@@ -240,7 +240,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 				CS_Exception status;
 				// Passes true, so the solver also deletes the relation.
 				CS_Environment.Environment_RemoveRelationAt(_environment.ptr, index, true, out status);
-				if (status != 0)
+				if (status != CS_Exception.E_NoException)
 					throw new System.Exception(status.ToString());
 				_size--;
 			}
@@ -258,7 +258,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 				{
 					CS_Exception status;
 					IntPtr clm = CS_Environment.Environment_GetRelation(_environment.ptr, index, out status);
-					if (status != 0)
+					if (status != CS_Exception.E_NoException)
 						throw new System.Exception(status.ToString());
 
 					return new CS_Relation(clm);
@@ -275,7 +275,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 					CS_Exception status;
 					// Replaces the item in place, so the count does not change.
 					CS_Environment.Environment_SetRelation(_environment.ptr, index, value.ptr, out status);
-					if (status != 0)
+					if (status != CS_Exception.E_NoException)
 						throw new System.Exception(status.ToString());
 				}
 				else
@@ -294,7 +294,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 			{
 				CS_Exception status;
 				CS_Environment.Environment_RemoveRelationAt(_environment.ptr, index, false, out status);
-				if (status != 0)
+				if (status != CS_Exception.E_NoException)
 					throw new System.Exception(status.ToString());
 				_size--;
 			}

@@ -27,7 +27,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     {
       CS_Exception status;
       this.ptr = CS_RelativeVelocityMeasure.RelativeVelocityMeasure_new(from.ptr, to.ptr, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }
@@ -41,7 +41,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
     {
       CS_Exception status;
       CS_RelativeVelocityMeasure.RelativeVelocityMeasure_SetComputeOrientation(this.ptr, out status);
-      if (status != 0)
+      if (status != CS_Exception.E_NoException)
       {
         throw new Exception(status.ToString());
       }

@@ -25,7 +25,7 @@ public class CS_RevoluteJoint : CS_Joint
 		// The native call runs before the console message, so nothing is printed when the friction
 		// variable is rejected.
 		RevoluteJoint_SetFrictionVariable(ptr, variable.ptr, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -38,7 +38,7 @@ public class CS_RevoluteJoint : CS_Joint
 		// The tolerance is passed through unchecked; any range rule is enforced only on the native
 		// side.
 		RevoluteJoint_SetFrictionTolerance(ptr, tolerance, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -57,7 +57,7 @@ public class CS_RevoluteJoint : CS_Joint
 	{
 		int Mask = 0;
 		ptr = RevoluteJoint_new(From.ptr, Mask, To.ptr, Mask, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -72,7 +72,7 @@ public class CS_RevoluteJoint : CS_Joint
 		: base(IntPtr.Zero)
 	{
 		ptr = RevoluteJoint_new(From.ptr, Mask1, To.ptr, Mask2, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -91,7 +91,7 @@ public class CS_RevoluteJoint : CS_Joint
 	public void SetTorsionalStiffnessAndDamping(double dStiffness, double dDamping, double dPreLoadAngle)
 	{
 		RevoluteJoint_SetTorsionalStiffnessAndDamping(ptr, dStiffness, dDamping, dPreLoadAngle, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}

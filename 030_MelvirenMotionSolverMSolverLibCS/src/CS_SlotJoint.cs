@@ -20,7 +20,7 @@ public class CS_SlotJoint : CS_Joint
 	{
 		// The message below is printed only after the native call succeeds.
 		SlotJoint_AddStop(ptr, AngleMax, RestitutionFactor, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -37,7 +37,7 @@ public class CS_SlotJoint : CS_Joint
 		: base(IntPtr.Zero)
 	{
 		ptr = SlotJoint_new(From.ptr, To.ptr, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}

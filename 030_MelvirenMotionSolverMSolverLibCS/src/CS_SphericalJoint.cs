@@ -26,7 +26,7 @@ public class CS_SphericalJoint : CS_Joint
 		Console.WriteLine("    Adding Spherical Stop on Joint " + base.Name);
 		Console.WriteLine();
 		SphericalJoint_AddStop(ptr, AngleMax, RestitutionFactor, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -42,7 +42,7 @@ public class CS_SphericalJoint : CS_Joint
 	public void AddRadialGap(double InnerRadius, double OuterRadius, double Height, double RestitutionFactor)
 	{
 		SphericalJoint_AddRadialGap(ptr, InnerRadius, OuterRadius, Height, RestitutionFactor, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -57,7 +57,7 @@ public class CS_SphericalJoint : CS_Joint
 		: base(IntPtr.Zero)
 	{
 		ptr = SphericalJoint_new(From.ptr, To.ptr, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}

@@ -23,7 +23,7 @@ public class CS_StopStatusMeasure : CS_Measure
 			// A new wrapper is built through the joint factory on every read, so repeated reads
 			// need not return the same object.
 			IntPtr jointPtr = CL_StopStatusMeasure_GetJoint(ptr, out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}

@@ -23,7 +23,7 @@ public class CS_TranslationalJoint : CS_Joint
 		: base(IntPtr.Zero)
 	{
 		ptr = TranslationalJoint_new(From.ptr, To.ptr, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -42,7 +42,7 @@ public class CS_TranslationalJoint : CS_Joint
 	public void SetFrictionVariable(CS_Variable variable)
 	{
 		TranslationalJoint_SetFrictionVariable(ptr, variable.ptr, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -59,7 +59,7 @@ public class CS_TranslationalJoint : CS_Joint
 	public void SetFrictionTolerance(double tolerance)
 	{
 		TranslationalJoint_SetFrictionTolerance(ptr, tolerance, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}

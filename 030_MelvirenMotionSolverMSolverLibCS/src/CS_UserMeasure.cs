@@ -20,7 +20,7 @@ public class CS_UserMeasure : CS_Measure
 		: base(IntPtr.Zero)
 	{
 		ptr = UserMeasure_new(out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -46,7 +46,7 @@ public class CS_UserMeasure : CS_Measure
 			// A failed set throws, so the native length is left to the native side to keep or
 			// change.
 			Measure_SetLength(ptr, value, out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -64,7 +64,7 @@ public class CS_UserMeasure : CS_Measure
 			// Same pattern as the length: the setter forwards to native code and throws on a
 			// non-zero status.
 			Measure_SetCalculationMethod(ptr, value, out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}

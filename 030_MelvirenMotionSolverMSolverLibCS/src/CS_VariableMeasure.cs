@@ -21,7 +21,7 @@ public class CS_VariableMeasure : CS_Measure
 	{
 		ptr = IntPtr.Zero;
 		ptr = VariableMeasure_new(out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -38,7 +38,7 @@ public class CS_VariableMeasure : CS_Measure
 		get
 		{
 			IntPtr variablePtr = VariableMeasure_GetVariable(ptr, out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -53,7 +53,7 @@ public class CS_VariableMeasure : CS_Measure
 				throw new Exception("CS_Variable allocation failed or this object is already referenced by another object");
 			}
 			VariableMeasure_SetVariable(ptr, value.ptr, out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}

@@ -21,7 +21,7 @@ public class CS_VelocityMeasure : CS_Measure
 		: base(IntPtr.Zero)
 	{
 		ptr = VelocityMeasure_new(bodyCoordinateSystem.ptr, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -36,7 +36,7 @@ public class CS_VelocityMeasure : CS_Measure
 	public void SetProbe(CS_BodyCoordinateSystem bodyCoordinateSystem)
 	{
 		VelocityMeasure_SetProbe(ptr, bodyCoordinateSystem.ptr, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}
@@ -51,7 +51,7 @@ public class CS_VelocityMeasure : CS_Measure
 	public void SetComputeOrientation()
 	{
 		VelocityMeasure_SetComputeOrientation(ptr, out var status);
-		if (status != 0)
+		if (status != CS_Exception.E_NoException)
 		{
 			throw new Exception(status.ToString());
 		}

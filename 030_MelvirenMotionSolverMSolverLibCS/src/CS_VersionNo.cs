@@ -20,7 +20,7 @@ public class CS_VersionNo
 		get
 		{
 			string result = VersionNo_GetFileVer(out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -37,7 +37,7 @@ public class CS_VersionNo
 		get
 		{
 			string result = VersionNo_GetCopyright(out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -54,7 +54,7 @@ public class CS_VersionNo
 		get
 		{
 			string result = VersionNo_GetVer(out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -71,7 +71,7 @@ public class CS_VersionNo
 		get
 		{
 			string result = VersionNo_GetProdVer(out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -88,7 +88,7 @@ public class CS_VersionNo
 		get
 		{
 			string result = VersionNo_GetProdName(out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -105,7 +105,7 @@ public class CS_VersionNo
 		get
 		{
 			string result = VersionNo_GetRegKey(out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -122,7 +122,7 @@ public class CS_VersionNo
 		get
 		{
 			string result = VersionNo_GetVVer(out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -139,7 +139,7 @@ public class CS_VersionNo
 		get
 		{
 			string result = VersionNo_GetProdType(out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
@@ -161,7 +161,7 @@ public class CS_VersionNo
 		get
 		{
 			int result = VersionNo_GetBuildDate(out var status);
-			if (status != 0)
+			if (status != CS_Exception.E_NoException)
 			{
 				throw new Exception(status.ToString());
 			}
