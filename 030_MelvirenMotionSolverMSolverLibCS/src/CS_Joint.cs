@@ -495,7 +495,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
                 if (status != CS_Exception.E_NoException)
                     throw new Exception(status.ToString());
                 // As with IsRevert, only exactly 1 means the joint is topological.
-                if (flag == (int)1)
+                if (flag == 1)
                     return true;
                 else
                     return false;
