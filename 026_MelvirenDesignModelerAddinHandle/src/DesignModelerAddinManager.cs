@@ -576,13 +576,11 @@ namespace Melviren.DesignModeler.AddinHandler
       {
          AnsDelegateFunc callback = delegate(object tmp0, object tmp1)
          {
-            // The initial false is always overwritten by the helper's answer on the next line. If
-            // the helper throws, IntegerArg is left untouched.
-            bool flag = false;// assume negative
-            flag = dmCallBack.DoesDMNeedRefresh();
+            // If the helper throws, IntegerArg is left untouched.
+            bool needsRefresh = dmCallBack.DoesDMNeedRefresh();
             IAGMEventArgs dmArgs = args as IAGMEventArgs;
             // The result is sent back as 1 for true and 0 for false.
-            dmArgs.IntegerArg = (flag ? 1 : 0);
+            dmArgs.IntegerArg = (needsRefresh ? 1 : 0);
             return 0;
          };
          return ExecuteCallback(callback, sender, args);
