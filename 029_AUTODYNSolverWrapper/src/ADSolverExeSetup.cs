@@ -562,16 +562,16 @@ namespace AUTODYN_Solver_Wrapper
                     {
                         try
                         {
-                            string str = null;
+                            string slaveDir = null;
                             if (Environment.OSVersion.Platform != PlatformID.Unix)
                             {
-                                str = GetRemotePath(entry.Key, "AWP_ROOT182") + sAISOLbin + GetRemotePath(entry.Key, "MELMEDEX_SYSDIR");
-                                sSlaveSolverExe = "\"" + str + sFolderSep + sSlaveExeName + "\"";
+                                slaveDir = GetRemotePath(entry.Key, "AWP_ROOT182") + sAISOLbin + GetRemotePath(entry.Key, "MELMEDEX_SYSDIR");
+                                sSlaveSolverExe = "\"" + slaveDir + sFolderSep + sSlaveExeName + "\"";
                             }
                             else
                             {
-                                str = Environment.GetEnvironmentVariable("AWP_ROOT182") + "/autodyn/bin";
-                                sSlaveSolverExe = str + sFolderSep + sSlaveExeName;
+                                slaveDir = Environment.GetEnvironmentVariable("AWP_ROOT182") + "/autodyn/bin";
+                                sSlaveSolverExe = slaveDir + sFolderSep + sSlaveExeName;
                             }
                         }
                         catch (Exception)
