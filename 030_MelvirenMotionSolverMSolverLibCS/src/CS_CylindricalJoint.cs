@@ -84,8 +84,8 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion
 		{
 			CS_Exception status;
 			// Zero is passed for both masks, so no extra degree of freedom is fixed.
-			int Mask1 = 0;
-			this.ptr = CylindricalJoint_new(From.ptr, Mask1, To.ptr, Mask1, out status);
+			int Mask = 0;
+			this.ptr = CylindricalJoint_new(From.ptr, Mask, To.ptr, Mask, out status);
 			if (status != CS_Exception.NONE)
 			{
 				throw new Exception(status.ToString());
