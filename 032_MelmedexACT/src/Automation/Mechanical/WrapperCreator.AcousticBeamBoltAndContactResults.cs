@@ -27,14 +27,14 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             // The handle starts at 0 and is filled by getId through the ref parameter. GetWrapper
             // receives whatever value getId left in it.
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
             // The handle is the key for the wrapper lookup. The intro describes it as returning
             // the cached wrapper for a known id or a new one otherwise, so two calls for the same
             // native object share one wrapper. The converter is passed along so the wrapper can
             // convert the objects it reaches.
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticFrequencyBandAWeightedSPL>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticFrequencyBandAWeightedSPL>(id, obj,converter);
 
         }
 
@@ -49,10 +49,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "AcousticFrequencyBandSPL")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticFrequencyBandSPL>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticFrequencyBandSPL>(id, obj,converter);
 
         }
 
@@ -66,10 +66,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "AcousticKineticEnergy")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticKineticEnergy>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticKineticEnergy>(id, obj,converter);
 
         }
 
@@ -83,10 +83,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "AcousticPotentialEnergy")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticPotentialEnergy>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticPotentialEnergy>(id, obj,converter);
 
         }
 
@@ -100,10 +100,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "AcousticPressureResult")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticPressureResult>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticPressureResult>(id, obj,converter);
 
         }
 
@@ -119,10 +119,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "AcousticResult")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticResult>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticResult>(id, obj,converter);
 
         }
 
@@ -136,10 +136,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "AcousticSoundPressureLevel")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticSoundPressureLevel>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticSoundPressureLevel>(id, obj,converter);
 
         }
 
@@ -153,10 +153,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "AcousticTotalVelocityResult")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticTotalVelocityResult>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.AcousticResults.AcousticTotalVelocityResult>(id, obj,converter);
 
         }
 
@@ -171,10 +171,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "BeamResult")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.BeamResult>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.BeamResult>(id, obj,converter);
 
         }
 
@@ -188,10 +188,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "DirectionalAxialForce")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalAxialForce>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalAxialForce>(id, obj,converter);
 
         }
 
@@ -205,10 +205,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "DirectionalBendingMoment")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalBendingMoment>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalBendingMoment>(id, obj,converter);
 
         }
 
@@ -222,10 +222,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "DirectionalShearForce")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalShearForce>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalShearForce>(id, obj,converter);
 
         }
 
@@ -239,10 +239,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "DirectionalShearMomentDiagram")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalShearMomentDiagram>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalShearMomentDiagram>(id, obj,converter);
 
         }
 
@@ -256,10 +256,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "DirectionalTorsionalMoment")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalTorsionalMoment>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.DirectionalTorsionalMoment>(id, obj,converter);
 
         }
 
@@ -273,10 +273,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "TotalAxialForce")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalAxialForce>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalAxialForce>(id, obj,converter);
 
         }
 
@@ -290,10 +290,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "TotalBendingMoment")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalBendingMoment>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalBendingMoment>(id, obj,converter);
 
         }
 
@@ -307,10 +307,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "TotalShearForce")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalShearForce>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalShearForce>(id, obj,converter);
 
         }
 
@@ -324,10 +324,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "TotalShearMomentDiagram")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalShearMomentDiagram>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalShearMomentDiagram>(id, obj,converter);
 
         }
 
@@ -341,10 +341,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "TotalTorsionalMoment")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalTorsionalMoment>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.TotalTorsionalMoment>(id, obj,converter);
 
         }
 
@@ -358,10 +358,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "VectorAxialForce")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.VectorAxialForce>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.VectorAxialForce>(id, obj,converter);
 
         }
 
@@ -375,10 +375,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "VectorBendingMoment")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.VectorBendingMoment>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.VectorBendingMoment>(id, obj,converter);
 
         }
 
@@ -392,10 +392,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "VectorShearForce")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.VectorShearForce>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.VectorShearForce>(id, obj,converter);
 
         }
 
@@ -409,10 +409,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "VectorTorsionalMoment")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.VectorTorsionalMoment>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamResults.VectorTorsionalMoment>(id, obj,converter);
 
         }
 
@@ -432,10 +432,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             // The id comes from the IDSHierarchyObject view of the same object, not from
             // IDSBeamToolAuto. The object is therefore expected to expose both interfaces.
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.BeamTool>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.BeamTool>(id, obj,converter);
 
         }
 
@@ -450,10 +450,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "BeamToolResult")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.BeamToolResult>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.BeamToolResult>(id, obj,converter);
 
         }
 
@@ -467,10 +467,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "DirectStress")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.DirectStress>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.DirectStress>(id, obj,converter);
 
         }
 
@@ -484,10 +484,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "MaximumBendingStress")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.MaximumBendingStress>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.MaximumBendingStress>(id, obj,converter);
 
         }
 
@@ -501,10 +501,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "MaximumCombinedStress")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.MaximumCombinedStress>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.MaximumCombinedStress>(id, obj,converter);
 
         }
 
@@ -518,10 +518,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "MinimumBendingStress")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.MinimumBendingStress>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.MinimumBendingStress>(id, obj,converter);
 
         }
 
@@ -535,10 +535,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "MinimumCombinedStress")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.MinimumCombinedStress>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BeamToolResults.MinimumCombinedStress>(id, obj,converter);
 
         }
 
@@ -552,10 +552,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "BoltAdjustment")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults.BoltAdjustment>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults.BoltAdjustment>(id, obj,converter);
 
         }
 
@@ -570,10 +570,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             // As with the beam tool, the id is read through IDSHierarchyObject even though the
             // match was made on IDSBoltToolAuto.
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults.BoltTool>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults.BoltTool>(id, obj,converter);
 
         }
 
@@ -588,10 +588,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "BoltToolResult")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults.BoltToolResult>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults.BoltToolResult>(id, obj,converter);
 
         }
 
@@ -605,10 +605,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "BoltWorkingLoad")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults.BoltWorkingLoad>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.BoltToolResults.BoltWorkingLoad>(id, obj,converter);
 
         }
 
@@ -622,10 +622,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "ContactFluidPressure")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactFluidPressure>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactFluidPressure>(id, obj,converter);
 
         }
 
@@ -639,10 +639,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "ContactFrictionalStress")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactFrictionalStress>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactFrictionalStress>(id, obj,converter);
 
         }
 
@@ -656,10 +656,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "ContactGap")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactGap>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactGap>(id, obj,converter);
 
         }
 
@@ -673,10 +673,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "ContactPenetration")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactPenetration>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactPenetration>(id, obj,converter);
 
         }
 
@@ -692,10 +692,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "ContactPressure")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactPressure>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactPressure>(id, obj,converter);
 
         }
 
@@ -709,10 +709,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType((obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto), "ContactSlidingDistance")) return null;
 
-            uint nativeHandle = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref nativeHandle);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 
-            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactSlidingDistance>(nativeHandle, obj,converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ContactToolResults.ContactSlidingDistance>(id, obj,converter);
 
         }
 

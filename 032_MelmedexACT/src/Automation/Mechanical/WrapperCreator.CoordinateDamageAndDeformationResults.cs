@@ -25,14 +25,14 @@ namespace Melmedex.ACT.Automation.Mechanical
             // first, hence the zero start. The cast to IDSHierarchyObject is used without a null
             // check, so every item accepted above must also implement that interface or the call
             // throws.
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
             // The native id is the lookup key, so repeated calls for the same item can return one
             // wrapper rather than a new one each time. obj and converter are passed on for
             // building it. converter is dereferenced only here, so a null converter throws only
             // for items that passed both checks.
-            return converter.Wrapper.GetWrapper<Results.ContactToolResults.ContactStatus>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.ContactToolResults.ContactStatus>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -46,10 +46,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "ContactToolResult")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.ContactToolResults.ContactToolResult>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.ContactToolResults.ContactToolResult>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -63,10 +63,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "CoordinateSystemsResult")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.CoordinateSystemsResult>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.CoordinateSystemsResult>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -80,10 +80,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "ElementalEulerXYAngle")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.ElementalEulerXYAngle>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.ElementalEulerXYAngle>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -97,10 +97,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "ElementalEulerXZAngle")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.ElementalEulerXZAngle>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.ElementalEulerXZAngle>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -114,10 +114,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "ElementalEulerYZAngle")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.ElementalEulerYZAngle>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.ElementalEulerYZAngle>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -131,10 +131,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "ElementalTriads")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.ElementalTriads>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.ElementalTriads>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -148,10 +148,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "NodalEulerXYAngle")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.NodalEulerXYAngle>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.NodalEulerXYAngle>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -165,10 +165,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "NodalEulerXZAngle")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.NodalEulerXZAngle>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.NodalEulerXZAngle>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -182,10 +182,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "NodalEulerYZAngle")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.NodalEulerYZAngle>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.NodalEulerYZAngle>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -199,10 +199,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "NodalTriads")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.NodalTriads>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.CoordinateSystemsResults.NodalTriads>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -216,10 +216,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DamageResult")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.DamageResult>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.DamageResult>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -233,10 +233,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DamageStatus")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.DamageStatus>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.DamageStatus>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -250,10 +250,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "EnergyDissipatedPerUnitVolume")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.EnergyDissipatedPerUnitVolume>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.EnergyDissipatedPerUnitVolume>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -267,10 +267,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "FiberCompressiveDamageVariable")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.FiberCompressiveDamageVariable>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.FiberCompressiveDamageVariable>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -284,10 +284,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "FiberCompressiveFailureCriterion")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.FiberCompressiveFailureCriterion>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.FiberCompressiveFailureCriterion>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -301,10 +301,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "FiberTensileDamageVariable")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.FiberTensileDamageVariable>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.FiberTensileDamageVariable>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -318,10 +318,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "FiberTensileFailureCriterion")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.FiberTensileFailureCriterion>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.FiberTensileFailureCriterion>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -335,10 +335,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "MatrixCompressiveDamageVariable")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.MatrixCompressiveDamageVariable>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.MatrixCompressiveDamageVariable>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -352,10 +352,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "MatrixCompressiveFailureCriterion")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.MatrixCompressiveFailureCriterion>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.MatrixCompressiveFailureCriterion>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -369,10 +369,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "MatrixTensileDamageVariable")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.MatrixTensileDamageVariable>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.MatrixTensileDamageVariable>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -386,10 +386,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "MatrixTensileFailureCriterion")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.MatrixTensileFailureCriterion>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.MatrixTensileFailureCriterion>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -403,10 +403,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "MaximumFailureCriteria")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.MaximumFailureCriteria>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.MaximumFailureCriteria>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -420,10 +420,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "MullinsDamageVariable")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.MullinsDamageVariable>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.MullinsDamageVariable>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -437,10 +437,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "MullinsMaximumPreviousStrainEnergy")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.MullinsMaximumPreviousStrainEnergy>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.MullinsMaximumPreviousStrainEnergy>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -454,10 +454,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "ShearDamageVariable")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DamageResults.ShearDamageVariable>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DamageResults.ShearDamageVariable>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -471,10 +471,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DeformationResult")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.DeformationResult>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.DeformationResult>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -488,10 +488,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DirectionalAcceleration")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalAcceleration>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalAcceleration>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -505,10 +505,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DirectionalAccelerationPSD")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalAccelerationPSD>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalAccelerationPSD>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -522,10 +522,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DirectionalAccelerationRS")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalAccelerationRS>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalAccelerationRS>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -539,10 +539,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DirectionalDeformation")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalDeformation>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalDeformation>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -556,10 +556,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DirectionalVelocity")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalVelocity>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalVelocity>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -573,10 +573,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DirectionalVelocityPSD")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalVelocityPSD>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalVelocityPSD>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -590,10 +590,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DirectionalVelocityRS")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalVelocityRS>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.DirectionalVelocityRS>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -607,10 +607,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "TotalAcceleration")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.TotalAcceleration>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.TotalAcceleration>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -624,10 +624,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "TotalDeformation")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.TotalDeformation>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.TotalDeformation>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -641,10 +641,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "TotalVelocity")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.TotalVelocity>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.TotalVelocity>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -658,10 +658,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "VectorDeformation")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.DeformationResults.VectorDeformation>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.DeformationResults.VectorDeformation>(id, new object[] { obj, converter });
         }
 
         /// <summary>
@@ -675,10 +675,10 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             if (!IsWrapperOfType(obj as IDSResultAuto, "DirectionalCurrentDensity")) return null;
 
-            uint temp = 0;
-            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref temp);
+            uint id = 0;
+            (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             
-            return converter.Wrapper.GetWrapper<Results.ElectricResults.DirectionalCurrentDensity>(temp, new object[] { obj, converter });
+            return converter.Wrapper.GetWrapper<Results.ElectricResults.DirectionalCurrentDensity>(id, new object[] { obj, converter });
         }
     }
 }

@@ -22,11 +22,11 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             // Starts at 0 because a ref argument must be definitely assigned. If getId leaves it
             // untouched, 0 is the key passed to GetWrapper.
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
             // Only reached after obj has passed its kind check. A null converter throws here, but
             // not on the early-return paths, which never touch converter.
-            return converter.Wrapper.GetWrapper<DataModelObject>(spawn_id, obj, converter);
+            return converter.Wrapper.GetWrapper<DataModelObject>(id, obj, converter);
         }
         /// <summary>
         /// Each typed creator below follows the same contract: null when obj is not of the expected
@@ -42,20 +42,20 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSEnvironmentAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
             // The type argument fixes the wrapper class returned for this id, so it must match the
             // method's return type.
-            return converter.Wrapper.GetWrapper<Analysis>(spawn_id, obj, converter);
+            return converter.Wrapper.GetWrapper<Analysis>(id, obj, converter);
         }
         public static AnalysisPly CreateWrapperAnalysisPly(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisPlyAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<AnalysisPly>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<AnalysisPly>(id, obj, converter);
         }
         /// <summary>
         /// IDSCrackAuto is shared by four wrappers: ArbitraryCrack, GenericCrack, PreMeshedCrack
@@ -75,81 +75,81 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSCrackAuto, "ArbitraryCrack"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<ArbitraryCrack>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<ArbitraryCrack>(id, obj, converter);
         }
         public static Body CreateWrapperBody(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSPrototypeAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Body>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Body>(id, obj, converter);
         }
         public static Chart CreateWrapperChart(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSChartAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Chart>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Chart>(id, obj, converter);
         }
         public static CommandSnippet CreateWrapperCommandSnippet(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCommandEditorAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<CommandSnippet>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<CommandSnippet>(id, obj, converter);
         }
         public static Comment CreateWrapperComment(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCommentAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Comment>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Comment>(id, obj, converter);
         }
         public static CondensedGeometry CreateWrapperCondensedGeometry(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCondensedGeometryAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<CondensedGeometry>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<CondensedGeometry>(id, obj, converter);
         }
         public static CondensedPart CreateWrapperCondensedPart(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCondensedPartAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<CondensedPart>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<CondensedPart>(id, obj, converter);
         }
         public static CondensedPartInfoTool CreateWrapperCondensedPartInfoTool(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCondensedPartInfoToolAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<CondensedPartInfoTool>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<CondensedPartInfoTool>(id, obj, converter);
         }
         public static ConstructionGeometry CreateWrapperConstructionGeometry(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSConstructionGeometryGroupAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<ConstructionGeometry>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<ConstructionGeometry>(id, obj, converter);
         }
         /// <summary>
         /// IDSDelaminationAuto backs three wrappers: ContactDebonding, GenericDelamination and
@@ -165,18 +165,18 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSDelaminationAuto, "ContactDebonding"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<ContactDebonding>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<ContactDebonding>(id, obj, converter);
         }
         public static CoordinateSystem CreateWrapperCoordinateSystem(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<CoordinateSystem>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<CoordinateSystem>(id, obj, converter);
         }
         /// <summary>
         /// The plural wrapper is tested against the group interface, not the interface used by
@@ -188,9 +188,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCoordinateSystemGroupAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<CoordinateSystems>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<CoordinateSystems>(id, obj, converter);
         }
         /// <summary>
         /// IDSSymmetryGeneralAuto is shared by CyclicRegion, PeriodicRegion and
@@ -206,9 +206,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto, "CyclicRegion"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<CyclicRegion>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<CyclicRegion>(id, obj, converter);
         }
         /// <summary>
         /// IDSPointMassAuto is shared by DistributedMass, GenericPointMass and PointMass. Each of
@@ -224,36 +224,36 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSPointMassAuto, "DistributedMass"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<DistributedMass>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<DistributedMass>(id, obj, converter);
         }
         public static ElementOrientation CreateWrapperElementOrientation(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSElementOrientationAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<ElementOrientation>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<ElementOrientation>(id, obj, converter);
         }
         public static EndRelease CreateWrapperEndRelease(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBeamEndReleaseAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<EndRelease>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<EndRelease>(id, obj, converter);
         }
         public static ExpansionSettings CreateWrapperExpansionSettings(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSExpansionSettingsAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<ExpansionSettings>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<ExpansionSettings>(id, obj, converter);
         }
         /// <summary>
         /// IDSExternalEnhancedModelAuto backs ExternalEnhancedModel, ImportedLayeredSection and
@@ -270,36 +270,36 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSExternalEnhancedModelAuto, "ExternalEnhancedModel"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<ExternalEnhancedModel>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<ExternalEnhancedModel>(id, obj, converter);
         }
         public static FatigueTool CreateWrapperFatigueTool(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSFatigueToolAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<FatigueTool>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<FatigueTool>(id, obj, converter);
         }
         public static Figure CreateWrapperFigure(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSFigureAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Figure>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Figure>(id, obj, converter);
         }
         public static Fracture CreateWrapperFracture(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSFractureGroupAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Fracture>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Fracture>(id, obj, converter);
         }
         /// <summary>
         /// Same crack interface as ArbitraryCrack; this creator differs only in the literal passed
@@ -313,9 +313,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSCrackAuto, "GenericCrack"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<GenericCrack>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<GenericCrack>(id, obj, converter);
         }
         public static GenericDelamination CreateWrapperGenericDelamination(Object obj, MechanicalDataModelConverter converter)
         {
@@ -325,9 +325,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSDelaminationAuto, "GenericDelamination"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<GenericDelamination>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<GenericDelamination>(id, obj, converter);
         }
         public static GenericPointMass CreateWrapperGenericPointMass(Object obj, MechanicalDataModelConverter converter)
         {
@@ -337,9 +337,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSPointMassAuto, "GenericPointMass"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<GenericPointMass>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<GenericPointMass>(id, obj, converter);
         }
         /// <summary>
         /// Geometry is tested against the prototype group interface, while Body uses
@@ -350,9 +350,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSPrototypeGroupAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Geometry>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Geometry>(id, obj, converter);
         }
         /// <summary>
         /// Shares its interface with ExternalEnhancedModel and ImportedPlies, so the name check is
@@ -366,9 +366,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSExternalEnhancedModelAuto, "ImportedLayeredSection"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<ImportedLayeredSection>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<ImportedLayeredSection>(id, obj, converter);
         }
         public static ImportedPlies CreateWrapperImportedPlies(Object obj, MechanicalDataModelConverter converter)
         {
@@ -378,27 +378,27 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSExternalEnhancedModelAuto, "ImportedPlies"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<ImportedPlies>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<ImportedPlies>(id, obj, converter);
         }
         public static InitialCondition CreateWrapperInitialCondition(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSInitialConditionsAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<InitialCondition>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<InitialCondition>(id, obj, converter);
         }
         public static InitialConditions CreateWrapperInitialConditions(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSInitialConditionGroupAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<InitialConditions>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<InitialConditions>(id, obj, converter);
         }
         public static InterfaceDelamination CreateWrapperInterfaceDelamination(Object obj, MechanicalDataModelConverter converter)
         {
@@ -408,9 +408,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSDelaminationAuto, "InterfaceDelamination"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<InterfaceDelamination>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<InterfaceDelamination>(id, obj, converter);
         }
         /// <summary>
         /// Only thickness objects that IsWrapperOfType accepts as "LayeredSection" get this
@@ -424,9 +424,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSThicknessAuto, "LayeredSection"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<LayeredSection>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<LayeredSection>(id, obj, converter);
         }
         /// <summary>
         /// IDSMeshConnectionAuto is shared with NodeMerge, so MeshConnection also needs a name
@@ -440,9 +440,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto, "MeshConnection"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<MeshConnection>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<MeshConnection>(id, obj, converter);
         }
         /// <summary>
         /// MeshEdit is tested against the mesh-connections parent interface, not the connection
@@ -453,45 +453,45 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionsParentAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<MeshEdit>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<MeshEdit>(id, obj, converter);
         }
         public static MeshNumbering CreateWrapperMeshNumbering(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSMeshRenumberingControlGroupAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<MeshNumbering>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<MeshNumbering>(id, obj, converter);
         }
         public static Model CreateWrapperModel(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSModelAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Model>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Model>(id, obj, converter);
         }
         public static NamedSelection CreateWrapperNamedSelection(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSComponentAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<NamedSelection>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<NamedSelection>(id, obj, converter);
         }
         public static NamedSelections CreateWrapperNamedSelections(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSComponentGroupAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<NamedSelections>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<NamedSelections>(id, obj, converter);
         }
         public static NodeMerge CreateWrapperNodeMerge(Object obj, MechanicalDataModelConverter converter)
         {
@@ -501,9 +501,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSMeshConnectionAuto, "NodeMerge"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<NodeMerge>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<NodeMerge>(id, obj, converter);
         }
         /// <summary>
         /// The connection group interface is filtered by name even though NodeMergeGroup is its
@@ -519,27 +519,27 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSConnectionGroupAuto, "NodeMergeGroup"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<NodeMergeGroup>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<NodeMergeGroup>(id, obj, converter);
         }
         public static NodeMove CreateWrapperNodeMove(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSNodeMoveAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<NodeMove>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<NodeMove>(id, obj, converter);
         }
         public static NumberingControl CreateWrapperNumberingControl(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSMeshRenumberingControlAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<NumberingControl>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<NumberingControl>(id, obj, converter);
         }
         /// <summary>
         /// Part wraps the body group interface. This is distinct from Body, which wraps the
@@ -550,18 +550,18 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBodyGroupAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Part>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Part>(id, obj, converter);
         }
         public static Path CreateWrapperPath(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSPathAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Path>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Path>(id, obj, converter);
         }
         public static PeriodicRegion CreateWrapperPeriodicRegion(Object obj, MechanicalDataModelConverter converter)
         {
@@ -571,27 +571,27 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto, "PeriodicRegion"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<PeriodicRegion>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<PeriodicRegion>(id, obj, converter);
         }
         public static PhysicsRegion CreateWrapperPhysicsRegion(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSPhysicsRegionAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<PhysicsRegion>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<PhysicsRegion>(id, obj, converter);
         }
         public static PipeIdealization CreateWrapperPipeIdealization(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSPipeIdealizationAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<PipeIdealization>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<PipeIdealization>(id, obj, converter);
         }
         /// <summary>
         /// The third creator on the point-mass interface; its literal must stay distinct from
@@ -605,9 +605,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSPointMassAuto, "PointMass"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<PointMass>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<PointMass>(id, obj, converter);
         }
         public static PreMeshedCrack CreateWrapperPreMeshedCrack(Object obj, MechanicalDataModelConverter converter)
         {
@@ -617,9 +617,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSCrackAuto, "PreMeshedCrack"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<PreMeshedCrack>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<PreMeshedCrack>(id, obj, converter);
         }
         /// <summary>
         /// Shares the symmetry interface with CyclicRegion and PeriodicRegion, and is told apart
@@ -633,36 +633,36 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSSymmetryGeneralAuto, "PreMeshedCyclicRegion"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<PreMeshedCyclicRegion>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<PreMeshedCyclicRegion>(id, obj, converter);
         }
         public static Project CreateWrapperProject(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProjectAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Project>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Project>(id, obj, converter);
         }
         public static RemotePoint CreateWrapperRemotePoint(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSRemotePointAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<RemotePoint>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<RemotePoint>(id, obj, converter);
         }
         public static RemotePoints CreateWrapperRemotePoints(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSRemotePointGroupAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<RemotePoints>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<RemotePoints>(id, obj, converter);
         }
         public static SemiEllipticalCrack CreateWrapperSemiEllipticalCrack(Object obj, MechanicalDataModelConverter converter)
         {
@@ -672,9 +672,9 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSCrackAuto, "SemiEllipticalCrack"))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<SemiEllipticalCrack>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<SemiEllipticalCrack>(id, obj, converter);
         }
         /// <summary>
         /// Solution wraps the answer-set interface, not a solution-named one. The wrapper name and
@@ -685,18 +685,18 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSAnswerSetAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Solution>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Solution>(id, obj, converter);
         }
         public static SolutionCombination CreateWrapperSolutionCombination(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSSolutionCombinationAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<SolutionCombination>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<SolutionCombination>(id, obj, converter);
         }
         /// <summary>
         /// SolutionInformation is tested against the solution info tool interface.
@@ -706,18 +706,18 @@ namespace Melmedex.ACT.Automation.Mechanical
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSSolutionInfoToolAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<SolutionInformation>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<SolutionInformation>(id, obj, converter);
         }
         public static Surface CreateWrapperSurface(Object obj, MechanicalDataModelConverter converter)
         {
             if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSSurfaceAuto))
                 return null;
 
-            uint spawn_id = 0;
-            (obj as IDSHierarchyObject).getId(ref spawn_id);
-            return converter.Wrapper.GetWrapper<Surface>(spawn_id, obj, converter);
+            uint id = 0;
+            (obj as IDSHierarchyObject).getId(ref id);
+            return converter.Wrapper.GetWrapper<Surface>(id, obj, converter);
         }
     }
 }

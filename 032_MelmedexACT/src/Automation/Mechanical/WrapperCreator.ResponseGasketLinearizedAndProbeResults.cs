@@ -25,12 +25,12 @@ namespace Melmedex.ACT.Automation.Mechanical
 			}
 			// getId takes its argument by ref, so C# needs the variable assigned before the call.
 			// The zero here is only that initial value.
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
 			// The id is the lookup key, so two calls for the same native object are looked up
 			// under the same id. The array order, obj then converter, must stay the same across
 			// all these factories.
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FractureToolResults.FractureVCCTGT>(num, new object[] { obj, converter });
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FractureToolResults.FractureVCCTGT>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -49,9 +49,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.AccelerationFrequencyResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.AccelerationFrequencyResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -68,9 +68,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.DeformationFrequencyResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.DeformationFrequencyResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -87,9 +87,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.ElasticStrainFrequencyResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.ElasticStrainFrequencyResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -106,9 +106,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.StressFrequencyResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.StressFrequencyResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -125,9 +125,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.VelocityFrequencyResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.FrequencyResponseResults.VelocityFrequencyResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -145,9 +145,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.GasketResult>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.GasketResult>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -163,9 +163,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.NormalGasketPressure>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.NormalGasketPressure>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -181,9 +181,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.NormalGasketTotalClosure>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.NormalGasketTotalClosure>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -199,9 +199,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.ShearGasketPressure>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.ShearGasketPressure>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -217,9 +217,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.ShearGasketTotalClosure>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.GasketResults.ShearGasketTotalClosure>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -236,9 +236,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedEquivalentStress>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedEquivalentStress>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -254,9 +254,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedMaximumPrincipalStress>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedMaximumPrincipalStress>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -272,9 +272,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedMaximumShearStress>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedMaximumShearStress>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -290,9 +290,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedMiddlePrincipalStress>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedMiddlePrincipalStress>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -308,9 +308,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedMinimumPrincipalStress>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedMinimumPrincipalStress>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -326,9 +326,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedNormalStress>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedNormalStress>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -344,9 +344,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedShearStress>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedShearStress>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -362,9 +362,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedStressIntensity>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedStressIntensity>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -381,9 +381,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedStressResult>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.LinearizedStressResults.LinearizedStressResult>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -400,9 +400,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.AccelerationPhaseResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.AccelerationPhaseResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -418,9 +418,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.DeformationPhaseResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.DeformationPhaseResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -436,9 +436,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.ElasticStrainPhaseResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.ElasticStrainPhaseResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -454,9 +454,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.StressPhaseResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.StressPhaseResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -472,9 +472,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.VelocityPhaseResponse>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.PhaseResponseResults.VelocityPhaseResponse>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -492,9 +492,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.AccelerationProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.AccelerationProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -511,9 +511,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.AngularAccelerationProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.AngularAccelerationProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -529,9 +529,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.AngularVelocityProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.AngularVelocityProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -547,9 +547,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.BeamProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.BeamProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -565,9 +565,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.BearingProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.BearingProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -583,9 +583,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.BoltPretensionProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.BoltPretensionProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -601,9 +601,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.CurrentDensityProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.CurrentDensityProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -619,9 +619,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.DeformationProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.DeformationProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -637,9 +637,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.ElectricFieldProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.ElectricFieldProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -655,9 +655,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.ElectricVoltageProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.ElectricVoltageProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -673,9 +673,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.EmagReactionProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.EmagReactionProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -691,9 +691,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.EnergyProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.EnergyProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -709,9 +709,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.FieldIntensityProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.FieldIntensityProbe>(id, new object[] { obj, converter });
 		}
 
 		/// <summary>
@@ -729,9 +729,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 			{
 				return null;
 			}
-			uint num = 0u;
-			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.FluxDensityProbe>(num, new object[] { obj, converter });
+			uint id = 0u;
+			(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
+			return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.Results.ProbeResults.FluxDensityProbe>(id, new object[] { obj, converter });
 		}
 	}
 }
