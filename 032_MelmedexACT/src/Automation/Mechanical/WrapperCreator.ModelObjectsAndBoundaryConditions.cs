@@ -24,7 +24,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
             // The wrapper lookup is keyed by the id just read. The same native id therefore maps
             // to the same cached wrapper, and the id read must come before this call.
-            return (Symmetry)(converter.Wrapper.GetWrapper<Symmetry>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Symmetry>(id, obj, converter); 
         } 
 
 
@@ -48,9 +48,9 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            // The generic argument sets the wrapper type cached under this id. The cast back to
-            // SymmetryGeneral relies on the lookup returning that type for this id.
-            return (SymmetryGeneral)(converter.Wrapper.GetWrapper<SymmetryGeneral>(id, obj, converter)); 
+            // The generic argument sets the wrapper type cached under this id, so the lookup
+            // returns a SymmetryGeneral for this id.
+            return converter.Wrapper.GetWrapper<SymmetryGeneral>(id, obj, converter); 
         } 
 
 
@@ -72,7 +72,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (SymmetryRegion)(converter.Wrapper.GetWrapper<SymmetryRegion>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<SymmetryRegion>(id, obj, converter); 
         } 
 
 
@@ -94,7 +94,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (ThermalPointMass)(converter.Wrapper.GetWrapper<ThermalPointMass>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<ThermalPointMass>(id, obj, converter); 
         } 
 
 
@@ -117,7 +117,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
             // The lookup is keyed by id. Calling this creator twice for the same object goes
             // through the same id.
-            return (Thickness)(converter.Wrapper.GetWrapper<Thickness>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Thickness>(id, obj, converter); 
         } 
 
 
@@ -131,7 +131,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (TreeGroupingFolder)(converter.Wrapper.GetWrapper<TreeGroupingFolder>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<TreeGroupingFolder>(id, obj, converter); 
         } 
 
 
@@ -146,7 +146,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (VirtualCell)(converter.Wrapper.GetWrapper<VirtualCell>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<VirtualCell>(id, obj, converter); 
         } 
 
 
@@ -160,7 +160,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (VirtualTopology)(converter.Wrapper.GetWrapper<VirtualTopology>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<VirtualTopology>(id, obj, converter); 
         } 
 
 
@@ -182,7 +182,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.AnalysisSettings.AnalysisSettings)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.AnalysisSettings.AnalysisSettings>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.AnalysisSettings.AnalysisSettings>(id, obj, converter); 
         } 
 
 
@@ -204,7 +204,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.AnalysisSettings.MELMEDEXAnalysisSettings)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.AnalysisSettings.MELMEDEXAnalysisSettings>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.AnalysisSettings.MELMEDEXAnalysisSettings>(id, obj, converter); 
         } 
 
 
@@ -225,7 +225,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Acceleration)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Acceleration>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Acceleration>(id, obj, converter); 
         } 
 
 
@@ -249,7 +249,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticAbsorptionElement)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticAbsorptionElement>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticAbsorptionElement>(id, obj, converter); 
         } 
 
 
@@ -267,7 +267,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticAbsorptionSurface)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticAbsorptionSurface>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticAbsorptionSurface>(id, obj, converter); 
         } 
 
 
@@ -283,7 +283,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticDiffuseSoundField)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticDiffuseSoundField>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticDiffuseSoundField>(id, obj, converter); 
         } 
 
 
@@ -301,7 +301,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticFarFieldRadationSurface)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticFarFieldRadationSurface>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticFarFieldRadationSurface>(id, obj, converter); 
         } 
 
 
@@ -317,7 +317,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticFreeSurface)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticFreeSurface>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticFreeSurface>(id, obj, converter); 
         } 
 
 
@@ -333,7 +333,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticImpedanceBoundary)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticImpedanceBoundary>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticImpedanceBoundary>(id, obj, converter); 
         } 
 
 
@@ -349,7 +349,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticImpedanceSheet)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticImpedanceSheet>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticImpedanceSheet>(id, obj, converter); 
         } 
 
 
@@ -367,7 +367,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticIncidentWaveSource)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticIncidentWaveSource>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticIncidentWaveSource>(id, obj, converter); 
         } 
 
 
@@ -383,7 +383,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticMassSource)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticMassSource>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticMassSource>(id, obj, converter); 
         } 
 
 
@@ -399,7 +399,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPort>(id, obj, converter); 
         } 
 
 
@@ -417,7 +417,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPortInDuct)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPortInDuct>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPortInDuct>(id, obj, converter); 
         } 
 
 
@@ -433,7 +433,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPressure)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPressure>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticPressure>(id, obj, converter); 
         } 
 
 
@@ -449,7 +449,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticRadiationBoundary)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticRadiationBoundary>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticRadiationBoundary>(id, obj, converter); 
         } 
 
 
@@ -465,7 +465,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticRigidWall)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticRigidWall>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticRigidWall>(id, obj, converter); 
         } 
 
 
@@ -481,7 +481,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticStaticPressure)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticStaticPressure>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticStaticPressure>(id, obj, converter); 
         } 
 
 
@@ -497,7 +497,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticSurfaceVelocity)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticSurfaceVelocity>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticSurfaceVelocity>(id, obj, converter); 
         } 
 
 
@@ -513,7 +513,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticSymmetryPlane)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticSymmetryPlane>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticSymmetryPlane>(id, obj, converter); 
         } 
 
 
@@ -529,7 +529,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticTemperature)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticTemperature>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticTemperature>(id, obj, converter); 
         } 
 
 
@@ -545,7 +545,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticThermoViscousBLIBoundary)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticThermoViscousBLIBoundary>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticThermoViscousBLIBoundary>(id, obj, converter); 
         } 
 
 
@@ -561,7 +561,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticTransferAdmittanceMatrix)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticTransferAdmittanceMatrix>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.AcousticTransferAdmittanceMatrix>(id, obj, converter); 
         } 
 
 
@@ -579,7 +579,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.BearingLoad)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.BearingLoad>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.BearingLoad>(id, obj, converter); 
         } 
 
 
@@ -595,7 +595,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
             // As in every creator here, the id must be read before the lookup. Reading it requires
             // obj to implement IDSHierarchyObject as well as IDSPretensionBoltLoadAuto.
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.BoltPretension)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.BoltPretension>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.BoltPretension>(id, obj, converter); 
         } 
 
 
@@ -613,7 +613,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.CompressionOnlySupport)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.CompressionOnlySupport>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.CompressionOnlySupport>(id, obj, converter); 
         } 
 
 
@@ -629,7 +629,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Convection)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Convection>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Convection>(id, obj, converter); 
         } 
 
 
@@ -643,7 +643,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
             // The lookup is keyed by the id just read, typed as Coupling.
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Coupling)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Coupling>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Coupling>(id, obj, converter); 
         } 
 
 
@@ -664,7 +664,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Current)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Current>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Current>(id, obj, converter); 
         } 
 
 
@@ -680,7 +680,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.CylindricalSupport)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.CylindricalSupport>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.CylindricalSupport>(id, obj, converter); 
         } 
 
 
@@ -698,7 +698,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Displacement)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Displacement>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.Displacement>(id, obj, converter); 
         } 
 
 
@@ -716,7 +716,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.EarthGravity)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.EarthGravity>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.EarthGravity>(id, obj, converter); 
         } 
 
 
@@ -732,7 +732,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.ElasticSupport)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.ElasticSupport>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.ElasticSupport>(id, obj, converter); 
         } 
 
 
@@ -749,7 +749,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.EMTransducer)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.EMTransducer>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.EMTransducer>(id, obj, converter); 
         } 
 
 
@@ -766,7 +766,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 return null; 
             }
             UInt32 id = 0; (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id); 
-            return (Melmedex.ACT.Automation.Mechanical.BoundaryConditions.FixedRotation)(converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.FixedRotation>(id, obj, converter)); 
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.BoundaryConditions.FixedRotation>(id, obj, converter); 
         } 
     }
 }

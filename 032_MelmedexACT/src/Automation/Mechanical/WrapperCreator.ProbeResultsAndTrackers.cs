@@ -47,7 +47,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             // wrapper can be built when none is held. The object must also implement
             // IDSHierarchyObject; the line above dereferences that cast without a check and throws
             // if it is null.
-            return (Results.ProbeResults.ForceReaction)converter.Wrapper.GetWrapper<Results.ProbeResults.ForceReaction>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.ForceReaction>(id, obj, converter);
         }
 		
         /// <summary>
@@ -62,7 +62,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.GeneralizedPlaneStrainProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.GeneralizedPlaneStrainProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.GeneralizedPlaneStrainProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -76,7 +76,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.HeatFluxProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.HeatFluxProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.HeatFluxProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -90,7 +90,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.JointProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.JointProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.JointProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -105,7 +105,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.MagneticFluxProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.MagneticFluxProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.MagneticFluxProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -120,7 +120,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.MomentReaction)converter.Wrapper.GetWrapper<Results.ProbeResults.MomentReaction>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.MomentReaction>(id, obj, converter);
         }
 		
         /// <summary>
@@ -134,7 +134,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.Position)converter.Wrapper.GetWrapper<Results.ProbeResults.Position>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.Position>(id, obj, converter);
         }
 		
         /// <summary>
@@ -149,7 +149,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.RadiationProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.RadiationProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.RadiationProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -164,7 +164,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.ReactionProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.ReactionProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.ReactionProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -178,7 +178,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.ResponsePSD)converter.Wrapper.GetWrapper<Results.ProbeResults.ResponsePSD>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.ResponsePSD>(id, obj, converter);
         }
 		
         /// <summary>
@@ -192,7 +192,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.ResultProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.ResultProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.ResultProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -206,7 +206,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.RotationProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.RotationProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.RotationProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -220,7 +220,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.SpringProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.SpringProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.SpringProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -234,7 +234,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.StrainProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.StrainProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.StrainProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -248,7 +248,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.StressProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.StressProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.StressProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -263,7 +263,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.TemperatureProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.TemperatureProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.TemperatureProbe>(id, obj, converter);
         }
 		
         /// <summary>
@@ -277,7 +277,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ProbeResults.VelocityProbe)converter.Wrapper.GetWrapper<Results.ProbeResults.VelocityProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ProbeResults.VelocityProbe>(id, obj, converter);
         }
 		
 		#endregion
@@ -306,7 +306,7 @@ namespace Melmedex.ACT.Automation.Mechanical
 
             // The wrapper is looked up or built by id. A second call for the same chart goes
             // through the same id key.
-            return (Results.ResultTrackers.ContactChatteringTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactChatteringTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactChatteringTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -321,7 +321,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactElasticSlipTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactElasticSlipTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactElasticSlipTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -336,7 +336,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactFluidPressureTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactFluidPressureTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactFluidPressureTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -351,7 +351,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactForceTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactForceTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactForceTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -366,7 +366,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactFrictionalStressTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactFrictionalStressTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactFrictionalStressTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -381,7 +381,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactGapTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactGapTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactGapTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -396,7 +396,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactingAreaTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactingAreaTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactingAreaTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -411,7 +411,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactMaximumDampingPressureTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMaximumDampingPressureTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMaximumDampingPressureTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -427,7 +427,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactMaximumGeometricSlidingDistanceTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMaximumGeometricSlidingDistanceTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMaximumGeometricSlidingDistanceTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -442,7 +442,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactMaximumTangentialStiffnessTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMaximumTangentialStiffnessTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMaximumTangentialStiffnessTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -457,7 +457,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactMinimumGeometricSlidingDistanceTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMinimumGeometricSlidingDistanceTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMinimumGeometricSlidingDistanceTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -472,7 +472,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactMinimumTangentialStiffnessTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMinimumTangentialStiffnessTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactMinimumTangentialStiffnessTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -487,7 +487,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactNormalStiffnessTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactNormalStiffnessTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactNormalStiffnessTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -502,7 +502,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactNumberStickingTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactNumberStickingTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactNumberStickingTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -517,7 +517,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactPenetrationTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactPenetrationTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactPenetrationTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -532,7 +532,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactPressureTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactPressureTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactPressureTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -547,7 +547,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactResultingPinballTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactResultingPinballTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactResultingPinballTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -562,7 +562,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ContactSlidingDistanceTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactSlidingDistanceTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ContactSlidingDistanceTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -577,7 +577,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.DensityTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.DensityTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.DensityTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -592,7 +592,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ExternalForceTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ExternalForceTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ExternalForceTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -608,7 +608,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.ForceReactionTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.ForceReactionTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.ForceReactionTracker>(id, obj, converter);
         }
 		
         /// <summary>
@@ -623,7 +623,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             uint id = 0;
             (obj as IDSHierarchyObject).getId(ref id);
 
-            return (Results.ResultTrackers.KineticEnergyTracker)converter.Wrapper.GetWrapper<Results.ResultTrackers.KineticEnergyTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Results.ResultTrackers.KineticEnergyTracker>(id, obj, converter);
         }
 		
 		#endregion
