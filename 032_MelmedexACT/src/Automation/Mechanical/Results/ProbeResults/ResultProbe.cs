@@ -131,9 +131,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
 			// OrientationSystem.
 			get
 			{
-				bool temp = (bool)Converter.GetPropertyValue(this, 272);
-
-				if (temp)
+				if ((bool)Converter.GetPropertyValue(this, 272))
 				{
 					return MomentsAtSummationPointType.Centroid;
 				}
@@ -144,24 +142,24 @@ namespace Melmedex.ACT.Automation.Mechanical.Results.ProbeResults
 			}
 			set
 			{
-				bool temp = false;
+				bool atCentroid = false;
 
 				switch (value)
 				{
 					case MomentsAtSummationPointType.OrientationSystem:
-						temp = false;
+						atCentroid = false;
 						break;
 					case MomentsAtSummationPointType.Centroid:
-						temp = true;
+						atCentroid = true;
 						break;
 					// Any value other than the two named ones is stored as true, so it reads back
 					// as Centroid.
 					default:
-						temp = true;
+						atCentroid = true;
 						break;
 				}
 
-				Converter.SetPropertyValue(this, 272, temp);
+				Converter.SetPropertyValue(this, 272, atCentroid);
 			}
 		}
 
