@@ -1591,9 +1591,9 @@ namespace Melmedex.ACT.Automation.Mechanical
         public virtual void Solve(bool wait)
         {
             // The script takes 0 to wait and 1 not to wait, the inverse of the bool.
-            int wait2 = wait ? 0 : 1;
+            int noWait = wait ? 0 : 1;
             Converter.ChangeActiveObject(this);
-            MechanicalAPI.Instance.Addin.CallJScript1("doFindCustomAnswers", wait2);
+            MechanicalAPI.Instance.Addin.CallJScript1("doFindCustomAnswers", noWait);
         }
 
         [PublishedAttribute()]
