@@ -312,9 +312,9 @@ namespace Melmedex.ACT.Automation.Mechanical
         {
             // The current value is read again after the set, so the event carries the value the
             // object actually holds.
-            var temp = InternalValue;
+            var newValue = InternalValue;
             if (ValueChanged != null)
-                ValueChanged(this, new SimPropertyValueChangedEventArgs(oldValue, temp));
+                ValueChanged(this, new SimPropertyValueChangedEventArgs(oldValue, newValue));
         }
 
         public int OnActivateProperty(bool activate, int x, int y, int width, int height)
