@@ -56,8 +56,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             // Any positive stored value counts as active, while zero or a negative value counts as
             // inactive.
             int number = _owner.get_MeshWorksheetNamedSelectionActive(index);
-            bool state = number > 0 ? true : false;
-            return state;
+            return number > 0;
         }
 
         [PublishedAttribute()]

@@ -76,8 +76,7 @@ namespace Melmedex.ACT.Automation.Mechanical
             get {
                 // The stored value goes through the converter and comes back as a plain double,
                 // with no unit conversion applied here.
-                double internalValue = Converter.ConvertToDouble(Converter.GetPropertyValue(this, 29));
-                return internalValue;
+                return Converter.ConvertToDouble(Converter.GetPropertyValue(this, 29));
             }
             set { Converter.SetPropertyValue(this, 29, value); }
         }
