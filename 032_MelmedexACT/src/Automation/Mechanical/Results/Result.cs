@@ -527,20 +527,36 @@ namespace Melmedex.ACT.Automation.Mechanical.Results
             int values;
             // The repository writes a pointer to its value buffer into this slot; the values are
             // read through Marshal.ReadIntPtr on that pointer. This slot is allocated with
-            // AllocCoTaskMem, and this method never frees it.
+            // AllocCoTaskMem and freed once the values are copied out.
             IntPtr CountPtr = Marshal.AllocCoTaskMem(IntPtr.Size);
-            ResultRepository.getResultDataScoped(Context, bodyRefId, out count, out values, CountPtr);
-            double[] myDoubleArray = new double[count];
-            // Copies count doubles starting at the address stored in CountPtr.
-            Marshal.Copy(Marshal.ReadIntPtr(CountPtr), myDoubleArray, 0, count);
+            double[] myDoubleArray;
+            try
+            {
+                ResultRepository.getResultDataScoped(Context, bodyRefId, out count, out values, CountPtr);
+                myDoubleArray = new double[count];
+                // Copies count doubles starting at the address stored in CountPtr.
+                Marshal.Copy(Marshal.ReadIntPtr(CountPtr), myDoubleArray, 0, count);
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(CountPtr);
+            }
 
             int no_ids;
             // A second pointer slot for the node id buffer, filled the same way as the value
             // buffer above.
             IntPtr Countids = Marshal.AllocCoTaskMem(IntPtr.Size);
-            ResultRepository.getResultIDs(Context, bodyRefId, out no_ids, Countids);
-            int[] ids = new int[no_ids];
-            Marshal.Copy(Marshal.ReadIntPtr(Countids), ids, 0, no_ids);
+            int[] ids;
+            try
+            {
+                ResultRepository.getResultIDs(Context, bodyRefId, out no_ids, Countids);
+                ids = new int[no_ids];
+                Marshal.Copy(Marshal.ReadIntPtr(Countids), ids, 0, no_ids);
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(Countids);
+            }
 
             Dictionary<int, double> nodalMap = new Dictionary<int, double>();
             // Values and ids are paired by position: value i belongs to node ids[i]. The loop runs
