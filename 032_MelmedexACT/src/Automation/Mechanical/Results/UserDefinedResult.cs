@@ -150,23 +150,37 @@ namespace Melmedex.ACT.Automation.Mechanical.Results
             // This slot receives the address of the repository's double buffer; ReadIntPtr below
             // fetches that address before copying out of it.
             IntPtr outPointerToResultData = Marshal.AllocCoTaskMem(IntPtr.Size);
+            double[] resData;
+            try
+            {
+                resRepomanager.getResultDataScoped(resultId, bodyRefId, out resDataCount, out resElementMax, outPointerToResultData);
 
-            resRepomanager.getResultDataScoped(resultId, bodyRefId, out resDataCount, out resElementMax, outPointerToResultData);
-
-            // The array is sized from the count the repository reports, and Copy reads exactly
-            // that many doubles from the returned buffer.
-            double[] resData = new double[resDataCount];
-            Marshal.Copy(Marshal.ReadIntPtr(outPointerToResultData), resData, 0, resDataCount);
+                // The array is sized from the count the repository reports, and Copy reads exactly
+                // that many doubles from the returned buffer.
+                resData = new double[resDataCount];
+                Marshal.Copy(Marshal.ReadIntPtr(outPointerToResultData), resData, 0, resDataCount);
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(outPointerToResultData);
+            }
 
             int resDataIdCount;
             // A second slot receives the address of the node ID buffer, read the same way as the
             // data buffer.
             IntPtr outPointerToIdData = Marshal.AllocCoTaskMem(IntPtr.Size);
+            int[] resDataIds;
+            try
+            {
+                resRepomanager.getResultIDs(resultId, bodyRefId, out resDataIdCount, outPointerToIdData);
 
-            resRepomanager.getResultIDs(resultId, bodyRefId, out resDataIdCount, outPointerToIdData);
-
-            int[] resDataIds = new int[resDataIdCount];
-            Marshal.Copy(Marshal.ReadIntPtr(outPointerToIdData), resDataIds, 0, resDataIdCount);
+                resDataIds = new int[resDataIdCount];
+                Marshal.Copy(Marshal.ReadIntPtr(outPointerToIdData), resDataIds, 0, resDataIdCount);
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(outPointerToIdData);
+            }
 
             // Node IDs and values are paired by index, so position i in resDataIds belongs to
             // position i in resData.
