@@ -159,6 +159,8 @@ namespace Melmedex.ACT.Common.Mesh
             int cnt = 0;
             int nodeCnt = 0;
             IntPtr pNodeIeds = Marshal.AllocCoTaskMem(IntPtr.Size);
+            try
+            {
             this.Query.GetFaces(FaceRefMask, (uint)this._refId, 0, Tri3FaceType,
                 ref cnt, ref nodeCnt, pNodeIeds, IntPtr.Zero, IntPtr.Zero);
             if (cnt > 0)
@@ -178,6 +180,11 @@ namespace Melmedex.ACT.Common.Mesh
                 return faces;
             }
             return null;
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(pNodeIeds);
+            }
         }
 
         /// <summary>
@@ -188,6 +195,8 @@ namespace Melmedex.ACT.Common.Mesh
             int cnt = 0;
             int nodeCnt = 0;
             IntPtr pNodeIeds = Marshal.AllocCoTaskMem(IntPtr.Size);
+            try
+            {
             this.Query.GetFaces(FaceRefMask, (uint)this._refId, 0, Tri6FaceType,
                 ref cnt, ref nodeCnt, pNodeIeds, IntPtr.Zero, IntPtr.Zero);
             if (cnt > 0)
@@ -205,6 +214,11 @@ namespace Melmedex.ACT.Common.Mesh
                 return faces;
             }
             return null;
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(pNodeIeds);
+            }
         }
 
         /// <summary>
@@ -215,6 +229,8 @@ namespace Melmedex.ACT.Common.Mesh
             int cnt = 0;
             int nodeCnt = 0;
             IntPtr pNodeIeds = Marshal.AllocCoTaskMem(IntPtr.Size);
+            try
+            {
             this.Query.GetFaces(FaceRefMask, (uint)this._refId, 0, Quad4FaceType,
                 ref cnt, ref nodeCnt, pNodeIeds, IntPtr.Zero, IntPtr.Zero);
             if (cnt > 0)
@@ -232,6 +248,11 @@ namespace Melmedex.ACT.Common.Mesh
                 return faces;
             }
             return null;
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(pNodeIeds);
+            }
         }
 
         /// <summary>
@@ -242,6 +263,8 @@ namespace Melmedex.ACT.Common.Mesh
             int cnt = 0;
             int nodeCnt = 0;
             IntPtr pNodeIeds = Marshal.AllocCoTaskMem(IntPtr.Size);
+            try
+            {
             this.Query.GetFaces(FaceRefMask, (uint)this._refId, 0, Quad8FaceType,
                 ref cnt, ref nodeCnt, pNodeIeds, IntPtr.Zero, IntPtr.Zero);
             if (cnt > 0)
@@ -259,6 +282,11 @@ namespace Melmedex.ACT.Common.Mesh
                 return faces;
             }
             return null;
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(pNodeIeds);
+            }
         }
         #endregion
         // =====================================================================
