@@ -626,6 +626,8 @@ namespace Melmedex.ACT.Common.Mesh
       faces = null;
       IntPtr facesPtr = Marshal.AllocCoTaskMem(IntPtr.Size);
       IntPtr topologyPtr = Marshal.AllocCoTaskMem(IntPtr.Size);
+      try
+      {
 
       query((int)type, out numFaces, out numNodes, facesPtr, IntPtr.Zero, topologyPtr);
       // When no face matches, both outputs stay null rather than empty.
@@ -651,6 +653,12 @@ namespace Melmedex.ACT.Common.Mesh
       var eleIdsPtr = Marshal.ReadIntPtr(topologyPtr);
       Marshal.Copy(eleIdsPtr, elements, 0, numFaces * 2);
       Query.ReturnFunctionMemory();
+      }
+      finally
+      {
+        Marshal.FreeCoTaskMem(facesPtr);
+        Marshal.FreeCoTaskMem(topologyPtr);
+      }
     }
 
     private void GenerateMissingExteriorFaces()
