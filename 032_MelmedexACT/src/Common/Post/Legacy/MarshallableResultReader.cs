@@ -84,6 +84,8 @@ namespace Melmedex.ACT.Common.Post.Legacy
             int elementTypeNumber = 0;
             int lastTypeId = -1;
             AnsStdObjects._eElementType et = AnsStdObjects._eElementType.kTet10;
+            try
+            {
             // Element indices passed to getElement start at 1 and run up to numberOfElements
             // inclusive.
             for (int idx = 1; idx <= numEls; idx++)
@@ -107,6 +109,11 @@ namespace Melmedex.ACT.Common.Post.Legacy
                 {
                     CheckDegeneratedElement(eid, nodes, num_nodes, et, shape, order, false);
                 }
+            }
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(nodes);
             }
 
             ManageDegeneratedElements = true;
@@ -406,6 +413,8 @@ namespace Melmedex.ACT.Common.Post.Legacy
             // ReadIntPtr below. The ids and the x, y, z triples are laid out contiguously.
             IntPtr nodeIdsPointer = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(IntPtr.Size);
             IntPtr nodePointer = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(IntPtr.Size);
+            try
+            {
             Reader.getNodes(nodeIdsPointer, nodePointer);
 
             IntPtr toNodeIds = System.Runtime.InteropServices.Marshal.ReadIntPtr(nodeIdsPointer);
@@ -431,6 +440,12 @@ namespace Melmedex.ACT.Common.Post.Legacy
 
                 volumeMeshConstruct.AddNode(idArray[nodeIndex], 0, sNode, topoList, 0);
             }
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(nodeIdsPointer);
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(nodePointer);
+            }
 
             int numElementsOrig = Reader.numberOfElements;
 
@@ -448,6 +463,8 @@ namespace Melmedex.ACT.Common.Post.Legacy
             int lastTypeId = -1;
             AnsStdObjects._eElementType et = AnsStdObjects._eElementType.kTet10;
 
+            try
+            {
             for (int idx = 1; idx <= numElementsOrig; idx++)
             {
                 int eid = 0;
@@ -514,6 +531,11 @@ namespace Melmedex.ACT.Common.Post.Legacy
                 dsRefData.m_type = DSRefType.DS_VOLUME;
                 volumeMeshConstruct.AddElement(eid, 0, resultElementType, sElement, dsRefData);
 
+            }
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(nodesPtr);
             }
 
             // The mesh must be committed before the rebuild algorithm runs on it.
