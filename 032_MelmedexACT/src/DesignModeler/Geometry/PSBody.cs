@@ -87,9 +87,8 @@ namespace Melmedex.ACT.DesignModeler.Geometry
         public IList<IBaseGeoFace> Faces {
             get
             {
-                // The block allocated here is never used, because the out parameter replaces ptr
-                // with the engine's own list.
-                IntPtr ptr = Marshal.AllocCoTaskMem(IntPtr.Size);
+                // No block is allocated for ptr: the out parameter gives it the engine's own list.
+                IntPtr ptr;
                 int nFaces = 0;
                 APIConfig.AgEngine.getBodyFaceList((uint)Id, out nFaces, out ptr);
                 // When the list is empty, the early return skips FreeCoTaskMem.
@@ -109,7 +108,7 @@ namespace Melmedex.ACT.DesignModeler.Geometry
         {
             get
             {
-                IntPtr ptr = Marshal.AllocCoTaskMem(IntPtr.Size);
+                IntPtr ptr;
                 int nEdges = 0;
                 APIConfig.AgEngine.getBodyEdgeList((uint)Id, out nEdges, out ptr);
                 if (nEdges == 0)
@@ -126,7 +125,7 @@ namespace Melmedex.ACT.DesignModeler.Geometry
         {
             get
             {
-                IntPtr ptr = Marshal.AllocCoTaskMem(IntPtr.Size);
+                IntPtr ptr;
                 int nVertices = 0;
                 APIConfig.AgEngine.getBodyVertList((uint)Id, out nVertices, out ptr);
                 if (nVertices == 0)
