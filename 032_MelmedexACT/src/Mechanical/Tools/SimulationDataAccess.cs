@@ -625,6 +625,8 @@ namespace Melmedex.ACT.Mechanical.Tools
 			var tree = _tree as IDSTreeRoot;
 			tree.serializeObject(id, stream);
 			var ptr = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(System.Runtime.InteropServices.Marshal.SizeOf(typeof(long)));
+			try
+			{
 			// Seeking zero bytes from the end (origin 2) writes the stream length into ptr. Only
 			// the low 32 bits are read back as the buffer size.
 			stream.Seek(0, 2,  ptr );
@@ -635,6 +637,11 @@ namespace Melmedex.ACT.Mechanical.Tools
 			stream.Seek(0, 0,  ptr);
 			stream.Read(buffer, i,  ptr );
 			return buffer;
+			}
+			finally
+			{
+				System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ptr);
+			}
 		}
 
 		/// <summary>
