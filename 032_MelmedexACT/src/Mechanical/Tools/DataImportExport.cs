@@ -1410,6 +1410,8 @@ namespace Melmedex.ACT.Mechanical.Tools
 
             // Test stream size
             IntPtr valueDouble = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(long)));
+            try
+            {
             // Seeking to the end (origin 2) reports the stream size. The stream is then rewound
             // (origin 0) and read in full into the buffer.
             pStm.Seek(0, 2, valueDouble);
@@ -1421,6 +1423,11 @@ namespace Melmedex.ACT.Mechanical.Tools
             pStm.Read(buffer, size, valueDouble);
 
             return buffer;
+            }
+            finally
+            {
+                Marshal.FreeCoTaskMem(valueDouble);
+            }
         }
 
         /// <summary>
