@@ -80,7 +80,7 @@ namespace Melmedex.ACT.Common.Post.Legacy
             IntPtr nodes = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(20 * sizeof (int));
             int shape = 0;
             int order = 0;
-            int numCorners = 0;
+            int shellFlag = 0;
             int elementTypeNumber = 0;
             int lastTypeId = -1;
             AnsStdObjects._eElementType et = AnsStdObjects._eElementType.kTet10;
@@ -98,7 +98,7 @@ namespace Melmedex.ACT.Common.Post.Legacy
                 castedReader.getElement(idx, ref eid, ref type_id, ref section_id, ref assembly_id, ref num_nodes, nodes);
                 if (lastTypeId != type_id)
                 {
-                    castedReader.getElementType(type_id, ref shape, ref order, ref numCorners, ref elementTypeNumber);
+                    castedReader.getElementType(type_id, ref shape, ref order, ref shellFlag, ref elementTypeNumber);
                     et = getAnsType(shape, order);
                     lastTypeId = type_id;
 
@@ -458,7 +458,7 @@ namespace Melmedex.ACT.Common.Post.Legacy
             IntPtr nodesPtr = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(20 * sizeof(int));
             int shape = 0;
             int order = 0;
-            int numCorners = 0;
+            int shellFlag = 0;
             int elementTypeNumber = 0;
             int lastTypeId = -1;
             AnsStdObjects._eElementType et = AnsStdObjects._eElementType.kTet10;
@@ -478,7 +478,7 @@ namespace Melmedex.ACT.Common.Post.Legacy
                 // otherwise.
                 if (lastTypeId != type_id)
                 {
-                    castedReader.getElementType(type_id, ref shape, ref order, ref numCorners, ref elementTypeNumber);
+                    castedReader.getElementType(type_id, ref shape, ref order, ref shellFlag, ref elementTypeNumber);
                     et = getAnsType(shape, order);
                     lastTypeId = type_id;
                 }
@@ -763,12 +763,12 @@ namespace Melmedex.ACT.Common.Post.Legacy
             int num_nodes = 0;
             int shape = 0;
             int order = 0;
-            int numCorners = 0;
-            int numNodes = 0;
+            int shellFlag = 0;
+            int elementTypeNumber = 0;
             Reader.getElement(elemId, ref eid, ref type_id, ref section_id, ref assembly_id, ref mat_id, ref num_nodes);
-            Reader.getElementType(type_id, ref shape, ref order, ref numCorners, ref numNodes);
-            // A non-zero corner count reported by getElementType is taken to mean a shell element.
-            return numCorners > 0;
+            Reader.getElementType(type_id, ref shape, ref order, ref shellFlag, ref elementTypeNumber);
+            // A non-zero shell flag reported by getElementType is taken to mean a shell element.
+            return shellFlag > 0;
         }
 
         /// <summary>
