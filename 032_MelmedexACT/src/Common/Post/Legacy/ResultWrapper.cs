@@ -494,13 +494,13 @@ namespace Melmedex.ACT.Common.Post.Legacy
                     throw;
                 // After any other failure the element's node count is queried so a missing marker
                 // block of the right size can be returned.
-                int countNodesForPressure = 0;
-                int countNodes = 0;
-                int countElements = 0;
-                int nodesSize = 0;
+                int etypeNum = 0;
+                int rtypeNum = 0;
+                int mtypeNum = 0;
+                int numNodes = 0;
                 
-                _reader.Reader.getElementByID(elementId, ref countNodesForPressure, ref countNodes, ref countElements, ref nodesSize, _tmpNodeIds);
-                values = new double[nodesSize*componentIndices.Length];
+                _reader.Reader.getElementByID(elementId, ref etypeNum, ref rtypeNum, ref mtypeNum, ref numNodes, _tmpNodeIds);
+                values = new double[numNodes*componentIndices.Length];
                 for (int i = 0; i < values.Length; i++)
                     values[i] = double.MaxValue;
             }
@@ -701,31 +701,31 @@ namespace Melmedex.ACT.Common.Post.Legacy
                     return null;
                 }
 
-                int intElemType = 0;
-                int intElemCategory = 0;
-                int intElemSubCategory = 0;
-                int intElemShapeCode = 0;
+                int shape = 0;
+                int order = 0;
+                int shellFlag = 0;
+                int elementTypeNumber = 0;
 
-                int countNodesForPressure = 0;
-                int countNodes = 0;
-                int countElements = 0;
-                int nodesSize = 0;
-                int elemType = 0;
-                int elemEntityId = 0;
-                _reader.Reader.getElement(elementId, ref countNodesForPressure, ref elemType, ref countNodes, ref countElements, ref nodesSize, ref elemEntityId);
-                _reader.Reader.getElementType(elemType, ref intElemType, ref intElemCategory, ref intElemSubCategory, ref intElemShapeCode);
+                int eid = 0;
+                int rtypeNum = 0;
+                int mtypeNum = 0;
+                int secNum = 0;
+                int etypeNum = 0;
+                int numNodes = 0;
+                _reader.Reader.getElement(elementId, ref eid, ref etypeNum, ref rtypeNum, ref mtypeNum, ref secNum, ref numNodes);
+                _reader.Reader.getElementType(etypeNum, ref shape, ref order, ref shellFlag, ref elementTypeNumber);
                 
                 // The converted type is not used afterwards; only the shell test below depends on
                 // the element type query.
-                if (intElemType > 0)
+                if (shape > 0)
                 {
-                    _eElementType elemEntity = MarshallableResultReader.getAnsType(intElemType, intElemCategory);
+                    _eElementType elemEntity = MarshallableResultReader.getAnsType(shape, order);
                 }
 
                 int elementDimensions = arrayLength / componentCount;
 
-                // A nonzero subcategory is taken to mean a shell element.
-                var isShellElement = intElemSubCategory > 0;
+                // A nonzero shell flag is taken to mean a shell element.
+                var isShellElement = shellFlag > 0;
 
                 var shellPositions = new List<int>();
                 if (isShellElement)
@@ -778,13 +778,13 @@ namespace Melmedex.ACT.Common.Post.Legacy
                 Melmedex.ACT.Core.Messages.Log.WriteError(exc.Message);
                 if (!secondTry)
                     throw;
-                int countNodesForPressure = 0;
-                int countNodes = 0;
-                int countElements = 0;
-                int nodesSize = 0;
+                int etypeNum = 0;
+                int rtypeNum = 0;
+                int mtypeNum = 0;
+                int numNodes = 0;
 
-                _reader.Reader.getElementByID(elementId, ref countNodesForPressure, ref countNodes, ref countElements, ref nodesSize, _tmpNodeIds);
-                values = new double[nodesSize * componentIndices.Length];
+                _reader.Reader.getElementByID(elementId, ref etypeNum, ref rtypeNum, ref mtypeNum, ref numNodes, _tmpNodeIds);
+                values = new double[numNodes * componentIndices.Length];
                 for (int i = 0; i < values.Length; i++)
                     values[i] = double.MaxValue;
             }
@@ -796,19 +796,19 @@ namespace Melmedex.ACT.Common.Post.Legacy
         /// </summary>
         public bool IsContactElement(int elementId)
         {
-            int tmpIntElemType = 0;
-            int tmpIntElemCategory = 0;
-            int tmpIntElemSubCategory = 0;
-            int ansElemType = 0;
-            int countNodesForPressure = 0;
-            int intElemType = 0;
-            int countNodes = 0;
-            int countElements = 0;
-            int nodesSize = 0;
-            int elemEntityId = 0;
-            _reader.Reader.getElement(elementId, ref countNodesForPressure, ref intElemType, ref countNodes, ref countElements, ref nodesSize, ref elemEntityId);
-            _reader.Reader.getElementType(intElemType, ref tmpIntElemType, ref tmpIntElemCategory, ref tmpIntElemSubCategory, ref ansElemType);
-            return ansElemType >= 169 && ansElemType <= 178;
+            int shape = 0;
+            int order = 0;
+            int shellFlag = 0;
+            int elementTypeNumber = 0;
+            int eid = 0;
+            int etypeNum = 0;
+            int rtypeNum = 0;
+            int mtypeNum = 0;
+            int secNum = 0;
+            int numNodes = 0;
+            _reader.Reader.getElement(elementId, ref eid, ref etypeNum, ref rtypeNum, ref mtypeNum, ref secNum, ref numNodes);
+            _reader.Reader.getElementType(etypeNum, ref shape, ref order, ref shellFlag, ref elementTypeNumber);
+            return elementTypeNumber >= 169 && elementTypeNumber <= 178;
         }
     }
 }
