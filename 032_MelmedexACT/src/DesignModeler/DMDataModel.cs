@@ -162,18 +162,18 @@ namespace Melmedex.ACT.DesignModeler
 					if( featureType == (uint)Melmedex.Common.Interop.DesignModeler.Features.SelectionSet )
 					{
 						IAGMGE_FSelectionSet selectionSet = (IAGMGE_FSelectionSet)item;
-						int count2 = 0;
+						int seqNumCount = 0;
 						IntPtr ptr1 = new IntPtr();
-						IntPtr ptr2 = new IntPtr();
+						IntPtr seqNumsPtr = new IntPtr();
 						// The count and the second pointer describe the member sequence numbers;
 						// the first pointer is not read.
-						selectionSet.getSelectionSeqNums( ref count2, ref ptr1, ref ptr2 );
-						if( count2 > 0 )
+						selectionSet.getSelectionSeqNums( ref seqNumCount, ref ptr1, ref seqNumsPtr );
+						if( seqNumCount > 0 )
 						{
-							int[] ids = new int[count2];
+							int[] ids = new int[seqNumCount];
 							// Copies the native ints into managed memory so the ids no longer
 							// depend on the native buffer.
-							System.Runtime.InteropServices.Marshal.Copy( ptr2, ids, 0, count2 );
+							System.Runtime.InteropServices.Marshal.Copy( seqNumsPtr, ids, 0, seqNumCount );
 							IAGMGE_Object obj = (IAGMGE_Object)item;
 							uint id;
 							obj.getSeqNum( out id );
@@ -211,14 +211,14 @@ namespace Melmedex.ACT.DesignModeler
 					info.Id = id;
 					info.Name = ( (IAnsSelectionSet)feature ).Name;
 					IAGMGE_FSelectionSet selectionSet = (IAGMGE_FSelectionSet)feature;
-					int count2 = 0;
+					int seqNumCount = 0;
 					IntPtr ptr1 = new IntPtr();
-					IntPtr ptr2 = new IntPtr();
-					selectionSet.getSelectionSeqNums( ref count2, ref ptr1, ref ptr2 );
-					if( count2 > 0 )
+					IntPtr seqNumsPtr = new IntPtr();
+					selectionSet.getSelectionSeqNums( ref seqNumCount, ref ptr1, ref seqNumsPtr );
+					if( seqNumCount > 0 )
 					{
-						int[] ids = new int[count2];
-						System.Runtime.InteropServices.Marshal.Copy( ptr2, ids, 0, count2 );
+						int[] ids = new int[seqNumCount];
+						System.Runtime.InteropServices.Marshal.Copy( seqNumsPtr, ids, 0, seqNumCount );
 						info.Ids = ids;
 					}
 				}
