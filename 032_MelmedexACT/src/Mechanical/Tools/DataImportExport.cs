@@ -820,10 +820,10 @@ namespace Melmedex.ACT.Mechanical.Tools
 
             if (version > 1)
             {
-                int value2 = reader.ReadInt32();
-                if ((value2 > 0) && objectIds.ContainsKey((int)value2))
+                int contactRegionId = reader.ReadInt32();
+                if ((contactRegionId > 0) && objectIds.ContainsKey(contactRegionId))
                 {
-                    region.ContactRegion = objectIds[(int)value2];
+                    region.ContactRegion = objectIds[contactRegionId];
                 }
             }
 
