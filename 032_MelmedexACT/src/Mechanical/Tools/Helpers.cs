@@ -1305,11 +1305,11 @@ namespace Melmedex.ACT.Mechanical.Tools
                     var sZBGC = ssim1[34];
                     var sZNOD = ssim1[35];
 
-                    var list1 = new List<int>();
+                    var nodeNumbers = new List<int>();
                     // Offsets are in 4-byte words. For example, sZBGC 100 seeks to byte 408.
                     files1.BaseStream.Seek((sZBGC + 2) * 4, System.IO.SeekOrigin.Begin);
                     for (var i = 0; i < sZTopE; i++)
-                        list1.Add(files1.ReadInt32());
+                        nodeNumbers.Add(files1.ReadInt32());
 
                     var kid1 = new Dictionary<int, double[]>();
                     var kid2 = new Dictionary<int, MelmedexBRep.IABrTopoCell>();
@@ -1362,7 +1362,7 @@ namespace Melmedex.ACT.Mechanical.Tools
                         }
 
                         // Add throws if a node number repeats in the list.
-                        kid1.Add(list1[ii], c1);
+                        kid1.Add(nodeNumbers[ii], c1);
 
                         //get other data - here dummy link data
                         files1.ReadDouble();
@@ -1372,7 +1372,7 @@ namespace Melmedex.ACT.Mechanical.Tools
 
                         MelmedexBRep.IABrTopoCell outPoint1 = null;
                         brepx.CreateTopoCell(MelmedexBRep.eABrTopoType.eABrVertex, 0, null, 3, c1, evalx, ref outPoint1);
-                        kid2.Add(list1[ii], outPoint1);
+                        kid2.Add(nodeNumbers[ii], outPoint1);
                     }
 
                     // The centre of the bounding box is the midpoint of its min and max on each
