@@ -1,4 +1,4 @@
-// Members of the scripting API's public contracts that its classes implement and call (second round).
+// Members of the scripting API's public contracts that its classes implement and call.
 using System.Collections.Generic;
 
 namespace Melmedex.ACT.Interfaces.Post

@@ -1,4 +1,4 @@
-// Stand-in for the platform framework's units manager (added for 018): the quantity a unit measures, and conversion into a unit system.
+// Stand-in for the platform framework's units manager that 018 uses: the quantity a unit measures, and conversion into a unit system.
 using System.Collections.Generic;
 using System.Linq;
 

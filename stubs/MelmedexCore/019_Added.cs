@@ -1,4 +1,4 @@
-// Stand-in for the platform framework's command context and user-readable failure (added for 020).
+// Stand-in for the platform framework's command context and user-readable failure that 020 uses.
 using System;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,4 @@
-// Stand-in for the platform framework's units and locale (added for 032): conversion naming the quantity,
+// Stand-in for the platform framework's units and locale that 032 uses: conversion naming the quantity,
 // the unit systems, linear conversion factors, and formatting of user-readable messages.
 using System.Collections.Generic;
 using System.Globalization;
