@@ -21,7 +21,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
             }
         }
 
-        // J3 presets: each preset writes its values; a hand edit of a preset value turns it Custom, and
+        // Presets: each preset writes its values; a hand edit of a preset value turns it Custom, and
         // editing back to the preset's values finds the preset again; a preset's open inputs show as required.
         [Fact]
         public void PresetRules()
@@ -55,7 +55,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
             Assert.Equal(ePreferenceType.HighVelocity, s.PreferenceType);
         }
 
-        // J3 steps through ISupportsTimeSteps: new steps end 1.0 after the one before, invalid end times are refused,
+        // Steps through ISupportsTimeSteps: new steps end 1.0 after the one before, invalid end times are refused,
         // switching steps shows that step's end time, and the number of steps can shrink again.
         [Fact]
         public void StepRules()

@@ -135,7 +135,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
             node.InnerText = value;
         }
 
-        // J2 Resume conversion rules for files older than 14.0.
+        // Resume conversion rules for files older than 14.0.
         [Fact]
         public void ResumeConvertsOlderSavedValues()
         {

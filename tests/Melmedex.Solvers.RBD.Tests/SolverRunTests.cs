@@ -50,7 +50,7 @@ namespace Melmedex.Solvers.RBD.Tests
         static string Property(XElement e, string name) => e.Elements("Property").Single(p => (string)p.Attribute("name") == name).Value;
 
         [Fact]
-        public void J1_SolvesToEndTimeAndWritesOutputs()
+        public void SolvesToEndTimeAndWritesOutputs()
         {
             Assert.Equal(0, Run(ProxyArgs));
 
@@ -73,7 +73,7 @@ namespace Melmedex.Solvers.RBD.Tests
         [InlineData("1", true)]
         [InlineData("0", false)]
         [InlineData("stop", false)]
-        public void J2_PositiveNumberInInterruptFileAbortsTheSolve(string interrupt, bool aborts)
+        public void PositiveNumberInInterruptFileAbortsTheSolve(string interrupt, bool aborts)
         {
             Write("interrupt.dat", interrupt + "\n");
 
@@ -85,7 +85,7 @@ namespace Melmedex.Solvers.RBD.Tests
         }
 
         [Fact]
-        public void J3_PreAndPostScriptsRunAroundTheSolve()
+        public void PreAndPostScriptsRunAroundTheSolve()
         {
             Write("filepre.py", "env = CS_Environment.GetDefault()\nenv.AlterSimulationEndTime(0.2)\n");
             Write("filepost.py", "f = open('post.txt', 'w')\nf.write('final %g' % FinalTime)\nf.close()\n");
@@ -119,7 +119,7 @@ namespace Melmedex.Solvers.RBD.Tests
         }
 
         [Fact]
-        public void J4_MissingInputFileOptionGivesMinusTwo()
+        public void MissingInputFileOptionGivesMinusTwo()
         {
             Assert.Equal(254, Run("/outputfile:file.mbd"));
             Assert.False(File.Exists(Path.Combine(dir, "solve.out")));
@@ -145,7 +145,7 @@ namespace Melmedex.Solvers.RBD.Tests
         }
 
         [Fact]
-        public void J5_ContactAndSCServersReceiveTheModel()
+        public void ContactAndSCServersReceiveTheModel()
         {
             Write("inputfile.mbd", Read("inputfile.mbd") + "contact 1 Face1 Face2\n");
             var (contact, contactText) = Listen();
@@ -160,7 +160,7 @@ namespace Melmedex.Solvers.RBD.Tests
         }
 
         [Fact]
-        public void J5_CosimulationRunsAgainstThePartnerOnPort()
+        public void CosimulationRunsAgainstThePartnerOnPort()
         {
             var (partner, partnerText) = Listen();
             int port = ((IPEndPoint)partner.LocalEndpoint).Port;

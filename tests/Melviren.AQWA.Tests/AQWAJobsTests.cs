@@ -15,7 +15,7 @@ namespace Melviren.AQWA.Tests
         }
 
         [Fact]
-        public void J1_GeometryJobsReachTheEditor()
+        public void GeometryJobsReachTheEditor()
         {
             using (var host = new AQWAHost())
             {
@@ -31,7 +31,7 @@ namespace Melviren.AQWA.Tests
         }
 
         [Fact]
-        public void J2_AnalysesAndHashesReachTheEditor()
+        public void AnalysesAndHashesReachTheEditor()
         {
             using (var host = new AQWAHost())
             {
@@ -81,7 +81,7 @@ namespace Melviren.AQWA.Tests
         }
 
         [Fact]
-        public void J3_ProjectJobsReachTheEditor()
+        public void ProjectJobsReachTheEditor()
         {
             using (var host = new AQWAHost())
             {
@@ -103,7 +103,7 @@ namespace Melviren.AQWA.Tests
         }
 
         [Fact]
-        public void J4_SolveScriptsAndParameters()
+        public void SolveScriptsAndParameters()
         {
             using (var host = new AQWAHost())
             {
@@ -138,7 +138,7 @@ namespace Melviren.AQWA.Tests
         }
 
         [Fact]
-        public void J5_StateQueriesLicenceRefusedAndPreferences()
+        public void StateQueriesLicenceRefusedAndPreferences()
         {
             using (var host = new AQWAHost())
             {
@@ -173,7 +173,7 @@ namespace Melviren.AQWA.Tests
         }
 
         [Fact]
-        public void J6_EditorAndParameterEventsReachTheFramework()
+        public void EditorAndParameterEventsReachTheFramework()
         {
             using (var host = new AQWAHost())
             {

@@ -42,7 +42,7 @@ namespace Melviren.Common.Tests
         }
 
         [Fact]
-        public void J1_FrameworkCallsReachTheMeshingEditor()
+        public void FrameworkCallsReachTheMeshingEditor()
         {
             string file = Path.GetTempFileName();
             using (var editor = Start())
@@ -61,7 +61,7 @@ namespace Melviren.Common.Tests
         }
 
         [Fact]
-        public void J2_StateEngineUpdateReachesTheFrameworksMeshingHandler()
+        public void StateEngineUpdateReachesTheFrameworksMeshingHandler()
         {
             using (Start())
             {
@@ -74,7 +74,7 @@ namespace Melviren.Common.Tests
         }
 
         [Fact]
-        public void J3_FrameworkDisconnects_NormalExitThenEditorExits()
+        public void FrameworkDisconnects_NormalExitThenEditorExits()
         {
             using (var editor = Start())
             {

@@ -50,7 +50,7 @@ namespace Melviren.DesignModeler.Tests
     public class DesignModelerAddinManagerTests
     {
         [Fact]
-        public void J5_EditorEventsReachTheFrameworkAndAnswersComeBack()
+        public void EditorEventsReachTheFrameworkAndAnswersComeBack()
         {
             using (var host = new DesignModelerHost())
             {

@@ -17,7 +17,7 @@ namespace Melviren.DesignModeler.Tests
         }
 
         [Fact]
-        public void J1_GeometryFileJobsReachTheEditor()
+        public void GeometryFileJobsReachTheEditor()
         {
             string agdb = Path.GetTempFileName();
             using (var host = new DesignModelerHost())
@@ -51,7 +51,7 @@ namespace Melviren.DesignModeler.Tests
         }
 
         [Fact]
-        public void J2_ScriptsRunAndParametersUpdate()
+        public void ScriptsRunAndParametersUpdate()
         {
             using (var host = new DesignModelerHost())
             {
@@ -83,7 +83,7 @@ namespace Melviren.DesignModeler.Tests
         }
 
         [Fact]
-        public void J3_PreferencesUnitsIdentityAndStateReachTheEditor()
+        public void PreferencesUnitsIdentityAndStateReachTheEditor()
         {
             using (var host = new DesignModelerHost())
             {
@@ -143,7 +143,7 @@ namespace Melviren.DesignModeler.Tests
         }
 
         [Fact]
-        public void J4_FeatureRefreshRepairBladeImportAndTransferData()
+        public void FeatureRefreshRepairBladeImportAndTransferData()
         {
             using (var host = new DesignModelerHost())
             {

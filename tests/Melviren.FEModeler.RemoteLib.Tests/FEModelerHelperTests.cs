@@ -28,7 +28,7 @@ namespace Melviren.FEModeler.Tests
 
         // J1: open, script, save and exit reach the FE application object, from a second process.
         [Fact]
-        public void J1_OpenRunScriptSaveAndExit()
+        public void OpenRunScriptSaveAndExit()
         {
             string dir = Path.Combine(Path.GetTempPath(), "femodeler-" + Guid.NewGuid().ToString("N"));
             string saveAs = Path.Combine(dir, "saved", "model.fedb");
@@ -53,7 +53,7 @@ namespace Melviren.FEModeler.Tests
 
         // J2: export and import requests reach the FE application and the ParaMesh add-in with their arguments.
         [Fact]
-        public void J2_ExportAndImportRequests()
+        public void ExportAndImportRequests()
         {
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "legacy-" + Guid.NewGuid().ToString("N"))).FullName, legacy = Path.Combine(dir, "old.dat");
             File.WriteAllLines(legacy, new[] { "MKS", "Thickness", "thickness 2.5" });
@@ -95,7 +95,7 @@ namespace Melviren.FEModeler.Tests
 
         // J3: the FE application's events reach the framework's handlers in the second process.
         [Fact]
-        public void J3_EventsReachTheClientHandlers()
+        public void EventsReachTheClientHandlers()
         {
             using (var host = new FEModelerHost())
             {

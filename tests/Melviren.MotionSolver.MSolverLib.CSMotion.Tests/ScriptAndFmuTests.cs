@@ -37,7 +37,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion.Tests
         }
 
         [Fact]
-        public void J2_ScriptReadsAndSetsModelValueThroughTheApi()
+        public void ScriptReadsAndSetsModelValueThroughTheApi()
         {
             string log = StartPython();
             File.WriteAllText("filepre.py",
@@ -97,7 +97,7 @@ namespace Melviren.MotionSolver.MSolverLib.CSMotion.Tests
         [Theory]
         [InlineData(CS_System.E_FMIVersion.E_FMI2, "binaries/linux64/Melviren.MotionSolver.FMU.dll", "2.0")]
         [InlineData(CS_System.E_FMIVersion.E_FMI1, "binaries/linux64/RBD.dll", "1.0")]
-        public void J3_ExportFMU_PackagesModelFiles(CS_System.E_FMIVersion version, string binary, string fmiVersion)
+        public void ExportFMU_PackagesModelFiles(CS_System.E_FMIVersion version, string binary, string fmiVersion)
         {
             FakeInstall();
             File.WriteAllText("inputfile.mbd", "MBD 1\nendtime 0.5\n");

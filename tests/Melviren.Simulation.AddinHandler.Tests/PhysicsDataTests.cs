@@ -52,7 +52,7 @@ namespace Melviren.Simulation.AddinHandler.Tests
         }
 
         [Fact]
-        public void J9_LoadFillsContactRegionAndPrototype()
+        public void LoadFillsContactRegionAndPrototype()
         {
             string path = WritePhysicsFile();
             try

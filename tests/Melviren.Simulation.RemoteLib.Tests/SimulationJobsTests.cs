@@ -32,7 +32,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
-        public void J1_DatabaseJobs()
+        public void DatabaseJobs()
         {
             using (var host = new SimulationHost())
             {
@@ -65,7 +65,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
-        public void J2_UpdatesBusyGatingAndCancel()
+        public void UpdatesBusyGatingAndCancel()
         {
             using (var host = new SimulationHost())
             {
@@ -99,7 +99,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
-        public void J3_ParametersAndScripts()
+        public void ParametersAndScripts()
         {
             using (var host = new SimulationHost())
             {
@@ -129,7 +129,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
-        public void J4_Environments()
+        public void Environments()
         {
             using (var host = new SimulationHost())
             {
@@ -152,7 +152,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
-        public void J5_ModelAssemblyWithEnhancedModelMappings()
+        public void ModelAssemblyWithEnhancedModelMappings()
         {
             string dir = Path.Combine(Path.GetTempPath(), "simasm" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -207,7 +207,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
-        public void J6_Outputs()
+        public void Outputs()
         {
             using (var host = new SimulationHost())
             {
@@ -227,7 +227,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
-        public void J9_FilterAnalysis()
+        public void FilterAnalysis()
         {
             using (var host = new SimulationHost())
             {
@@ -241,7 +241,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
-        public void J7_LicenceCallsAreRefused()
+        public void LicenceCallsAreRefused()
         {
             using (var host = new SimulationHost())
             {
@@ -257,7 +257,7 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
-        public void J8_EditorEventsReachTheFramework()
+        public void EditorEventsReachTheFramework()
         {
             using (var host = new SimulationHost())
             {
