@@ -35,7 +35,7 @@ public class ConfigurationEngineTests
         model.AddTopology(104, 10, 4, melvirenTopologyType.TOPO_TYPE_FACE, 103);
         model.AddTopology(105, 10, 5, melvirenTopologyType.TOPO_TYPE_BODY, 104);
         model.AddTopology(106, 10, 6, melvirenTopologyType.TOPO_TYPE_BODY, 104);
-        model.AddAttribute(part, 7, (ePMAttributeType)1, "Material", 5, melvirenAttributeValueType.ATTR_VALUE_TYPE_STRING);
+        model.AddAttribute(part, 7, ePMAttributeType.ePMAttributeType_String, "Material", 5, melvirenAttributeValueType.ATTR_VALUE_TYPE_STRING);
 
         IMelvirenReferenceManagerCOM references = welsaFen.GetReferenceManager(configuration);
         var edge = references.GetTopologyReference(103);
@@ -53,11 +53,11 @@ public class ConfigurationEngineTests
         Assert.Equal(new[] { 105ul, 106ul }, Ids(partQuery.GetBodies(part)));
         Assert.Equal(new[] { 101ul, 102ul }, Ids(partQuery.GetVertices(part)));
 
-        var attribute = partQuery.GetAttributeByNameAndTopoId(part, (ePMAttributeType)1, "Material", 5);
+        var attribute = partQuery.GetAttributeByNameAndTopoId(part, ePMAttributeType.ePMAttributeType_String, "Material", 5);
         Assert.Equal(7ul, attribute.GetAttributeId());
         Assert.True(attribute.IsEqual(references.GetAttributeReference(part, 7)));
         Assert.True(attribute.GetComponentReference().IsEqual(part));
-        Assert.Null(partQuery.GetAttributeByNameAndTopoId(part, (ePMAttributeType)1, "Material", 6));
+        Assert.Null(partQuery.GetAttributeByNameAndTopoId(part, ePMAttributeType.ePMAttributeType_String, "Material", 6));
 
         Assert.Equal(new[] { 101ul, 102ul }, Ids(topologyQuery.GetEdgeVertices(edge)));
         Assert.Equal(new[] { 103ul }, Ids(topologyQuery.GetVertexEdges(references.GetTopologyReference(101))));
