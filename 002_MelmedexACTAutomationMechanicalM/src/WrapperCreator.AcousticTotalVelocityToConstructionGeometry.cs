@@ -12,9 +12,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		{
 			// The "is" test is false for null, so a null obj leaves through this branch and getId
 			// is never reached.
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults.AcousticTotalVelocityResult result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))
 			{
 				result = null;
 			}
@@ -22,8 +21,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				// The string must equal the name this subtype is registered under; if it differs
 				// even in case or spelling, every such object falls through to null.
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "AcousticTotalVelocityResult");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "AcousticTotalVelocityResult"))
 				{
 					result = null;
 				}
@@ -52,16 +50,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.AcousticTransferAdmittanceMatrix CreateWrapperAcousticTransferAdmittanceMatrix(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.AcousticTransferAdmittanceMatrix result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto, "AcousticTransferAdmittanceMatrix");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto, "AcousticTransferAdmittanceMatrix"))
 				{
 					result = null;
 				}
@@ -87,16 +83,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.AcousticWaveSource CreateWrapperAcousticWaveSource(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.AcousticWaveSource result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto, "AcousticWaveSource");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto, "AcousticWaveSource"))
 				{
 					result = null;
 				}
@@ -120,9 +114,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static AnalysisPly CreateWrapperAnalysisPly(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisPlyAuto);
 			AnalysisPly result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisPlyAuto))
 			{
 				result = null;
 			}
@@ -146,16 +139,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings.AnalysisSettings CreateWrapperAnalysisSettings(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisSettings);
 			Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings.AnalysisSettings result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisSettings))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisSettings, "AnalysisSettings");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisSettings, "AnalysisSettings"))
 				{
 					result = null;
 				}
@@ -178,9 +169,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Analysis CreateWrapperAnalysis(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSEnvironmentAuto);
 			Analysis result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSEnvironmentAuto))
 			{
 				result = null;
 			}
@@ -203,16 +193,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.AngularAccelerationProbe CreateWrapperAngularAccelerationProbe(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.AngularAccelerationProbe result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "AngularAccelerationProbe");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "AngularAccelerationProbe"))
 				{
 					result = null;
 				}
@@ -235,16 +223,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.AngularVelocityProbe CreateWrapperAngularVelocityProbe(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.AngularVelocityProbe result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "AngularVelocityProbe");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "AngularVelocityProbe"))
 				{
 					result = null;
 				}
@@ -268,16 +254,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings.MELMEDEXAnalysisSettings CreateWrapperMELMEDEXAnalysisSettings(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisSettings);
 			Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings.MELMEDEXAnalysisSettings result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisSettings))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisSettings, "MELMEDEXAnalysisSettings");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSAnalysisSettings, "MELMEDEXAnalysisSettings"))
 				{
 					result = null;
 				}
@@ -301,16 +285,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static ArbitraryCrack CreateWrapperArbitraryCrack(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCrackAuto);
 			ArbitraryCrack result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCrackAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSCrackAuto, "ArbitraryCrack");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSCrackAuto, "ArbitraryCrack"))
 				{
 					result = null;
 				}
@@ -334,16 +316,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls.AutomaticMethod CreateWrapperAutomaticMethod(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSMeshControlAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls.AutomaticMethod result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSMeshControlAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSMeshControlAuto, "AutomaticMethod");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSMeshControlAuto, "AutomaticMethod"))
 				{
 					result = null;
 				}
@@ -366,16 +346,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BeamProbe CreateWrapperBeamProbe(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BeamProbe result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "BeamProbe");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "BeamProbe"))
 				{
 					result = null;
 				}
@@ -399,16 +377,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults.BeamResult CreateWrapperBeamResult(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults.BeamResult result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BeamResult");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BeamResult"))
 				{
 					result = null;
 				}
@@ -428,16 +404,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults.BeamToolResult CreateWrapperBeamToolResult(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults.BeamToolResult result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BeamToolResult");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BeamToolResult"))
 				{
 					result = null;
 				}
@@ -460,9 +434,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults.BeamTool CreateWrapperBeamTool(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBeamToolAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults.BeamTool result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBeamToolAuto))
 			{
 				result = null;
 			}
@@ -484,9 +457,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Beam CreateWrapperBeam(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBeamConnectionAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Beam result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBeamConnectionAuto))
 			{
 				result = null;
 			}
@@ -509,16 +481,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.BearingLoad CreateWrapperBearingLoad(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.BearingLoad result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto, "BearingLoad");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto, "BearingLoad"))
 				{
 					result = null;
 				}
@@ -541,16 +511,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BearingProbe CreateWrapperBearingProbe(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BearingProbe result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "BearingProbe");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "BearingProbe"))
 				{
 					result = null;
 				}
@@ -573,9 +541,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Bearing CreateWrapperBearing(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBearingAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Bearing result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBearingAuto))
 			{
 				result = null;
 			}
@@ -597,16 +564,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.BendingStressEquivalent CreateWrapperBendingStressEquivalent(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.BendingStressEquivalent result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BendingStressEquivalent");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BendingStressEquivalent"))
 				{
 					result = null;
 				}
@@ -629,16 +594,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.BendingStressIntensity CreateWrapperBendingStressIntensity(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.BendingStressIntensity result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BendingStressIntensity");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BendingStressIntensity"))
 				{
 					result = null;
 				}
@@ -662,9 +625,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Connections.BodyInteractions CreateWrapperBodyInteractions(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBodyInteractionGroupAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Connections.BodyInteractions result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBodyInteractionGroupAuto))
 			{
 				result = null;
 			}
@@ -687,9 +649,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Connections.BodyInteraction CreateWrapperBodyInteraction(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBodyInteractionAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Connections.BodyInteraction result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBodyInteractionAuto))
 			{
 				result = null;
 			}
@@ -711,9 +672,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Body CreateWrapperBody(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSPrototypeAuto);
 			Body result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSPrototypeAuto))
 			{
 				result = null;
 			}
@@ -736,16 +696,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltAdjustment CreateWrapperBoltAdjustment(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltAdjustment result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BoltAdjustment");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BoltAdjustment"))
 				{
 					result = null;
 				}
@@ -768,16 +726,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BoltPretensionProbe CreateWrapperBoltPretensionProbe(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BoltPretensionProbe result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "BoltPretensionProbe");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSProbeResultAuto, "BoltPretensionProbe"))
 				{
 					result = null;
 				}
@@ -801,9 +757,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.BoltPretension CreateWrapperBoltPretension(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSPretensionBoltLoadAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.BoltPretension result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSPretensionBoltLoadAuto))
 			{
 				result = null;
 			}
@@ -825,16 +780,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltToolResult CreateWrapperBoltToolResult(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltToolResult result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BoltToolResult");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BoltToolResult"))
 				{
 					result = null;
 				}
@@ -857,9 +810,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltTool CreateWrapperBoltTool(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBoltToolAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltTool result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSBoltToolAuto))
 			{
 				result = null;
 			}
@@ -881,16 +833,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltWorkingLoad CreateWrapperBoltWorkingLoad(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltWorkingLoad result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BoltWorkingLoad");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSResultAuto, "BoltWorkingLoad"))
 				{
 					result = null;
 				}
@@ -913,9 +863,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Chart CreateWrapperChart(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSChartAuto);
 			Chart result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSChartAuto))
 			{
 				result = null;
 			}
@@ -937,9 +886,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static CommandSnippet CreateWrapperCommandSnippet(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCommandEditorAuto);
 			CommandSnippet result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCommandEditorAuto))
 			{
 				result = null;
 			}
@@ -961,9 +909,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Comment CreateWrapperComment(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCommentAuto);
 			Comment result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCommentAuto))
 			{
 				result = null;
 			}
@@ -985,16 +932,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.CompressionOnlySupport CreateWrapperCompressionOnlySupport(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.CompressionOnlySupport result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto, "CompressionOnlySupport");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSLoadAuto, "CompressionOnlySupport"))
 				{
 					result = null;
 				}
@@ -1017,9 +962,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static CondensedGeometry CreateWrapperCondensedGeometry(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCondensedGeometryAuto);
 			CondensedGeometry result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCondensedGeometryAuto))
 			{
 				result = null;
 			}
@@ -1041,9 +985,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static CondensedPartInfoTool CreateWrapperCondensedPartInfoTool(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCondensedPartInfoToolAuto);
 			CondensedPartInfoTool result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCondensedPartInfoToolAuto))
 			{
 				result = null;
 			}
@@ -1065,9 +1008,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static CondensedPart CreateWrapperCondensedPart(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCondensedPartAuto);
 			CondensedPart result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSCondensedPartAuto))
 			{
 				result = null;
 			}
@@ -1090,16 +1032,14 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Connections.ConnectionGroup CreateWrapperConnectionGroup(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSConnectionGroupAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Connections.ConnectionGroup result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSConnectionGroupAuto))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = !Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSConnectionGroupAuto, "ConnectionGroup");
-				if (flag2)
+				if (!Melmedex.ACT.Automation.Mechanical.WrapperCreator.IsWrapperOfType(obj as Melmedex.Common.Interop.DSObjectsAuto.IDSConnectionGroupAuto, "ConnectionGroup"))
 				{
 					result = null;
 				}
@@ -1123,9 +1063,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Connections CreateWrapperConnections(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSContactGroupAuto);
 			Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Connections result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSContactGroupAuto))
 			{
 				result = null;
 			}
@@ -1148,9 +1087,8 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 		/// </summary>
 		public static ConstructionGeometry CreateWrapperConstructionGeometry(object obj, MechanicalDataModelConverter converter)
 		{
-			bool flag = !(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSConstructionGeometryGroupAuto);
 			ConstructionGeometry result;
-			if (flag)
+			if (!(obj is Melmedex.Common.Interop.DSObjectsAuto.IDSConstructionGeometryGroupAuto))
 			{
 				result = null;
 			}
