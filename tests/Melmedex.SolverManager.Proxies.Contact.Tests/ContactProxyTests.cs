@@ -18,7 +18,7 @@ namespace Melmedex.SolverManager.Proxies.Contact.Tests
             return File.ReadAllText(Path.Combine(sm.TempDir, "file.cmbd"));
         }
 
-        // J1: contact regions become bodies, face surfaces and a geometry pair in file.cmbd.
+        // Contact regions become bodies, face surfaces and a geometry pair in file.cmbd.
         [Fact]
         public void ContactRegionsBecomeContactSolverInput()
         {
@@ -31,7 +31,7 @@ namespace Melmedex.SolverManager.Proxies.Contact.Tests
             }
         }
 
-        // J1: a point-on-curve joint becomes a curve entity, a fixed point and a lubricated pair.
+        // A point-on-curve joint becomes a curve entity, a fixed point and a lubricated pair.
         [Fact]
         public void PointOnCurveJointBecomesCurveAndFixedPoint()
         {
@@ -45,7 +45,7 @@ namespace Melmedex.SolverManager.Proxies.Contact.Tests
             }
         }
 
-        // J2: a rep with neither contacts nor point-on-curve joints is refused.
+        // A rep with neither contacts nor point-on-curve joints is refused.
         [Fact]
         public void RepWithoutContactsIsRefused()
         {
@@ -56,7 +56,7 @@ namespace Melmedex.SolverManager.Proxies.Contact.Tests
             }
         }
 
-        // J4: capabilities as declared, read by a client from the manager.
+        // Capabilities as declared, read by a client from the manager.
         [Fact]
         public void CapabilitiesAsDeclared()
         {

@@ -22,7 +22,7 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
             return File.ReadAllLines(file).Where(l => l.StartsWith(kind + " ")).ToArray();
         }
 
-        // J1: every loader runs and the solver input holds the rep's bodies, joints, driver, gravity and settings.
+        // Every loader runs and the solver input holds the rep's bodies, joints, driver, gravity and settings.
         [Fact]
         public void LoadWritesSolverInputAndCommandFiles()
         {
@@ -66,7 +66,7 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
             }
         }
 
-        // J2: the job files in the rep folder carry the RBD solver's label and arguments.
+        // The job files in the rep folder carry the RBD solver's label and arguments.
         [Fact]
         public void LoadWritesJobFiles()
         {
@@ -82,7 +82,7 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
             }
         }
 
-        // Issue 9 J1: the rigid-body solver runs, as the job files start it, on the input this proxy wrote.
+        // The rigid-body solver runs, as the job files start it, on the input this proxy wrote.
         [Fact]
         public void RigidBodySolverRunsOnWrittenInput()
         {
@@ -104,7 +104,7 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
             }
         }
 
-        // J3: contacts chain to the Contact proxy (file.cmbd); rigid-flexible with flexible bodies chains to AUTODYN.
+        // Contacts chain to the Contact proxy (file.cmbd); rigid-flexible with flexible bodies chains to AUTODYN.
         [Fact]
         public void ContactsAndFlexibleBodiesChainToTheirSolvers()
         {
@@ -132,7 +132,7 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
             }
         }
 
-        // J5: a joint on a body the solver lacks is refused; TreatErrors turns the diagnostic into the rep's message.
+        // A joint on a body the solver lacks is refused; TreatErrors turns the diagnostic into the rep's message.
         [Fact]
         public void LoaderErrorIsReportedThroughCaeRepMessages()
         {

@@ -15,7 +15,7 @@ namespace Melmedex.SolverManager.Proxies.MBD.Tests
             return doc.DocumentElement;
         }
 
-        // J4: the settings a client gets from the manager drive the property grid per step and save/resume in all three formats.
+        // The settings a client gets from the manager drive the property grid per step and save/resume in all three formats.
         [Fact]
         public void SettingsFollowGridRulesPerStepAndResumeAllFormats()
         {

@@ -26,7 +26,7 @@ namespace Melviren.FEModeler.Tests
             Assert.Equal(args, call.Args);
         }
 
-        // J1: open, script, save and exit reach the FE application object, from a second process.
+        // Open, script, save and exit reach the FE application object, from a second process.
         [Fact]
         public void OpenRunScriptSaveAndExit()
         {
@@ -51,7 +51,7 @@ namespace Melviren.FEModeler.Tests
             Directory.Delete(dir, true);
         }
 
-        // J2: export and import requests reach the FE application and the ParaMesh add-in with their arguments.
+        // Export and import requests reach the FE application and the ParaMesh add-in with their arguments.
         [Fact]
         public void ExportAndImportRequests()
         {
@@ -93,7 +93,7 @@ namespace Melviren.FEModeler.Tests
             }
         }
 
-        // J3: the FE application's events reach the framework's handlers in the second process.
+        // The FE application's events reach the framework's handlers in the second process.
         [Fact]
         public void EventsReachTheClientHandlers()
         {
