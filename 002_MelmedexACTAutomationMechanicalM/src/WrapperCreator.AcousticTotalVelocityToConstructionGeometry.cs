@@ -34,7 +34,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 					// The id is the cache key, so asking twice for the same native object returns
 					// the same wrapper instance. The object array holds the constructor arguments,
 					// used only when no wrapper exists yet for this id.
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults.AcousticTotalVelocityResult>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.AcousticResults.AcousticTotalVelocityResult>(num, new object[]
 					{
 						obj,
 						converter
@@ -65,9 +65,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					// Converter is cast to its base DataModelConverter to reach the Wrapper cache.
-					// The derived instance itself is still what is passed on to the wrapper.
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.AcousticTransferAdmittanceMatrix>(num, new object[]
+					// The converter's Wrapper cache does the lookup, and the converter itself is passed on
+					// to the wrapper.
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.AcousticTransferAdmittanceMatrix>(num, new object[]
 					{
 						obj,
 						converter
@@ -98,7 +98,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.AcousticWaveSource>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.AcousticWaveSource>(num, new object[]
 					{
 						obj,
 						converter
@@ -123,7 +123,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<AnalysisPly>(num, new object[]
+				result = converter.Wrapper.GetWrapper<AnalysisPly>(num, new object[]
 				{
 					obj,
 					converter
@@ -154,7 +154,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings.AnalysisSettings>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings.AnalysisSettings>(num, new object[]
 					{
 						obj,
 						converter
@@ -178,7 +178,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Analysis>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Analysis>(num, new object[]
 				{
 					obj,
 					converter
@@ -208,7 +208,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.AngularAccelerationProbe>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.AngularAccelerationProbe>(num, new object[]
 					{
 						obj,
 						converter
@@ -238,7 +238,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.AngularVelocityProbe>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.AngularVelocityProbe>(num, new object[]
 					{
 						obj,
 						converter
@@ -269,7 +269,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings.MELMEDEXAnalysisSettings>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.AnalysisSettings.MELMEDEXAnalysisSettings>(num, new object[]
 					{
 						obj,
 						converter
@@ -300,7 +300,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<ArbitraryCrack>(num, new object[]
+					result = converter.Wrapper.GetWrapper<ArbitraryCrack>(num, new object[]
 					{
 						obj,
 						converter
@@ -331,7 +331,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls.AutomaticMethod>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls.AutomaticMethod>(num, new object[]
 					{
 						obj,
 						converter
@@ -361,7 +361,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BeamProbe>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BeamProbe>(num, new object[]
 					{
 						obj,
 						converter
@@ -392,7 +392,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults.BeamResult>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamResults.BeamResult>(num, new object[]
 					{
 						obj,
 						converter
@@ -419,7 +419,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults.BeamToolResult>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults.BeamToolResult>(num, new object[]
 					{
 						obj,
 						converter
@@ -443,7 +443,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults.BeamTool>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BeamToolResults.BeamTool>(num, new object[]
 				{
 					obj,
 					converter
@@ -466,7 +466,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Beam>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Beam>(num, new object[]
 				{
 					obj,
 					converter
@@ -496,7 +496,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.BearingLoad>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.BearingLoad>(num, new object[]
 					{
 						obj,
 						converter
@@ -526,7 +526,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BearingProbe>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BearingProbe>(num, new object[]
 					{
 						obj,
 						converter
@@ -550,7 +550,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Bearing>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Bearing>(num, new object[]
 				{
 					obj,
 					converter
@@ -579,7 +579,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.BendingStressEquivalent>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.BendingStressEquivalent>(num, new object[]
 					{
 						obj,
 						converter
@@ -609,7 +609,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.BendingStressIntensity>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.BendingStressIntensity>(num, new object[]
 					{
 						obj,
 						converter
@@ -634,7 +634,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.BodyInteractions>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.BodyInteractions>(num, new object[]
 				{
 					obj,
 					converter
@@ -658,7 +658,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.BodyInteraction>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.BodyInteraction>(num, new object[]
 				{
 					obj,
 					converter
@@ -681,7 +681,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Body>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Body>(num, new object[]
 				{
 					obj,
 					converter
@@ -711,7 +711,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltAdjustment>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltAdjustment>(num, new object[]
 					{
 						obj,
 						converter
@@ -741,7 +741,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BoltPretensionProbe>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.BoltPretensionProbe>(num, new object[]
 					{
 						obj,
 						converter
@@ -766,7 +766,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.BoltPretension>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.BoltPretension>(num, new object[]
 				{
 					obj,
 					converter
@@ -795,7 +795,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltToolResult>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltToolResult>(num, new object[]
 					{
 						obj,
 						converter
@@ -819,7 +819,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltTool>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltTool>(num, new object[]
 				{
 					obj,
 					converter
@@ -848,7 +848,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltWorkingLoad>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.BoltToolResults.BoltWorkingLoad>(num, new object[]
 					{
 						obj,
 						converter
@@ -872,7 +872,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Chart>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Chart>(num, new object[]
 				{
 					obj,
 					converter
@@ -895,7 +895,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<CommandSnippet>(num, new object[]
+				result = converter.Wrapper.GetWrapper<CommandSnippet>(num, new object[]
 				{
 					obj,
 					converter
@@ -918,7 +918,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Comment>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Comment>(num, new object[]
 				{
 					obj,
 					converter
@@ -947,7 +947,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.CompressionOnlySupport>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.CompressionOnlySupport>(num, new object[]
 					{
 						obj,
 						converter
@@ -971,7 +971,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<CondensedGeometry>(num, new object[]
+				result = converter.Wrapper.GetWrapper<CondensedGeometry>(num, new object[]
 				{
 					obj,
 					converter
@@ -994,7 +994,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<CondensedPartInfoTool>(num, new object[]
+				result = converter.Wrapper.GetWrapper<CondensedPartInfoTool>(num, new object[]
 				{
 					obj,
 					converter
@@ -1017,7 +1017,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<CondensedPart>(num, new object[]
+				result = converter.Wrapper.GetWrapper<CondensedPart>(num, new object[]
 				{
 					obj,
 					converter
@@ -1047,7 +1047,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 				{
 					uint num = 0u;
 					(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-					result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.ConnectionGroup>(num, new object[]
+					result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.ConnectionGroup>(num, new object[]
 					{
 						obj,
 						converter
@@ -1072,7 +1072,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Connections>(num, new object[]
+				result = converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Connections.Connections>(num, new object[]
 				{
 					obj,
 					converter
@@ -1096,7 +1096,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 			{
 				uint num = 0u;
 				(obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref num);
-				result = ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<ConstructionGeometry>(num, new object[]
+				result = converter.Wrapper.GetWrapper<ConstructionGeometry>(num, new object[]
 				{
 					obj,
 					converter

@@ -27,10 +27,9 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
             // The id is the lookup key, so a second call for the same object goes through
-            // GetWrapper with the same id, type and object. The converter is cast down to the base
-            // DataModelConverter to reach its Wrapper member; obj and converter are passed on for
-            // use when a wrapper has to be built.
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.EquivalentStressPSD>(id, obj, converter);
+            // GetWrapper with the same id, type and object, in the converter's Wrapper database; obj
+            // and converter are passed on for use when a wrapper has to be built.
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.EquivalentStressPSD>(id, obj, converter);
         }
         
         /// <summary>
@@ -49,7 +48,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.EquivalentStressRS>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.EquivalentStressRS>(id, obj, converter);
         }
         
         /// <summary>
@@ -66,7 +65,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.EquivalentStress>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StressResults.EquivalentStress>(id, obj, converter);
         }
         
         /// <summary>
@@ -84,7 +83,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults.EquivalentTotalStrain>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.StrainResults.EquivalentTotalStrain>(id, obj, converter);
         }
         
         /// <summary>
@@ -99,7 +98,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             // Without a kind check, the interface test is the only gate before the id is read.
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<ExpansionSettings>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<ExpansionSettings>(id, obj, converter);
         }
         
         /// <summary>
@@ -116,7 +115,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<ExternalEnhancedModel>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<ExternalEnhancedModel>(id, obj, converter);
         }
         
         /// <summary>
@@ -134,7 +133,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers.ExternalForceTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers.ExternalForceTracker>(id, obj, converter);
         }
         
         /// <summary>
@@ -151,7 +150,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls.FaceMeshing>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.MeshControls.FaceMeshing>(id, obj, converter);
         }
         
         /// <summary>
@@ -168,7 +167,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueBiaxialityIndication>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueBiaxialityIndication>(id, obj, converter);
         }
         
         /// <summary>
@@ -186,7 +185,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueDamageMatrix>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueDamageMatrix>(id, obj, converter);
         }
         
         /// <summary>
@@ -204,7 +203,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueDamage>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueDamage>(id, obj, converter);
         }
         
         /// <summary>
@@ -220,7 +219,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueEquivalentAlternativeStress>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueEquivalentAlternativeStress>(id, obj, converter);
         }
         
         /// <summary>
@@ -237,7 +236,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueHysteresis>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueHysteresis>(id, obj, converter);
         }
         
         /// <summary>
@@ -254,7 +253,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueLife>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueLife>(id, obj, converter);
         }
         
         /// <summary>
@@ -271,7 +270,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueRainflowMatrix>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueRainflowMatrix>(id, obj, converter);
         }
         
         /// <summary>
@@ -287,7 +286,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueSafetyFactor>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueSafetyFactor>(id, obj, converter);
         }
         
         /// <summary>
@@ -304,7 +303,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueSensitivity>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueSensitivity>(id, obj, converter);
         }
         
         /// <summary>
@@ -321,7 +320,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueToolResult>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.FatigueToolResults.FatigueToolResult>(id, obj, converter);
         }
         
         /// <summary>
@@ -335,7 +334,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<FatigueTool>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<FatigueTool>(id, obj, converter);
         }
         
         /// <summary>
@@ -351,7 +350,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults.FiberCompressiveDamageVariable>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults.FiberCompressiveDamageVariable>(id, obj, converter);
         }
         
         /// <summary>
@@ -367,7 +366,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults.FiberCompressiveFailureCriterion>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults.FiberCompressiveFailureCriterion>(id, obj, converter);
         }
         
         /// <summary>
@@ -383,7 +382,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults.FiberTensileDamageVariable>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults.FiberTensileDamageVariable>(id, obj, converter);
         }
         
         /// <summary>
@@ -399,7 +398,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults.FiberTensileFailureCriterion>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.DamageResults.FiberTensileFailureCriterion>(id, obj, converter);
         }
         
         /// <summary>
@@ -416,7 +415,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.FieldIntensityProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.FieldIntensityProbe>(id, obj, converter);
         }
         
         /// <summary>
@@ -429,7 +428,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Figure>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Figure>(id, obj, converter);
         }
         
         /// <summary>
@@ -446,7 +445,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.FixedRotation>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.FixedRotation>(id, obj, converter);
         }
         
         /// <summary>
@@ -462,7 +461,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.FixedSupport>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.FixedSupport>(id, obj, converter);
         }
         
         /// <summary>
@@ -478,7 +477,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults.FluidFlowRate>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults.FluidFlowRate>(id, obj, converter);
         }
         
         /// <summary>
@@ -494,7 +493,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults.FluidHeatConductionRate>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults.FluidHeatConductionRate>(id, obj, converter);
         }
         
         /// <summary>
@@ -510,7 +509,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults.FluidHeatTransportRate>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ThermalResults.FluidHeatTransportRate>(id, obj, converter);
         }
         
         /// <summary>
@@ -527,7 +526,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.FluidSolidInterface>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.FluidSolidInterface>(id, obj, converter);
         }
         
         /// <summary>
@@ -543,7 +542,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.FluxDensityProbe>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.FluxDensityProbe>(id, obj, converter);
         }
         
         /// <summary>
@@ -560,7 +559,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers.ForceReactionTracker>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ResultTrackers.ForceReactionTracker>(id, obj, converter);
         }
         
         /// <summary>
@@ -578,7 +577,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.ForceReaction>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.Results.ProbeResults.ForceReaction>(id, obj, converter);
         }
         
         /// <summary>
@@ -595,7 +594,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
             }
             uint id = 0;
             (obj as Melmedex.Common.Interop.DSObjects.IDSHierarchyObject).getId(ref id);
-            return ((Melmedex.ACT.Automation.DataModelConverter)converter).Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.Force>(id, obj, converter);
+            return converter.Wrapper.GetWrapper<Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions.Force>(id, obj, converter);
         }
     }
 }
