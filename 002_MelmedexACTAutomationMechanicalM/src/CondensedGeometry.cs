@@ -224,7 +224,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread
 					MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 					{
                             		// Before accessing API must be on a single UI Thread
-						SetTransparencyEnabledCore((bool)value);
+						SetTransparencyEnabledCore(value);
 					});
 
 				}

@@ -202,7 +202,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 					MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 					{
                             		// Before accessing API must be on a single UI Thread
-						SetNormalStiffnessFactorCore((double)value);
+						SetNormalStiffnessFactorCore(value);
 					});
 
 				}
@@ -259,7 +259,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 					MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 					{
                             		// Before accessing API must be on a single UI Thread
-						SetAutomaticNormalStiffnessCore((bool)value);
+						SetAutomaticNormalStiffnessCore(value);
 					});
 
 				}
@@ -336,7 +336,7 @@ namespace Melmedex.ACT.Automation.Mechanical.MainThread.BoundaryConditions
 					MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() =>
 					{
                             		// Before accessing API must be on a single UI Thread
-						SetSuppressedCore((bool)value);
+						SetSuppressedCore(value);
 					});
 
 				}

@@ -723,7 +723,7 @@ return returnedValue; } }
 return returnedValue; } set {
                      				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                        {
-                     					SetSuppressedBase((bool)value);
+                     					SetSuppressedBase(value);
 }
 );}
             }
@@ -805,7 +805,7 @@ return returnedValue; } }
 return returnedValue; } set {
                      				MechanicalAPI.Instance.ApplicationAPI.UICallDelegate(() => 
                        {
-                     					SetNameBase((string)value);
+                     					SetNameBase(value);
 }
 );}
             }
