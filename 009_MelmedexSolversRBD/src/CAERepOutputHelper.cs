@@ -33,11 +33,11 @@ namespace Melmedex.Solvers.RBD
             // Must run before the property setters below, because it is what assigns caerepout.
             WriteResultRep();
             WriteDiagnosticsAsMessages();
-            ICAEPropertyValue valueret2 = factory.createCAEPropertyValue(status);
-            caerepout.setProperty("ReturnCode", valueret2);
+            ICAEPropertyValue returnCodeValue = factory.createCAEPropertyValue(status);
+            caerepout.setProperty("ReturnCode", returnCodeValue);
             
-            ICAEPropertyValue valueret = factory.createCAEPropertyValue(partialStatus);
-            caerepout.setProperty("PartialCode", valueret);
+            ICAEPropertyValue partialCodeValue = factory.createCAEPropertyValue(partialStatus);
+            caerepout.setProperty("PartialCode", partialCodeValue);
 
             dbCAE.save("CAERepOutput.xml");
 
