@@ -85,7 +85,7 @@ namespace AUTODYN_Solver_Wrapper.Tests
             Assert.False(File.Exists(applFile));
         }
 
-        // Issue 24.3: slave hosts in the host file start the slave program through the workbench script.
+        // Slave hosts in the host file start the slave program through the workbench script.
         [Fact]
         public void ParallelRunFromHostFileStartsSlaveHosts()
         {

@@ -60,7 +60,7 @@ public class PhysicsDataRoundTripTests
         AssertIntact(ProtoBuf.Serializer.Deserialize<PhysicsDataContainer>(stream));
     }
 
-    // Issue 24.2: a vector load's direction comes back as it was sent, not appended to the constructor's default.
+    // A vector load's direction comes back as it was sent, not appended to the constructor's default.
     [Fact]
     public void ProtobufRoundTripKeepsVectorDirection()
     {

@@ -5,7 +5,7 @@ namespace Melmedex.Common.Interop.Tests
 {
     public class CreationWrapperTests
     {
-        // J1: the creation wrappers reach a working object through MiniCom; the collection is 1-based.
+        // The creation wrappers reach a working object through MiniCom; the collection is 1-based.
         [Fact]
         public void TransformCollection_AddsAndIndexesFromOne()
         {

@@ -28,7 +28,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
 
         static string[] Lines(string file) => File.ReadAllLines(file);
 
-        // J1: Load("AUTODYN") converts the rep through the add-in, writes precision.dat and remote.dat, fills the file lists.
+        // Load("AUTODYN") converts the rep through the add-in, writes precision.dat and remote.dat, fills the file lists.
         [Fact]
         public void LoadPreparesDistributedRunFromCaeRep()
         {
@@ -52,7 +52,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
             }
         }
 
-        // J2: commands.xml and SecInput.txt carry what the solver wrapper takes; a serial 2D run in single precision.
+        // The files commands.xml and SecInput.txt carry what the solver wrapper takes; a serial 2D run in single precision.
         [Fact]
         public void LoadWritesCommandsAndSecInputForTheSolverWrapper()
         {

@@ -9,7 +9,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
 {
     public class AutodynSettingsTests
     {
-        // Issue 24.1: the settings reach a Solver Manager client by value, preset manager included.
+        // The settings reach a Solver Manager client by value, preset manager included.
         [Fact]
         public void SettingsReachManagerClient()
         {
@@ -81,7 +81,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
             Assert.Equal(40, s.ResumeFromTimeStep);
         }
 
-        // J3: the cycles a run can resume from are the admodel_<cycle>.ad files in Location, in order.
+        // The cycles a run can resume from are the admodel_<cycle>.ad files in Location, in order.
         [Fact]
         public void RestartCyclesComeFromModelFilesInLocation()
         {
@@ -111,7 +111,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
             return doc.DocumentElement;
         }
 
-        // J3: Save writes the 18.2 form that Resume reads back; files without a Version and 13.0 files are read by their own readers.
+        // Save writes the 18.2 form that Resume reads back; files without a Version and 13.0 files are read by their own readers.
         [Fact]
         public void SaveAndTheThreeResumeFormats()
         {

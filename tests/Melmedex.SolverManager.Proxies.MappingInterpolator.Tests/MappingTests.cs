@@ -16,7 +16,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
 {
     public class MappingTests
     {
-        // J1: the manager serves "MappingInterpolator" with its capabilities; its Load does nothing to the rep's folder.
+        // The manager serves "MappingInterpolator" with its capabilities; its Load does nothing to the rep's folder.
         [Fact]
         public void ManagerServesMappingInterpolator()
         {
@@ -36,7 +36,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
             }
         }
 
-        // Issue 24.1: the settings reach a Solver Manager client by value, unit helper included.
+        // The settings reach a Solver Manager client by value, unit helper included.
         [Fact]
         public void SettingsReachManagerClient()
         {
@@ -55,7 +55,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
             return group;
         }
 
-        // J2: the grid model lists the host's coordinate systems, alignment data goes in and out through 1-based
+        // The grid model lists the host's coordinate systems, alignment data goes in and out through 1-based
         // collections, UV named selections keep the chosen name, and Save is read back by Resume.
         [Fact]
         public void MappingSettingsGridAlignmentSelectionsAndSave()
@@ -157,7 +157,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
             Assert.Equal(OnOffType.On, r.GenerateSelectionForUnmappedNodes);
         }
 
-        // J3: options and validation settings raise their change events; legend divisions are held to 3..14.
+        // Options and validation settings raise their change events; legend divisions are held to 3..14.
         [Fact]
         public void OptionsAndValidationSettingsRaiseChanges()
         {
@@ -219,7 +219,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         }
 
-        // J4: values convert between the user's unit system and MKS through the host's unit service.
+        // Values convert between the user's unit system and MKS through the host's unit service.
         [Fact]
         public void UnitConvertHelperConvertsThroughUnitService()
         {

@@ -24,7 +24,7 @@ namespace Melmedex.SolverManager.SolverLocalization.Tests
             public uint get_FindItem(string item) { return (uint)items.IndexOf(item) + 1; }
         }
 
-        // J4: with the culture from AWP_LOCALE182, the host sets a table and gets its texts, plain and formatted.
+        // With the culture from AWP_LOCALE182, the host sets a table and gets its texts, plain and formatted.
         [Fact]
         public void HostGetsSolverMessagesForLocaleFromEnvironment()
         {

@@ -4,7 +4,7 @@ namespace Melmedex.SolverManager.Tests
 {
     public class SolverManagerStartTests
     {
-        // J1 + J2: the manager starts, writes its port, answers a client over TCP remoting, and ends when the client says so.
+        // The manager starts, writes its port, answers a client over TCP remoting, and ends when the client says so.
         [Fact]
         public void ClientFindsManagerThroughPortFileAndStopsIt()
         {

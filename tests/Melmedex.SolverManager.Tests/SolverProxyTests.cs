@@ -7,7 +7,7 @@ namespace Melmedex.SolverManager.Tests
 {
     public class SolverProxyTests
     {
-        // J1: a client asks the running manager for a solver by name and reads its capabilities.
+        // A client asks the running manager for a solver by name and reads its capabilities.
         [Fact]
         public void ClientGetsSamcefCapabilitiesByName()
         {
@@ -24,7 +24,7 @@ namespace Melmedex.SolverManager.Tests
             }
         }
 
-        // J3: the manager loads a CAE rep file for a named solver; Samcef's own Load answers NotImplementedException.
+        // The manager loads a CAE rep file for a named solver; Samcef's own Load answers NotImplementedException.
         [Fact]
         public void LoadOfCaeRepReachesSamcefProxy()
         {

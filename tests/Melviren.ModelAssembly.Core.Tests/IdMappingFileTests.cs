@@ -8,7 +8,7 @@ namespace Melviren.ModelAssembly.Core.Tests
 {
     public class IdMappingFileTests
     {
-        // J3: an assembly's id mappings go to a .mapping file and come back equal.
+        // An assembly's id mappings go to a .mapping file and come back equal.
         [Fact]
         public void Mapping_WrittenAndReadBack()
         {

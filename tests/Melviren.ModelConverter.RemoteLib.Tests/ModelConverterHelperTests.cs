@@ -79,7 +79,7 @@ namespace Melviren.ModelConverter.RemoteLib.Tests
 
         static ConversionOptions Conversion() => new ConversionOptions { NodalComponentKey = "NS_", CreateGeometryVertexComponents = true };
 
-        // J1: a mesh file becomes part-manager and mesh databases, a part a connected group, a body a
+        // A mesh file becomes part-manager and mesh databases, a part a connected group, a body a
         // material, named selections from the node component, the node component in the side file.
         [Fact]
         public void Convert_WritesPartManagerMeshAndSideFile()
@@ -109,7 +109,7 @@ namespace Melviren.ModelConverter.RemoteLib.Tests
             Assert.Contains("NODE_COMPONENT NS_FIXED 1 2 3 4", File.ReadAllLines(Path.Combine(dir, "a_ext.h5")));
         }
     
-        // J1: grouped by thickness, shell elements of two thicknesses become two bodies of one part.
+        // Grouped by thickness, shell elements of two thicknesses become two bodies of one part.
         [Fact]
         public void Convert_ThicknessGrouping_OneBodyPerThickness()
         {
@@ -126,7 +126,7 @@ namespace Melviren.ModelConverter.RemoteLib.Tests
             Assert.Equal(2u, pm.Assemblies[1].get_Parts(1)[1].get_AttributesByType(ePMAttributeType.ePMAttributeType_BodyTransferID).Count);
         }
 
-        // J2: two converted inputs, the second moved 10 mm along X with one more copy 10 mm further,
+        // Two converted inputs, the second moved 10 mm along X with one more copy 10 mm further,
         // are merged into one model with ids renumbered one after another, and saved.
         [Fact]
         public void Assemble_MergesInputsWithTransformsAndCopies()
@@ -170,7 +170,7 @@ namespace Melviren.ModelConverter.RemoteLib.Tests
             Assert.NotNull(output.PartMgr);
         }
 
-        // J3: a Mechanical database (here the converted databases of a mesh file in one file) is
+        // A Mechanical database (here the converted databases of a mesh file in one file) is
         // assembled like the converted input itself.
         [Fact]
         public void Assemble_MechanicalDatabaseInput()
@@ -218,7 +218,7 @@ namespace Melviren.ModelConverter.RemoteLib.Tests
             return xyz[3 * Array.IndexOf(ids, nodeId)];
         }
 
-        // J4: the host reports the progress it is given, and a stop pressed during the conversion
+        // The host reports the progress it is given, and a stop pressed during the conversion
         // stops the run: nothing is written and the failure reaches the caller.
         [Fact]
         public void Convert_StopDuringConversion_Cancels()

@@ -6,7 +6,7 @@ using Xunit;
 
 public class FactoryTests
 {
-    // J1: each call hands out its own configuration engine; a configuration belongs to the engine that made it.
+    // Each call hands out its own configuration engine; a configuration belongs to the engine that made it.
     [Fact]
     public void FactoryHandsOutANewEngineEachCall()
     {

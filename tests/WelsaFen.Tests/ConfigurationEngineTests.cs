@@ -17,7 +17,7 @@ public class ConfigurationEngineTests
         return ids;
     }
 
-    // J2: configuration -> engine -> references by id and back -> assembly, component, attribute and topology queries.
+    // Configuration -> engine -> references by id and back -> assembly, component, attribute and topology queries.
     [Fact]
     public void CallerQueriesWhatItPutIntoAConfiguration()
     {
