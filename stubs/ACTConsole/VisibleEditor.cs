@@ -1,6 +1,6 @@
 // The visible simulation editor of the example program (ACTConsole.exe <model file> <script.py> -visible <extension.xml>
 // [<toolbar>/<button caption> | <service>:<message> ...]): the host application is shown, with a command container holding the toolbars, the
-// editor's image list, an applet frame with docking panes and a viewport (stubs/HostApplication 032_UI.cs, 032_Graphics.cs);
+// editor's image list, an applet frame with docking panes and a viewport (stubs/HostApplication Melmedex.ACT/UI.cs, Melmedex.ACT/Graphics.cs);
 // the extension definition is loaded at the start. The script runs as the extension's script, then the named buttons are
 // clicked and the pages' messages sent to the context's web services in order (after each, what the shown panes' windows show is printed),
 // and the editor's toolbars, shown panes and viewport are printed.
