@@ -60,12 +60,6 @@ namespace Melmedex.Common.Interop.AGApplet
         Foot,
         MicroMeter,
     }
-}
-
-// Declarations 032 (scripting API) needs from AGApplet that 014 lacks.
-namespace Melmedex.Common.Interop.AGApplet
-{
-    using System.Runtime.InteropServices;
 
     public partial interface IAGMEvents
     {

@@ -158,13 +158,8 @@ namespace Melmedex.Common.Interop.AGObjects
         [DispId(1011)] double GetLengthConversionFactor();
         [DispId(1012)] object getBodyFromLabel(string p1);
     }
-}
 
-// Declarations 032 (scripting API) needs from AGObjects that 014 lacks: the part a body list is formed into.
-namespace Melmedex.Common.Interop.AGObjects
-{
-    using System.Runtime.InteropServices;
-
+    // The part a body list is formed into.
     [ComImport, Guid("A25C2AFD-9F4E-4BDC-903D-5344872095B4"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IAnsPart
     {

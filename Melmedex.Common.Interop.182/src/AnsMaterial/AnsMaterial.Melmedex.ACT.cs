@@ -54,13 +54,8 @@ namespace Melmedex.Common.Interop.AnsMaterial
         Variant_Constant_Staggered_Variation = 8,
         Variant_Table_Staggered_Variation = 9,
     }
-}
 
-// Declarations 032 (scripting API) needs from AnsMaterial that 014 lacks: one variable of a load variation.
-namespace Melmedex.Common.Interop.AnsMaterial
-{
-    using System.Runtime.InteropServices;
-
+    // One variable of a load variation.
     [ComImport, Guid("78C4DF8F-02C1-4920-B978-B15EFD4DB567"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface ILoadVariationVariable
     {

@@ -404,13 +404,8 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         [DispId(1020), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void DeleteNode(int p1, uint p2, uint p3, int p4);
         [DispId(1021), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void DeleteElement(object p1, int p2, int p3, int p4, int p5);
     }
-}
 
-// Declarations 032 (scripting API) needs from AnsStdObjects that 014 lacks: one mesh control of a control collection.
-namespace Melmedex.Common.Interop.AnsStdObjects
-{
-    using System.Runtime.InteropServices;
-
+    // One mesh control of a control collection.
     [ComImport, Guid("DBDFBB05-08B0-4827-9DDA-FC1115FFAA1C"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IAnsMeshControl
     {
@@ -419,12 +414,6 @@ namespace Melmedex.Common.Interop.AnsStdObjects
         [DispId(3)] void AddReference(Melmedex.Common.Interop.idlDSLibrary.DSRefData p1);
         [DispId(4)] void SetDataI4(int p1, int p2);
     }
-}
-
-// Declarations 032 (scripting API, Mechanical tools) needs from AnsStdObjects that 014 lacks.
-namespace Melmedex.Common.Interop.AnsStdObjects
-{
-    using System.Runtime.InteropServices;
 
     public partial interface IElement
     {

@@ -1747,13 +1747,8 @@ namespace Melmedex.Common.Interop.DSObjectsAuto
     public interface IIDsExtAPIApplicationVerify
     {
     }
-}
 
-// Declarations 032 (scripting API) needs from DSObjectsAuto that 014 lacks: the transform list of a coordinate system.
-namespace Melmedex.Common.Interop.DSObjectsAuto
-{
-    using System.Runtime.InteropServices;
-
+    // The transform list of a coordinate system.
     [ComImport, Guid("CA05BA5F-C68B-4122-8317-E8373F9794A6"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IDSCSTransformsHelperAuto
     {

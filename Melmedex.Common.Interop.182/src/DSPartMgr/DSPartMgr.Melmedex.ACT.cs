@@ -37,22 +37,12 @@ namespace Melmedex.Common.Interop.DSPartMgr
         [DispId(1003), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void AttachAssembly(string p1, object p2 = default);
         [DispId(1004), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void CreateAndAddPart(IPmAssembly p1, object p2);
     }
-}
-
-// Declarations 032 (scripting API) needs from DSPartMgr that 014 lacks.
-namespace Melmedex.Common.Interop.DSPartMgr
-{
-    using System.Runtime.InteropServices;
 
     public partial interface IPmAssembly
     {
         [DispId(1003)] uint Id { get; }
     }
-}
 
-// Declarations 032 (scripting API) needs from DSPartMgr that 014 lacks.
-namespace Melmedex.Common.Interop.DSPartMgr
-{
     public enum Property
     {
         CentroidX = 2301,

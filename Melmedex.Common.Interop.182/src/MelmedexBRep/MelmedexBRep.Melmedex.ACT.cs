@@ -170,13 +170,8 @@ namespace Melmedex.Common.Interop.MelmedexBRep
         [DispId(1004)] Melmedex.Common.Interop.AnsCoreObjects.IAnsXYZ Point { get; }
         [DispId(1005)] uint Id { get; }
     }
-}
 
-// Declarations 032 (scripting API) needs from MelmedexBRep that 014 lacks: edge curve and face surface evaluators.
-namespace Melmedex.Common.Interop.MelmedexBRep
-{
-    using System.Runtime.InteropServices;
-
+    // Edge curve and face surface evaluators.
     [ComImport, Guid("6EBFE718-DD36-4045-9F28-3C716F96C3F5"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IABrCurve
     {

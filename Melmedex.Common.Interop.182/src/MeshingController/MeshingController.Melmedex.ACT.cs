@@ -37,15 +37,8 @@ namespace Melmedex.Common.Interop.MeshingController
             return Ans.ComponentSystem.Interop.MiniCom.AnsCoCreateInstance(typeof(MeshingDriverClass), IntPtr.Zero);
         }
     }
-}
 
-// Declarations 032 (scripting API) needs from MeshingController that 014 lacks: the progress sink a meshing run reports to.
-namespace Melmedex.Common.Interop.MeshingController
-{
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-
+    // The progress sink a meshing run reports to.
     [ComImport, Guid("BE61C81E-E0B3-4245-8865-8A7FC5DA7543"), CoClass(typeof(ProgressHandlerClass))]
     public interface ProgressHandler
     {

@@ -30,12 +30,6 @@ namespace Melmedex.Common.Interop.SimulationUIHandlers
     {
         public const string AWBUIMgr = "SimulationUIHandler";
     }
-}
-
-// Declarations 032 (scripting API) needs from SimulationUIHandlers that 014 lacks.
-namespace Melmedex.Common.Interop.SimulationUIHandlers
-{
-    using System.Runtime.InteropServices;
 
     [ComImport, Guid("A9555BEF-41FD-46A3-86FD-03803A7B904F"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface ISimulationGeometryHandler

@@ -205,13 +205,8 @@ namespace Melmedex.Common.Interop.WBControls
             return Ans.ComponentSystem.Interop.MiniCom.AnsCoCreateInstance(typeof(WBObjectBrowserClass), IntPtr.Zero);
         }
     }
-}
 
-// Declarations 032 (scripting API) needs from WBControls that 014 lacks: list-view rectangles, groups and item binding.
-namespace Melmedex.Common.Interop.WBControls
-{
-    using System.Runtime.InteropServices;
-
+    // List-view rectangles, groups and item binding.
     [ComImport, Guid("E042C683-FAA2-438E-9E54-A84CBA375E0A"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IWBRect
     {
