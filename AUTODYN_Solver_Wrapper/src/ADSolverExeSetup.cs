@@ -554,11 +554,16 @@ namespace AUTODYN_Solver_Wrapper
                     applCmds[0] += " -sc " + iSlaveCountOverride;
                 }
 
+                string sLocalSlaveExe = sSlaveSolverExe;
                 foreach (KeyValuePair<string, int> entry in dictMachines)
                 {
                     // The local machine keeps the local slave path; only other hosts get a
                     // remote-resolved path.
-                    if (entry.Key.ToLower() != Environment.MachineName.ToLower())
+                    if (entry.Key.ToLower() == Environment.MachineName.ToLower())
+                    {
+                        sSlaveSolverExe = sLocalSlaveExe;
+                    }
+                    else
                     {
                         try
                         {
@@ -581,9 +586,8 @@ namespace AUTODYN_Solver_Wrapper
 
                     if (Environment.OSVersion.Platform == PlatformID.Unix)
                     {
-                        // On Unix, each entry wraps sSlaveSolverExe again with "-cmd". It is
-                        // reassigned for remote hosts but not for the local host, so the prefix
-                        // can stack across entries.
+                        // On Unix, each entry wraps sSlaveSolverExe with "-cmd"; it is set afresh
+                        // above for every host, so each entry is wrapped once.
                         SetUnixSlaveCmd();
                     }
 

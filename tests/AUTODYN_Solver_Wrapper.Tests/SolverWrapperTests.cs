@@ -75,6 +75,24 @@ namespace AUTODYN_Solver_Wrapper.Tests
             Assert.False(File.Exists(applFile));
         }
 
+        // An mpirun that keeps a copy of the application file it is given shows each host's command line.
+        [Fact]
+        public void ParallelRunWithLocalHostAfterOtherHostWrapsLocalSlaveOnce()
+        {
+            string mpiRoot = Path.Combine(dir, "mpi");
+            string mpirun = Path.Combine(mpiRoot, "bin/mpirun");
+            string seen = Path.Combine(dir, "applfile.seen");
+            Directory.CreateDirectory(Path.GetDirectoryName(mpirun));
+            File.WriteAllText(mpirun, "#!/bin/sh\nwhile [ $# -gt 0 ]; do [ \"$1\" = -f ] && cp \"$2\" '" + seen + "'; shift; done\n");
+            Process.Start("chmod", "+x \"" + mpirun + "\"").WaitForExit();
+            Run(mpiRoot, "-machines", "otherhost:1:" + Environment.MachineName + ":2", "-input", input);
+            string[] lines = File.ReadAllLines(seen);
+            string other = lines.Single(l => l.StartsWith("-h otherhost -np 1 ")).Substring("-h otherhost -np 1 ".Length);
+            string local = lines.Single(l => l.StartsWith("-h " + Environment.MachineName + " -np 2 ")).Substring(("-h " + Environment.MachineName + " -np 2 ").Length);
+            Assert.EndsWith("/aisol/.workbench -cmd " + Root + "/autodyn/bin/adslave182", local);
+            Assert.Equal(other, local);
+        }
+
         [Fact]
         public void ParallelRunFromHostFileRunsMasterThroughMpirun()
         {
