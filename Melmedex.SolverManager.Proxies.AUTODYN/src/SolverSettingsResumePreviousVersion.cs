@@ -172,8 +172,10 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // Steps
       node1 = xmlNode.SelectSingleNode("Steps");
-      // Unlike the other elements, Steps is not checked for null, so a StepControls section
-      // without a Steps child throws here rather than being skipped.
+      if (node1 == null)
+      {
+        return;
+      }
       XmlNodeList stepList = node1.SelectNodes("Step");
 
       // The step count comes from the number of Step elements, and StepEndTimes is replaced by a

@@ -104,6 +104,19 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
             }
         }
 
+        // A file without a Version whose StepControls has no Steps element keeps its steps and still restores
+        // the values around it.
+        [Fact]
+        public void FileWithoutVersionOrStepsResumesItsOtherValues()
+        {
+            var old = new AUTODYNSolverSettings();
+            old.Resume(Node("<Settings><StepControls><MaximumTimeSteps>500</MaximumTimeSteps></StepControls>"
+                + "<SolverControls><ShellSublayers>5</ShellSublayers></SolverControls></Settings>"));
+            Assert.Equal(500, old.MaximumTimeSteps);
+            Assert.Equal(5, old.ShellSublayers);
+            Assert.Equal(1, old.NumberOfSteps);
+        }
+
         static XmlNode Node(string xml)
         {
             var doc = new XmlDocument();
