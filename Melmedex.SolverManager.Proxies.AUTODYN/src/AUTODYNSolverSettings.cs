@@ -1900,7 +1900,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
             // The restart steps are read from the file names in the settings Location. A file such
             // as admodel_120.ad gives step 120. A .ad file whose name does not follow this pattern
-            // makes Remove or Int32.Parse throw.
+            // is not a restart file and is skipped.
             if (propertyName == "ResumeFromTimeStep")
             {
                 // This property is a choice.
@@ -1911,7 +1911,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
                 if (dirName != null && Directory.Exists(dirName))
                 {
-                    string[] files = Directory.GetFiles(dirName, "*.ad");
+                    string[] files = Directory.GetFiles(dirName, "admodel_*.ad");
                     if (files.Length > 0)
                     {
                         List<int> values_list = new List<int>();
@@ -1923,7 +1923,9 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
                             filename = filename.Remove(0, "admodel_".Length);
                             filename = filename.Remove(filename.Length - ".ad".Length);
 
-                            values_list.Add(Int32.Parse(filename));
+                            int step;
+                            if (Int32.TryParse(filename, out step))
+                                values_list.Add(step);
                         }
 
                         // sort the list

@@ -104,6 +104,30 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
             }
         }
 
+        // Other .ad files in Location (the model file, names without a cycle number) are not restart files and
+        // are left out of the cycles a run can resume from.
+        [Fact]
+        public void RestartCyclesSkipOtherAdFilesInLocation()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "adloc-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                foreach (string name in new[] { "admodel.ad", "notes.ad", "admodel_backup.ad", "admodel_40.ad" })
+                    File.WriteAllText(Path.Combine(dir, name), "");
+                var s = new AUTODYNSolverSettings { Location = dir + "/" };
+                s.GetPredefinedStrings("ResumeFromTimeStep", out string[] strings, out uint[] values);
+                Assert.Equal(new[] { "40" }, strings);
+                Assert.Equal(new uint[] { 40 }, values);
+                s.ResumeFromTimeStep = 40;
+                Assert.True(s.IsValid("ResumeFromTimeStep"));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
         // A file without a Version whose StepControls has no Steps element keeps its steps and still restores
         // the values around it.
         [Fact]
