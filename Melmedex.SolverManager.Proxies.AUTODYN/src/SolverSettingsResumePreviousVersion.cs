@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using System.Xml.XPath;
 using Melmedex.Core.Units;
@@ -65,7 +66,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // EndTime
       node1 = xmlNode.SelectSingleNode("EndTime");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         // Only the magnitude is stored in the XML. The unit already on the setting is kept, so the
         // number is read as being in that unit. The same rule applies to every Quantity restored
@@ -76,7 +77,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // MaximumEnergyError
       node1 = xmlNode.SelectSingleNode("MaximumEnergyError");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.MaximumEnergyError = dblValue;
       }
@@ -92,7 +93,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // InitialTimeStep
       node1 = xmlNode.SelectSingleNode("InitialTimeStep");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.InitialTimeStep = new Quantity(dblValue, settings.InitialTimeStep.Unit);
       }
@@ -100,7 +101,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // MinimumTimeStep
       node1 = xmlNode.SelectSingleNode("MinimumTimeStep");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.MinimumTimeStep = new Quantity(dblValue, settings.MinimumTimeStep.Unit);
       }
@@ -108,7 +109,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // MaximumTimeStep
       node1 = xmlNode.SelectSingleNode("MaximumTimeStep");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.MaximumTimeStep = new Quantity(dblValue, settings.MaximumTimeStep.Unit);
       }
@@ -116,7 +117,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // TimeStepSafetyFactor
       node1 = xmlNode.SelectSingleNode("TimeStepSafetyFactor");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.TimeStepSafetyFactor = dblValue;
       }
@@ -138,7 +139,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // MassScalingMinTimeStep
           XmlNode childNode = node1.SelectSingleNode("MassScalingMinTimeStep");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.MassScalingMinTimeStep = new Quantity(dblValue, settings.MassScalingMinTimeStep.Unit);
           }
@@ -146,7 +147,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
           // MassScalingMaxElem
           childNode = node1.SelectSingleNode("MassScalingMaxElem");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.MassScalingMaxElem = dblValue;
           }
@@ -154,7 +155,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
           // MassScalingMaxPart
           childNode = node1.SelectSingleNode("MassScalingMaxPart");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.MassScalingMaxPart = dblValue;
           }
@@ -211,7 +212,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
           if (stepNodeAttribute.Name.ToString() == "EndTime")
           {
-            success = double.TryParse(stepNodeAttribute.Value, out endTime);
+            success = double.TryParse(stepNodeAttribute.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out endTime);
           }
 
           if (!success)
@@ -277,7 +278,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // BeamTimeStepSafetyFactor
       node1 = xmlNode.SelectSingleNode("BeamTimeStepSafetyFactor");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.BeamTimeStepSafetyFactor = dblValue;
       }
@@ -301,7 +302,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       //ShellShearCorrectionFactor
       node1 = xmlNode.SelectSingleNode("ShellShearCorrectionFactor");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.ShellShearCorrectionFactor = dblValue;
       }
@@ -349,7 +350,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // MinimumVelocity
       node1 = xmlNode.SelectSingleNode("MinimumVelocity");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.MinimumVelocity = new Quantity(dblValue, settings.MinimumVelocity.Unit);
       }
@@ -357,7 +358,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // MaximumVelocity
       node1 = xmlNode.SelectSingleNode("MaximumVelocity");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.MaximumVelocity = new Quantity(dblValue, settings.MaximumVelocity.Unit);
       }
@@ -365,7 +366,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // RadiusCutoff
       node1 = xmlNode.SelectSingleNode("RadiusCutoff");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.RadiusCutoff = dblValue;
       }
@@ -384,13 +385,13 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
       // The damping section carries its own format version, separate from the version argument. A
       // Version attribute that fails to parse leaves it at 0, which selects the pre-2.1 layout
       // below. A missing Version attribute throws.
-      double.TryParse(xmlNode.Attributes["Version"].Value, out dampingXmlVersion);
+      double.TryParse(xmlNode.Attributes["Version"].Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dampingXmlVersion);
 
       double dblValue = 0;
 
       // LinearArtificialViscosity
       XmlNode node1 = xmlNode.SelectSingleNode("LinearArtificialViscosity");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.LinearArtificialViscosity = dblValue;
       }
@@ -398,7 +399,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // QuadraticArtificialViscosity
       node1 = xmlNode.SelectSingleNode("QuadraticArtificialViscosity");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.QuadraticArtificialViscosity = dblValue;
       }
@@ -435,7 +436,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // StiffnessCoefficient
           XmlNode childNode = xmlNode.SelectSingleNode("StiffnessCoefficient");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.StiffnessCoefficient = dblValue;
           }
@@ -448,7 +449,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
           {
             // ViscousCoefficientFB
             childNode = xmlNode.SelectSingleNode("ViscousCoefficientFB");
-            if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+            if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
             {
               settings.ViscousCoefficientFB = dblValue;
             }
@@ -458,7 +459,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
           {
             // ViscousCoefficient
             childNode = xmlNode.SelectSingleNode("ViscousCoefficient");
-            if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+            if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
             {
               settings.ViscousCoefficient = dblValue;
             }
@@ -469,7 +470,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // ViscousCoefficient
           XmlNode childNode = xmlNode.SelectSingleNode("ViscousCoefficient");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.ViscousCoefficient = dblValue;
           }
@@ -479,7 +480,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
 
       // StaticDamping
       node1 = xmlNode.SelectSingleNode("StaticDamping");
-      if (node1 != null && double.TryParse(node1.InnerText, out dblValue))
+      if (node1 != null && double.TryParse(node1.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
       {
         settings.StaticDamping = dblValue;
       }
@@ -508,7 +509,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // ErosionGeomStrainLimit
           XmlNode childNode = node1.SelectSingleNode("ErosionGeomStrainLimit");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.ErosionGeomStrainLimit = dblValue;
           }
@@ -537,7 +538,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // ErosionMinElemTimestep
           XmlNode childNode = node1.SelectSingleNode("ErosionMinElemTimestep");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.ErosionMinElemTimestep = new Quantity(dblValue, settings.ErosionMinElemTimestep.Unit);
           }
@@ -587,7 +588,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // SaveResultsOnTime
           XmlNode childNode = node1.SelectSingleNode("SaveResultsOnTime");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.SaveResultsOnTime = new Quantity(dblValue, settings.SaveResultsOnTime.Unit);
           }
@@ -628,7 +629,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // SaveRestartsOnTime
           XmlNode childNode = node1.SelectSingleNode("SaveRestartsOnTime");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.SaveRestartsOnTime = new Quantity(dblValue, settings.SaveRestartsOnTime.Unit);
           }
@@ -669,7 +670,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // SaveProbeDataOnTime
           XmlNode childNode = node1.SelectSingleNode("SaveProbeDataOnTime");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.SaveProbeDataOnTime = new Quantity(dblValue, settings.SaveProbeDataOnTime.Unit);
           }
@@ -698,7 +699,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // SavePrintSummaryOnTime
           XmlNode childNode = node1.SelectSingleNode("SavePrintSummaryOnTime");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.SavePrintSummaryOnTime = new Quantity(dblValue, settings.SavePrintSummaryOnTime.Unit);
           }
@@ -727,7 +728,7 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN
         {
           // SaveUserEditOnTime
           XmlNode childNode = node1.SelectSingleNode("SaveUserEditOnTime");
-          if (childNode != null && double.TryParse(childNode.InnerText, out dblValue))
+          if (childNode != null && double.TryParse(childNode.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dblValue))
           {
             settings.SaveUserEditOnTime = new Quantity(dblValue, settings.SaveUserEditOnTime.Unit);
           }

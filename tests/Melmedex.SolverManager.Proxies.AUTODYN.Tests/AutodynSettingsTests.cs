@@ -141,6 +141,28 @@ namespace Melmedex.SolverManager.Proxies.AUTODYN.Tests
             Assert.Equal(1, old.NumberOfSteps);
         }
 
+        // A file without a Version, read on a machine whose culture uses a decimal comma, gives the values
+        // written in it.
+        [Fact]
+        public void FileWithoutVersionResumesUnchangedUnderCommaCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                var old = new AUTODYNSolverSettings();
+                old.Resume(Node("<Settings><StepControls><MaximumEnergyError>0.05</MaximumEnergyError>"
+                    + "<Steps><Step Number=\"1\" EndTime=\"0.8\" IsCurrent=\"true\"/></Steps></StepControls>"
+                    + "<DampingControls Version=\"2.0\"><HourglassDamping Value=\"FlanaganBelytschko\"/>"
+                    + "<ViscousCoefficient>0.2</ViscousCoefficient></DampingControls></Settings>"));
+                Assert.Equal(0.05, old.MaximumEnergyError);
+                Assert.Equal(0.8, old.StepEndTime.Value);
+                Assert.Equal(0.8, ((ISupportsTimeSteps)old).EndTime(1));
+                Assert.Equal(0.2, old.ViscousCoefficient);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
         static XmlNode Node(string xml)
         {
             var doc = new XmlDocument();
