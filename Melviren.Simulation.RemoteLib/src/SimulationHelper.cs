@@ -3238,10 +3238,10 @@ namespace Melviren.Simulation.RemoteLib
 		public ModelAssemblyOutput Assemble(ref ModelAssemblyFileOptions modelAssemblyFileOptions, ref AssemblyOptions assemblyOptions)
 		{
 			_wb.Silent = true;
-			ModelConverterHelper helper = new ModelConverterHelper(_stringTable, _simulationUIMgr.SimulationWB2APIHandler);
-			ModelAssemblyOutput assemblyOutput = helper.Assemble(modelAssemblyFileOptions, assemblyOptions);
 			try
 			{
+				ModelConverterHelper helper = new ModelConverterHelper(_stringTable, _simulationUIMgr.SimulationWB2APIHandler);
+				ModelAssemblyOutput assemblyOutput = helper.Assemble(modelAssemblyFileOptions, assemblyOptions);
 				return assemblyOutput;
 			}
 			finally

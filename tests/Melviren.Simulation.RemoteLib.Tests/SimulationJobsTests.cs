@@ -207,6 +207,24 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
+        public void FailedAssemblyTurnsSilentModeOffAgain()
+        {
+            using (var host = new SimulationHost())
+            {
+                host.Api["RunInBackgroundWithProgress"] = (Func<object[], object>)(a =>
+                {
+                    var t = new System.Threading.Thread(() => ((IAnsDelegate)a[0]).Fire(null, null));
+                    t.Start(); t.Join(); return null;
+                });
+                // No input files: the assembly is refused.
+                var inputs = new ModelAssemblyFileOptions();
+                var options = new AssemblyOptions { TargetUnitSystem = "NMM_STANDARD", OutputPmdbFilePath = "/tmp/asm.pmdb", OutputMeshFilePath = "/tmp/asm.acmo" };
+                host.Fails(p => p.Assemble(ref inputs, ref options));
+                Assert.False(host.WB.Silent);
+            }
+        }
+
+        [Fact]
         public void Outputs()
         {
             using (var host = new SimulationHost())
