@@ -414,11 +414,9 @@ namespace Melviren.Simulation.RemoteLib
 			{
 				lock (_currentOperationLock)
 				{
-					// A busy editor refuses the call outright instead of queueing it. Clearing the
-					// current operation here also releases the gate held by any other operation.
+					// A busy editor refuses the call outright instead of queueing it.
 					if (_isMechanicalEditorBusy)
 					{
-						_currentOperation = null;
 						throw new Melmedex.Core.Commands.ApplicationBusyException(string.Empty);
 					}
 					// The gate is taken by recording the callback's method name. A second caller
@@ -486,7 +484,6 @@ namespace Melviren.Simulation.RemoteLib
 				{
 					if (_isMechanicalEditorBusy)
 					{
-						_currentOperation = null;
 						throw new Melmedex.Core.Commands.ApplicationBusyException(string.Empty);
 					}
 					if (_currentOperation == null)

@@ -99,6 +99,43 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
+        public void RefusingACallWhileTheEditorIsBusyKeepsTheRunningCallGated()
+        {
+            using (var host = new SimulationHost())
+            {
+                var started = new System.Threading.ManualResetEventSlim();
+                var release = new System.Threading.ManualResetEventSlim();
+                host.Api["UserTransaction"] = (Func<object[], object>)(a => { started.Set(); release.Wait(10000); return null; });
+                var running = System.Threading.Tasks.Task.Run(() => host.Proxy.UserTransaction(true));
+                try
+                {
+                    Assert.True(started.Wait(10000));
+                    var solving = new DSProcessingState { Type = DSProcessingStateType.DSProcessingStateSimulationUpdate };
+                    host.Editor.Event("OnProcessingStateStarted").Fire(host.Branch, solving);
+                    Assert.IsType<ApplicationBusyException>(host.Fails(p => p.AllUpdatesCompleted("done")));
+                    host.Editor.Event("OnProcessingStateFinished").Fire(host.Branch, solving);
+
+                    // The transaction still runs, so another client's call is refused.
+                    Assert.IsType<ApplicationBusyException>(host.Fails(p => p.GetAssemblyMesh()));
+
+                    host.Editor.Event("OnProcessingStateStarted").Fire(host.Branch, solving);
+                    Assert.IsType<ApplicationBusyException>(host.Fails(p => p.GetAssemblyMesh()));
+                    host.Editor.Event("OnProcessingStateFinished").Fire(host.Branch, solving);
+                    Assert.IsType<ApplicationBusyException>(host.Fails(p => p.AllUpdatesCompleted("done")));
+                    Assert.Null(host.Api.Last("AllUpdatesCompleted"));
+                    Assert.Null(host.Api.Last("GetAssemblyMesh"));
+                }
+                finally
+                {
+                    release.Set();
+                    running.Wait(10000);
+                }
+                host.Call(p => p.AllUpdatesCompleted("done"));
+                Assert.Equal("done", Args(host, "AllUpdatesCompleted")[0]);
+            }
+        }
+
+        [Fact]
         public void ParametersAndScripts()
         {
             using (var host = new SimulationHost())
