@@ -3304,7 +3304,7 @@ namespace Melviren.Simulation.RemoteLib
 			(
 				delegate
 				{
-					_simulationUIMgr.SimulationWB2APIHandler.CleanAddins();
+					_simulationUIMgr.SimulationWB2APIHandler.OpenProgressDialog();
 				}
 			);
 		}

@@ -244,6 +244,17 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
+        public void OpeningTheProgressDialogLeavesTheAddinsInPlace()
+        {
+            using (var host = new SimulationHost())
+            {
+                host.Call(p => p.OpenProgressDialog());
+                Assert.NotNull(host.Api.Last("OpenProgressDialog"));
+                Assert.Null(host.Api.Last("CleanAddins"));
+            }
+        }
+
+        [Fact]
         public void FailedAssemblyTurnsSilentModeOffAgain()
         {
             using (var host = new SimulationHost())

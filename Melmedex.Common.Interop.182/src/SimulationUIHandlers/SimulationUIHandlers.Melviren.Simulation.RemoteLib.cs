@@ -366,5 +366,7 @@ namespace Melmedex.Common.Interop.SimulationUIHandlers
         void WriteMeshFile2(int p0, string p1, string p2);
         [DispId(148)]
         void RunInBackgroundWithProgress(Melmedex.Common.Interop.AnsCoreObjects.IAnsDelegate pDelegate, Melmedex.Common.Interop.AnsCoreObjects.IAnsProgress pProgress);
+        [DispId(149)]
+        void OpenProgressDialog();
     }
 }
