@@ -247,5 +247,22 @@ namespace Melmedex.ACT.Tests
             Assert.Contains("['DirectionalDeformation', 'NormalStress', 'LinearizedNormalStress', 'ShearStress', 'LinearizedShearStress', "
                 + "'EquivalentCreepStrain', 'ElementalTriads', 'AcousticPressureResult', 'AcousticFarFieldResult'] True\n", output);
         }
+
+        // One part: a body (reference id 112) with two faces (113, 122).
+        const string BodyWithTwoFaces = "PART 1 0 1 1 Part1 CAD\nTOPO 1 3 112 1 k1\nTOPO 2 2 113 1 k2\nTOPO 3 2 122 1 k3\nGEOM 1 1 0 0 0 2,3\nGEOM 2 1 0 0 0 \nGEOM 3 1 0 0 0 \n";
+
+        // A diffuse sound field scoped by a named selection keeps its material assignment apart from that selection.
+        [Fact]
+        public void DiffuseSoundFieldKeepsItsMaterialApartFromItsNamedSelection()
+        {
+            string output = Run(string.Join("\n",
+                "import clr", "clr.AddReference('Melmedex.ACT.Interfaces')", "from Melmedex.ACT.Interfaces.Common import SelectionTypeEnum",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddHarmonicResponseAnalysis()", "d = model.Analyses[0].AddAcousticDiffuseSoundField()",
+                "sel = ExtAPI.SelectionManager.CreateSelectionInfo(SelectionTypeEnum.GeometryEntities)", "sel.Ids = [112, 122]",
+                "ExtAPI.SelectionManager.NewSelection(sel)", "d.Location = model.AddNamedSelection()",
+                "print(repr(d.MaterialAssignment))", "d.MaterialAssignment = 'Water'",
+                "print(d.MaterialAssignment, type(d.Location).__name__, list(d.Location.Ids))", ""), BodyWithTwoFaces);
+            Assert.Contains("''\nWater NamedSelection [112, 122]\n", output);
+        }
     }
 }

@@ -215,6 +215,8 @@ namespace HostApplication
                 var load = AddNode(environment, (uint)type, loadName ?? "Load", typeof(IDSLoadAuto), typeof(IDSAttached));
                 load["get_LoadType"] = (uint)type;
                 if (fe) load["get_FEFlagValue"] = 1;
+                // Its component selection (a named selection's id) is read and written by its dispatch id too, as the load interface declares it.
+                load.Dispatch[1006] = DSNode.Call(b => b.Length == 0 ? load.Answer("get_ComponentSelection", b) ?? 0 : load["get_ComponentSelection"] = b[0]);
                 var bc = new AnsBCStandIn(type);
                 load["getAnsBC"] = DSNode.Call(b => b[0] = bc);
                 LoadMade?.Invoke(load);

@@ -56,16 +56,15 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         public AcousticDiffuseSoundField(SerializationInfo info, StreamingContext context) : base (info, context) { }
         
 		/// <summary>
-		/// MaterialAssignment reads and writes the component-selection property as a string. This
-		/// is the same underlying slot that the Location setter fills with a named-selection id, so
-		/// changing one can change the other.
+		/// MaterialAssignment reads and writes the load's material assignment as a string, apart
+		/// from the component selection that the Location setter fills with a named-selection id.
 		/// </summary>
-		[StringConverter(DSLoadPropertyType.PropertyComponentSelection)]
+		[StringConverter(DSLoadPropertyType.PropertyMaterialAssignment)]
         [Published]
 		public virtual string MaterialAssignment
 		{
-            get { return Converter.ConvertToString(Converter.GetPropertyValue(this, DSLoadPropertyType.PropertyComponentSelection)); }
-            set { Converter.SetPropertyValue(this, DSLoadPropertyType.PropertyComponentSelection, Converter.ConvertFromString(value)); }
+            get { return Converter.ConvertToString(Converter.GetPropertyValue(this, DSLoadPropertyType.PropertyMaterialAssignment)); }
+            set { Converter.SetPropertyValue(this, DSLoadPropertyType.PropertyMaterialAssignment, Converter.ConvertFromString(value)); }
         }
 
 		///<summary>
@@ -229,8 +228,7 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
                       geometryDefineBy = Melmedex.Common.Interop.DSObjectTypes.DSGeometryDefineByType.DSGeometryNamedSelDefineType;
                       id = value.Id;
                       InternalObject.GeometryDefineBy = geometryDefineBy;
-                      // An id of zero leaves ComponentSelection unchanged. Note that
-                      // MaterialAssignment shares this slot.
+                      // An id of zero leaves ComponentSelection unchanged.
                       if (id != 0)
                       {
                           InternalObject.ComponentSelection = id;

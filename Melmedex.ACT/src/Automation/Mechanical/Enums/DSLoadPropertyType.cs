@@ -11,6 +11,7 @@ namespace Melmedex.ACT.Automation.Mechanical.Enums
         public const int PropertyImaginaryAirSpecificImpedance = 2205;
         public const int PropertyInsideSurfaceBodiesScopingId = 2206;
         public const int PropertyMassDensity = 2207;
+        public const int PropertyMaterialAssignment = 265;   // as the acoustic incident wave source reads its material assignment
         public const int PropertyMaxIncidentAngle = 2208;
         public const int PropertyNumDivReferenceSphere = 2209;
         public const int PropertyNumRandomSamples = 2210;
