@@ -264,5 +264,22 @@ namespace Melmedex.ACT.Tests
                 "print(d.MaterialAssignment, type(d.Location).__name__, list(d.Location.Ids))", ""), BodyWithTwoFaces);
             Assert.Contains("''\nWater NamedSelection [112, 122]\n", output);
         }
+
+        // A remote displacement and a moment scoped to a named selection or to geometry read back that scoping, and one moved off a
+        // remote point no longer reads the point's.
+        [Fact]
+        public void RemoteLoadsReadBackANamedSelectionOrGeometry()
+        {
+            string output = Run(string.Join("\n",
+                "import clr", "clr.AddReference('Melmedex.ACT.Interfaces')", "from Melmedex.ACT.Interfaces.Common import SelectionTypeEnum",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()", "a = model.Analyses[0]",
+                "def sel(ids):", "    s = ExtAPI.SelectionManager.CreateSelectionInfo(SelectionTypeEnum.GeometryEntities)", "    s.Ids = ids", "    return s",
+                "ExtAPI.SelectionManager.NewSelection(sel([112, 122]))", "ns, rp = model.AddNamedSelection(), model.AddRemotePoint()", "rp.Location = ns",
+                "for l in (a.AddRemoteDisplacement(), a.AddMoment()):",
+                "    l.Location = ns", "    print(type(l.Location).__name__, list(l.Location.Ids), end=' ')",
+                "    l.Location = rp", "    l.Location = sel([113])", "    print(list(l.Location.Ids), end=' ')",
+                "    l.Location = rp", "    print(list(l.Location.Ids))", ""), BodyWithTwoFaces);
+            Assert.Contains("NamedSelection [112, 122] [113] [112, 122]\nNamedSelection [112, 122] [113] [112, 122]\n", output);
+        }
     }
 }

@@ -234,13 +234,15 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         {
             get
             {
+                // A moment scoped to geometry or a named selection reads back that scoping.
+                if (InternalObject.GeometryDefineBy != DSGeometryDefineByType.defRemotePoints)
+                    return Converter.ConvertToScoping(InternalObject, InternalObject.GeometryDefineBy, new ScopingArgs { Subset = 0, ComponentId = InternalObject.ComponentSelection });
                 // The remote point is read once here, but it is looked up again on the else
                 // branch.
                 RemotePoint rp = this.RemotePoint;
                 if (rp == null)
                 {
-                    // Without a remote point, an empty geometry-entity selection is returned
-                    // rather than the actual geometric scoping.
+                    // Without a remote point, an empty geometry-entity selection is returned.
                     return new SelectionInfo(SelectionTypeEnum.GeometryEntities);
                 }
                 else

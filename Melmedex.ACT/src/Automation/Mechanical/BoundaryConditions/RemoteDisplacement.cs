@@ -52,11 +52,13 @@ namespace Melmedex.ACT.Automation.Mechanical.BoundaryConditions
         [Published]
         public virtual ISelectionInfo Location
         {
-            // Location is read only from the remote point; a load scoped to a named selection or
-            // to plain geometry reports the empty selection from above or the remote point's
-            // location, not its own scoping.
+            // A load scoped to a named selection or to plain geometry reports its own scoping;
+            // one scoped to a remote point reports the remote point's location.
             get
             {
+                if (InternalObject.GeometryDefineBy != DSObjectTypes.DSGeometryDefineByType.DSGDB_Remote_Point)
+                    return Converter.ConvertToScoping(InternalObject, InternalObject.GeometryDefineBy, new ScopingArgs { Subset = 0, ComponentId = InternalObject.ComponentSelection });
+
                 RemotePoint remotePoint = this.RemotePoint;
 
                 // With no remote point, an empty geometry selection is returned instead of null,
