@@ -281,5 +281,23 @@ namespace Melmedex.ACT.Tests
                 "    l.Location = rp", "    print(list(l.Location.Ids))", ""), BodyWithTwoFaces);
             Assert.Contains("NamedSelection [112, 122] [113] [112, 122]\nNamedSelection [112, 122] [113] [112, 122]\n", output);
         }
+
+        // A shell thickness the host scopes by a named selection gives that selection as its geometry selection.
+        [Fact]
+        public void ThicknessScopedByANamedSelectionGivesThatSelection()
+        {
+            string output = Run(string.Join("\n",
+                "import clr", "clr.AddReference('Melmedex.ACT.Interfaces')", "clr.AddReference('Melmedex.Common.Interop.182')",
+                "from Melmedex.ACT.Interfaces.Common import SelectionTypeEnum", "from Melmedex.ACT.Mechanical.Tools import SimulationDataAccess",
+                "from Melmedex.Common.Interop.DSObjectTypes import DSGeometryDefineByType", "from Melmedex.Common.Interop.DSObjectsAuto import IDSThicknessAuto",
+                "model = ExtAPI.DataModel.Project.Model", "model.AddStaticStructuralAnalysis()",
+                "sel = ExtAPI.SelectionManager.CreateSelectionInfo(SelectionTypeEnum.GeometryEntities)", "sel.Ids = [112, 122]",
+                "ExtAPI.SelectionManager.NewSelection(sel)", "ns, t = model.AddNamedSelection(), model.Geometry.AddThickness()",
+                "clr.GetClrType(IDSThicknessAuto).GetProperty('GeometryDefineBy').SetValue(t.InternalObject, DSGeometryDefineByType.Named, None)",
+                "clr.GetClrType(IDSThicknessAuto).GetProperty('ComponentSelection').SetValue(t.InternalObject, ns.Id, None)",
+                "g = list(SimulationDataAccess(ExtAPI, model.Analyses[0]).Thicknesses)[0].GeometrySelection",
+                "print(type(g).__name__, g.Id == ns.Id, list(g.Ids))", ""), BodyWithTwoFaces);
+            Assert.Contains("NamedSelection True [112, 122]\n", output);
+        }
     }
 }

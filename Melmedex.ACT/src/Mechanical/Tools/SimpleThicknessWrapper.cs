@@ -47,11 +47,10 @@ namespace Melmedex.ACT.Mechanical.Tools
                         // which throws if that value is not a SelectionInfo.
                         return (SelectionInfo)PropertyValue("GeometrySelection");
                     case DSGeometryDefineByType.Named:
-                        // Named scoping creates a wrapper that is never returned, so the getter
-                        // still falls through to the empty selection.
+                        // Named scoping returns the named selection the thickness is scoped by.
                         var nselID = this.ThicknessObj.ComponentSelection;
                         var namedSelectionWrapper = new NamedSelection(this._main, nselID);
-                        break;
+                        return namedSelectionWrapper;
                 }
 
                 return new SelectionInfo(SelectionTypeEnum.GeometryEntities);
