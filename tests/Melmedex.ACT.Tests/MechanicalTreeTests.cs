@@ -299,5 +299,17 @@ namespace Melmedex.ACT.Tests
                 "print(type(g).__name__, g.Id == ns.Id, list(g.Ids))", ""), BodyWithTwoFaces);
             Assert.Contains("NamedSelection True [112, 122]\n", output);
         }
+
+        // A layer inserted above or below another comes back with the index it now has in the section.
+        [Fact]
+        public void InsertedLayerComesBackWithItsIndex()
+        {
+            string output = Run(string.Join("\n",
+                "ws = ExtAPI.DataModel.Project.Model.Geometry.AddLayeredSection().Layers",
+                "ws.AddThicknessLayer('Steel', 1.0, 0.0)", "ws.AddThicknessLayer('Steel', 2.0, 0.0)",
+                "above = ws.InsertThicknessLayerAbove('Glass', 3.0, 0.0, 0)", "print(above, ws.GetMaterial(above))",
+                "below = ws.InsertThicknessLayerBelow('Wood', 4.0, 0.0, 0)", "print(below, ws.GetMaterial(below), ws.RowCount)", ""));
+            Assert.Contains("1 Glass\n0 Wood 4\n", output);
+        }
     }
 }

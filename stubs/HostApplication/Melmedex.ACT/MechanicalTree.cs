@@ -11,7 +11,7 @@
 // active objects, the tree handler that activates them, the geometry handler (Melmedex.ACT/ModelObjects.cs), the loads' variations (a
 // constant by default; values kept in SI,
 // the MKS system's units of the load's category, read and written in the unit system asked with), and the scripting
-// add-in (IAAPWBAddin) whose script commands insert and delete objects and which opens a result file through the
+// add-in (IAAPWBAddin) whose script commands insert and delete objects (a worksheet refresh does nothing) and which opens a result file through the
 // result-reader plug-ins (a missing file: null).
 using System;
 using System.Collections;
@@ -371,6 +371,7 @@ namespace HostApplication
                     tree.Activate(e.Id);
                 }
                 else if ((string)a[0] == "Delete") foreach (int id in tree.Active.ToList()) tree.Delete((uint)id);
+                else if ((string)a[0] == "RefreshWorksheetPage") { }   // redraws the worksheet shown, there is none here
                 else throw new NotSupportedException("Script command not known to the editor: " + a[0]);
                 return null;
             });

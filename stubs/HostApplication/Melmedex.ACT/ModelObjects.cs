@@ -4,7 +4,7 @@
 // numbering (numbering controls), symmetry (regions of the kind asked for, as a 3D model has them), virtual topology, solution
 // combination and remote points (the folder made when the model is first asked for it); the connections' beams, bearings
 // (with a boundary condition whose stiffnesses and dampings are of their unit categories), body interactions, connection groups, contact tools (their results, with
-// convergences, and initial information) and end releases; the geometry's thicknesses, layered sections, point masses,
+// convergences, and initial information) and end releases; the geometry's thicknesses and layered sections (with their layers), point masses,
 // distributed masses and element orientations; the mesh's gap tools; and the UI manager's geometry handler, which adds a node
 // merge group to the model's mesh edit (made when there is none), or a node merge to the active group (else to a new one).
 // Each is inserted under the object that adds it and named as the editor names it; the model reads a folder back.
@@ -91,13 +91,33 @@ namespace HostApplication
                 6u, "Fluid Pressure", (int)DSResultType.DSStatusContactPressure)),
             In<IDSContactToolAuto, IDSContactDataTableAuto>("AddResultTable", "Initial Information"),
             In<IDSResultAuto, IDSConvergenceAuto>("AddConvergence", "Convergence"),
-            In<IDSPrototypeGroupAuto, IDSThicknessAuto>("AddThickness", "Thickness", By(1, "GetThicknessType", DSThicknessType.DS_Layered, "Thickness", (int)DSThicknessType.DS_Layered,
-                DSThicknessType.DS_ShellElementSection, "Layered Section", (int)DSThicknessType.DS_ShellElementSection), typeof(IDSThickness)),
+            In<IDSPrototypeGroupAuto, IDSThicknessAuto>("AddThickness", "Thickness", (n, a) =>
+            {
+                By(1, "GetThicknessType", DSThicknessType.DS_Layered, "Thickness", (int)DSThicknessType.DS_Layered,
+                    DSThicknessType.DS_ShellElementSection, "Layered Section", (int)DSThicknessType.DS_ShellElementSection)(n, a);
+                Layers(n);
+            }, typeof(IDSThickness)),
             In<IDSPrototypeGroupAuto, IDSPointMassAuto>("AddDistributedMass", "Distributed Mass", Set("get_IsDistributedMassObject", true)),
             In<IDSPrototypeGroupAuto, IDSElementOrientationAuto>("AddElementOrientation", "Element Orientation"),
             In<IDSPrototypeGroupAuto, IDSPointMassAuto>("AddPointMass", "Point Mass", Set("get_PhysicsType", DSPhysicsType.Mechanical)),
             In<IDSMeshControlGroupAuto, IDSGapToolAuto>("AddGapTool", "Gap Tool"),
         };
+
+        /// <summary>
+        /// A thickness's layers (material, thickness, angle), bottom first: a layer is added on top, or inserted after the layer
+        /// at the index given (-1: at the bottom); the layers are counted, removed and read by index.
+        /// </summary>
+        static void Layers(DSNode n)
+        {
+            var layers = new System.Collections.Generic.List<object[]>();
+            n["ThicknessAddLayer"] = DSNode.Call(a => { layers.Add(new[] { a[0], a[1], a[2] }); return null; });
+            n["ThicknessInsertLayer"] = DSNode.Call(a => { layers.Insert((int)a[3] + 1, new[] { a[0], a[1], a[2] }); return null; });
+            n["get_ThicknessNumberLayers"] = DSNode.Call(a => layers.Count);
+            n["ThicknessRemoveLayer"] = DSNode.Call(a => { layers.RemoveAt((int)a[0]); return null; });
+            n["get_ThicknessLayerInfoMaterialByIndex"] = DSNode.Call(a => layers[(int)a[0]][0]);
+            n["get_ThicknessLayerInfoThicknessByIndex"] = DSNode.Call(a => layers[(int)a[0]][1]);
+            n["get_ThicknessLayerInfoAngleByIndex"] = DSNode.Call(a => layers[(int)a[0]][2]);
+        }
 
         /// <summary>
         /// Lets a new tree object of those kinds insert what objects of its kind insert; the model reads a folder back through the

@@ -58,11 +58,10 @@ namespace Melmedex.ACT.Automation.Mechanical
     [Published]
     public int InsertThicknessLayerAbove( string materialname, double thickness, double angle, int index )
     {
-      // The return is the new layer count, not the position of the new layer; inserting into 3
-      // layers returns 4 whatever the index.
+      // The new layer goes in after the layer at index, so it takes index + 1.
       _owner.ThicknessInsertLayer( materialname, thickness, angle, index );
       // The index given is not checked here.
-      var theIndex = _owner.ThicknessNumberLayers;
+      var theIndex = index + 1;
       MechanicalAPI.Instance.Addin.CallJScript( "RefreshWorksheetPage" );
 
       return theIndex;
@@ -84,9 +83,9 @@ namespace Melmedex.ACT.Automation.Mechanical
       // Below is expressed as an insert at index - 1: index 2 passes 1, and index 0 passes -1
       // unchanged.
       _owner.ThicknessInsertLayer( materialname, thickness, angle, index - 1 );
-      // As with InsertThicknessLayerAbove, the return is the layer count, for example 4 after
-      // inserting into 3 layers.
-      var theIndex = _owner.ThicknessNumberLayers;
+      // The new layer goes in after the layer below index, so it takes index and the layer that
+      // was there moves up to index + 1.
+      var theIndex = index;
       MechanicalAPI.Instance.Addin.CallJScript( "RefreshWorksheetPage" );
 
       return theIndex;
