@@ -311,5 +311,16 @@ namespace Melmedex.ACT.Tests
                 "below = ws.InsertThicknessLayerBelow('Wood', 4.0, 0.0, 0)", "print(below, ws.GetMaterial(below), ws.RowCount)", ""));
             Assert.Contains("1 Glass\n0 Wood 4\n", output);
         }
+
+        // The obsolete AddCrack still gives back the crack it adds, as a Crack; the fracture's children keep their own kinds.
+        [Fact]
+        public void ObsoleteAddCrackGivesBackTheCrack()
+        {
+            string output = Run(string.Join("\n",
+                "f = ExtAPI.DataModel.Project.Model.AddFracture()",
+                "c = f.AddCrack()", "f.AddSemiEllipticalCrack()",
+                "print(type(c).__name__, c.Name, [type(x).__name__ for x in f.Children])", ""));
+            Assert.Contains("Crack Arbitrary Crack ['ArbitraryCrack', 'SemiEllipticalCrack']\n", output);
+        }
     }
 }

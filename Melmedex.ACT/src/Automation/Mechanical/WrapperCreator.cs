@@ -83,9 +83,9 @@ namespace Melmedex.ACT.Automation.Mechanical
 		[Obsolete("Deprecated class. Use ArbitraryCrack or SemiEllipticalCrack instead.", false)]
 		public static Crack CreateWrapperCrack(object obj, MechanicalDataModelConverter converter)
 		{
-			// Nothing ever maps to "Crack": the overload it calls returns true only for
-			// "GenericCrack", a concrete shape, or a pre-meshed crack. A non-crack object returns
-			// null before the cast below is used.
+			// The overload it calls maps "Crack" to a new arbitrary-shape crack, the kind
+			// Fracture.AddCrack makes; any other crack, and a non-crack object before the cast
+			// below is used, returns null.
 			if (!(obj is IDSCrackAuto) || !IsWrapperOfType(obj as IDSCrackAuto, "Crack"))
 				return null;
 			// getId fills the id through an out parameter. The cast assumes every IDSCrackAuto is
@@ -652,7 +652,7 @@ namespace Melmedex.ACT.Automation.Mechanical
                 case DSCrackSourceType.NewCrack:
                     if (obj.CrackShapeType == DSCrackShapeType.ArbitraryCrack)
                     {
-                        isMatch = className == "ArbitraryCrack";
+                        isMatch = className == "ArbitraryCrack" || className == "Crack";
                     }
                     else if (obj.CrackShapeType == DSCrackShapeType.SemiEllipticalCrack)
                     {
