@@ -322,5 +322,16 @@ namespace Melmedex.ACT.Tests
                 "print(type(c).__name__, c.Name, [type(x).__name__ for x in f.Children])", ""));
             Assert.Contains("Crack Arbitrary Crack ['ArbitraryCrack', 'SemiEllipticalCrack']\n", output);
         }
+
+        // A virtual topology's automatic behavior is journaled with the name of its own enum, not the repair behavior's.
+        [Fact]
+        public void AutomaticBehaviorIsJournaledWithItsOwnEnum()
+        {
+            string output = Run(string.Join("\n",
+                "vt = ExtAPI.DataModel.Project.Model.AddVirtualTopology()",
+                "vt.AutomaticBehavior = type(vt.AutomaticBehavior).High",
+                "print(vt.ConvertPropertyValueToPythonJournalString('vt', 'AutomaticBehavior'))", ""));
+            Assert.Contains("vt.AutomaticBehavior = VirtualCellGroupAutomaticBehaviorType.High\n", output);
+        }
     }
 }

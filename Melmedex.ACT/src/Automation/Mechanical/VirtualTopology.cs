@@ -20,7 +20,7 @@ namespace Melmedex.ACT.Automation.Mechanical
     [PublishedApplication("Mechanical")]
     public class VirtualTopology : DataModelObject, IFolderDataModelObject
     {
-        [EnumConverter(50, typeof(VirtualCellGroupRepairBehaviorType))]
+        [EnumConverter(50, typeof(VirtualCellGroupAutomaticBehaviorType))]
         [Published]
         public virtual VirtualCellGroupAutomaticBehaviorType AutomaticBehavior
         {
