@@ -69,5 +69,17 @@ namespace Melmedex.ACT.Tests
             string output = Run("ExtAPI.Graphics.Scene.Factory3D.CreateShell([0., 0., 0., 1.], [0., 0., 1., 0.], [0, 1, 2])\n");
             Assert.Contains("ArgumentException: The given tessellation is not supported (wrong format).\n", output);
         }
+
+        const string StreamOfGraphics = "from System.Reflection import BindingFlags\ng = ExtAPI.Graphics\n" +
+            "stream = g.GetType().GetMethod('GetStream', BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, None)\n";
+
+        // Each context saves the shared stream's state before drawing and puts it back after.
+        [Fact]
+        public void DrawingContextsLeaveTheStreamLineWeightAsTheyFoundIt()
+        {
+            string output = Run(StreamOfGraphics + "print(stream.lineweight)\ng.Scene.Factory3D.CreateBox(1., 2., 3.)\n" +
+                "g.Scene.Factory3D.CreateBox(1., 1., 1.)\nprint('after', stream.lineweight)\n");
+            Assert.Contains("1\nafter 1\n", output);
+        }
     }
 }

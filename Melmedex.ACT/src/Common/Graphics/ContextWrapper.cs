@@ -39,7 +39,7 @@ namespace Melmedex.ACT.Common.Graphics
             // translucency and depth test already queued.
             Color = Stream.color;
             // Assigned to the field directly, so no action is queued; the stream value minus one
-            // is kept here, the same offset ResumeStreamState applies when writing back.
+            // is kept here.
             _lineWeight = Stream.lineweight - 1;
             Translucency = Stream.translucency;
             DepthTest = Stream.depthTest == 1;
@@ -80,9 +80,7 @@ namespace Melmedex.ACT.Common.Graphics
                 return;
 
             Stream.color = _colorState;
-            // The saved value is written back reduced by one, the same offset the constructor
-            // applies when it reads lineweight.
-            Stream.lineweight = _lineWeightState - 1;
+            Stream.lineweight = _lineWeightState;
             Stream.translucency = _translucencyState;
             Stream.depthTest = _depthTestState ? 1 : 0;
             _stateSaved = false;
