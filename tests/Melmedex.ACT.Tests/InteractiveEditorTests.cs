@@ -81,5 +81,17 @@ namespace Melmedex.ACT.Tests
                 "g.Scene.Factory3D.CreateBox(1., 1., 1.)\nprint('after', stream.lineweight)\n");
             Assert.Contains("1\nafter 1\n", output);
         }
+
+        // A mesh of two triangles: its drawable holds one shell of both, six points.
+        [Fact]
+        public void MeshDrawsEachElementOnce()
+        {
+            string output = ExampleProgram.Run("model.mechdb s.py", "model.mechdb", "PMDB 1\nASSEMBLY 0 1 0 Assembly CAD\nPART 1 0 1 1 Part1 CAD\n" +
+                "TOPO 1 3 101 1 b\nTOPO 2 2 102 1 f\nGEOM 1 1 0 0 0 2\nGEOM 2 1 0 0 0 \nMESH 1\nPART 1 0\n" +
+                "N 1 0 0 0 102\nN 2 1 0 0 102\nN 3 0 1 0 102\nN 4 1 1 0 102\nE 1 101 3 1 2 3\nE 2 101 3 2 4 3\n",
+                "s.py", StreamOfGraphics + "g.Scene.Factory3D.CreateMesh(ExtAPI.DataModel.MeshDataByName('Global'))\n" +
+                "print([(p.Kind, len(p.Points)) for d in stream.Drawables for p in d.Primitives])\n");
+            Assert.Contains("[('shell', 18)]\n", output);
+        }
     }
 }

@@ -113,12 +113,11 @@ namespace Melmedex.ACT.Common.Graphics.Entities
                             break;
                         }
                 }
-
-                // The lists are not cleared between elements, so each call draws all triangles
-                // accumulated so far, including those of earlier elements.
-                int[] triangles = GraphicsHelper.ConvertConnectivityToTriangles(connectivity);
-                context.DrawShell(coordinates, normals, triangles);
             }
+
+            // Every element's triangles are gathered first and drawn as one shell.
+            int[] triangles = GraphicsHelper.ConvertConnectivityToTriangles(connectivity);
+            context.DrawShell(coordinates, normals, triangles);
         }
 
         #region STATIC
