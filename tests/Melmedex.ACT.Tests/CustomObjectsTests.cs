@@ -48,5 +48,21 @@ namespace Melmedex.ACT.Tests
         {
             Assert.Contains("Exception: This method can be called only in the scope of an extension.\n", Run("a.CreateLoadObject('Pull')\n", false));
         }
+
+        // The host's result repository raises its start and end of post processing; a result hears the end only.
+        [Fact]
+        public void ResultHearsTheEndOfPostProcessingWhenPostEnds()
+        {
+            string output = Run(string.Join("\n",
+                "import clr", "clr.AddReference('HostApplication')", "from HostApplication import WBResultRepositoryStandIn",
+                "from System.Reflection import BindingFlags",
+                "r = a.CreateResultObject('Ratio')",
+                "entity = r.GetType().GetProperty('Entity', BindingFlags.NonPublic | BindingFlags.Instance).GetValue(r, None)",
+                "def ended(sender, args): print('post ended')",
+                "entity.EndPost += ended",
+                "print('starting')", "WBResultRepositoryStandIn.StartPost.Fire(None, None)",
+                "print('ending')", "WBResultRepositoryStandIn.EndPost.Fire(None, None)", ""));
+            Assert.Contains("starting\nending\npost ended\n", output);
+        }
     }
 }

@@ -621,13 +621,10 @@ namespace Melmedex.ACT.Mechanical.Application
       MechanicalAPI.EventSource.OnActiveObjectChanged += DsOnActiveObjectChanged;
       MechanicalAPI.EventSource.OnUnitsChanged += DsOnUnitsChanged;
 
-      WBResultRepository repository = new WBResultRepository();
+      IWBResultRepository repository = new WBResultRepository();
       _onStartPostAttach = new DSEventAttacher((IAnsDelegate) repository.OnStartPost);
       _onStartPostAttach.Attach(OnStartPost);
-      // This attacher wraps repository.OnStartPost, the same event as the one above, so OnEndPost
-      // runs when post starts, right after OnStartPost, rather than on a separate end-of-post
-      // event.
-      _onEndPostAttach = new DSEventAttacher((IAnsDelegate) repository.OnStartPost);
+      _onEndPostAttach = new DSEventAttacher((IAnsDelegate) repository.OnEndPost);
       _onEndPostAttach.Attach(OnEndPost);
 
       if (!wb.Hidden)
