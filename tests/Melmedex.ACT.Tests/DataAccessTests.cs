@@ -196,5 +196,30 @@ namespace Melmedex.ACT.Tests
                 "print('position', st[0], list(p))");
             Assert.Contains("position 0.5 [1.0, 2.0, 3.0]\n", output);
         }
+    
+
+        // A body's beam section as the host holds it: a pipe has no section class here and comes back as it is, a rectangle as a rectangular section.
+        [Fact]
+        public void PipeCrossSectionComesBackAsTheHostSection()
+        {
+            string output = Run(
+                "clr.AddReference('Melmedex.ACT')", "clr.AddReference('Melmedex.Common.Interop.182')",
+                "from Melmedex.ACT.Mechanical.Tools import SimulationDataAccess",
+                "from Melmedex.Common.Interop.AnsMaterial import IBeamSection, eBeamType",
+                "class Section(IBeamSection):",
+                "    def __init__(self, kind): self.kind = kind",
+                "    @property",
+                "    def Type(self): return self.kind",
+                "    @property",
+                "    def Input(self): return None",
+                "model = ExtAPI.DataModel.Project.Model",
+                "model.AddStaticStructuralAnalysis()",
+                "body = ExtAPI.DataModel.GeoData.Assemblies[0].Parts[0].Bodies[0]",
+                "access = SimulationDataAccess(ExtAPI, model.Analyses[0])",
+                "for kind in (eBeamType.Pipe, eBeamType.RectangularSection):",
+                "    body.CrossSection = Section(kind)",
+                "    print(kind, type(access.GetCrossSection(body)).__name__)");
+            Assert.Contains("Pipe Section\nRectangularSection RectangularSection\n", output);
+        }
     }
 }

@@ -548,8 +548,8 @@ namespace Melmedex.ACT.Mechanical.Tools
 
 
 		/// <summary>
-		/// Returns a typed section wrapper for known shapes. User defined, box and unknown types
-		/// return the raw section, and a body without a section gives null.
+		/// Returns a typed section wrapper for known shapes. User defined, box, pipe and unknown
+		/// types return the raw section, and a body without a section gives null.
 		/// </summary>
 		public object GetCrossSection(IGeoBody b)
 		{
@@ -561,8 +561,8 @@ namespace Melmedex.ACT.Mechanical.Tools
 				case eBeamType.UserDefined:
 					break;
 				case eBeamType.BoxSection:
-					break;
 				case eBeamType.Pipe:
+					break;
 				case eBeamType.RectangularSection:
 					return new RectangularSection(s);
 				case eBeamType.QuadrilateralSection:
