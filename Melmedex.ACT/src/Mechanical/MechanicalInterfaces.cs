@@ -25,7 +25,7 @@ namespace Melmedex.ACT.Mechanical
         /// <summary>
         /// The name comes back through the out parameter, which is also a BSTR.
         /// </summary>
-        string getName([MarshalAs(UnmanagedType.BStr)] out string val);
+        void getName([MarshalAs(UnmanagedType.BStr)] out string val);
     }
 
     /// <summary>
