@@ -57,14 +57,14 @@ namespace Melmedex.ACT.Common.Post.Legacy
 
         public void CleanUp()
         {
-            // Readers are detached before cleanup so no wrapper keeps a reference while the cached
-            // ones are torn down.
+            // Each wrapper is cleaned up while it still holds its reader; then the readers are
+            // detached so no wrapper keeps a reference while the cached ones are torn down.
+            _activeReaders.Values.ToList().ForEach(o => o.CleanUp());
             foreach(ResultReaderWrapper readerWrapper in _activeReaders.Values)
             {
                 readerWrapper.Reader = null;
             }
 
-            _activeReaders.Values.ToList().ForEach(o => o.CleanUp());
             _activeReaders.Clear();
 
             // Collecting and waiting for finalizers here lets the released reader objects be
