@@ -45,8 +45,12 @@ namespace ResultReaderHost
 
         public ResultFileReader(string fileName) { setFileName(fileName); }
 
+        /// <summary>The file last given to setFileName.</summary>
+        public string FileName { get; private set; }
+
         public void setFileName(string fileName)
         {
+            FileName = fileName;
             foreach (string[] f in File.ReadLines(fileName).Select(l => l.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)).Where(f => f.Length > 0))
             {
                 int[] ints = f.Skip(1).Select(s => int.TryParse(s, out int i) ? i : 0).ToArray();

@@ -221,5 +221,18 @@ namespace Melmedex.ACT.Tests
                 "    print(kind, type(access.GetCrossSection(body)).__name__)");
             Assert.Contains("Pipe Section\nRectangularSection RectangularSection\n", output);
         }
+    
+
+        // Cleaning up the readers switches the host's reader off the result file (to a placeholder name), so the host can let the file go.
+        [Fact]
+        public void CleanUpSwitchesTheHostReaderOffTheResultFile()
+        {
+            string output = Run(
+                "r = ExtAPI.Tools.GetResultsDataFromFile(System.IO.Path.GetFullPath('result.rst'))",
+                "reader = r.InternalObject",
+                "ExtAPI.CleanUpResultReaders()",
+                "print('reader on', reader.FileName)");
+            Assert.Contains("reader on dummy.dummyfile\n", output);
+        }
     }
 }

@@ -44,13 +44,15 @@ namespace Melmedex.ACT.Common.Post.Legacy
                 string key = reader.Key;
 
                 // The wrapper is cleaned before the COM reader is detached, so it is done with the
-                // reader before the reader is switched away from the file.
+                // reader before the reader is switched away from the file; its cleanup drops the
+                // reader, which is held here for that switch.
+                IWBReaderPlugIn plugIn = localEntry.Reader;
                 localEntry.CleanUp();
 
                 // pass a dummy file name to set the reader to not the active reader (and eventually release the file)
                 try
                 {
-                    localEntry.Reader.setFileName("dummy.dummyfile");
+                    plugIn.setFileName("dummy.dummyfile");
                 }
                 catch
                 {
