@@ -196,7 +196,6 @@ namespace Melmedex.ACT.Tests
                 "print('position', st[0], list(p))");
             Assert.Contains("position 0.5 [1.0, 2.0, 3.0]\n", output);
         }
-    
 
         // A body's beam section as the host holds it: a pipe has no section class here and comes back as it is, a rectangle as a rectangular section.
         [Fact]
@@ -221,7 +220,6 @@ namespace Melmedex.ACT.Tests
                 "    print(kind, type(access.GetCrossSection(body)).__name__)");
             Assert.Contains("Pipe Section\nRectangularSection RectangularSection\n", output);
         }
-    
 
         // Cleaning up the readers switches the host's reader off the result file (to a placeholder name), so the host can let the file go.
         [Fact]
