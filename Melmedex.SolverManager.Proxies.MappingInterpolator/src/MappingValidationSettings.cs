@@ -56,7 +56,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator
         {
             mapValidationType = MappingValidationType.Undefined;
             id = -1;
-            lastOutputType = ValidationOutputType.Unknown;
+            lastOutputType = ValidationOutputType.RelativeDifference;
             outputType = ValidationOutputType.RelativeDifference;
             percentError = 0.01;
             displayMinimumRelative = 0;

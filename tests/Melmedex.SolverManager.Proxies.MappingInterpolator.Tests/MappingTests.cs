@@ -193,7 +193,8 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
             Assert.Equal(new[] { "Source Value", "Undefined Points" }, direct);
         }
 
-        // Validation settings saved under a comma-decimal culture are read back with their values.
+        // Validation settings saved under a comma-decimal culture are read back with their values; a
+        // resumed source-value validation switched to reverse mapping shows a difference again.
         [Fact]
         public void ValidationSettingsSavedUnderCommaCultureResumeUnchanged()
         {
@@ -201,7 +202,7 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
             try
             {
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-                var v = new MappingValidationSettings { PercentError = 0.01, Scale = 2.5 };
+                var v = new MappingValidationSettings { PercentError = 0.01, Scale = 2.5, MapValidationType = MappingValidationType.SourceValue };
                 var text = new StringWriter();
                 using (var writer = new XmlTextWriter(text))
                 {
@@ -215,6 +216,8 @@ namespace Melmedex.SolverManager.Proxies.MappingInterpolator.Tests
                 r.Resume(doc.DocumentElement);
                 Assert.Equal(0.01, r.PercentError);
                 Assert.Equal(2.5, r.Scale);
+                r.MapValidationType = MappingValidationType.ReverseMapping;
+                Assert.Equal(ValidationOutputType.RelativeDifference, r.OutputType);
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         }
