@@ -228,6 +228,9 @@ namespace Melviren.Simulation.RemoteLib
 		// Processing state finished callback
 		private MelvirenDelegateFunc onProcessingStateFinishedUpdateCheckDelegate;
 
+		// The one delegate native code calls for the update checks; it runs those combined above
+		private MelvirenDelegateFunc onProcessingStateFinishedUpdateCheckInvoker;
+
 		// Before command callback
 		private System.IntPtr onBeforeCommandPtr = System.IntPtr.Zero;
 
@@ -258,6 +261,7 @@ namespace Melviren.Simulation.RemoteLib
 
 			// Processing state finished callback
 			onProcessingStateFinishedDelegate += OnProcessingStateFinished;
+			onProcessingStateFinishedUpdateCheckInvoker += OnProcessingStateFinishedUpdateCheck;
 
 			// Before command callback
 			onBeforeCommandDelegate += OnBeforeCommand;
@@ -460,13 +464,19 @@ namespace Melviren.Simulation.RemoteLib
 					{
 						// Deferred calls run before the gate is released, so none of them can
 						// interleave with a new gated call. An exception from one of them stops
-						// the drain, and the gate is then left set.
-						while(_cachedAPIMethods.Count != 0)
+						// the drain; the gate is released all the same.
+						try
 						{
-							SimulationWB2APICallback cachedMethodCallback = _cachedAPIMethods.Dequeue();
-							cachedMethodCallback();
+							while(_cachedAPIMethods.Count != 0)
+							{
+								SimulationWB2APICallback cachedMethodCallback = _cachedAPIMethods.Dequeue();
+								cachedMethodCallback();
+							}
 						}
-						_currentOperation = null;
+						finally
+						{
+							_currentOperation = null;
+						}
 					}
 				}
 			}
@@ -516,12 +526,18 @@ namespace Melviren.Simulation.RemoteLib
 				{
 					lock (_currentOperationLock)
 					{
-						while (_cachedAPIMethods.Count != 0)
+						try
 						{
-							SimulationWB2APICallback cachedMethodCallback = _cachedAPIMethods.Dequeue();
-							cachedMethodCallback();
+							while (_cachedAPIMethods.Count != 0)
+							{
+								SimulationWB2APICallback cachedMethodCallback = _cachedAPIMethods.Dequeue();
+								cachedMethodCallback();
+							}
 						}
-						_currentOperation = null;
+						finally
+						{
+							_currentOperation = null;
+						}
 					}
 				}
 			}
@@ -587,7 +603,7 @@ namespace Melviren.Simulation.RemoteLib
 					}
 				}
 			}
-			// This path does not take the gate, but its finally still clears _currentOperation.
+			// This path neither takes nor clears the gate, so a gated call started meanwhile keeps it.
 			try
 			{
 				callback();
@@ -604,16 +620,6 @@ namespace Melviren.Simulation.RemoteLib
 				}
 
 				throw new Exception(Constants.ERRORMESSAGE_COMEXCEPTION);    // standard exception will marshal across appdomain / Process boundaries
-			}
-			finally
-			{
-				if (!_allowBusyAPICall)
-				{
-					lock (_currentOperationLock)
-					{
-						_currentOperation = null;
-					}
-				}
 			}
 		}
 
@@ -3457,14 +3463,17 @@ namespace Melviren.Simulation.RemoteLib
 		}
 
 		/// <summary>
-		/// The handler is combined into one multicast delegate, and a new pointer is registered for
-		/// the combined delegate.
+		/// The handler is combined into one multicast delegate, which native code reaches through
+		/// the invoker's pointer; that pointer is registered once, in place of the previous one.
 		/// </summary>
 		private void SubscribeProcessingStateFinishedDelegate(MelvirenDelegateFunc CheckUpdateErrorMethod)
 		{
+			if (onProcessingStateFinishedUpdateCheckPtr != System.IntPtr.Zero)
+				(_app.OnProcessingStateFinished as INoMarshalMelvirenDelegate).RemoveCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
 			onProcessingStateFinishedUpdateCheckDelegate += CheckUpdateErrorMethod;
-			// The field keeps the combined delegate alive while native code holds its pointer.
-			onProcessingStateFinishedUpdateCheckPtr = Marshal.GetFunctionPointerForDelegate(onProcessingStateFinishedUpdateCheckDelegate);
+			// The invoker field keeps the delegate alive while native code holds its pointer; a
+			// pointer is not taken for the combined delegate itself, which Mono cannot marshal.
+			onProcessingStateFinishedUpdateCheckPtr = Marshal.GetFunctionPointerForDelegate(onProcessingStateFinishedUpdateCheckInvoker);
 			INoMarshalMelvirenDelegate findEditorDelegate = _app.OnProcessingStateFinished as INoMarshalMelvirenDelegate;
 			findEditorDelegate.AddCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
 		}
@@ -3476,6 +3485,19 @@ namespace Melviren.Simulation.RemoteLib
 			INoMarshalMelvirenDelegate findEditorDelegate = _app.OnProcessingStateFinished as INoMarshalMelvirenDelegate;
 			findEditorDelegate.RemoveCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
 			onProcessingStateFinishedUpdateCheckDelegate -= CheckUpdateErrorMethod;
+			// Handlers still subscribed, such as the download's, keep being called.
+			onProcessingStateFinishedUpdateCheckPtr = System.IntPtr.Zero;
+			if (onProcessingStateFinishedUpdateCheckDelegate != null)
+			{
+				onProcessingStateFinishedUpdateCheckPtr = Marshal.GetFunctionPointerForDelegate(onProcessingStateFinishedUpdateCheckInvoker);
+				findEditorDelegate.AddCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
+			}
+		}
+
+		private int OnProcessingStateFinishedUpdateCheck(object sender, object args)
+		{
+			MelvirenDelegateFunc checks = onProcessingStateFinishedUpdateCheckDelegate;
+			return checks != null ? checks(sender, args) : 0;
 		}
 
 		public bool AreTherePendingRsmJobs()

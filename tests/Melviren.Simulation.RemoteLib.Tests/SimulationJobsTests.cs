@@ -136,6 +136,71 @@ namespace Melviren.Simulation.RemoteLib.Tests
         }
 
         [Fact]
+        public void DeferredCallFailingAsTheRunningCallEndsReleasesTheGate()
+        {
+            using (var host = new SimulationHost())
+            {
+                var started = new System.Threading.ManualResetEventSlim();
+                var release = new System.Threading.ManualResetEventSlim();
+                host.Api["UserTransaction"] = (Func<object[], object>)(a => { started.Set(); release.Wait(10000); return null; });
+                var running = System.Threading.Tasks.Task.Run(() => host.Proxy.UserTransaction(true));
+                Assert.True(started.Wait(10000));
+                // The check waits for the running call; the editor refuses it when it runs.
+                host.Call(p => p.CheckIfAcleIsAvailable());
+                Assert.Null(host.Api.Last("CheckIfAcleIsAvailable"));
+                release.Set();
+                running.ContinueWith(t => { }).Wait(10000);
+                Assert.NotNull(host.Api.Last("CheckIfAcleIsAvailable"));
+                host.Call(p => p.AllUpdatesCompleted("done"));
+                Assert.Equal("done", Args(host, "AllUpdatesCompleted")[0]);
+            }
+        }
+
+        [Fact]
+        public void RefusedCheckEndingDuringAGatedCallLeavesThatCallGated()
+        {
+            using (var host = new SimulationHost())
+            {
+                var checking = new System.Threading.ManualResetEventSlim();
+                var checkDone = new System.Threading.ManualResetEventSlim();
+                host.Api["get_LastError"] = (Func<object[], object>)(a => { checking.Set(); checkDone.Wait(10000); return "No licence is available for this editor."; });
+                var started = new System.Threading.ManualResetEventSlim();
+                var release = new System.Threading.ManualResetEventSlim();
+                host.Api["UserTransaction"] = (Func<object[], object>)(a => { started.Set(); release.Wait(10000); return null; });
+                var check = System.Threading.Tasks.Task.Run(() => host.Proxy.CheckIfAcleIsAvailable());
+                Assert.True(checking.Wait(10000));
+                var running = System.Threading.Tasks.Task.Run(() => host.Proxy.UserTransaction(true));
+                try
+                {
+                    Assert.True(started.Wait(10000));
+                    checkDone.Set();
+                    check.ContinueWith(t => { }).Wait(10000);
+                    Assert.IsType<ApplicationBusyException>(host.Fails(p => p.AllUpdatesCompleted("done")));
+                }
+                finally
+                {
+                    release.Set();
+                    running.Wait(10000);
+                }
+            }
+        }
+
+        [Fact]
+        public void DownloadErrorsAreHeardThroughOtherUpdatesUntilTheStatusIsRead()
+        {
+            using (var host = new SimulationHost())
+            {
+                var finished = host.Editor.Event("OnProcessingStateFinished");
+                int hooks = finished.Count;
+                host.Call(p => p.DownloadResults(30, "job-1", "", "", 0, "", "", 0));
+                Assert.Equal(CellUpdateStatus.CellUpdateSucceeded, host.Call(p => p.UpdateModel(10)));
+                finished.Fire(new DSObject(50, (uint)DSCLSID.DSCSOLUTION, 30), new DSProcessingState { Type = DSProcessingStateType.DSProcessingStateSimulationUpdate, SubType = DSProcessingStateSubType.DSProcessingStateSubTypeUpdateResults, Outcome = DSProcessingOutcome.DSProcessingOutcomeError });
+                Assert.Equal(CellUpdateStatus.CellUpdateFailed, host.Call(p => p.GetLastDownloadResultsStatus()));
+                Assert.Equal(hooks, finished.Count);
+            }
+        }
+
+        [Fact]
         public void ParametersAndScripts()
         {
             using (var host = new SimulationHost())
