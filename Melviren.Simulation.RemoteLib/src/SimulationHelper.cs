@@ -3464,33 +3464,31 @@ namespace Melviren.Simulation.RemoteLib
 
 		/// <summary>
 		/// The handler is combined into one multicast delegate, which native code reaches through
-		/// the invoker's pointer; that pointer is registered once, in place of the previous one.
+		/// the invoker's pointer; that pointer is registered once, while any handler is subscribed.
 		/// </summary>
 		private void SubscribeProcessingStateFinishedDelegate(MelvirenDelegateFunc CheckUpdateErrorMethod)
 		{
-			if (onProcessingStateFinishedUpdateCheckPtr != System.IntPtr.Zero)
-				(_app.OnProcessingStateFinished as INoMarshalMelvirenDelegate).RemoveCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
 			onProcessingStateFinishedUpdateCheckDelegate += CheckUpdateErrorMethod;
-			// The invoker field keeps the delegate alive while native code holds its pointer; a
-			// pointer is not taken for the combined delegate itself, which Mono cannot marshal.
-			onProcessingStateFinishedUpdateCheckPtr = Marshal.GetFunctionPointerForDelegate(onProcessingStateFinishedUpdateCheckInvoker);
-			INoMarshalMelvirenDelegate findEditorDelegate = _app.OnProcessingStateFinished as INoMarshalMelvirenDelegate;
-			findEditorDelegate.AddCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
+			if (onProcessingStateFinishedUpdateCheckPtr == System.IntPtr.Zero)
+			{
+				// The invoker field keeps the delegate alive while native code holds its pointer; a
+				// pointer is not taken for the combined delegate itself, which Mono cannot marshal.
+				onProcessingStateFinishedUpdateCheckPtr = Marshal.GetFunctionPointerForDelegate(onProcessingStateFinishedUpdateCheckInvoker);
+				INoMarshalMelvirenDelegate findEditorDelegate = _app.OnProcessingStateFinished as INoMarshalMelvirenDelegate;
+				findEditorDelegate.AddCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
+			}
 		}
 
 		private void UnsubscribeProcessingStateFinishedDelegate(MelvirenDelegateFunc CheckUpdateErrorMethod)
 		{
-			// The pointer is removed before the delegate is detached, so native code never calls a
-			// delegate that is being discarded.
-			INoMarshalMelvirenDelegate findEditorDelegate = _app.OnProcessingStateFinished as INoMarshalMelvirenDelegate;
-			findEditorDelegate.RemoveCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
 			onProcessingStateFinishedUpdateCheckDelegate -= CheckUpdateErrorMethod;
-			// Handlers still subscribed, such as the download's, keep being called.
-			onProcessingStateFinishedUpdateCheckPtr = System.IntPtr.Zero;
-			if (onProcessingStateFinishedUpdateCheckDelegate != null)
+			// Handlers still subscribed, such as the download's, keep the pointer registered. The
+			// invoker reads the combined delegate when called, so it never runs a detached handler.
+			if (onProcessingStateFinishedUpdateCheckDelegate == null)
 			{
-				onProcessingStateFinishedUpdateCheckPtr = Marshal.GetFunctionPointerForDelegate(onProcessingStateFinishedUpdateCheckInvoker);
-				findEditorDelegate.AddCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
+				INoMarshalMelvirenDelegate findEditorDelegate = _app.OnProcessingStateFinished as INoMarshalMelvirenDelegate;
+				findEditorDelegate.RemoveCFncPtr(onProcessingStateFinishedUpdateCheckPtr);
+				onProcessingStateFinishedUpdateCheckPtr = System.IntPtr.Zero;
 			}
 		}
 

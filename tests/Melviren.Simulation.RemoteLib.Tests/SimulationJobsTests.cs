@@ -98,18 +98,25 @@ namespace Melviren.Simulation.RemoteLib.Tests
             }
         }
 
+        // A transaction the editor holds until release is set; it is running when this returns.
+        static System.Threading.Tasks.Task RunningTransaction(SimulationHost host, System.Threading.ManualResetEventSlim release)
+        {
+            var started = new System.Threading.ManualResetEventSlim();
+            host.Api["UserTransaction"] = (Func<object[], object>)(a => { started.Set(); release.Wait(10000); return null; });
+            var running = System.Threading.Tasks.Task.Run(() => host.Proxy.UserTransaction(true));
+            Assert.True(started.Wait(10000));
+            return running;
+        }
+
         [Fact]
         public void RefusingACallWhileTheEditorIsBusyKeepsTheRunningCallGated()
         {
             using (var host = new SimulationHost())
             {
-                var started = new System.Threading.ManualResetEventSlim();
                 var release = new System.Threading.ManualResetEventSlim();
-                host.Api["UserTransaction"] = (Func<object[], object>)(a => { started.Set(); release.Wait(10000); return null; });
-                var running = System.Threading.Tasks.Task.Run(() => host.Proxy.UserTransaction(true));
+                var running = RunningTransaction(host, release);
                 try
                 {
-                    Assert.True(started.Wait(10000));
                     var solving = new DSProcessingState { Type = DSProcessingStateType.DSProcessingStateSimulationUpdate };
                     host.Editor.Event("OnProcessingStateStarted").Fire(host.Branch, solving);
                     Assert.IsType<ApplicationBusyException>(host.Fails(p => p.AllUpdatesCompleted("done")));
@@ -140,11 +147,8 @@ namespace Melviren.Simulation.RemoteLib.Tests
         {
             using (var host = new SimulationHost())
             {
-                var started = new System.Threading.ManualResetEventSlim();
                 var release = new System.Threading.ManualResetEventSlim();
-                host.Api["UserTransaction"] = (Func<object[], object>)(a => { started.Set(); release.Wait(10000); return null; });
-                var running = System.Threading.Tasks.Task.Run(() => host.Proxy.UserTransaction(true));
-                Assert.True(started.Wait(10000));
+                var running = RunningTransaction(host, release);
                 // The check waits for the running call; the editor refuses it when it runs.
                 host.Call(p => p.CheckIfAcleIsAvailable());
                 Assert.Null(host.Api.Last("CheckIfAcleIsAvailable"));
@@ -164,15 +168,12 @@ namespace Melviren.Simulation.RemoteLib.Tests
                 var checking = new System.Threading.ManualResetEventSlim();
                 var checkDone = new System.Threading.ManualResetEventSlim();
                 host.Api["get_LastError"] = (Func<object[], object>)(a => { checking.Set(); checkDone.Wait(10000); return "No licence is available for this editor."; });
-                var started = new System.Threading.ManualResetEventSlim();
                 var release = new System.Threading.ManualResetEventSlim();
-                host.Api["UserTransaction"] = (Func<object[], object>)(a => { started.Set(); release.Wait(10000); return null; });
                 var check = System.Threading.Tasks.Task.Run(() => host.Proxy.CheckIfAcleIsAvailable());
                 Assert.True(checking.Wait(10000));
-                var running = System.Threading.Tasks.Task.Run(() => host.Proxy.UserTransaction(true));
+                var running = RunningTransaction(host, release);
                 try
                 {
-                    Assert.True(started.Wait(10000));
                     checkDone.Set();
                     check.ContinueWith(t => { }).Wait(10000);
                     Assert.IsType<ApplicationBusyException>(host.Fails(p => p.AllUpdatesCompleted("done")));
